@@ -1,0 +1,860 @@
+public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Reads AC_CreateAccountRes. Here result is field 1 and callback is field 2, the reverse of
+    /// AC_QueryManifestRes.
+    /// </summary>
+    private static com.weldanix.corgi.protocol.AC_CreateAccountRes Read(com.weldanix.corgi.protocol.AC_CreateAccountRes obj, ProtoBuf.ProtoReader reader)
+    {
+        int fieldNumber;
+        // ReadFieldHeader returns 0 at the end of the message or of the current sub-item, which
+        // ends the loop. Fields may arrive in any order, and a repeated scalar field overwrites
+        // the earlier value.
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+
+                case 1:
+                    // The instance is created on the first field and noted with the reader
+                    // straight after construction, before any value is read into it.
+                    if (obj == null)
+                    {
+                        obj = new com.weldanix.corgi.protocol.AC_CreateAccountRes();
+                        ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                    }
+                    // result is read as a signed 32-bit varint, the same encoding WriteInt32 uses
+                    // on the sending side.
+                    int newobj = reader.ReadInt32();
+                    obj.result = newobj;
+                    continue;
+                case 2:
+                    if (obj == null)
+                    {
+                        obj = new com.weldanix.corgi.protocol.AC_CreateAccountRes();
+                        ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                    }
+                    int newobj0 = reader.ReadInt32();
+                    obj.callback = newobj0;
+                    continue;
+                // Field numbers not handled above are stored as extension data rather than
+                // dropped, so they survive a round trip through Write.
+                default:
+                    {
+                        if (obj == null)
+                        {
+                            obj = new com.weldanix.corgi.protocol.AC_CreateAccountRes();
+                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        }
+                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        continue;
+                    }
+            }
+        }
+        // A message with no fields still yields a new instance, so this method never returns null.
+        if (obj == null)
+        {
+            obj = new com.weldanix.corgi.protocol.AC_CreateAccountRes();
+            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(com.weldanix.corgi.protocol.CA_QueryManifestReq obj, ProtoBuf.ProtoWriter writer)
+    {
+        // Only the exact type is accepted. A subclass would lose its extra members, because only
+        // the fields listed here are written, so it is rejected with an exception instead.
+        if ((object)((object)obj).GetType() != (object)typeof(com.weldanix.corgi.protocol.CA_QueryManifestReq))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_QueryManifestReq), ((object)obj).GetType());
+        }
+        // callback is always written, even when zero. The scalars after it are skipped at their
+        // default, so a reader cannot tell zero from absent for those.
+        int num = obj.callback;
+        // Wire type 0 is varint. The header byte for field 1 is (1 << 3) | 0 = 0x08.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+        int num0 = obj.resourceVersion;
+        // resourceVersion, version and channelID are not written when 0, so a receiver cannot tell
+        // 0 from a missing value.
+        if (num0 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num0, writer);
+        }
+        int num1 = obj.version;
+        if (num1 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)0, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
+        }
+        int num2 = obj.channelID;
+        if (num2 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)0, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+        }
+        com.weldanix.corgi.protocol.DeviceInfo devinfo = obj.deviceInfo;
+        // A null deviceInfo writes nothing, and field 5 is then absent from the message.
+        if (devinfo == null)
+        {
+        }
+        else
+        {
+            // Field 5 is length-delimited (wire type 2), so its header byte is (5 << 3) | 2 =
+            // 0x2A. The nested message's length is settled when EndSubItem closes the token from
+            // StartSubItem, and the two calls must pair.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoWriter.StartSubItem((object)devinfo, writer);
+            Write(devinfo, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(subtoken, writer);
+        }
+        // Unknown fields kept by Read's default branch are written back here, after all known
+        // fields. A message passing through this client keeps data it does not understand.
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    }
+    /// <summary>
+    /// Reads CA_QueryManifestReq into obj when one is given, otherwise into a new instance. Fields
+    /// missing from the wire keep their current value.
+    /// </summary>
+    private static com.weldanix.corgi.protocol.CA_QueryManifestReq Read(com.weldanix.corgi.protocol.CA_QueryManifestReq obj, ProtoBuf.ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+
+                case 1:
+                    if (obj == null)
+                    {
+                        obj = new com.weldanix.corgi.protocol.CA_QueryManifestReq();
+                        ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                    }
+                    int newobj = reader.ReadInt32();
+                    obj.callback = newobj;
+                    continue;
+                case 2:
+                    if (obj == null)
+                    {
+                        obj = new com.weldanix.corgi.protocol.CA_QueryManifestReq();
+                        ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                    }
+                    int newobj0 = reader.ReadInt32();
+                    obj.resourceVersion = newobj0;
+                    continue;
+                case 3:
+                    if (obj == null)
+                    {
+                        obj = new com.weldanix.corgi.protocol.CA_QueryManifestReq();
+                        ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                    }
+                    int newobj1 = reader.ReadInt32();
+                    obj.version = newobj1;
+                    continue;
+                case 4:
+                    if (obj == null)
+                    {
+                        obj = new com.weldanix.corgi.protocol.CA_QueryManifestReq();
+                        ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                    }
+                    int newobj2 = reader.ReadInt32();
+                    obj.channelID = newobj2;
+                    continue;
+                case 5:
+                    if (obj == null)
+                    {
+                        obj = new com.weldanix.corgi.protocol.CA_QueryManifestReq();
+                        ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                    }
+                    {
+                        // The existing deviceInfo is passed in, so a repeated field 5 merges into
+                        // the same object instead of replacing it.
+                        com.weldanix.corgi.protocol.DeviceInfo devinfo = obj.deviceInfo;
+                        // StartSubItem bounds the following reads to the nested length. EndSubItem
+                        // must get the same token before the outer loop reads its next header.
+                        ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        com.weldanix.corgi.protocol.DeviceInfo newobj4 = Read(devinfo, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(subtoken, reader);
+                        if (newobj4 != null)
+                        {
+                            obj.deviceInfo = newobj4;
+                        }
+                    }
+                    continue;
+                default:
+                    {
+                        if (obj == null)
+                        {
+                            obj = new com.weldanix.corgi.protocol.CA_QueryManifestReq();
+                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        }
+                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        continue;
+                    }
+            }
+        }
+        if (obj == null)
+        {
+            obj = new com.weldanix.corgi.protocol.CA_QueryManifestReq();
+            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Writes AC_QueryManifestRes. callback (1) and result (2) are always sent. Other ints are
+    /// skipped at 0, strings are skipped when null or "", and isForcedUpdate is skipped when false.
+    /// </summary>
+    private static void Write(com.weldanix.corgi.protocol.AC_QueryManifestRes obj, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)obj).GetType() != (object)typeof(com.weldanix.corgi.protocol.AC_QueryManifestRes))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.AC_QueryManifestRes), ((object)obj).GetType());
+        }
+        int num = obj.callback;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+        int num0 = obj.result;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(num0, writer);
+        // WriteInt32 encodes a varint after the header. For example, appVersion 300 becomes the
+        // two bytes 0xAC 0x02.
+        int num1 = obj.appVersion;
+        if (num1 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)0, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
+        }
+        // null and "" are treated alike. Neither is written, so the reader sees both as an absent
+        // field.
+        string str = obj.appDownloadURL;
+        if (str == null)
+        {
+        }
+        else if (!(str == ""))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteString(str, writer);
+        }
+        string str0 = obj.appUpdateDesc;
+        if (str0 == null)
+        {
+        }
+        else if (!(str0 == ""))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteString(str0, writer);
+        }
+        string str1 = obj.baseResourceUpdateURL;
+        if (str1 == null)
+        {
+        }
+        else if (!(str1 == ""))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteString(str1, writer);
+        }
+        string str2 = obj.gameConfigName;
+        if (str2 == null)
+        {
+        }
+        else if (!(str2 == ""))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteString(str2, writer);
+        }
+        int num2 = obj.gameConfigSize;
+        if (num2 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, (ProtoBuf.WireType)0, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+        }
+        // A negative timeZone is sign-extended by WriteInt32 and takes ten bytes on the wire. Zero
+        // is never sent, so it reads back as whatever the instance already holds.
+        int num3 = obj.timeZone;
+        if (num3 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, (ProtoBuf.WireType)0, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+        }
+        string str3 = obj.maintainNotice;
+        if (str3 == null)
+        {
+        }
+        else if (!(str3 == ""))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteString(str3, writer);
+        }
+        int num4 = obj.gameConfigUncompressedSize;
+        if (num4 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, (ProtoBuf.WireType)0, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
+        }
+        // Only true is written, and false sends no bytes. The header for field 12 as a varint is
+        // (12 << 3) | 0 = 0x60.
+        bool flag = obj.isForcedUpdate;
+        if (flag)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, (ProtoBuf.WireType)0, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    }
+    /// <summary>
+    /// Reads AC_QueryManifestRes. The field numbers must match the Write above. If only one side
+    /// changes, the data lands in the wrong member, or in extension data when the number is unknown
+    /// here.
+    /// </summary>
+    private static com.weldanix.corgi.protocol.AC_QueryManifestRes Read(com.weldanix.corgi.protocol.AC_QueryManifestRes obj, ProtoBuf.ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+
+                case 1:
+                    {
+                        if (obj == null)
+                        {
+                            obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
+                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        }
+                        int newobj = reader.ReadInt32();
+                        obj.callback = newobj;
+                        continue;
+                    }
+                case 2:
+                    {
+                        if (obj == null)
+                        {
+                            obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
+                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        }
+                        int newobj0 = reader.ReadInt32();
+                        obj.result = newobj0;
+                        continue;
+                    }
+                case 3:
+                    {
+                        if (obj == null)
+                        {
+                            obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
+                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        }
+                        int newobj1 = reader.ReadInt32();
+                        obj.appVersion = newobj1;
+                        continue;
+                    }
+                case 4:
+                    {
+                        if (obj == null)
+                        {
+                            obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
+                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        }
+                        // The string is assigned only when non-null, so an earlier value in this
+                        // member is not cleared.
+                        string newobj2 = reader.ReadString();
+                        if (newobj2 != null)
+                        {
+                            obj.appDownloadURL = newobj2;
+                        }
+                        continue;
+                    }
+                case 5:
+                    {
+                        if (obj == null)
+                        {
+                            obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
+                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        }
+                        string newobj4 = reader.ReadString();
+                        if (newobj4 != null)
+                        {
+                            obj.appUpdateDesc = newobj4;
+                        }
+                        continue;
+                    }
+                case 6:
+                    {
+                        if (obj == null)
+                        {
+                            obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
+                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        }
+                        string newobj6 = reader.ReadString();
+                        if (newobj6 != null)
+                        {
+                            obj.baseResourceUpdateURL = newobj6;
+                        }
+                        continue;
+                    }
+                case 7:
+                    {
+                        if (obj == null)
+                        {
+                            obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
+                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        }
+                        string newobj8 = reader.ReadString();
+                        if (newobj8 != null)
+                        {
+                            obj.gameConfigName = newobj8;
+                        }
+                        continue;
+                    }
+                case 8:
+                    {
+                        if (obj == null)
+                        {
+                            obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
+                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        }
+                        int newobj10 = reader.ReadInt32();
+                        obj.gameConfigSize = newobj10;
+                        continue;
+                    }
+                case 9:
+                    {
+                        if (obj == null)
+                        {
+                            obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
+                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        }
+                        int newobj11 = reader.ReadInt32();
+                        obj.timeZone = newobj11;
+                        continue;
+                    }
+                case 10:
+                    {
+                        if (obj == null)
+                        {
+                            obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
+                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        }
+                        string newobj13 = reader.ReadString();
+                        if (newobj13 != null)
+                        {
+                            obj.maintainNotice = newobj13;
+                        }
+                        continue;
+                    }
+                case 11:
+                    {
+                        if (obj == null)
+                        {
+                            obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
+                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        }
+                        int newobj15 = reader.ReadInt32();
+                        obj.gameConfigUncompressedSize = newobj15;
+                        continue;
+                    }
+                case 12:
+                    {
+                        if (obj == null)
+                        {
+                            obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
+                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        }
+                        // ReadBoolean reads a varint. Because false is never written, this case
+                        // only runs for a sender that sent the field.
+                        bool newobj17 = reader.ReadBoolean();
+                        obj.isForcedUpdate = newobj17;
+                        continue;
+                    }
+                default:
+                    {
+                        if (obj == null)
+                        {
+                            obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
+                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        }
+                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        continue;
+                    }
+            }
+        }
+        if (obj == null)
+        {
+            obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
+            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Writes CA_ResetPasswordReq. callback is always written, and the nested LocalResetPasswordReq
+    /// goes out as field 2 only when it is not null.
+    /// </summary>
+    private static void Write(com.weldanix.corgi.protocol.CA_ResetPasswordReq obj, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)obj).GetType() != (object)typeof(com.weldanix.corgi.protocol.CA_ResetPasswordReq))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_ResetPasswordReq), ((object)obj).GetType());
+        }
+        int num = obj.callback;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+        com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq lcl = obj.localResetPasswordReq;
+        if (lcl == null)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoWriter.StartSubItem((object)lcl, writer);
+            Write(lcl, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(subtoken, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    }
+    private static com.weldanix.corgi.protocol.CA_ResetPasswordReq Read(com.weldanix.corgi.protocol.CA_ResetPasswordReq obj, ProtoBuf.ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+
+                case 1:
+                    if (obj == null)
+                    {
+                        obj = new com.weldanix.corgi.protocol.CA_ResetPasswordReq();
+                        ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                    }
+                    int newobj = reader.ReadInt32();
+                    obj.callback = newobj;
+                    continue;
+                case 2:
+                    if (obj == null)
+                    {
+                        obj = new com.weldanix.corgi.protocol.CA_ResetPasswordReq();
+                        ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                    }
+                    {
+                        // As with deviceInfo, the existing nested object is handed to Read, so
+                        // repeated field 2 data merges into it.
+                        com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq lcl = obj.localResetPasswordReq;
+                        ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq newobj1 = Read(lcl, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(subtoken, reader);
+                        if (newobj1 != null)
+                        {
+                            obj.localResetPasswordReq = newobj1;
+                        }
+                    }
+                    continue;
+                default:
+                    {
+                        if (obj == null)
+                        {
+                            obj = new com.weldanix.corgi.protocol.CA_ResetPasswordReq();
+                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        }
+                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        continue;
+                    }
+            }
+        }
+        if (obj == null)
+        {
+            obj = new com.weldanix.corgi.protocol.CA_ResetPasswordReq();
+            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Writes email, oldPassword and newPassword as fields 1 to 3. Any of them that is null or
+    /// empty is left out entirely, so the receiver sees it as absent rather than as an empty
+    /// string.
+    /// </summary>
+    private static void Write(com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq obj, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)obj).GetType() != (object)typeof(com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq), ((object)obj).GetType());
+        }
+        string str = obj.email;
+        if (str == null)
+        {
+        }
+        else if (!(str == ""))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteString(str, writer);
+        }
+        string str0 = obj.oldPassword;
+        if (str0 == null)
+        {
+        }
+        else if (!(str0 == ""))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteString(str0, writer);
+        }
+        string str1 = obj.newPassword;
+        if (str1 == null)
+        {
+        }
+        else if (!(str1 == ""))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteString(str1, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    }
+    /// <summary>
+    /// Reads the nested reset request. Its loop ends at the end of the sub-item opened by the
+    /// caller, not at the end of the outer message.
+    /// </summary>
+    private static com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq Read(com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq obj, ProtoBuf.ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+
+                case 1:
+                    {
+                        if (obj == null)
+                        {
+                            obj = new com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq();
+                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        }
+                        string newobj = reader.ReadString();
+                        if (newobj != null)
+                        {
+                            obj.email = newobj;
+                        }
+                        continue;
+                    }
+                case 2:
+                    {
+                        if (obj == null)
+                        {
+                            obj = new com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq();
+                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        }
+                        string newobj0 = reader.ReadString();
+                        if (newobj0 != null)
+                        {
+                            obj.oldPassword = newobj0;
+                        }
+                        continue;
+                    }
+                case 3:
+                    {
+                        if (obj == null)
+                        {
+                            obj = new com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq();
+                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        }
+                        string newobj1 = reader.ReadString();
+                        if (newobj1 != null)
+                        {
+                            obj.newPassword = newobj1;
+                        }
+                        continue;
+                    }
+                default:
+                    {
+                        if (obj == null)
+                        {
+                            obj = new com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq();
+                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        }
+                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        continue;
+                    }
+            }
+        }
+        if (obj == null)
+        {
+            obj = new com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq();
+            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Writes AC_ResetPasswordRes. result is field 1 and callback is field 2, and both are always
+    /// sent, in the same layout as AC_CreateAccountRes.
+    /// </summary>
+    private static void Write(com.weldanix.corgi.protocol.AC_ResetPasswordRes obj, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)obj).GetType() != (object)typeof(com.weldanix.corgi.protocol.AC_ResetPasswordRes))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.AC_ResetPasswordRes), ((object)obj).GetType());
+        }
+        int num = obj.result;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+        int num0 = obj.callback;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(num0, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    }
+    private static com.weldanix.corgi.protocol.AC_ResetPasswordRes Read(com.weldanix.corgi.protocol.AC_ResetPasswordRes obj, ProtoBuf.ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+
+                case 1:
+                    {
+                        if (obj == null)
+                        {
+                            obj = new com.weldanix.corgi.protocol.AC_ResetPasswordRes();
+                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        }
+                        int newobj = reader.ReadInt32();
+                        obj.result = newobj;
+                        continue;
+                    }
+                case 2:
+                    {
+                        if (obj == null)
+                        {
+                            obj = new com.weldanix.corgi.protocol.AC_ResetPasswordRes();
+                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        }
+                        int newobj0 = reader.ReadInt32();
+                        obj.callback = newobj0;
+                        continue;
+                    }
+                default:
+                    {
+                        if (obj == null)
+                        {
+                            obj = new com.weldanix.corgi.protocol.AC_ResetPasswordRes();
+                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        }
+                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        continue;
+                    }
+            }
+        }
+        if (obj == null)
+        {
+            obj = new com.weldanix.corgi.protocol.AC_ResetPasswordRes();
+            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Writes CA_BindAccountReq. The two nested requests use fields 2 and 3 and are independent, so
+    /// either, both or neither may be sent.
+    /// </summary>
+    private static void Write(com.weldanix.corgi.protocol.CA_BindAccountReq obj, ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)obj).GetType() != (object)typeof(com.weldanix.corgi.protocol.CA_BindAccountReq))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_BindAccountReq), ((object)obj).GetType());
+        }
+        int num = obj.callback;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+        com.weldanix.corgi.protocol.CA_BindAccountReq.LocalBindAccountReq lcl = obj.localBindAccountReq;
+        if (lcl == null)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoWriter.StartSubItem((object)lcl, writer);
+            Write(lcl, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(subtoken, writer);
+        }
+        // Field 3 is written after field 2, but the reader accepts the two in either order.
+        com.weldanix.corgi.protocol.CA_BindAccountReq.SeltenorBindAccountReq knl = obj.seltenorBindAccountReq;
+        if (knl == null)
+        {
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoWriter.StartSubItem((object)knl, writer);
+            Write(knl, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(subtoken, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    }
+    /// <summary>
+    /// Reads CA_BindAccountReq. Each nested request is merged into any instance obj already holds,
+    /// and an absent one leaves that member unchanged.
+    /// </summary>
+    private static com.weldanix.corgi.protocol.CA_BindAccountReq Read(com.weldanix.corgi.protocol.CA_BindAccountReq obj, ProtoBuf.ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+
+                case 1:
+                    if (obj == null)
+                    {
+                        obj = new com.weldanix.corgi.protocol.CA_BindAccountReq();
+                        ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                    }
+                    int newobj = reader.ReadInt32();
+                    obj.callback = newobj;
+                    continue;
+                case 2:
+                    if (obj == null)
+                    {
+                        obj = new com.weldanix.corgi.protocol.CA_BindAccountReq();
+                        ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                    }
+                    {
+                        com.weldanix.corgi.protocol.CA_BindAccountReq.LocalBindAccountReq lcl = obj.localBindAccountReq;
+                        ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        com.weldanix.corgi.protocol.CA_BindAccountReq.LocalBindAccountReq newobj1 = Read(lcl, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(subtoken, reader);
+                        if (newobj1 != null)
+                        {
+                            obj.localBindAccountReq = newobj1;
+                        }
+                    }
+                    continue;
+                case 3:
+                    if (obj == null)
+                    {
+                        obj = new com.weldanix.corgi.protocol.CA_BindAccountReq();
+                        ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                    }
+                    {
+                        com.weldanix.corgi.protocol.CA_BindAccountReq.SeltenorBindAccountReq knl = obj.seltenorBindAccountReq;
+                        ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        com.weldanix.corgi.protocol.CA_BindAccountReq.SeltenorBindAccountReq newobj3 = Read(knl, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(subtoken, reader);
+                        if (newobj3 != null)
+                        {
+                            obj.seltenorBindAccountReq = newobj3;
+                        }
+                    }
+                    continue;
+                default:
+                    {
+                        if (obj == null)
+                        {
+                            obj = new com.weldanix.corgi.protocol.CA_BindAccountReq();
+                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        }
+                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        continue;
+                    }
+            }
+        }
+        if (obj == null)
+        {
+            obj = new com.weldanix.corgi.protocol.CA_BindAccountReq();
+            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+        }
+        return obj;
+    }
+}

@@ -1,0 +1,538 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System;
+using System.Collections.Generic;
+using System.Xml.Schema;
+
+
+public sealed partial class Protocols_c : TypeModel {
+    
+    #region com.weldanix.corgi.protocol.CombatAvatarData
+    /// <summary>
+    /// Writes a CombatAvatarData in field order 1 to 13. The numbers and wire types are the
+    /// contract shared with Read, and changing either breaks data already written.
+    /// </summary>
+    private static void Write(com.weldanix.corgi.protocol.CombatAvatarData obj, ProtoWriter dest) {
+        com.weldanix.corgi.protocol.CombatAvatarData ser = ((com.weldanix.corgi.protocol.CombatAvatarData)(obj));
+        // Only the exact type is accepted. A derived instance would lose its extra members in this
+        // format, so it throws instead of writing a partial record.
+        if(ser.GetType() != typeof(com.weldanix.corgi.protocol.CombatAvatarData)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CombatAvatarData), ser.GetType());
+        int tmp;
+        // Zero is never written, here and for every scalar below. On read, an absent field leaves
+        // whatever value the new object already holds, so zero and absent look the same.
+        if(((tmp = ser.avatarType) != default(int))) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(tmp, dest);
+        }
+        string str;
+        // Both null and an empty string skip the field, so a reader cannot tell them apart.
+        if(((str = ser.displayName) != default(string)) && (str != "")) {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+            ProtoWriter.WriteString(str, dest);
+        }
+        if(((tmp = ser.resourceId) != default(int))) {
+            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(tmp, dest);
+        }
+        // Field 4 appears only when levelAttrib is non-null.
+        if((((com.weldanix.corgi.protocol.LevelAttrib)ser.levelAttrib) != default(com.weldanix.corgi.protocol.LevelAttrib))) {
+            ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+            // StartSubItem and EndSubItem must stay paired, because they frame the nested message
+            // with its length.
+            SubItemToken token = ProtoWriter.StartSubItem(ser.levelAttrib, dest);
+            Write(ser.levelAttrib, dest);
+            ProtoWriter.EndSubItem(token, dest);
+        }
+        // A negative int32 is sign-extended to a ten-byte varint. For example, -1 costs ten bytes
+        // plus the header, while 3 costs one.
+        if(((tmp = ser.battlePosition) != default(int))) {
+            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(tmp, dest);
+        }
+        // A null or empty list writes nothing. Elements go out unpacked with one header each, so
+        // three ids cost three headers and three varints.
+        if((ser.equipmentResourceIds != null)) {
+            List<int> list = ser.equipmentResourceIds;
+            for (int i = 0; (i < list.Count); i = (i + 1)) {
+                int value = list[i];
+                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteInt32(value, dest);
+            }
+        }
+        if((ser.attributes != null)) {
+            List<com.weldanix.corgi.protocol.Attribute> list1 = ser.attributes;
+            for (int i1 = 0; (i1 < list1.Count); i1 = (i1 + 1)) {
+                com.weldanix.corgi.protocol.Attribute value1 = list1[i1];
+                ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
+                SubItemToken token1 = ProtoWriter.StartSubItem(value1, dest);
+                Write(value1, dest);
+                ProtoWriter.EndSubItem(token1, dest);
+            }
+        }
+        if((ser.skills != null)) {
+            List<com.weldanix.corgi.protocol.SkillData> list2 = ser.skills;
+            for (int i2 = 0; (i2 < list2.Count); i2 = (i2 + 1)) {
+                com.weldanix.corgi.protocol.SkillData value2 = list2[i2];
+                ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
+                SubItemToken token2 = ProtoWriter.StartSubItem(value2, dest);
+                Write(value2, dest);
+                ProtoWriter.EndSubItem(token2, dest);
+            }
+        }
+        if(((tmp = ser.evaluation) != default(int))) {
+            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(tmp, dest);
+        }
+        float num;
+        // The != test skips both 0f and -0f but writes NaN. The value always takes four bytes on
+        // the wire.
+        if(((num = ser.scale) != default(float))) {
+            ProtoWriter.WriteFieldHeader(10, WireType.Fixed32, dest);
+            ProtoWriter.WriteSingle(num, dest);
+        }
+        if(((tmp = ser.npcType) != default(int))) {
+            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(tmp, dest);
+        }
+        if(((tmp = ser.npcId) != default(int))) {
+            ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(tmp, dest);
+        }
+        // Modifier sets follow the same rule as the other lists: a null or empty list leaves field
+        // 13 out entirely.
+        if((ser.modifierSets != null)) {
+            List<com.weldanix.corgi.protocol.ModifierSet> list3 = ser.modifierSets;
+            for (int i3 = 0; (i3 < list3.Count); i3 = (i3 + 1)) {
+                com.weldanix.corgi.protocol.ModifierSet value3 = list3[i3];
+                ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
+                SubItemToken token3 = ProtoWriter.StartSubItem(value3, dest);
+                Write(value3, dest);
+                ProtoWriter.EndSubItem(token3, dest);
+            }
+        }
+        // Kept unknown fields go out last, after every known field. If the input interleaved them,
+        // the field order on the wire changes across a round trip.
+        ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(ser)), dest);
+    }
+    
+    /// <summary>
+    /// Reads CombatAvatarData fields until the current message ends, filling obj when one is given.
+    /// </summary>
+    private static com.weldanix.corgi.protocol.CombatAvatarData Read(com.weldanix.corgi.protocol.CombatAvatarData obj, ProtoReader source) {
+        int num;
+        // ReadFieldHeader returns zero at the end of the message or enclosing sub-item, ending the
+        // loop. Fields may arrive in any order and any of them may repeat.
+        while (((num = source.ReadFieldHeader()) > 0)) {
+            if ((num == 1)) {
+                // The object is created on the first field and registered with the reader through
+                // NoteObject. When the caller supplies an instance, it is filled in place instead.
+                if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
+                ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).avatarType = source.ReadInt32();
+                continue;
+            }
+            if ((num == 2)) {
+                if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
+                string tmp = source.ReadString();
+                // A null result is not assigned, so an existing name is kept.
+                if((tmp != null)) ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).displayName = tmp;
+                continue;
+            }
+            if ((num == 3)) {
+                if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
+                ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).resourceId = source.ReadInt32();
+                continue;
+            }
+            if ((num == 4)) {
+                if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
+                // The current value is passed to Read, so a repeated field 4 can be read into the
+                // existing instance. The property is replaced only when Read returns non-null.
+                com.weldanix.corgi.protocol.LevelAttrib newVal = ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).levelAttrib;
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                com.weldanix.corgi.protocol.LevelAttrib tmp1 = Read(newVal, source);
+                ProtoReader.EndSubItem(token, source);
+                if((tmp1 != null)) ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).levelAttrib = ((com.weldanix.corgi.protocol.LevelAttrib)(tmp1));
+                continue;
+            }
+            if ((num == 5)) {
+                if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
+                ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).battlePosition = source.ReadInt32();
+                continue;
+            }
+            if ((num == 6)) {
+                if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
+                List<int> list = ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).equipmentResourceIds;
+                if((list == null)) list = ((System.Collections.Generic.List<int>)(new System.Collections.Generic.List<int>()));
+                // The writer emits one header per element, but the reader also accepts a packed,
+                // length-delimited block. Either encoding of field 6 decodes to the same values.
+                if ((source.WireType != WireType.String)) {
+                    // Keeps consuming elements while the next header has the same field number. A
+                    // header with a different number is left for the outer loop.
+                    do
+                    {
+                        list.Add(source.ReadInt32());
+                    }
+                    while ((source.TryReadFieldHeader(num) == true));
+                } else {
+                    SubItemToken token1 = ProtoReader.StartSubItem(source);
+                    for (;;)
+                    {
+                        // HasSubValue turns false once the packed block's length is used up, which
+                        // ends the loop. EndSubItem then checks that the block was consumed
+                        // exactly.
+                        if((ProtoReader.HasSubValue(WireType.Varint, source) == false)) break;
+                        list.Add(source.ReadInt32());
+                    }
+                    ProtoReader.EndSubItem(token1, source);
+                }
+                continue;
+            }
+            if ((num == 7)) {
+                if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
+                List<com.weldanix.corgi.protocol.Attribute> list1 = ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).attributes;
+                if((list1 == null)) list1 = ((System.Collections.Generic.List<com.weldanix.corgi.protocol.Attribute>)(new System.Collections.Generic.List<com.weldanix.corgi.protocol.Attribute>()));
+                do
+                {
+                    // Each entry is read into a fresh instance and appended. Repeated messages
+                    // never merge into items already in the list.
+                    com.weldanix.corgi.protocol.Attribute newVal1 = ((com.weldanix.corgi.protocol.Attribute)(null));
+                    SubItemToken token2 = ProtoReader.StartSubItem(source);
+                    com.weldanix.corgi.protocol.Attribute tmp2 = Read(newVal1, source);
+                    ProtoReader.EndSubItem(token2, source);
+                    list1.Add(tmp2);
+                }
+                while ((source.TryReadFieldHeader(num) == true));
+                continue;
+            }
+            if ((num == 8)) {
+                if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
+                List<com.weldanix.corgi.protocol.SkillData> list2 = ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).skills;
+                if((list2 == null)) list2 = ((System.Collections.Generic.List<com.weldanix.corgi.protocol.SkillData>)(new System.Collections.Generic.List<com.weldanix.corgi.protocol.SkillData>()));
+                do
+                {
+                    com.weldanix.corgi.protocol.SkillData newVal2 = ((com.weldanix.corgi.protocol.SkillData)(null));
+                    SubItemToken token3 = ProtoReader.StartSubItem(source);
+                    com.weldanix.corgi.protocol.SkillData tmp3 = Read(newVal2, source);
+                    ProtoReader.EndSubItem(token3, source);
+                    list2.Add(tmp3);
+                }
+                while ((source.TryReadFieldHeader(num) == true));
+                continue;
+            }
+            if ((num == 9)) {
+                if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
+                ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).evaluation = source.ReadInt32();
+                continue;
+            }
+            if ((num == 10)) {
+                if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
+                ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).scale = source.ReadSingle();
+                continue;
+            }
+            if ((num == 11)) {
+                if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
+                ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).npcType = source.ReadInt32();
+                continue;
+            }
+            if ((num == 12)) {
+                if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
+                ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).npcId = source.ReadInt32();
+                continue;
+            }
+            if ((num == 13)) {
+                if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
+                List<com.weldanix.corgi.protocol.ModifierSet> list3 = ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).modifierSets;
+                if((list3 == null)) list3 = ((System.Collections.Generic.List<com.weldanix.corgi.protocol.ModifierSet>)(new System.Collections.Generic.List<com.weldanix.corgi.protocol.ModifierSet>()));
+                do
+                {
+                    com.weldanix.corgi.protocol.ModifierSet newVal3 = ((com.weldanix.corgi.protocol.ModifierSet)(null));
+                    SubItemToken token4 = ProtoReader.StartSubItem(source);
+                    com.weldanix.corgi.protocol.ModifierSet tmp4 = Read(newVal3, source);
+                    ProtoReader.EndSubItem(token4, source);
+                    list3.Add(tmp4);
+                }
+                while ((source.TryReadFieldHeader(num) == true));
+                continue;
+            }
+            // Any field number not handled above is kept as extension data, so it survives a read
+            // followed by a write.
+            if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
+            source.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+        }
+        // An empty message still yields a new instance, so this method never returns null.
+        if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
+        return obj;
+    }
+    #endregion
+    
+    #region com.weldanix.corgi.protocol.EventTargetRecord
+    /// <summary>
+    /// EventTargetRecord holds passive ActionRecords in field 6. ActionRecord holds EventRecords,
+    /// which hold EventTargetRecords, so these methods recurse as deep as the data nests.
+    /// </summary>
+    private static void Write(com.weldanix.corgi.protocol.EventTargetRecord obj, ProtoWriter dest) {
+        com.weldanix.corgi.protocol.EventTargetRecord ser = ((com.weldanix.corgi.protocol.EventTargetRecord)(obj));
+        if(ser.GetType() != typeof(com.weldanix.corgi.protocol.EventTargetRecord)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.EventTargetRecord), ser.GetType());
+        int tmp;
+        if(((tmp = ser.targetIndex) != default(int))) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(tmp, dest);
+        }
+        if(((tmp = ser.eventType) != default(int))) {
+            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(tmp, dest);
+        }
+        if(((tmp = ser.testType) != default(int))) {
+            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(tmp, dest);
+        }
+        if(((tmp = ser.value) != default(int))) {
+            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(tmp, dest);
+        }
+        if(((tmp = ser.value1) != default(int))) {
+            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(tmp, dest);
+        }
+        // Each passive action goes out as its own length-delimited sub-message under field 6, and
+        // nested records recurse through the ActionRecord writer.
+        if((ser.passiveActionRecords != null)) {
+            List<com.weldanix.corgi.protocol.ActionRecord> list = ser.passiveActionRecords;
+            for (int i = 0; (i < list.Count); i = (i + 1)) {
+                com.weldanix.corgi.protocol.ActionRecord value = list[i];
+                ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(value, dest);
+                Write(value, dest);
+                ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(ser)), dest);
+    }
+    
+    /// <summary>
+    /// Mirrors the Write above. Field 6 appends a fresh ActionRecord per entry, and unknown fields
+    /// are kept as extension data.
+    /// </summary>
+    private static com.weldanix.corgi.protocol.EventTargetRecord Read(com.weldanix.corgi.protocol.EventTargetRecord obj, ProtoReader source) {
+        int num;
+        while (((num = source.ReadFieldHeader()) > 0)) {
+            if ((num == 1)) {
+                if((obj == null)) { obj = new com.weldanix.corgi.protocol.EventTargetRecord(); ProtoReader.NoteObject(obj, source); }
+                ((com.weldanix.corgi.protocol.EventTargetRecord)(obj)).targetIndex = source.ReadInt32();
+                continue;
+            }
+            if ((num == 2)) {
+                if((obj == null)) { obj = new com.weldanix.corgi.protocol.EventTargetRecord(); ProtoReader.NoteObject(obj, source); }
+                ((com.weldanix.corgi.protocol.EventTargetRecord)(obj)).eventType = source.ReadInt32();
+                continue;
+            }
+            if ((num == 3)) {
+                if((obj == null)) { obj = new com.weldanix.corgi.protocol.EventTargetRecord(); ProtoReader.NoteObject(obj, source); }
+                ((com.weldanix.corgi.protocol.EventTargetRecord)(obj)).testType = source.ReadInt32();
+                continue;
+            }
+            if ((num == 4)) {
+                if((obj == null)) { obj = new com.weldanix.corgi.protocol.EventTargetRecord(); ProtoReader.NoteObject(obj, source); }
+                ((com.weldanix.corgi.protocol.EventTargetRecord)(obj)).value = source.ReadInt32();
+                continue;
+            }
+            if ((num == 5)) {
+                if((obj == null)) { obj = new com.weldanix.corgi.protocol.EventTargetRecord(); ProtoReader.NoteObject(obj, source); }
+                ((com.weldanix.corgi.protocol.EventTargetRecord)(obj)).value1 = source.ReadInt32();
+                continue;
+            }
+            if ((num == 6)) {
+                // The ActionRecord is created on this first field if the caller passed none.
+                if((obj == null)) { obj = new com.weldanix.corgi.protocol.EventTargetRecord(); ProtoReader.NoteObject(obj, source); }
+                List<com.weldanix.corgi.protocol.ActionRecord> list = ((com.weldanix.corgi.protocol.EventTargetRecord)(obj)).passiveActionRecords;
+                if((list == null)) list = ((System.Collections.Generic.List<com.weldanix.corgi.protocol.ActionRecord>)(new System.Collections.Generic.List<com.weldanix.corgi.protocol.ActionRecord>()));
+                do
+                {
+                    com.weldanix.corgi.protocol.ActionRecord newVal = ((com.weldanix.corgi.protocol.ActionRecord)(null));
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    com.weldanix.corgi.protocol.ActionRecord tmp = Read(newVal, source);
+                    ProtoReader.EndSubItem(token, source);
+                    list.Add(tmp);
+                }
+                while ((source.TryReadFieldHeader(num) == true));
+                continue;
+            }
+            // Unknown field numbers are kept so a later Write sends them back out.
+            if((obj == null)) { obj = new com.weldanix.corgi.protocol.EventTargetRecord(); ProtoReader.NoteObject(obj, source); }
+            source.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+        }
+        if((obj == null)) { obj = new com.weldanix.corgi.protocol.EventTargetRecord(); ProtoReader.NoteObject(obj, source); }
+        return obj;
+    }
+    #endregion
+    
+    #region com.weldanix.corgi.protocol.EventRecord
+    /// <summary>
+    /// Writes an EventRecord: the event index in field 1, then one sub-message per target record in
+    /// field 2.
+    /// </summary>
+    private static void Write(com.weldanix.corgi.protocol.EventRecord obj, ProtoWriter dest) {
+        com.weldanix.corgi.protocol.EventRecord ser = ((com.weldanix.corgi.protocol.EventRecord)(obj));
+        if(ser.GetType() != typeof(com.weldanix.corgi.protocol.EventRecord)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.EventRecord), ser.GetType());
+        int tmp;
+        if(((tmp = ser.eventIdx) != default(int))) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(tmp, dest);
+        }
+        // Each target record is its own sub-message under field 2, so a null list and an empty
+        // list both produce no field 2.
+        if((ser.eventTargetRecords != null)) {
+            List<com.weldanix.corgi.protocol.EventTargetRecord> list = ser.eventTargetRecords;
+            for (int i = 0; (i < list.Count); i = (i + 1)) {
+                com.weldanix.corgi.protocol.EventTargetRecord value = list[i];
+                ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(value, dest);
+                Write(value, dest);
+                ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(ser)), dest);
+    }
+    
+    /// <summary>
+    /// Reads an EventRecord. Field 2 repeats once per target and each occurrence adds one record.
+    /// </summary>
+    private static com.weldanix.corgi.protocol.EventRecord Read(com.weldanix.corgi.protocol.EventRecord obj, ProtoReader source) {
+        int num;
+        while (((num = source.ReadFieldHeader()) > 0)) {
+            if ((num == 1)) {
+                if((obj == null)) { obj = new com.weldanix.corgi.protocol.EventRecord(); ProtoReader.NoteObject(obj, source); }
+                ((com.weldanix.corgi.protocol.EventRecord)(obj)).eventIdx = source.ReadInt32();
+                continue;
+            }
+            if ((num == 2)) {
+                if((obj == null)) { obj = new com.weldanix.corgi.protocol.EventRecord(); ProtoReader.NoteObject(obj, source); }
+                List<com.weldanix.corgi.protocol.EventTargetRecord> list = ((com.weldanix.corgi.protocol.EventRecord)(obj)).eventTargetRecords;
+                if((list == null)) list = ((System.Collections.Generic.List<com.weldanix.corgi.protocol.EventTargetRecord>)(new System.Collections.Generic.List<com.weldanix.corgi.protocol.EventTargetRecord>()));
+                do
+                {
+                    com.weldanix.corgi.protocol.EventTargetRecord newVal = ((com.weldanix.corgi.protocol.EventTargetRecord)(null));
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    com.weldanix.corgi.protocol.EventTargetRecord tmp = Read(newVal, source);
+                    ProtoReader.EndSubItem(token, source);
+                    list.Add(tmp);
+                }
+                while ((source.TryReadFieldHeader(num) == true));
+                continue;
+            }
+            // Unknown field numbers are kept as extension data.
+            if((obj == null)) { obj = new com.weldanix.corgi.protocol.EventRecord(); ProtoReader.NoteObject(obj, source); }
+            source.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+        }
+        if((obj == null)) { obj = new com.weldanix.corgi.protocol.EventRecord(); ProtoReader.NoteObject(obj, source); }
+        return obj;
+    }
+    #endregion
+    
+    #region com.weldanix.corgi.protocol.ActionRecord
+    /// <summary>
+    /// Writes an ActionRecord: the fixed32 id in field 1, the source index in 2, the repeated
+    /// target indices in 3 and the nested event records in 4.
+    /// </summary>
+    private static void Write(com.weldanix.corgi.protocol.ActionRecord obj, ProtoWriter dest) {
+        com.weldanix.corgi.protocol.ActionRecord ser = ((com.weldanix.corgi.protocol.ActionRecord)(obj));
+        if(ser.GetType() != typeof(com.weldanix.corgi.protocol.ActionRecord)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.ActionRecord), ser.GetType());
+        uint tmp;
+        // actionId is Fixed32, always four bytes regardless of size: 1 takes four bytes where a
+        // varint would take one. Changing the wire type breaks data already written.
+        if(((tmp = ser.actionId) != default(uint))) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, dest);
+            ProtoWriter.WriteUInt32(tmp, dest);
+        }
+        int tmp1;
+        if(((tmp1 = ser.srcAvatarIndex) != default(int))) {
+            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(tmp1, dest);
+        }
+        // Target indices are written unpacked, one header per index. The reader accepts this form
+        // or a packed block.
+        if((ser.targetAvatarIndeices != null)) {
+            List<int> list = ser.targetAvatarIndeices;
+            for (int i = 0; (i < list.Count); i = (i + 1)) {
+                int value = list[i];
+                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteInt32(value, dest);
+            }
+        }
+        if((ser.eventRecords != null)) {
+            List<com.weldanix.corgi.protocol.EventRecord> list1 = ser.eventRecords;
+            for (int i1 = 0; (i1 < list1.Count); i1 = (i1 + 1)) {
+                com.weldanix.corgi.protocol.EventRecord value1 = list1[i1];
+                ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(value1, dest);
+                Write(value1, dest);
+                ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(ser)), dest);
+    }
+    
+    /// <summary>
+    /// Reads an ActionRecord. Field 1 is read as an unsigned 32-bit value to match the Fixed32
+    /// writer.
+    /// </summary>
+    private static com.weldanix.corgi.protocol.ActionRecord Read(com.weldanix.corgi.protocol.ActionRecord obj, ProtoReader source) {
+        int num;
+        while (((num = source.ReadFieldHeader()) > 0)) {
+            if ((num == 1)) {
+                if((obj == null)) { obj = new com.weldanix.corgi.protocol.ActionRecord(); ProtoReader.NoteObject(obj, source); }
+                ((com.weldanix.corgi.protocol.ActionRecord)(obj)).actionId = source.ReadUInt32();
+                continue;
+            }
+            if ((num == 2)) {
+                if((obj == null)) { obj = new com.weldanix.corgi.protocol.ActionRecord(); ProtoReader.NoteObject(obj, source); }
+                ((com.weldanix.corgi.protocol.ActionRecord)(obj)).srcAvatarIndex = source.ReadInt32();
+                continue;
+            }
+            if ((num == 3)) {
+                if((obj == null)) { obj = new com.weldanix.corgi.protocol.ActionRecord(); ProtoReader.NoteObject(obj, source); }
+                List<int> list = ((com.weldanix.corgi.protocol.ActionRecord)(obj)).targetAvatarIndeices;
+                if((list == null)) list = ((System.Collections.Generic.List<int>)(new System.Collections.Generic.List<int>()));
+                // As with field 6 above, field 3 is read in both unpacked and packed form,
+                // whichever the sender used.
+                if ((source.WireType != WireType.String)) {
+                    do
+                    {
+                        list.Add(source.ReadInt32());
+                    }
+                    while ((source.TryReadFieldHeader(num) == true));
+                } else {
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    for (;;)
+                    {
+                        // Ends when the packed block is exhausted.
+                        if((ProtoReader.HasSubValue(WireType.Varint, source) == false)) break;
+                        list.Add(source.ReadInt32());
+                    }
+                    ProtoReader.EndSubItem(token, source);
+                }
+                continue;
+            }
+            if ((num == 4)) {
+                if((obj == null)) { obj = new com.weldanix.corgi.protocol.ActionRecord(); ProtoReader.NoteObject(obj, source); }
+                List<com.weldanix.corgi.protocol.EventRecord> list1 = ((com.weldanix.corgi.protocol.ActionRecord)(obj)).eventRecords;
+                if((list1 == null)) list1 = ((System.Collections.Generic.List<com.weldanix.corgi.protocol.EventRecord>)(new System.Collections.Generic.List<com.weldanix.corgi.protocol.EventRecord>()));
+                do
+                {
+                    com.weldanix.corgi.protocol.EventRecord newVal = ((com.weldanix.corgi.protocol.EventRecord)(null));
+                    SubItemToken token1 = ProtoReader.StartSubItem(source);
+                    com.weldanix.corgi.protocol.EventRecord tmp = Read(newVal, source);
+                    ProtoReader.EndSubItem(token1, source);
+                    list1.Add(tmp);
+                }
+                while ((source.TryReadFieldHeader(num) == true));
+                continue;
+            }
+            // Unknown field numbers are kept as extension data.
+            if((obj == null)) { obj = new com.weldanix.corgi.protocol.ActionRecord(); ProtoReader.NoteObject(obj, source); }
+            source.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+        }
+        if((obj == null)) { obj = new com.weldanix.corgi.protocol.ActionRecord(); ProtoReader.NoteObject(obj, source); }
+        return obj;
+    }
+    #endregion
+}

@@ -1,0 +1,743 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using ProtoBuf.Serializers;
+
+public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Decodes a GC_GuildCampionQueryDungeonInfoRes. If an instance is passed in, only the fields
+    /// present in the data overwrite it and absent fields keep their current values. If null is
+    /// passed in, a new object is created on the first field.
+    /// </summary>
+    private static global::com.weldanix.corgi.protocol.GC_GuildCampionQueryDungeonInfoRes Read(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryDungeonInfoRes instance, ProtoReader source)
+    {
+        int fieldNumber;
+        // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
+        // loop. Fields may arrive in any order, and a scalar field seen twice keeps the last
+        // value.
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    // The object is registered with NoteObject as soon as it is created, before
+                    // any value or nested message is read, so the reader already knows it while
+                    // decoding what follows.
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionQueryDungeonInfoRes();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // ReadInt32 reads a plain varint. A negative value arrives as a 10-byte
+                    // varint, which matches what WriteInt32 produces.
+                    var val0 = source.ReadInt32();
+                    instance.callback = val0;
+                    break;
+                case 2:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionQueryDungeonInfoRes();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    var val1 = source.ReadInt32();
+                    instance.result = val1;
+                    break;
+                case 3:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionQueryDungeonInfoRes();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    var val2 = source.ReadInt32();
+                    instance.currentStep = val2;
+                    break;
+                case 4:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionQueryDungeonInfoRes();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    var val3 = source.ReadInt32();
+                    instance.totalStep = val3;
+                    break;
+                case 5:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionQueryDungeonInfoRes();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // An existing npcs list is reused when present, so decoding into an already
+                    // filled instance appends entries after the old ones.
+                    var val4 = instance.npcs ?? new();
+                    // oldTail is 5. The loop continues only while the very next header is also
+                    // field 5, so a run of adjacent entries is consumed here. An entry that
+                    // appears later, after another field, comes back into this case.
+                    var oldTail = fieldNumber;
+                    do
+                    {
+                        // Each NpcInfo is length-delimited. StartSubItem limits the reader to that
+                        // length, and EndSubItem restores the outer limit. The two calls must stay
+                        // paired around the nested Read.
+                        var val5 = ProtoReader.StartSubItem(source);
+                        // Passing null makes each element a new NpcInfo rather than a merge into a
+                        // previous one.
+                        var val6 = Read((global::com.weldanix.corgi.protocol.NpcInfo)null, source);
+                        ProtoReader.EndSubItem(val5, source);
+                        val4.Add(val6);
+                    } while (source.TryReadFieldHeader(oldTail));
+                    break;
+                default:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionQueryDungeonInfoRes();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // Unknown field numbers are kept on the instance as extension data instead of
+                    // being skipped, so writing the message back out keeps them.
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        // An empty payload never enters the loop. It still yields a non-null instance with every
+        // field at its default.
+        if (instance is null)
+        {
+            instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionQueryDungeonInfoRes();
+            ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+    /// <summary>
+    /// Writes fields in ascending number order and leaves out zero values. A request that is all
+    /// zeros and has no extension data encodes to zero bytes.
+    /// </summary>
+    private static void Write(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryRankInfoReq instance, ProtoWriter dest)
+    {
+        // Only the exact type is accepted. A subclass could carry members this method does not
+        // write, so it throws instead of dropping them silently.
+        if (instance.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryRankInfoReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryRankInfoReq), instance.GetType());
+        var val0 = instance.callback;
+        // Zero is the protobuf default and is not sent. The reader leaves an absent field
+        // untouched, so it reads back as 0 only on a fresh instance.
+        if (val0 != 0)
+        {
+            // The header is (field << 3) | wire type, so field 1 as a varint is the single byte
+            // 0x08. A callback of 150 then follows as 0x96 0x01.
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val0, dest);
+        }
+        var val2 = instance.zoneId;
+        if (val2 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val2, dest);
+        }
+        var val3 = instance.guildId;
+        if (val3 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val3, dest);
+        }
+        // Extension data goes last, so unknown fields keep their bytes but end up after all known
+        // fields.
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a CG_GuildCampionQueryRankInfoReq with the same merge rules: present fields
+    /// overwrite, absent fields stay, and unknown fields go to extension data.
+    /// </summary>
+    private static global::com.weldanix.corgi.protocol.CG_GuildCampionQueryRankInfoReq Read(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryRankInfoReq instance, ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.CG_GuildCampionQueryRankInfoReq();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    var val0 = source.ReadInt32();
+                    instance.callback = val0;
+                    break;
+                case 2:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.CG_GuildCampionQueryRankInfoReq();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    var val1 = source.ReadInt32();
+                    instance.zoneId = val1;
+                    break;
+                case 3:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.CG_GuildCampionQueryRankInfoReq();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    var val2 = source.ReadInt32();
+                    instance.guildId = val2;
+                    break;
+                default:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.CG_GuildCampionQueryRankInfoReq();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance is null)
+        {
+            instance = new global::com.weldanix.corgi.protocol.CG_GuildCampionQueryRankInfoReq();
+            ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+    /// <summary>
+    /// Writes a GC_GuildCampionQueryRankInfoRes: two varints, then one length-delimited
+    /// PlayerRecord per list entry.
+    /// </summary>
+    private static void Write(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryRankInfoRes instance, ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryRankInfoRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryRankInfoRes), instance.GetType());
+        var val0 = instance.callback;
+        if (val0 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val0, dest);
+        }
+        var val2 = instance.result;
+        if (val2 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val2, dest);
+        }
+        // A null list and an empty list both write nothing, so the reader cannot tell them apart.
+        if (instance.players is { } val3)
+        {
+            using var en = val3.GetEnumerator();
+            while (en.MoveNext())
+            {
+                var item = en.Current;
+                // Each entry gets its own field-3 header with wire type String. For example, (3 <<
+                // 3) | 2 gives the byte 0x1A. Embedded messages cannot be packed.
+                ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+                // StartSubItem reserves the length prefix for this PlayerRecord, and EndSubItem
+                // fills it in. The token must close before the next entry starts.
+                var tok = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a GC_GuildCampionQueryRankInfoRes. Present fields overwrite any passed-in instance,
+    /// and absent fields stay.
+    /// </summary>
+    private static global::com.weldanix.corgi.protocol.GC_GuildCampionQueryRankInfoRes Read(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryRankInfoRes instance, ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionQueryRankInfoRes();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    var val0 = source.ReadInt32();
+                    instance.callback = val0;
+                    break;
+                case 2:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionQueryRankInfoRes();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    var val1 = source.ReadInt32();
+                    instance.result = val1;
+                    break;
+                case 3:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionQueryRankInfoRes();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // An existing players list is reused when present, so entries are appended to
+                    // it instead of replacing it.
+                    var val2 = instance.players ?? new();
+                    // Adjacent field-3 entries are read in one pass. A field-3 entry separated
+                    // from the run by another field re-enters this case later.
+                    var oldTail = fieldNumber;
+                    do
+                    {
+                        var val3 = ProtoReader.StartSubItem(source);
+                        var val4 = Read((global::com.weldanix.corgi.protocol.PlayerRecord)null, source);
+                        ProtoReader.EndSubItem(val3, source);
+                        val2.Add(val4);
+                    } while (source.TryReadFieldHeader(oldTail));
+                    break;
+                default:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionQueryRankInfoRes();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance is null)
+        {
+            instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionQueryRankInfoRes();
+            ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+    /// <summary>
+    /// Writes a CG_GuildCampionCombatReq. Zero values are left out, and unknown fields are written
+    /// last.
+    /// </summary>
+    private static void Write(global::com.weldanix.corgi.protocol.CG_GuildCampionCombatReq instance, ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionCombatReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionCombatReq), instance.GetType());
+        var val0 = instance.callback;
+        if (val0 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val0, dest);
+        }
+        var val2 = instance.dungeonId;
+        if (val2 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val2, dest);
+        }
+        var val3 = instance.guildId;
+        if (val3 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val3, dest);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a CG_GuildCampionCombatReq. A field that is absent keeps the value already on a
+    /// passed-in instance.
+    /// </summary>
+    private static global::com.weldanix.corgi.protocol.CG_GuildCampionCombatReq Read(global::com.weldanix.corgi.protocol.CG_GuildCampionCombatReq instance, ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.CG_GuildCampionCombatReq();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    var val0 = source.ReadInt32();
+                    instance.callback = val0;
+                    break;
+                case 2:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.CG_GuildCampionCombatReq();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    var val1 = source.ReadInt32();
+                    instance.dungeonId = val1;
+                    break;
+                case 3:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.CG_GuildCampionCombatReq();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    var val2 = source.ReadInt32();
+                    instance.guildId = val2;
+                    break;
+                default:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.CG_GuildCampionCombatReq();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance is null)
+        {
+            instance = new global::com.weldanix.corgi.protocol.CG_GuildCampionCombatReq();
+            ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+    /// <summary>
+    /// Writes a GC_GuildCampionCombatRes. Fields 3 and 4 are single nested messages, field 5 is a
+    /// list, and 6 and 7 are varints. Everything is written in field-number order.
+    /// </summary>
+    private static void Write(global::com.weldanix.corgi.protocol.GC_GuildCampionCombatRes instance, ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionCombatRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionCombatRes), instance.GetType());
+        var val0 = instance.callback;
+        if (val0 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val0, dest);
+        }
+        var val2 = instance.result;
+        if (val2 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val2, dest);
+        }
+        // A non-null but empty nested message is still written as a header with length 0, so the
+        // reader sees the field as present.
+        if (instance.combatResultAndReward is { } val3)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+            var tok = ProtoWriter.StartSubItem(val3, dest);
+            Write(val3, dest);
+            ProtoWriter.EndSubItem(tok, dest);
+        }
+        if (instance.selfReward is { } val4)
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+            var tok = ProtoWriter.StartSubItem(val4, dest);
+            Write(val4, dest);
+            ProtoWriter.EndSubItem(tok, dest);
+        }
+        // A null or empty guildRewards writes nothing. Each GuildItem gets its own field-5 header.
+        if (instance.guildRewards is { } val5)
+        {
+            using var en = val5.GetEnumerator();
+            while (en.MoveNext())
+            {
+                var item = en.Current;
+                ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+                var tok = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoWriter.EndSubItem(tok, dest);
+            }
+        }
+        var val6 = instance.damage;
+        if (val6 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val6, dest);
+        }
+        var val7 = instance.depotSize;
+        if (val7 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val7, dest);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a GC_GuildCampionCombatRes. The nested messages in fields 3 and 4 merge into any
+    /// objects already on the instance.
+    /// </summary>
+    private static global::com.weldanix.corgi.protocol.GC_GuildCampionCombatRes Read(global::com.weldanix.corgi.protocol.GC_GuildCampionCombatRes instance, ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionCombatRes();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    var val0 = source.ReadInt32();
+                    instance.callback = val0;
+                    break;
+                case 2:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionCombatRes();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    var val1 = source.ReadInt32();
+                    instance.result = val1;
+                    break;
+                case 3:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionCombatRes();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // The current combatResultAndReward is passed in, so a second field-3
+                    // occurrence merges into the same object instead of replacing it, as protobuf
+                    // specifies for embedded messages.
+                    var val2 = instance.combatResultAndReward;
+                    var tok = ProtoReader.StartSubItem(source);
+                    var val3 = Read(val2, source);
+                    ProtoReader.EndSubItem(tok, source);
+                    // The field is assigned only when Read returned an object, so a null result
+                    // never clears an existing value.
+                    if (val3 is not null) instance.combatResultAndReward = val3;
+                    break;
+                case 4:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionCombatRes();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // Field 4 follows the same merge rule as field 3. The tok variable is shared
+                    // across the cases of this switch.
+                    var val4 = instance.selfReward;
+                    tok = ProtoReader.StartSubItem(source);
+                    var val5 = Read(val4, source);
+                    ProtoReader.EndSubItem(tok, source);
+                    if (val5 is not null) instance.selfReward = val5;
+                    break;
+                case 5:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionCombatRes();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // An existing guildRewards list is reused when present, and adjacent field-5
+                    // entries are read in one pass.
+                    var val6 = instance.guildRewards ?? new();
+                    var oldTail = fieldNumber;
+                    do
+                    {
+                        tok = ProtoReader.StartSubItem(source);
+                        // Passing null gives each GuildItem a new object rather than a merge into
+                        // a previous element.
+                        var val7 = Read((global::com.weldanix.corgi.protocol.GuildItem)null, source);
+                        ProtoReader.EndSubItem(tok, source);
+                        val6.Add(val7);
+                    } while (source.TryReadFieldHeader(oldTail));
+                    break;
+                case 6:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionCombatRes();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    var val8 = source.ReadInt32();
+                    instance.damage = val8;
+                    break;
+                case 7:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionCombatRes();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    var val9 = source.ReadInt32();
+                    instance.depotSize = val9;
+                    break;
+                default:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionCombatRes();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance is null)
+        {
+            instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionCombatRes();
+            ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+    /// <summary>
+    /// Writes a CG_GuildCampionResetReq with the same layout as the rank query request: callback,
+    /// zoneId and guildId as fields 1 to 3.
+    /// </summary>
+    private static void Write(global::com.weldanix.corgi.protocol.CG_GuildCampionResetReq instance, ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionResetReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionResetReq), instance.GetType());
+        var val0 = instance.callback;
+        if (val0 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val0, dest);
+        }
+        var val2 = instance.zoneId;
+        if (val2 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val2, dest);
+        }
+        var val3 = instance.guildId;
+        if (val3 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val3, dest);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a CG_GuildCampionResetReq. Fields missing from the data keep the values on any
+    /// passed-in instance.
+    /// </summary>
+    private static global::com.weldanix.corgi.protocol.CG_GuildCampionResetReq Read(global::com.weldanix.corgi.protocol.CG_GuildCampionResetReq instance, ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.CG_GuildCampionResetReq();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    var val0 = source.ReadInt32();
+                    instance.callback = val0;
+                    break;
+                case 2:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.CG_GuildCampionResetReq();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    var val1 = source.ReadInt32();
+                    instance.zoneId = val1;
+                    break;
+                case 3:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.CG_GuildCampionResetReq();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    var val2 = source.ReadInt32();
+                    instance.guildId = val2;
+                    break;
+                default:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.CG_GuildCampionResetReq();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance is null)
+        {
+            instance = new global::com.weldanix.corgi.protocol.CG_GuildCampionResetReq();
+            ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+    /// <summary>
+    /// Writes a GC_GuildCampionResetRes. A resetCount or costGuildMoneyCount of 0 is left out and
+    /// reads back as 0 only on a fresh instance.
+    /// </summary>
+    private static void Write(global::com.weldanix.corgi.protocol.GC_GuildCampionResetRes instance, ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionResetRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionResetRes), instance.GetType());
+        var val0 = instance.callback;
+        if (val0 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val0, dest);
+        }
+        var val2 = instance.result;
+        if (val2 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val2, dest);
+        }
+        var val3 = instance.resetCount;
+        if (val3 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val3, dest);
+        }
+        var val4 = instance.costGuildMoneyCount;
+        if (val4 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val4, dest);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Decodes a GC_GuildCampionResetRes. Present fields overwrite, absent ones stay, and an empty
+    /// payload still returns a default instance.
+    /// </summary>
+    private static global::com.weldanix.corgi.protocol.GC_GuildCampionResetRes Read(global::com.weldanix.corgi.protocol.GC_GuildCampionResetRes instance, ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionResetRes();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    var val0 = source.ReadInt32();
+                    instance.callback = val0;
+                    break;
+                case 2:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionResetRes();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    var val1 = source.ReadInt32();
+                    instance.result = val1;
+                    break;
+                case 3:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionResetRes();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    var val2 = source.ReadInt32();
+                    instance.resetCount = val2;
+                    break;
+                case 4:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionResetRes();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    var val3 = source.ReadInt32();
+                    instance.costGuildMoneyCount = val3;
+                    break;
+                default:
+                    if (instance is null)
+                    {
+                        instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionResetRes();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        if (instance is null)
+        {
+            instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionResetRes();
+            ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+}

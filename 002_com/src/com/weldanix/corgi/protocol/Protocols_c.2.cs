@@ -1,0 +1,422 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+namespace com.weldanix.corgi.protocol {
+  public sealed partial class Protocols_c : TypeModel {
+    private static void Write(global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes obj, ProtoWriter writer) {
+      // Only the exact type is accepted. A subclass could carry members this method never writes,
+      // so protobuf-net's subtype error is raised instead of sending a partial message.
+      if((obj).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes), (obj).GetType());
+      int num = (obj).@callback;
+      // Field numbers and wire types are the contract with the peer and must match the Read method
+      // below. Renumbering a field makes each side misread the other's data.
+      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      // callback and result are written even when zero, so they are always on the wire. A negative
+      // Int32 is sign-extended to a 10-byte varint, while 300 takes only two bytes.
+      ProtoWriter.WriteInt32(num, writer);
+      num = (obj).@result;
+      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteInt32(num, writer);
+      List<global::com.weldanix.corgi.protocol.Zone> list = (obj).@zones;
+      // Repeated sub-messages are not packed. Each element gets its own field-3 header with
+      // length-delimited wire type, tag byte (3 << 3) | 2 = 26. A null list and an empty list both
+      // write nothing, so the reader cannot tell them apart.
+      if (list != null) { List<global::com.weldanix.corgi.protocol.Zone>.Enumerator en = list.GetEnumerator(); try { while(en.MoveNext()) { global::com.weldanix.corgi.protocol.Zone elem = en.Current; ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+      // StartSubItem opens the length prefix and EndSubItem closes it once the element's size is
+      // known. The two calls must always pair up around the nested Write.
+      SubItemToken token_elem = ProtoWriter.StartSubItem(elem, writer); Write(elem, writer); ProtoWriter.EndSubItem(token_elem, writer); }} finally { en.Dispose(); }}
+      List<global::com.weldanix.corgi.protocol.ActivityZone> list0 = (obj).@activityZones;
+      if (list0 != null) { List<global::com.weldanix.corgi.protocol.ActivityZone>.Enumerator en0 = list0.GetEnumerator(); try { while(en0.MoveNext()) { global::com.weldanix.corgi.protocol.ActivityZone elem = en0.Current; ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+      SubItemToken token_elem = ProtoWriter.StartSubItem(elem, writer); Write(elem, writer); ProtoWriter.EndSubItem(token_elem, writer); }} finally { en0.Dispose(); }}
+      num = (obj).@lastDungeonId;
+      // From here on, zero counts as "not set" and is skipped. A reader then keeps its default of
+      // 0, so sending 0 and omitting the field look the same.
+      if (num != default(int)) { ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteInt32(num, writer); }
+      num = (obj).@lastZoneId;
+      if (num != default(int)) { ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      ProtoWriter.WriteInt32(num, writer); }
+      num = (obj).@lastCommonCampaignDungeonId;
+      if (num != default(int)) { ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+      ProtoWriter.WriteInt32(num, writer); }
+      num = (obj).@lastCommonCampaignZoneId;
+      if (num != default(int)) { ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+      ProtoWriter.WriteInt32(num, writer); }
+      num = (obj).@lastContinueCombatCount;
+      if (num != default(int)) { ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+      ProtoWriter.WriteInt32(num, writer); }
+      long num0 = (obj).@lastContinueCombatTime;
+      // Field 10 with varint wire type gives tag byte (10 << 3) | 0 = 80.
+      if (num0 != default(long)) { ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+      ProtoWriter.WriteInt64(num0, writer); }
+      num0 = (obj).@nextResetRefreshTime;
+      if (num0 != default(long)) { ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+      ProtoWriter.WriteInt64(num0, writer); }
+      // Fields the reader did not recognise were kept as extension data. Appending them after the
+      // known fields lets a message pass through this model without losing them.
+      ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes Read(global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes obj, ProtoReader reader) {
+      int num;
+      // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
+      // loop. Fields may arrive in any order and may repeat; a repeated scalar keeps the last
+      // value read.
+      while ((num = reader.ReadFieldHeader()) > 0)
+      switch(num) {
+        case 1: {
+          // The instance is created lazily on the first field seen. It is registered with the
+          // reader through NoteObject before any member is set.
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes(), reader);
+          int num0 = reader.ReadInt32();
+          obj.@callback = num0;
+          break;
+        }
+        case 2: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes(), reader);
+          int num0 = reader.ReadInt32();
+          obj.@result = num0;
+          break;
+        }
+        case 3: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes(), reader);
+          List<global::com.weldanix.corgi.protocol.Zone> list = obj.@zones;
+          if(list == null) list = new List<global::com.weldanix.corgi.protocol.Zone>();
+          // The loop has already consumed the first element's header. TryReadFieldHeader only
+          // takes further headers while they carry this same field number; any other number hands
+          // control back to the outer switch.
+          int fieldNumber = reader.FieldNumber;
+          // A later, non-adjacent run of field 3 re-enters this case and reads its elements the
+          // same way.
+          do { SubItemToken token_item = ProtoReader.StartSubItem(reader); global::com.weldanix.corgi.protocol.Zone item = Read((global::com.weldanix.corgi.protocol.Zone)null, reader); ProtoReader.EndSubItem(token_item, reader); list.Add(item); } while(reader.TryReadFieldHeader(fieldNumber));
+          break;
+        }
+        case 4: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes(), reader);
+          List<global::com.weldanix.corgi.protocol.ActivityZone> list = obj.@activityZones;
+          if(list == null) list = new List<global::com.weldanix.corgi.protocol.ActivityZone>();
+          int fieldNumber = reader.FieldNumber;
+          do { SubItemToken token_item = ProtoReader.StartSubItem(reader); global::com.weldanix.corgi.protocol.ActivityZone item = Read((global::com.weldanix.corgi.protocol.ActivityZone)null, reader); ProtoReader.EndSubItem(token_item, reader); list.Add(item); } while(reader.TryReadFieldHeader(fieldNumber));
+          break;
+        }
+        case 5: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes(), reader);
+          int num0 = reader.ReadInt32();
+          obj.@lastDungeonId = num0;
+          break;
+        }
+        case 6: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes(), reader);
+          int num0 = reader.ReadInt32();
+          obj.@lastZoneId = num0;
+          break;
+        }
+        case 7: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes(), reader);
+          int num0 = reader.ReadInt32();
+          obj.@lastCommonCampaignDungeonId = num0;
+          break;
+        }
+        case 8: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes(), reader);
+          int num0 = reader.ReadInt32();
+          obj.@lastCommonCampaignZoneId = num0;
+          break;
+        }
+        case 9: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes(), reader);
+          int num0 = reader.ReadInt32();
+          obj.@lastContinueCombatCount = num0;
+          break;
+        }
+        case 10: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes(), reader);
+          long num1 = reader.ReadInt64();
+          obj.@lastContinueCombatTime = num1;
+          break;
+        }
+        case 11: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes(), reader);
+          long num1 = reader.ReadInt64();
+          obj.@nextResetRefreshTime = num1;
+          break;
+        }
+        // Unknown field numbers are stored as extension data rather than rejected, so extra fields
+        // from the peer do not fail the read.
+        default: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes(), reader);
+          reader.AppendExtensionData(obj);
+          break;
+        }
+      }
+      // An empty payload still yields an instance rather than null.
+      if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes(), reader);
+      return obj;
+    }
+    private static void Write(global::com.weldanix.corgi.protocol.CG_QueryLastCombatReq obj, ProtoWriter writer) {
+      // Same exact-type rule as the other Write methods. This request carries only callback, which
+      // is always written.
+      if((obj).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_QueryLastCombatReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_QueryLastCombatReq), (obj).GetType());
+      int num = (obj).@callback;
+      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteInt32(num, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static global::com.weldanix.corgi.protocol.CG_QueryLastCombatReq Read(global::com.weldanix.corgi.protocol.CG_QueryLastCombatReq obj, ProtoReader reader) {
+      int num;
+      while ((num = reader.ReadFieldHeader()) > 0)
+      switch(num) {
+        case 1: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_QueryLastCombatReq(), reader);
+          int num0 = reader.ReadInt32();
+          obj.@callback = num0;
+          break;
+        }
+        default: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_QueryLastCombatReq(), reader);
+          reader.AppendExtensionData(obj);
+          break;
+        }
+      }
+      if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_QueryLastCombatReq(), reader);
+      return obj;
+    }
+    private static void Write(global::com.weldanix.corgi.protocol.GC_QueryLastCombatRes obj, ProtoWriter writer) {
+      if((obj).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_QueryLastCombatRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_QueryLastCombatRes), (obj).GetType());
+      int num = (obj).@callback;
+      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteInt32(num, writer);
+      num = (obj).@result;
+      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteInt32(num, writer);
+      global::com.weldanix.corgi.protocol.CombatResultAndReward obj0 = (obj).@combatResultAndReward;
+      // A null combatResultAndReward is left out entirely, and the reader then leaves its own
+      // member as it was.
+      if(obj0 != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+      SubItemToken token_obj0 = ProtoWriter.StartSubItem(obj0, writer); Write(obj0, writer); ProtoWriter.EndSubItem(token_obj0, writer); }
+      ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static global::com.weldanix.corgi.protocol.GC_QueryLastCombatRes Read(global::com.weldanix.corgi.protocol.GC_QueryLastCombatRes obj, ProtoReader reader) {
+      int num;
+      while ((num = reader.ReadFieldHeader()) > 0)
+      switch(num) {
+        case 1: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryLastCombatRes(), reader);
+          int num0 = reader.ReadInt32();
+          obj.@callback = num0;
+          break;
+        }
+        case 2: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryLastCombatRes(), reader);
+          int num0 = reader.ReadInt32();
+          obj.@result = num0;
+          break;
+        }
+        case 3: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryLastCombatRes(), reader);
+          // The current value is passed to Read, so a second occurrence of field 3 merges into the
+          // existing object instead of replacing it.
+          global::com.weldanix.corgi.protocol.CombatResultAndReward val0 = obj.@combatResultAndReward;
+          SubItemToken token_val0 = ProtoReader.StartSubItem(reader);
+          global::com.weldanix.corgi.protocol.CombatResultAndReward newVal = Read(val0, reader);
+          ProtoReader.EndSubItem(token_val0, reader);
+          // Only a non-null result overwrites the member.
+          if(newVal != null) obj.@combatResultAndReward = newVal;
+          break;
+        }
+        default: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryLastCombatRes(), reader);
+          reader.AppendExtensionData(obj);
+          break;
+        }
+      }
+      if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryLastCombatRes(), reader);
+      return obj;
+    }
+    private static void Write(global::com.weldanix.corgi.protocol.CG_CombatReq obj, ProtoWriter writer) {
+      if((obj).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_CombatReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_CombatReq), (obj).GetType());
+      int num = (obj).@callback;
+      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteInt32(num, writer);
+      num = (obj).@zoneId;
+      // zoneId, dungeonId and dungeonType are omitted when 0, so 0 cannot be sent as a real id or
+      // type value.
+      if(num != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteInt32(num, writer); }
+      num = (obj).@dungeonId;
+      if(num != default(int)) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteInt32(num, writer); }
+      num = (obj).@dungeonType;
+      if(num != default(int)) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteInt32(num, writer); }
+      ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static global::com.weldanix.corgi.protocol.CG_CombatReq Read(global::com.weldanix.corgi.protocol.CG_CombatReq obj, ProtoReader reader) {
+      int num;
+      while ((num = reader.ReadFieldHeader()) > 0)
+      switch(num) {
+        case 1: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_CombatReq(), reader);
+          int num0 = reader.ReadInt32();
+          obj.@callback = num0;
+          break;
+        }
+        case 2: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_CombatReq(), reader);
+          int num0 = reader.ReadInt32();
+          obj.@zoneId = num0;
+          break;
+        }
+        case 3: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_CombatReq(), reader);
+          int num0 = reader.ReadInt32();
+          obj.@dungeonId = num0;
+          break;
+        }
+        case 4: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_CombatReq(), reader);
+          int num0 = reader.ReadInt32();
+          obj.@dungeonType = num0;
+          break;
+        }
+        default: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_CombatReq(), reader);
+          reader.AppendExtensionData(obj);
+          break;
+        }
+      }
+      if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_CombatReq(), reader);
+      return obj;
+    }
+    private static void Write(global::com.weldanix.corgi.protocol.GC_CombatRes obj, ProtoWriter writer) {
+      if((obj).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_CombatRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_CombatRes), (obj).GetType());
+      int num = (obj).@callback;
+      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteInt32(num, writer);
+      num = (obj).@result;
+      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteInt32(num, writer);
+      global::com.weldanix.corgi.protocol.CombatResultAndReward obj0 = (obj).@combatResultAndReward;
+      // Nested messages are written as length-delimited sub-items and skipped when null, the same
+      // as in GC_QueryLastCombatRes.
+      if(obj0 != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+      SubItemToken token_obj0 = ProtoWriter.StartSubItem(obj0, writer); Write(obj0, writer); ProtoWriter.EndSubItem(token_obj0, writer); }
+      num = (obj).@zoneId;
+      if(num != default(int)) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteInt32(num, writer); }
+      num = (obj).@dungeonId;
+      if(num != default(int)) { ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteInt32(num, writer); }
+      num = (obj).@dungeonType;
+      if(num != default(int)) { ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      ProtoWriter.WriteInt32(num, writer); }
+      num = (obj).@zoneStatus;
+      // zoneStatus follows the zero-means-absent rule, so a status of 0 never appears on the wire.
+      if(num != default(int)) { ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+      ProtoWriter.WriteInt32(num, writer); }
+      global::com.weldanix.corgi.protocol.CostAndRewardAndSync obj1 = (obj).@costAndRewardAndSync;
+      // costAndRewardAndSync and dungeon are optional nested messages. A null value writes no
+      // field 8 or 9.
+      if(obj1 != null) { ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+      SubItemToken token_obj1 = ProtoWriter.StartSubItem(obj1, writer); Write(obj1, writer); ProtoWriter.EndSubItem(token_obj1, writer); }
+      global::com.weldanix.corgi.protocol.Dungeon obj2 = (obj).@dungeon;
+      if(obj2 != null) { ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+      SubItemToken token_obj2 = ProtoWriter.StartSubItem(obj2, writer); Write(obj2, writer); ProtoWriter.EndSubItem(token_obj2, writer); }
+      ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static global::com.weldanix.corgi.protocol.GC_CombatRes Read(global::com.weldanix.corgi.protocol.GC_CombatRes obj, ProtoReader reader) {
+      int num;
+      while ((num = reader.ReadFieldHeader()) > 0)
+      switch(num) {
+        case 1: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_CombatRes(), reader);
+          int num0 = reader.ReadInt32();
+          obj.@callback = num0;
+          break;
+        }
+        case 2: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_CombatRes(), reader);
+          int num0 = reader.ReadInt32();
+          obj.@result = num0;
+          break;
+        }
+        case 3: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_CombatRes(), reader);
+          // The existing value is passed in so that repeated occurrences merge, as with the other
+          // nested fields below.
+          global::com.weldanix.corgi.protocol.CombatResultAndReward val0 = obj.@combatResultAndReward;
+          SubItemToken token_val0 = ProtoReader.StartSubItem(reader);
+          global::com.weldanix.corgi.protocol.CombatResultAndReward newVal = Read(val0, reader);
+          ProtoReader.EndSubItem(token_val0, reader);
+          if(newVal != null) obj.@combatResultAndReward = newVal;
+          break;
+        }
+        case 4: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_CombatRes(), reader);
+          int num0 = reader.ReadInt32();
+          obj.@zoneId = num0;
+          break;
+        }
+        case 5: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_CombatRes(), reader);
+          int num0 = reader.ReadInt32();
+          obj.@dungeonId = num0;
+          break;
+        }
+        case 6: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_CombatRes(), reader);
+          int num0 = reader.ReadInt32();
+          obj.@dungeonType = num0;
+          break;
+        }
+        case 7: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_CombatRes(), reader);
+          int num0 = reader.ReadInt32();
+          obj.@zoneStatus = num0;
+          break;
+        }
+        case 8: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_CombatRes(), reader);
+          global::com.weldanix.corgi.protocol.CostAndRewardAndSync val1 = obj.@costAndRewardAndSync;
+          SubItemToken token_val1 = ProtoReader.StartSubItem(reader);
+          // The sub-item token must be closed even for an empty nested message. Otherwise the
+          // reader's position and the enclosing length no longer agree.
+          global::com.weldanix.corgi.protocol.CostAndRewardAndSync newVal0 = Read(val1, reader);
+          ProtoReader.EndSubItem(token_val1, reader);
+          if(newVal0 != null) obj.@costAndRewardAndSync = newVal0;
+          break;
+        }
+        case 9: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_CombatRes(), reader);
+          global::com.weldanix.corgi.protocol.Dungeon val2 = obj.@dungeon;
+          SubItemToken token_val2 = ProtoReader.StartSubItem(reader);
+          global::com.weldanix.corgi.protocol.Dungeon newVal1 = Read(val2, reader);
+          ProtoReader.EndSubItem(token_val2, reader);
+          if(newVal1 != null) obj.@dungeon = newVal1;
+          break;
+        }
+        default: {
+          if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_CombatRes(), reader);
+          reader.AppendExtensionData(obj);
+          break;
+        }
+      }
+      if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_CombatRes(), reader);
+      return obj;
+    }
+    private static void Write(global::com.weldanix.corgi.protocol.CG_CompleteShowingReq obj, ProtoWriter writer) {
+      // Same exact-type rule. callback is always written, and completeCombatTimes is dropped when
+      // it is 0.
+      if((obj).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_CompleteShowingReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_CompleteShowingReq), (obj).GetType());
+      int num = (obj).@callback;
+      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteInt32(num, writer);
+      num = (obj).@completeCombatTimes;
+      if(num != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteInt32(num, writer); }
+      ProtoWriter.AppendExtensionData(obj, writer);
+    }
+  
+  }
+  
+}
