@@ -114,7 +114,7 @@ namespace ClientServerCommon
             /// </summary>
             public static bool Initialize()
             {
-                var initSuccessful = false;
+                var initSuccessful = true;
                 //运行时初始化
                 initSuccessful &= RegisterType(@"Invite",                   Invite,                     @"Invite");
                 initSuccessful &= RegisterType(@"Upgrade",                  Upgrade,                    @"Upgrade");
@@ -174,7 +174,7 @@ namespace ClientServerCommon
             /// </summary>
             public static bool Initialize()
             {
-                var initSuccessful = false;
+                var initSuccessful = true;
                 //运行时初始化
                 initSuccessful &= RegisterType(@"GuildLevel",           GuildLevel,         @"GuildLevel");
                 initSuccessful &= RegisterType(@"BuildingLevel",        BuildingLevel,      @"BuildingLevel");
@@ -207,7 +207,7 @@ namespace ClientServerCommon
             public const int Bot = 3;
             public static bool Initialize()
             {
-                var initSuccessful = false;
+                var initSuccessful = true;
                 //运行时初始化
                 initSuccessful &= RegisterType(@"Top",              Top,                @"Top");
                 initSuccessful &= RegisterType(@"Mid",              Mid,                @"Mid");
@@ -270,7 +270,7 @@ namespace ClientServerCommon
             public const int KickMasterPause = 27;
             public static bool Initialize()
             {
-                var initSuccessful = false;
+                var initSuccessful = true;
                 //运行时初始化
                 initSuccessful &= RegisterType(@"MemberPromote",            MemberPromote,              @"MemberPromote");
                 initSuccessful &= RegisterType(@"MemberDemote",             MemberDemote,               @"MemberDemote");
@@ -327,7 +327,7 @@ namespace ClientServerCommon
 
             public static bool Initialize()
             {
-                var initSuccessful = false;
+                var initSuccessful = true;
                 //运行时初始化
                 initSuccessful &= RegisterType(@"GuildMain",            GuildMain,           @"GuildMain");
                 initSuccessful &= RegisterType(@"GuildTask",            GuildTask,           @"GuildTask");

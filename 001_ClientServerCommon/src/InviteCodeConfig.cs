@@ -172,5 +172,7 @@ namespace ClientServerCommon
                 id_inviteReward.Add(data.id, data);
 			}
         } 
+		ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -151,7 +151,7 @@ namespace ClientServerCommon
 
             public static bool Initialize()
             {
-                bool ret = false;
+                bool ret = true;
 
                 // Each registered name matches its constant's identifier, so the XML Type
                 // attribute spells the constant, such as "TodayRefresh".
