@@ -4,13 +4,13 @@ using ProtoBuf;
 namespace com.weldanix.corgi.protocol
 {
     /// <summary>
-    /// CA_LoginReq has no ProtoContract and is never serialized itself; it only groups the nested
+    /// The rest of CA_LoginReq (key 246, ProtoContract in CA_LoginReq.cs): more nested login
     /// messages. Each message is encoded by field tag alone, so renaming a field leaves the bytes
     /// unchanged, but changing a tag number breaks decoding on the other side. Integer fields use
     /// plain varints, so a negative version or channelID takes ten bytes. A zero value is not
     /// written at all, and the receiver reads it back as 0.
     /// </summary>
-    public class CA_LoginReq
+    public partial class CA_LoginReq
     {
         // 安智登录请求
         [ProtoContract]

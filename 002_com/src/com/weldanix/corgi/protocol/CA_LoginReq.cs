@@ -416,6 +416,1289 @@ namespace com.weldanix.corgi.protocol
         }
         #endregion
 
+        #region Area91LoginReq
+        [global::ProtoBuf.ProtoContract(Name=@"Area91LoginReq")]
+        [global::System.Serializable]
+        public partial class Area91LoginReq : global::ProtoBuf.IExtensible
+        {
+            private string _sessionID = "";
+            private string _uin = "";
+            private string _email = "";
+            private string _password = "";
+            private string _randomSeed = "";
+            private int _version;
+            private int _channelID;
+            private com.weldanix.corgi.protocol.DeviceInfo _deviceInfo = null;
+            private global::ProtoBuf.IExtension __pbn__extensionData;
+
+            [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"sessionID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string sessionID
+            {
+                get { return _sessionID; }
+                set { _sessionID = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"uin", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string uin
+            {
+                get { return _uin; }
+                set { _uin = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"email", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string email
+            {
+                get { return _email; }
+                set { _email = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"password", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string password
+            {
+                get { return _password; }
+                set { _password = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"randomSeed", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string randomSeed
+            {
+                get { return _randomSeed; }
+                set { _randomSeed = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int version
+            {
+                get { return _version; }
+                set { _version = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"channelID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int channelID
+            {
+                get { return _channelID; }
+                set { _channelID = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"deviceInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue(null)]
+            public com.weldanix.corgi.protocol.DeviceInfo deviceInfo
+            {
+                get { return _deviceInfo; }
+                set { _deviceInfo = value; }
+            }
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+                => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+        }
+        #endregion
+
+        #region DuokuLoginReq
+        [global::ProtoBuf.ProtoContract(Name=@"DuokuLoginReq")]
+        [global::System.Serializable]
+        public partial class DuokuLoginReq : global::ProtoBuf.IExtensible
+        {
+            private string _sessionID = "";
+            private string _uid = "";
+            private string _email = "";
+            private string _password = "";
+            private string _randomSeed = "";
+            private int _version;
+            private int _channelID;
+            private com.weldanix.corgi.protocol.DeviceInfo _deviceInfo = null;
+            private global::ProtoBuf.IExtension __pbn__extensionData;
+
+            [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"sessionID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string sessionID
+            {
+                get { return _sessionID; }
+                set { _sessionID = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string uid
+            {
+                get { return _uid; }
+                set { _uid = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"email", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string email
+            {
+                get { return _email; }
+                set { _email = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"password", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string password
+            {
+                get { return _password; }
+                set { _password = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"randomSeed", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string randomSeed
+            {
+                get { return _randomSeed; }
+                set { _randomSeed = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int version
+            {
+                get { return _version; }
+                set { _version = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"channelID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int channelID
+            {
+                get { return _channelID; }
+                set { _channelID = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"deviceInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue(null)]
+            public com.weldanix.corgi.protocol.DeviceInfo deviceInfo
+            {
+                get { return _deviceInfo; }
+                set { _deviceInfo = value; }
+            }
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+                => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+        }
+        #endregion
+
+        #region DownJoyLoginReq
+        [global::ProtoBuf.ProtoContract(Name=@"DownJoyLoginReq")]
+        [global::System.Serializable]
+        public partial class DownJoyLoginReq : global::ProtoBuf.IExtensible
+        {
+            private string _token = "";
+            private string _mid = "";
+            private string _email = "";
+            private string _password = "";
+            private string _randomSeed = "";
+            private int _version;
+            private int _channelID;
+            private com.weldanix.corgi.protocol.DeviceInfo _deviceInfo = null;
+            private global::ProtoBuf.IExtension __pbn__extensionData;
+
+            [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"token", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string token
+            {
+                get { return _token; }
+                set { _token = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"mid", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string mid
+            {
+                get { return _mid; }
+                set { _mid = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"email", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string email
+            {
+                get { return _email; }
+                set { _email = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"password", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string password
+            {
+                get { return _password; }
+                set { _password = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"randomSeed", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string randomSeed
+            {
+                get { return _randomSeed; }
+                set { _randomSeed = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int version
+            {
+                get { return _version; }
+                set { _version = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"channelID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int channelID
+            {
+                get { return _channelID; }
+                set { _channelID = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"deviceInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue(null)]
+            public com.weldanix.corgi.protocol.DeviceInfo deviceInfo
+            {
+                get { return _deviceInfo; }
+                set { _deviceInfo = value; }
+            }
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+                => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+        }
+        #endregion
+
+        #region QiHu360LoginReq
+        [global::ProtoBuf.ProtoContract(Name=@"QiHu360LoginReq")]
+        [global::System.Serializable]
+        public partial class QiHu360LoginReq : global::ProtoBuf.IExtensible
+        {
+            private string _authorizationCode = "";
+            private string _email = "";
+            private string _password = "";
+            private string _randomSeed = "";
+            private int _version;
+            private int _channelID;
+            private com.weldanix.corgi.protocol.DeviceInfo _deviceInfo = null;
+            private global::ProtoBuf.IExtension __pbn__extensionData;
+
+            [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"authorizationCode", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string authorizationCode
+            {
+                get { return _authorizationCode; }
+                set { _authorizationCode = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"email", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string email
+            {
+                get { return _email; }
+                set { _email = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"password", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string password
+            {
+                get { return _password; }
+                set { _password = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"randomSeed", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string randomSeed
+            {
+                get { return _randomSeed; }
+                set { _randomSeed = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int version
+            {
+                get { return _version; }
+                set { _version = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"channelID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int channelID
+            {
+                get { return _channelID; }
+                set { _channelID = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"deviceInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue(null)]
+            public com.weldanix.corgi.protocol.DeviceInfo deviceInfo
+            {
+                get { return _deviceInfo; }
+                set { _deviceInfo = value; }
+            }
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+                => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+        }
+        #endregion
+
+        #region XiaoMiLoginReq
+        [global::ProtoBuf.ProtoContract(Name=@"XiaoMiLoginReq")]
+        [global::System.Serializable]
+        public partial class XiaoMiLoginReq : global::ProtoBuf.IExtensible
+        {
+            private string _session = "";
+            private string _email = "";
+            private string _password = "";
+            private string _randomSeed = "";
+            private int _version;
+            private int _channelID;
+            private com.weldanix.corgi.protocol.DeviceInfo _deviceInfo = null;
+            private string _uid = "";
+            private global::ProtoBuf.IExtension __pbn__extensionData;
+
+            [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"session", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string session
+            {
+                get { return _session; }
+                set { _session = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"email", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string email
+            {
+                get { return _email; }
+                set { _email = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"password", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string password
+            {
+                get { return _password; }
+                set { _password = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"randomSeed", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string randomSeed
+            {
+                get { return _randomSeed; }
+                set { _randomSeed = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int version
+            {
+                get { return _version; }
+                set { _version = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"channelID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int channelID
+            {
+                get { return _channelID; }
+                set { _channelID = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"deviceInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue(null)]
+            public com.weldanix.corgi.protocol.DeviceInfo deviceInfo
+            {
+                get { return _deviceInfo; }
+                set { _deviceInfo = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string uid
+            {
+                get { return _uid; }
+                set { _uid = value; }
+            }
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+                => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+        }
+        #endregion
+
+        #region WanDouJiaLoginReq
+        [global::ProtoBuf.ProtoContract(Name=@"WanDouJiaLoginReq")]
+        [global::System.Serializable]
+        public partial class WanDouJiaLoginReq : global::ProtoBuf.IExtensible
+        {
+            private string _token = "";
+            private string _email = "";
+            private string _password = "";
+            private string _randomSeed = "";
+            private int _version;
+            private int _channelID;
+            private com.weldanix.corgi.protocol.DeviceInfo _deviceInfo = null;
+            private string _uid = "";
+            private global::ProtoBuf.IExtension __pbn__extensionData;
+
+            [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"token", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string token
+            {
+                get { return _token; }
+                set { _token = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"email", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string email
+            {
+                get { return _email; }
+                set { _email = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"password", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string password
+            {
+                get { return _password; }
+                set { _password = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"randomSeed", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string randomSeed
+            {
+                get { return _randomSeed; }
+                set { _randomSeed = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int version
+            {
+                get { return _version; }
+                set { _version = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"channelID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int channelID
+            {
+                get { return _channelID; }
+                set { _channelID = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"deviceInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue(null)]
+            public com.weldanix.corgi.protocol.DeviceInfo deviceInfo
+            {
+                get { return _deviceInfo; }
+                set { _deviceInfo = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string uid
+            {
+                get { return _uid; }
+                set { _uid = value; }
+            }
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+                => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+        }
+        #endregion
+
+        #region OppoLoginReq
+        [global::ProtoBuf.ProtoContract(Name=@"OppoLoginReq")]
+        [global::System.Serializable]
+        public partial class OppoLoginReq : global::ProtoBuf.IExtensible
+        {
+            private string _id = "";
+            private string _email = "";
+            private string _password = "";
+            private string _randomSeed = "";
+            private int _version;
+            private int _channelID;
+            private com.weldanix.corgi.protocol.DeviceInfo _deviceInfo = null;
+            private string _token = "";
+            private global::ProtoBuf.IExtension __pbn__extensionData;
+
+            [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string id
+            {
+                get { return _id; }
+                set { _id = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"email", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string email
+            {
+                get { return _email; }
+                set { _email = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"password", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string password
+            {
+                get { return _password; }
+                set { _password = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"randomSeed", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string randomSeed
+            {
+                get { return _randomSeed; }
+                set { _randomSeed = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int version
+            {
+                get { return _version; }
+                set { _version = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"channelID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int channelID
+            {
+                get { return _channelID; }
+                set { _channelID = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"deviceInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue(null)]
+            public com.weldanix.corgi.protocol.DeviceInfo deviceInfo
+            {
+                get { return _deviceInfo; }
+                set { _deviceInfo = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"token", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string token
+            {
+                get { return _token; }
+                set { _token = value; }
+            }
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+                => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+        }
+        #endregion
+
+        #region UCLoginReq
+        [global::ProtoBuf.ProtoContract(Name=@"UCLoginReq")]
+        [global::System.Serializable]
+        public partial class UCLoginReq : global::ProtoBuf.IExtensible
+        {
+            private string _sid = "";
+            private string _email = "";
+            private string _password = "";
+            private string _randomSeed = "";
+            private int _version;
+            private int _channelID;
+            private com.weldanix.corgi.protocol.DeviceInfo _deviceInfo = null;
+            private global::ProtoBuf.IExtension __pbn__extensionData;
+
+            [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"sid", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string sid
+            {
+                get { return _sid; }
+                set { _sid = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"email", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string email
+            {
+                get { return _email; }
+                set { _email = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"password", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string password
+            {
+                get { return _password; }
+                set { _password = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"randomSeed", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string randomSeed
+            {
+                get { return _randomSeed; }
+                set { _randomSeed = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int version
+            {
+                get { return _version; }
+                set { _version = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"channelID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int channelID
+            {
+                get { return _channelID; }
+                set { _channelID = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"deviceInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue(null)]
+            public com.weldanix.corgi.protocol.DeviceInfo deviceInfo
+            {
+                get { return _deviceInfo; }
+                set { _deviceInfo = value; }
+            }
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+                => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+        }
+        #endregion
+
+        #region MengXiangLoginReq
+        [global::ProtoBuf.ProtoContract(Name=@"MengXiangLoginReq")]
+        [global::System.Serializable]
+        public partial class MengXiangLoginReq : global::ProtoBuf.IExtensible
+        {
+            private string _sign = "";
+            private string _email = "";
+            private string _password = "";
+            private string _randomSeed = "";
+            private int _version;
+            private int _channelID;
+            private com.weldanix.corgi.protocol.DeviceInfo _deviceInfo = null;
+            private string _userAccount = "";
+            private string _timestamp = "";
+            private global::ProtoBuf.IExtension __pbn__extensionData;
+
+            [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"sign", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string sign
+            {
+                get { return _sign; }
+                set { _sign = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"email", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string email
+            {
+                get { return _email; }
+                set { _email = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"password", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string password
+            {
+                get { return _password; }
+                set { _password = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"randomSeed", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string randomSeed
+            {
+                get { return _randomSeed; }
+                set { _randomSeed = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int version
+            {
+                get { return _version; }
+                set { _version = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"channelID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int channelID
+            {
+                get { return _channelID; }
+                set { _channelID = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"deviceInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue(null)]
+            public com.weldanix.corgi.protocol.DeviceInfo deviceInfo
+            {
+                get { return _deviceInfo; }
+                set { _deviceInfo = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"userAccount", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string userAccount
+            {
+                get { return _userAccount; }
+                set { _userAccount = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"timestamp", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string timestamp
+            {
+                get { return _timestamp; }
+                set { _timestamp = value; }
+            }
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+                => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+        }
+        #endregion
+
+        #region JinSanLoginReq
+        [global::ProtoBuf.ProtoContract(Name=@"JinSanLoginReq")]
+        [global::System.Serializable]
+        public partial class JinSanLoginReq : global::ProtoBuf.IExtensible
+        {
+            private string _mutk = "";
+            private string _email = "";
+            private string _password = "";
+            private string _randomSeed = "";
+            private int _version;
+            private int _channelID;
+            private com.weldanix.corgi.protocol.DeviceInfo _deviceInfo = null;
+            private global::ProtoBuf.IExtension __pbn__extensionData;
+
+            [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"mutk", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string mutk
+            {
+                get { return _mutk; }
+                set { _mutk = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"email", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string email
+            {
+                get { return _email; }
+                set { _email = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"password", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string password
+            {
+                get { return _password; }
+                set { _password = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"randomSeed", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string randomSeed
+            {
+                get { return _randomSeed; }
+                set { _randomSeed = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int version
+            {
+                get { return _version; }
+                set { _version = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"channelID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int channelID
+            {
+                get { return _channelID; }
+                set { _channelID = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"deviceInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue(null)]
+            public com.weldanix.corgi.protocol.DeviceInfo deviceInfo
+            {
+                get { return _deviceInfo; }
+                set { _deviceInfo = value; }
+            }
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+                => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+        }
+        #endregion
+
+        #region KuaiBoLoginReq
+        [global::ProtoBuf.ProtoContract(Name=@"KuaiBoLoginReq")]
+        [global::System.Serializable]
+        public partial class KuaiBoLoginReq : global::ProtoBuf.IExtensible
+        {
+            private string _sid = "";
+            private string _email = "";
+            private string _password = "";
+            private string _randomSeed = "";
+            private int _version;
+            private int _channelID;
+            private com.weldanix.corgi.protocol.DeviceInfo _deviceInfo = null;
+            private global::ProtoBuf.IExtension __pbn__extensionData;
+
+            [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"sid", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string sid
+            {
+                get { return _sid; }
+                set { _sid = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"email", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string email
+            {
+                get { return _email; }
+                set { _email = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"password", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string password
+            {
+                get { return _password; }
+                set { _password = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"randomSeed", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string randomSeed
+            {
+                get { return _randomSeed; }
+                set { _randomSeed = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int version
+            {
+                get { return _version; }
+                set { _version = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"channelID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int channelID
+            {
+                get { return _channelID; }
+                set { _channelID = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"deviceInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue(null)]
+            public com.weldanix.corgi.protocol.DeviceInfo deviceInfo
+            {
+                get { return _deviceInfo; }
+                set { _deviceInfo = value; }
+            }
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+                => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+        }
+        #endregion
+
+        #region KR_LoginReq
+        [global::ProtoBuf.ProtoContract(Name=@"KR_LoginReq")]
+        [global::System.Serializable]
+        public partial class KR_LoginReq : global::ProtoBuf.IExtensible
+        {
+            private string _token = "";
+            private string _email = "";
+            private string _password = "";
+            private string _randomSeed = "";
+            private int _version;
+            private int _channelID;
+            private com.weldanix.corgi.protocol.DeviceInfo _deviceInfo = null;
+            private global::ProtoBuf.IExtension __pbn__extensionData;
+
+            [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"token", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string token
+            {
+                get { return _token; }
+                set { _token = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"email", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string email
+            {
+                get { return _email; }
+                set { _email = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"password", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string password
+            {
+                get { return _password; }
+                set { _password = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"randomSeed", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string randomSeed
+            {
+                get { return _randomSeed; }
+                set { _randomSeed = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int version
+            {
+                get { return _version; }
+                set { _version = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"channelID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int channelID
+            {
+                get { return _channelID; }
+                set { _channelID = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"deviceInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue(null)]
+            public com.weldanix.corgi.protocol.DeviceInfo deviceInfo
+            {
+                get { return _deviceInfo; }
+                set { _deviceInfo = value; }
+            }
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+                => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+        }
+        #endregion
+
+        #region KR_Ios_LoginReq
+        [global::ProtoBuf.ProtoContract(Name=@"KR_Ios_LoginReq")]
+        [global::System.Serializable]
+        public partial class KR_Ios_LoginReq : global::ProtoBuf.IExtensible
+        {
+            private string _token = "";
+            private string _email = "";
+            private string _password = "";
+            private string _randomSeed = "";
+            private int _version;
+            private int _channelID;
+            private com.weldanix.corgi.protocol.DeviceInfo _deviceInfo = null;
+            private global::ProtoBuf.IExtension __pbn__extensionData;
+
+            [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"token", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string token
+            {
+                get { return _token; }
+                set { _token = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"email", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string email
+            {
+                get { return _email; }
+                set { _email = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"password", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string password
+            {
+                get { return _password; }
+                set { _password = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"randomSeed", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string randomSeed
+            {
+                get { return _randomSeed; }
+                set { _randomSeed = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int version
+            {
+                get { return _version; }
+                set { _version = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"channelID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int channelID
+            {
+                get { return _channelID; }
+                set { _channelID = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"deviceInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue(null)]
+            public com.weldanix.corgi.protocol.DeviceInfo deviceInfo
+            {
+                get { return _deviceInfo; }
+                set { _deviceInfo = value; }
+            }
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+                => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+        }
+        #endregion
+
+        #region TongBuTuiLoginReq
+        [global::ProtoBuf.ProtoContract(Name=@"TongBuTuiLoginReq")]
+        [global::System.Serializable]
+        public partial class TongBuTuiLoginReq : global::ProtoBuf.IExtensible
+        {
+            private string _sessionID = "";
+            private string _uid = "";
+            private string _email = "";
+            private string _password = "";
+            private string _randomSeed = "";
+            private int _version;
+            private int _channelID;
+            private com.weldanix.corgi.protocol.DeviceInfo _deviceInfo = null;
+            private global::ProtoBuf.IExtension __pbn__extensionData;
+
+            [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"sessionID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string sessionID
+            {
+                get { return _sessionID; }
+                set { _sessionID = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string uid
+            {
+                get { return _uid; }
+                set { _uid = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"email", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string email
+            {
+                get { return _email; }
+                set { _email = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"password", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string password
+            {
+                get { return _password; }
+                set { _password = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"randomSeed", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string randomSeed
+            {
+                get { return _randomSeed; }
+                set { _randomSeed = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int version
+            {
+                get { return _version; }
+                set { _version = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"channelID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int channelID
+            {
+                get { return _channelID; }
+                set { _channelID = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"deviceInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue(null)]
+            public com.weldanix.corgi.protocol.DeviceInfo deviceInfo
+            {
+                get { return _deviceInfo; }
+                set { _deviceInfo = value; }
+            }
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+                => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+        }
+        #endregion
+
+        #region PPLoginReq
+        [global::ProtoBuf.ProtoContract(Name=@"PPLoginReq")]
+        [global::System.Serializable]
+        public partial class PPLoginReq : global::ProtoBuf.IExtensible
+        {
+            private string _sessionID = "";
+            private string _uid = "";
+            private string _email = "";
+            private string _password = "";
+            private string _randomSeed = "";
+            private int _version;
+            private int _channelID;
+            private com.weldanix.corgi.protocol.DeviceInfo _deviceInfo = null;
+            private global::ProtoBuf.IExtension __pbn__extensionData;
+
+            [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"sessionID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string sessionID
+            {
+                get { return _sessionID; }
+                set { _sessionID = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string uid
+            {
+                get { return _uid; }
+                set { _uid = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"email", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string email
+            {
+                get { return _email; }
+                set { _email = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"password", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string password
+            {
+                get { return _password; }
+                set { _password = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"randomSeed", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string randomSeed
+            {
+                get { return _randomSeed; }
+                set { _randomSeed = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int version
+            {
+                get { return _version; }
+                set { _version = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"channelID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int channelID
+            {
+                get { return _channelID; }
+                set { _channelID = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"deviceInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue(null)]
+            public com.weldanix.corgi.protocol.DeviceInfo deviceInfo
+            {
+                get { return _deviceInfo; }
+                set { _deviceInfo = value; }
+            }
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+                => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+        }
+        #endregion
+
+        #region LJLoginReq
+        [global::ProtoBuf.ProtoContract(Name=@"LJLoginReq")]
+        [global::System.Serializable]
+        public partial class LJLoginReq : global::ProtoBuf.IExtensible
+        {
+            private string _sessionID = "";
+            private string _uid = "";
+            private string _email = "";
+            private string _password = "";
+            private string _randomSeed = "";
+            private int _version;
+            private int _channelID;
+            private com.weldanix.corgi.protocol.DeviceInfo _deviceInfo = null;
+            private global::ProtoBuf.IExtension __pbn__extensionData;
+
+            [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"sessionID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string sessionID
+            {
+                get { return _sessionID; }
+                set { _sessionID = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string uid
+            {
+                get { return _uid; }
+                set { _uid = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"email", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string email
+            {
+                get { return _email; }
+                set { _email = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"password", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string password
+            {
+                get { return _password; }
+                set { _password = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"randomSeed", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string randomSeed
+            {
+                get { return _randomSeed; }
+                set { _randomSeed = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int version
+            {
+                get { return _version; }
+                set { _version = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"channelID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+            [global::System.ComponentModel.DefaultValue(default(int))]
+            public int channelID
+            {
+                get { return _channelID; }
+                set { _channelID = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"deviceInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue(null)]
+            public com.weldanix.corgi.protocol.DeviceInfo deviceInfo
+            {
+                get { return _deviceInfo; }
+                set { _deviceInfo = value; }
+            }
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+                => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+        }
+        #endregion
+
         /// <summary>
         /// This does the same for the outer message. A tag with no member here, such as 17, is kept
         /// in this object rather than lost on a decode and re-encode.

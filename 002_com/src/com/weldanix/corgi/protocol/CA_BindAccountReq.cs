@@ -1,0 +1,141 @@
+#pragma warning disable CS1591, CS0612, CS0618, CS3021, IDE1006
+namespace com.weldanix.corgi.protocol
+{
+
+    [global::ProtoBuf.ProtoContract(Name=@"CA_BindAccountReq")]
+    [global::System.Serializable]
+    public partial class CA_BindAccountReq : global::ProtoBuf.IExtensible
+    {
+        private int _callback;
+        private com.weldanix.corgi.protocol.CA_BindAccountReq.LocalBindAccountReq _localBindAccountReq = null;
+        private com.weldanix.corgi.protocol.CA_BindAccountReq.SeltenorBindAccountReq _seltenorBindAccountReq = null;
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"localBindAccountReq", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public com.weldanix.corgi.protocol.CA_BindAccountReq.LocalBindAccountReq localBindAccountReq
+        {
+            get { return _localBindAccountReq; }
+            set { _localBindAccountReq = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"seltenorBindAccountReq", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public com.weldanix.corgi.protocol.CA_BindAccountReq.SeltenorBindAccountReq seltenorBindAccountReq
+        {
+            get { return _seltenorBindAccountReq; }
+            set { _seltenorBindAccountReq = value; }
+        }
+
+        [global::ProtoBuf.ProtoContract(Name=@"LocalBindAccountReq")]
+        [global::System.Serializable]
+        public partial class LocalBindAccountReq : global::ProtoBuf.IExtensible
+        {
+            private string _email = "";
+            private string _password = "";
+            private string _mobile = "";
+            private com.weldanix.corgi.protocol.DeviceInfo _deviceInfo = null;
+            private global::ProtoBuf.IExtension __pbn__extensionData;
+
+            [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"email", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string email
+            {
+                get { return _email; }
+                set { _email = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"password", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string password
+            {
+                get { return _password; }
+                set { _password = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"mobile", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string mobile
+            {
+                get { return _mobile; }
+                set { _mobile = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"deviceInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue(null)]
+            public com.weldanix.corgi.protocol.DeviceInfo deviceInfo
+            {
+                get { return _deviceInfo; }
+                set { _deviceInfo = value; }
+            }
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+                => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+        }
+
+        [global::ProtoBuf.ProtoContract(Name=@"SeltenorBindAccountReq")]
+        [global::System.Serializable]
+        public partial class SeltenorBindAccountReq : global::ProtoBuf.IExtensible
+        {
+            private string _klsso = "";
+            private string _email = "";
+            private string _password = "";
+            private string _mobile = "";
+            private com.weldanix.corgi.protocol.DeviceInfo _deviceInfo = null;
+            private global::ProtoBuf.IExtension __pbn__extensionData;
+
+            [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"klsso", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string klsso
+            {
+                get { return _klsso; }
+                set { _klsso = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"email", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string email
+            {
+                get { return _email; }
+                set { _email = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"password", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string password
+            {
+                get { return _password; }
+                set { _password = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"mobile", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue("")]
+            public string mobile
+            {
+                get { return _mobile; }
+                set { _mobile = value; }
+            }
+
+            [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"deviceInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+            [global::System.ComponentModel.DefaultValue(null)]
+            public com.weldanix.corgi.protocol.DeviceInfo deviceInfo
+            {
+                get { return _deviceInfo; }
+                set { _deviceInfo = value; }
+            }
+            global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+                => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+
+}
+
+#pragma warning restore CS1591, CS0612, CS0618, CS3021, IDE1006

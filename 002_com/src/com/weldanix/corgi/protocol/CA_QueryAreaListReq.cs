@@ -1,0 +1,43 @@
+#pragma warning disable CS1591, CS0612, CS0618, CS3021, IDE1006
+namespace com.weldanix.corgi.protocol
+{
+
+    [global::ProtoBuf.ProtoContract(Name=@"CA_QueryAreaListReq")]
+    [global::System.Serializable]
+    public partial class CA_QueryAreaListReq : global::ProtoBuf.IExtensible
+    {
+        private int _callback;
+        private int _playerId;
+        private com.weldanix.corgi.protocol.DeviceInfo _deviceInfo = null;
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int playerId
+        {
+            get { return _playerId; }
+            set { _playerId = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"deviceInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public com.weldanix.corgi.protocol.DeviceInfo deviceInfo
+        {
+            get { return _deviceInfo; }
+            set { _deviceInfo = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+
+}
+
+#pragma warning restore CS1591, CS0612, CS0618, CS3021, IDE1006

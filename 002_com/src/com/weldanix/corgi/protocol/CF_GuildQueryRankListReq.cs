@@ -1,0 +1,43 @@
+#pragma warning disable CS1591, CS0612, CS0618, CS3021, IDE1006
+namespace com.weldanix.corgi.protocol
+{
+
+    [global::ProtoBuf.ProtoContract(Name=@"CF_GuildQueryRankListReq")]
+    [global::System.Serializable]
+    public partial class CF_GuildQueryRankListReq : global::ProtoBuf.IExtensible
+    {
+        private int _callback;
+        private string _keyWord = "";
+        private int _startRank;
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"keyWord", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string keyWord
+        {
+            get { return _keyWord; }
+            set { _keyWord = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"startRank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int startRank
+        {
+            get { return _startRank; }
+            set { _startRank = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+
+}
+
+#pragma warning restore CS1591, CS0612, CS0618, CS3021, IDE1006

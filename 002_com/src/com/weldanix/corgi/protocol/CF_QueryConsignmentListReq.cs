@@ -1,0 +1,60 @@
+#pragma warning disable CS1591, CS0612, CS0618, CS3021, IDE1006
+namespace com.weldanix.corgi.protocol
+{
+
+    [global::ProtoBuf.ProtoContract(Name=@"CF_QueryConsignmentListReq")]
+    [global::System.Serializable]
+    public partial class CF_QueryConsignmentListReq : global::ProtoBuf.IExtensible
+    {
+        private int _callback;
+        private int _type;
+        private int _subType;
+        private int _isPrevNotNext;
+        private long _consignIdx;
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int type
+        {
+            get { return _type; }
+            set { _type = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"subType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int subType
+        {
+            get { return _subType; }
+            set { _subType = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"isPrevNotNext", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int isPrevNotNext
+        {
+            get { return _isPrevNotNext; }
+            set { _isPrevNotNext = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"consignIdx", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long consignIdx
+        {
+            get { return _consignIdx; }
+            set { _consignIdx = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+
+}
+
+#pragma warning restore CS1591, CS0612, CS0618, CS3021, IDE1006

@@ -1,0 +1,52 @@
+#pragma warning disable CS1591, CS0612, CS0618, CS3021, IDE1006
+namespace com.weldanix.corgi.protocol
+{
+
+    [global::ProtoBuf.ProtoContract(Name=@"CG_BuyAndUseReq")]
+    [global::System.Serializable]
+    public partial class CG_BuyAndUseReq : global::ProtoBuf.IExtensible
+    {
+        private int _callback;
+        private int _goodsId;
+        private int _statusIndex;
+        private int _countForCheck;
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"goodsId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int goodsId
+        {
+            get { return _goodsId; }
+            set { _goodsId = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"statusIndex", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int statusIndex
+        {
+            get { return _statusIndex; }
+            set { _statusIndex = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"countForCheck", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int countForCheck
+        {
+            get { return _countForCheck; }
+            set { _countForCheck = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+
+}
+
+#pragma warning restore CS1591, CS0612, CS0618, CS3021, IDE1006

@@ -1,0 +1,60 @@
+#pragma warning disable CS1591, CS0612, CS0618, CS3021, IDE1006
+namespace com.weldanix.corgi.protocol
+{
+
+    [global::ProtoBuf.ProtoContract(Name=@"CG_SkillChangeReq")]
+    [global::System.Serializable]
+    public partial class CG_SkillChangeReq : global::ProtoBuf.IExtensible
+    {
+        private int _callback;
+        private string _avatarGUID = "";
+        private string _skillOnGUID = "";
+        private string _skillOffGUID = "";
+        private int _skillType;
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"avatarGUID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string avatarGUID
+        {
+            get { return _avatarGUID; }
+            set { _avatarGUID = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"skillOnGUID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string skillOnGUID
+        {
+            get { return _skillOnGUID; }
+            set { _skillOnGUID = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"skillOffGUID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string skillOffGUID
+        {
+            get { return _skillOffGUID; }
+            set { _skillOffGUID = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"skillType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int skillType
+        {
+            get { return _skillType; }
+            set { _skillType = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+
+}
+
+#pragma warning restore CS1591, CS0612, CS0618, CS3021, IDE1006

@@ -1,0 +1,40 @@
+#pragma warning disable CS1591, CS0612, CS0618, CS3021, IDE1006
+namespace com.weldanix.corgi.protocol
+{
+
+    [global::ProtoBuf.ProtoContract(Name=@"CG_SkillEatReq")]
+    [global::System.Serializable]
+    public partial class CG_SkillEatReq : global::ProtoBuf.IExtensible
+    {
+        private int _callback;
+        private string _skillGUID = "";
+        private readonly global::System.Collections.Generic.List<string> _destroyskillGUIDs = new global::System.Collections.Generic.List<string>();
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"skillGUID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string skillGUID
+        {
+            get { return _skillGUID; }
+            set { _skillGUID = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(3, Name=@"destroyskillGUIDs", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<string> destroyskillGUIDs
+        {
+            get { return _destroyskillGUIDs; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+
+}
+
+#pragma warning restore CS1591, CS0612, CS0618, CS3021, IDE1006

@@ -1,0 +1,48 @@
+#pragma warning disable CS1591, CS0612, CS0618, CS3021, IDE1006
+namespace com.weldanix.corgi.protocol
+{
+
+    [global::ProtoBuf.ProtoContract(Name=@"CG_StoneAttachReq")]
+    [global::System.Serializable]
+    public partial class CG_StoneAttachReq : global::ProtoBuf.IExtensible
+    {
+        private int _callback;
+        private string _guid = "";
+        private readonly global::System.Collections.Generic.List<int> _stoneIds = new global::System.Collections.Generic.List<int>();
+        private readonly global::System.Collections.Generic.List<int> _counts = new global::System.Collections.Generic.List<int>();
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"guid", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string guid
+        {
+            get { return _guid; }
+            set { _guid = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(3, Name=@"stoneIds", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public global::System.Collections.Generic.List<int> stoneIds
+        {
+            get { return _stoneIds; }
+        }
+
+        [global::ProtoBuf.ProtoMember(4, Name=@"counts", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public global::System.Collections.Generic.List<int> counts
+        {
+            get { return _counts; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+
+}
+
+#pragma warning restore CS1591, CS0612, CS0618, CS3021, IDE1006

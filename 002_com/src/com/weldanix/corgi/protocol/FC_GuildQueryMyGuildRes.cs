@@ -1,0 +1,50 @@
+#pragma warning disable CS1591, CS0612, CS0618, CS3021, IDE1006
+namespace com.weldanix.corgi.protocol
+{
+
+    [global::ProtoBuf.ProtoContract(Name=@"FC_GuildQueryMyGuildRes")]
+    [global::System.Serializable]
+    public partial class FC_GuildQueryMyGuildRes : global::ProtoBuf.IExtensible
+    {
+        private int _callback;
+        private int _result;
+        private com.weldanix.corgi.protocol.GuildInfo _myGuildInfo = null;
+        private readonly global::System.Collections.Generic.List<com.weldanix.corgi.protocol.GuildNews> _guildNews = new global::System.Collections.Generic.List<com.weldanix.corgi.protocol.GuildNews>();
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int result
+        {
+            get { return _result; }
+            set { _result = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"myGuildInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public com.weldanix.corgi.protocol.GuildInfo myGuildInfo
+        {
+            get { return _myGuildInfo; }
+            set { _myGuildInfo = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(4, Name=@"guildNews", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<com.weldanix.corgi.protocol.GuildNews> guildNews
+        {
+            get { return _guildNews; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+
+}
+
+#pragma warning restore CS1591, CS0612, CS0618, CS3021, IDE1006

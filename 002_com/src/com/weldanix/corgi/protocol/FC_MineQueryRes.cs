@@ -1,0 +1,48 @@
+#pragma warning disable CS1591, CS0612, CS0618, CS3021, IDE1006
+namespace com.weldanix.corgi.protocol
+{
+
+    [global::ProtoBuf.ProtoContract(Name=@"FC_MineQueryRes")]
+    [global::System.Serializable]
+    public partial class FC_MineQueryRes : global::ProtoBuf.IExtensible
+    {
+        private int _callback;
+        private int _result;
+        private readonly global::System.Collections.Generic.List<com.weldanix.corgi.protocol.MineInfo> _mineInfos = new global::System.Collections.Generic.List<com.weldanix.corgi.protocol.MineInfo>();
+        private readonly global::System.Collections.Generic.List<int> _assistIds = new global::System.Collections.Generic.List<int>();
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int result
+        {
+            get { return _result; }
+            set { _result = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(3, Name=@"mineInfos", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<com.weldanix.corgi.protocol.MineInfo> mineInfos
+        {
+            get { return _mineInfos; }
+        }
+
+        [global::ProtoBuf.ProtoMember(4, Name=@"assistIds", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public global::System.Collections.Generic.List<int> assistIds
+        {
+            get { return _assistIds; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+
+}
+
+#pragma warning restore CS1591, CS0612, CS0618, CS3021, IDE1006

@@ -1,0 +1,66 @@
+#pragma warning disable CS1591, CS0612, CS0618, CS3021, IDE1006
+namespace com.weldanix.corgi.protocol
+{
+
+    [global::ProtoBuf.ProtoContract(Name=@"FC_QueryStatisticRewardRes")]
+    [global::System.Serializable]
+    public partial class FC_QueryStatisticRewardRes : global::ProtoBuf.IExtensible
+    {
+        private int _callback;
+        private int _result;
+        private int _type;
+        private long _endTime;
+        private int _money;
+        private readonly global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Accumulate> _accumulates = new global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Accumulate>();
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int result
+        {
+            get { return _result; }
+            set { _result = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int type
+        {
+            get { return _type; }
+            set { _type = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"endTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long endTime
+        {
+            get { return _endTime; }
+            set { _endTime = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"money", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int money
+        {
+            get { return _money; }
+            set { _money = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(6, Name=@"accumulates", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Accumulate> accumulates
+        {
+            get { return _accumulates; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+
+}
+
+#pragma warning restore CS1591, CS0612, CS0618, CS3021, IDE1006

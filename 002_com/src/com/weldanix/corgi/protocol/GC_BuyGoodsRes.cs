@@ -1,0 +1,50 @@
+#pragma warning disable CS1591, CS0612, CS0618, CS3021, IDE1006
+namespace com.weldanix.corgi.protocol
+{
+
+    [global::ProtoBuf.ProtoContract(Name=@"GC_BuyGoodsRes")]
+    [global::System.Serializable]
+    public partial class GC_BuyGoodsRes : global::ProtoBuf.IExtensible
+    {
+        private int _result;
+        private int _callback;
+        private com.weldanix.corgi.protocol.Goods _good = null;
+        private com.weldanix.corgi.protocol.CostAndRewardAndSync _costAndRewardAndSync = null;
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int result
+        {
+            get { return _result; }
+            set { _result = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"good", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public com.weldanix.corgi.protocol.Goods good
+        {
+            get { return _good; }
+            set { _good = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"costAndRewardAndSync", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync
+        {
+            get { return _costAndRewardAndSync; }
+            set { _costAndRewardAndSync = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+
+}
+
+#pragma warning restore CS1591, CS0612, CS0618, CS3021, IDE1006

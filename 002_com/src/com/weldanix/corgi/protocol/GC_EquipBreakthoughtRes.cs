@@ -1,0 +1,88 @@
+#pragma warning disable CS1591, CS0612, CS0618, CS3021, IDE1006
+namespace com.weldanix.corgi.protocol
+{
+
+    [global::ProtoBuf.ProtoContract(Name=@"GC_EquipBreakthoughtRes")]
+    [global::System.Serializable]
+    public partial class GC_EquipBreakthoughtRes : global::ProtoBuf.IExtensible
+    {
+        private int _callback;
+        private int _result;
+        private string _equipGUID = "";
+        private bool _destroyType;
+        private int _breakthroughLevel;
+        private com.weldanix.corgi.protocol.CostAndRewardAndSync _costAndRewardAndSync = null;
+        private int _totalCostItem;
+        private int _totalCostEquipment;
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int result
+        {
+            get { return _result; }
+            set { _result = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"equipGUID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string equipGUID
+        {
+            get { return _equipGUID; }
+            set { _equipGUID = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"destroyType", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool destroyType
+        {
+            get { return _destroyType; }
+            set { _destroyType = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"breakthroughLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int breakthroughLevel
+        {
+            get { return _breakthroughLevel; }
+            set { _breakthroughLevel = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"costAndRewardAndSync", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync
+        {
+            get { return _costAndRewardAndSync; }
+            set { _costAndRewardAndSync = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"totalCostItem", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int totalCostItem
+        {
+            get { return _totalCostItem; }
+            set { _totalCostItem = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"totalCostEquipment", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int totalCostEquipment
+        {
+            get { return _totalCostEquipment; }
+            set { _totalCostEquipment = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+
+}
+
+#pragma warning restore CS1591, CS0612, CS0618, CS3021, IDE1006

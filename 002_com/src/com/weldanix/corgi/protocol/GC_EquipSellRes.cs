@@ -1,0 +1,55 @@
+#pragma warning disable CS1591, CS0612, CS0618, CS3021, IDE1006
+namespace com.weldanix.corgi.protocol
+{
+
+    [global::ProtoBuf.ProtoContract(Name=@"GC_EquipSellRes")]
+    [global::System.Serializable]
+    public partial class GC_EquipSellRes : global::ProtoBuf.IExtensible
+    {
+        private int _callback;
+        private int _result;
+        private readonly global::System.Collections.Generic.List<string> _equipGUIDs = new global::System.Collections.Generic.List<string>();
+        private readonly global::System.Collections.Generic.List<string> _unableSellEquipGUIDs = new global::System.Collections.Generic.List<string>();
+        private readonly global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Reward> _rewards = new global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Reward>();
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int result
+        {
+            get { return _result; }
+            set { _result = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(3, Name=@"equipGUIDs", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<string> equipGUIDs
+        {
+            get { return _equipGUIDs; }
+        }
+
+        [global::ProtoBuf.ProtoMember(4, Name=@"unableSellEquipGUIDs", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<string> unableSellEquipGUIDs
+        {
+            get { return _unableSellEquipGUIDs; }
+        }
+
+        [global::ProtoBuf.ProtoMember(5, Name=@"rewards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Reward> rewards
+        {
+            get { return _rewards; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+
+}
+
+#pragma warning restore CS1591, CS0612, CS0618, CS3021, IDE1006

@@ -1,0 +1,55 @@
+#pragma warning disable CS1591, CS0612, CS0618, CS3021, IDE1006
+namespace com.weldanix.corgi.protocol
+{
+
+    [global::ProtoBuf.ProtoContract(Name=@"GC_GetLotteryListRes")]
+    [global::System.Serializable]
+    public partial class GC_GetLotteryListRes : global::ProtoBuf.IExtensible
+    {
+        private int _callback;
+        private int _result;
+        private readonly global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Consumable> _humanRewards = new global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Consumable>();
+        private readonly global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Consumable> _landRewards = new global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Consumable>();
+        private readonly global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Consumable> _skyRewards = new global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Consumable>();
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int result
+        {
+            get { return _result; }
+            set { _result = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(3, Name=@"humanRewards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Consumable> humanRewards
+        {
+            get { return _humanRewards; }
+        }
+
+        [global::ProtoBuf.ProtoMember(4, Name=@"landRewards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Consumable> landRewards
+        {
+            get { return _landRewards; }
+        }
+
+        [global::ProtoBuf.ProtoMember(5, Name=@"skyRewards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Consumable> skyRewards
+        {
+            get { return _skyRewards; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+
+}
+
+#pragma warning restore CS1591, CS0612, CS0618, CS3021, IDE1006

@@ -1,0 +1,55 @@
+#pragma warning disable CS1591, CS0612, CS0618, CS3021, IDE1006
+namespace com.weldanix.corgi.protocol
+{
+
+    [global::ProtoBuf.ProtoContract(Name=@"GC_GetTaobaoListRes")]
+    [global::System.Serializable]
+    public partial class GC_GetTaobaoListRes : global::ProtoBuf.IExtensible
+    {
+        private int _callback;
+        private int _result;
+        private readonly global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Consumable> _chuangwangRewards = new global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Consumable>();
+        private readonly global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Consumable> _lianchengRewards = new global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Consumable>();
+        private readonly global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Consumable> _jianwenRewards = new global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Consumable>();
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int result
+        {
+            get { return _result; }
+            set { _result = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(3, Name=@"chuangwangRewards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Consumable> chuangwangRewards
+        {
+            get { return _chuangwangRewards; }
+        }
+
+        [global::ProtoBuf.ProtoMember(4, Name=@"lianchengRewards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Consumable> lianchengRewards
+        {
+            get { return _lianchengRewards; }
+        }
+
+        [global::ProtoBuf.ProtoMember(5, Name=@"jianwenRewards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Consumable> jianwenRewards
+        {
+            get { return _jianwenRewards; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+
+}
+
+#pragma warning restore CS1591, CS0612, CS0618, CS3021, IDE1006

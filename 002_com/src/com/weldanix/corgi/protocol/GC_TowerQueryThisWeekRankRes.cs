@@ -1,0 +1,75 @@
+#pragma warning disable CS1591, CS0612, CS0618, CS3021, IDE1006
+namespace com.weldanix.corgi.protocol
+{
+
+    [global::ProtoBuf.ProtoContract(Name=@"GC_TowerQueryThisWeekRankRes")]
+    [global::System.Serializable]
+    public partial class GC_TowerQueryThisWeekRankRes : global::ProtoBuf.IExtensible
+    {
+        private int _callback;
+        private int _result;
+        private int _currentLevel;
+        private int _currentPoint;
+        private int _maxPointWeek;
+        private int _predictRank;
+        private readonly global::System.Collections.Generic.List<com.weldanix.corgi.protocol.PlayerRecord> _rankInfo = new global::System.Collections.Generic.List<com.weldanix.corgi.protocol.PlayerRecord>();
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int result
+        {
+            get { return _result; }
+            set { _result = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"currentLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int currentLevel
+        {
+            get { return _currentLevel; }
+            set { _currentLevel = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"currentPoint", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int currentPoint
+        {
+            get { return _currentPoint; }
+            set { _currentPoint = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"maxPointWeek", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int maxPointWeek
+        {
+            get { return _maxPointWeek; }
+            set { _maxPointWeek = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"predictRank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int predictRank
+        {
+            get { return _predictRank; }
+            set { _predictRank = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(7, Name=@"rankInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<com.weldanix.corgi.protocol.PlayerRecord> rankInfo
+        {
+            get { return _rankInfo; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+
+}
+
+#pragma warning restore CS1591, CS0612, CS0618, CS3021, IDE1006

@@ -1,0 +1,23 @@
+#pragma warning disable CS1591, CS0612, CS0618, CS3021, IDE1006
+namespace com.weldanix.corgi.protocol
+{
+
+    [global::ProtoBuf.ProtoContract(Name=@"SyncInfoList")]
+    [global::System.Serializable]
+    public partial class SyncInfoList : global::ProtoBuf.IExtensible
+    {
+        private readonly global::System.Collections.Generic.List<com.weldanix.corgi.protocol.SyncInfo> _infos = new global::System.Collections.Generic.List<com.weldanix.corgi.protocol.SyncInfo>();
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+
+        [global::ProtoBuf.ProtoMember(1, Name=@"infos", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<com.weldanix.corgi.protocol.SyncInfo> infos
+        {
+            get { return _infos; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    }
+
+}
+
+#pragma warning restore CS1591, CS0612, CS0618, CS3021, IDE1006
