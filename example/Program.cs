@@ -1,8 +1,10 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Security;
 using System.Xml.Linq;
 using ClientServerCommon;
+using com.weldanix.corgi.protocol;
 
 static class Program
 {
@@ -33,5 +35,13 @@ static class Program
         Console.WriteLine("Role 2 may manage members: " + guild.guildRoleConfig.IfRoleHasRight(2, GuildConfig._GuildRightType.ManageMember));
         Console.WriteLine("Merged texture id: 0x" + GuildConfig.MergeTextureId(0x102, 0x205, 0x307).ToString("X"));
 
+        var login = new CA_LoginReq { callback = 7, localLoginReq = new CA_LoginReq.LocalLoginReq { email = "a@b.c", version = 3 } };
+        var model = new Protocols_c();
+        var stream = new MemoryStream();
+        model.Serialize(stream, login);
+        byte[] bytes = stream.ToArray();
+        Console.WriteLine("CA_LoginReq bytes: " + string.Concat(bytes.Select(b => b.ToString("X2"))));
+        var decoded = (CA_LoginReq)model.Deserialize(new MemoryStream(bytes), null, typeof(CA_LoginReq));
+        Console.WriteLine("Decoded email: " + decoded.localLoginReq.email);
     }
 }

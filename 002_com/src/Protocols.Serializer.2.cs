@@ -17,7 +17,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         global::System.Int32 val1 = obj.callback;
         // The header for field 1 as a varint is (1 << 3) | 0 = 0x08. A callback of 300 then
         // follows as 0xAC 0x02, and any negative value takes ten bytes.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         // Unknown fields that Read captured are written after the known ones. A message passed
         // through this code therefore keeps fields it does not understand.
@@ -84,10 +84,10 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GC_NoviceCombatRes), obj.GetType());
         }
         global::System.Int32 val1 = obj.callback;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         global::System.Int32 val2 = obj.result;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         // A null nested message is left out entirely. When reading, the target object then keeps
         // whatever combatResultAndReward it already holds.
@@ -209,19 +209,19 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         // reader leaves whatever the constructor set, so a written 0 reads back as that default.
         if (val1 != (global::System.Int32) 0)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         }
         global::System.Int32 val2 = obj.dungeonId;
         if (val2 != (global::System.Int32) 0)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         }
         global::System.Int32 val3 = obj.zoneId;
         if (val3 != (global::System.Int32) 0)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
         }
         if(obj != null)
@@ -292,25 +292,25 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         global::System.Int32 val1 = obj.callback;
         if (val1 != (global::System.Int32) 0)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         }
         global::System.Int32 val2 = obj.result;
         if (val2 != (global::System.Int32) 0)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         }
         global::System.Int32 val3 = obj.dungeonId;
         if (val3 != (global::System.Int32) 0)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
         }
         global::System.Int32 val4 = obj.zoneId;
         if (val4 != (global::System.Int32) 0)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
         }
         // Field 5 is nested and is skipped when null. The scalar field 6 comes after it so that
@@ -328,7 +328,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         global::System.Int32 val6 = obj.todayCompleteTimes;
         if (val6 != (global::System.Int32) 0)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
         }
         if(obj != null)
@@ -436,14 +436,14 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         global::System.Int32 val1 = obj.callback;
         if (val1 != (global::System.Int32) 0)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         }
         // On the wire, an explicit wantPickLevel of 0 cannot be told apart from an unset one.
         global::System.Int32 val2 = obj.wantPickLevel;
         if (val2 != (global::System.Int32) 0)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         }
         if(obj != null)
@@ -501,19 +501,19 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         global::System.Int32 val1 = obj.callback;
         if (val1 != (global::System.Int32) 0)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         }
         global::System.Int32 val2 = obj.result;
         if (val2 != (global::System.Int32) 0)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         }
         global::System.Int32 val3 = obj.curPickedLevel;
         if (val3 != (global::System.Int32) 0)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
         }
         // Field 4 is written only when levelAttri is set. Its nested length is counted by the
@@ -636,13 +636,13 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         global::System.Int32 val1 = obj.exceptionCallback;
         if (val1 != (global::System.Int32) 0)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         }
         global::System.Int32 val2 = obj.result;
         if (val2 != (global::System.Int32) 0)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         }
         if(obj != null)
@@ -708,7 +708,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         global::System.Int32 val1 = obj.callback;
         if (val1 != (global::System.Int32) 0)
         {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         }
         if(obj != null)

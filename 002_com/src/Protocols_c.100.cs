@@ -1,6 +1,5 @@
 public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 {
-    private static readonly global::System.Collections.Generic.Dictionary<global::System.Type, int> knownTypes;
 
     private static global::com.weldanix.corgi.protocol.AreasState Read(global::com.weldanix.corgi.protocol.AreasState obj, ProtoBuf.ProtoReader reader)
     {
@@ -144,32 +143,32 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         {
             // The header byte is (field << 3) | wire type. For example, areaId 5 becomes the bytes
             // 0x08 0x05, and field 2 starts with 0x10.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // A negative value is sign-extended and takes ten bytes as a varint.
             ProtoBuf.ProtoWriter.WriteInt32(areaId, writer);
         }
         int interfaceState = obj.interfaceState;
         if (interfaceState != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(interfaceState, writer);
         }
         int gameState = obj.gameState;
         if (gameState != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(gameState, writer);
         }
         int functionState = obj.functionState;
         if (functionState != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(functionState, writer);
         }
         int combatState = obj.combatState;
         if (combatState != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(combatState, writer);
         }
         // Unknown fields kept while reading are written after the known ones, so a message passes

@@ -13,7 +13,7 @@ public sealed partial class Protocols_c : TypeModel
     /// the cast throws InvalidCastException before anything reaches dest. A key with no case makes
     /// the method return without throwing and without touching dest.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoWriter dest)
     {
         int num = key;
         // Dispatch is in two levels. First, key / 128 picks a block of 128 consecutive keys, then

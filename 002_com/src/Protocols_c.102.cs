@@ -13,7 +13,7 @@ public sealed partial class Protocols_c : TypeModel
 	/// still compiles and reads the wrong layout. A non-null value of any other type throws
 	/// InvalidCastException at the cast, before anything is read from source.
 	/// </summary>
-	protected internal override System.Object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
+	protected override System.Object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
 	{
 		// Keys run densely from 0 to 741 with no gaps and no repeats, and each names exactly one
 		// type. A key is a position in this model's type list, not a field number on the wire. It

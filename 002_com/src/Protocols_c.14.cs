@@ -1,3 +1,4 @@
+using ProtoBuf.Meta;
 public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 {
     /// <summary>

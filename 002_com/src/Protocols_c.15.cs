@@ -17,11 +17,11 @@ public sealed partial class Protocols_c : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_QueryGradePointRes), concreteType);
         // Unlike the other messages here, callback and result are always written, even when zero.
         // The header byte for field 1 as a varint is (1 << 3) | 0 = 0x08.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Int32 is written as a plain varint, so a negative value such as -1 takes ten bytes on
         // the wire, while small positive values take one.
         ProtoWriter.WriteInt32(obj.callback, dest);
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.result, dest);
         // A null sub-message is omitted entirely, and the reader then leaves costAndRewardAndSync
         // as the constructor set it.
@@ -40,12 +40,12 @@ public sealed partial class Protocols_c : TypeModel
         // same value with fewer bytes.
         if (obj.gradePoint != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.gradePoint, dest);
         }
         if (obj.addtionalSpeed != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.addtionalSpeed, dest);
         }
         // Unknown fields captured by Read are re-emitted here, after the known fields, so relaying
@@ -135,7 +135,7 @@ public sealed partial class Protocols_c : TypeModel
         // A callback of 0 is not written. The reader's default of 0 restores it.
         if (obj.callback != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.callback, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -175,12 +175,12 @@ public sealed partial class Protocols_c : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_FetchRandomPlayerNamesRes), concreteType);
         if (obj.callback != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.callback, dest);
         }
         if (obj.result != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.result, dest);
         }
         // A null list and an empty list both produce no field 3 bytes, so a reader cannot tell
@@ -264,7 +264,7 @@ public sealed partial class Protocols_c : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_WorldBoss_QueryReq), concreteType);
         if (obj.callback != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.callback, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -305,12 +305,12 @@ public sealed partial class Protocols_c : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_WorldBoss_QueryRes), concreteType);
         if (obj.callback != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.callback, dest);
         }
         if (obj.result != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.result, dest);
         }
         // When worldBoss_Data is null nothing is written, and the reader keeps worldBoss_Data as
@@ -379,14 +379,14 @@ public sealed partial class Protocols_c : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_WorldBoss_StopAutoBattleReq), concreteType);
         if (obj.callback != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.callback, dest);
         }
         // false is the wire default, so it is omitted. Only true costs two bytes: header 0x10 and
         // value 0x01.
         if (obj.wantAuto)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(obj.wantAuto, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -432,19 +432,19 @@ public sealed partial class Protocols_c : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_WorldBoss_StopAutoBattleRes), concreteType);
         if (obj.callback != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.callback, dest);
         }
         if (obj.result != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.result, dest);
         }
         // existAutoBattle follows the same rule: it is written only when true and otherwise
         // decodes as false.
         if (obj.existAutoBattle)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(obj.existAutoBattle, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -499,7 +499,7 @@ public sealed partial class Protocols_c : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_WorldBoss_EnterViewReq), concreteType);
         if (obj.callback != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.callback, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -540,12 +540,12 @@ public sealed partial class Protocols_c : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterViewRes), concreteType);
         if (obj.callback != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.callback, dest);
         }
         if (obj.result != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.result, dest);
         }
         if (obj.worldBoss_Data != null)
@@ -567,7 +567,7 @@ public sealed partial class Protocols_c : TypeModel
         // A joinNum of 0 is omitted, and a reader sees the same 0 from its default.
         if (obj.joinNum != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.joinNum, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);

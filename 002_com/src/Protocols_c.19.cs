@@ -70,13 +70,13 @@ public sealed partial class Protocols_c : TypeModel
         // takes ten bytes.
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.doorId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         // Extension data kept from an earlier read goes last, after fields 1 and 2.
@@ -124,13 +124,13 @@ public sealed partial class Protocols_c : TypeModel
         num = instance.callback;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.result;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         global::com.weldanix.corgi.protocol.CostAndRewardAndSync var_costAndRewardAndSync = instance.costAndRewardAndSync;
@@ -194,7 +194,7 @@ public sealed partial class Protocols_c : TypeModel
         num = instance.callback;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -233,13 +233,13 @@ public sealed partial class Protocols_c : TypeModel
         num = instance.callback;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.result;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         // Each record is written as its own field 3 entry, not packed. A null or empty list writes
@@ -266,7 +266,7 @@ public sealed partial class Protocols_c : TypeModel
         num = instance.selfRank;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -346,7 +346,7 @@ public sealed partial class Protocols_c : TypeModel
         num = instance.callback;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -384,13 +384,13 @@ public sealed partial class Protocols_c : TypeModel
         num = instance.callback;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = instance.result;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -522,7 +522,7 @@ public sealed partial class Protocols_c : TypeModel
         num = instance.callback;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         string var_keyWord = instance.keyWord;

@@ -24,13 +24,13 @@ public sealed partial class Protocols_c : TypeModel
 			// Field numbers and wire types are the contract with the server. Field 1 as a varint
 			// gives the header byte (1 << 3) | 0 = 0x08, and changing either part stops the other
 			// side from matching the field.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(callback, writer);
 		}
 		int guildId = obj.guildId;
 		if (guildId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(guildId, writer);
 		}
 		// Unknown fields kept from an earlier read are appended after the known ones. A message
@@ -98,13 +98,13 @@ public sealed partial class Protocols_c : TypeModel
 		int callback = obj.callback;
 		if (callback != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(callback, writer);
 		}
 		int result = obj.result;
 		if (result != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(result, writer);
 		}
 		com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = obj.costAndRewardAndSync;
@@ -126,7 +126,7 @@ public sealed partial class Protocols_c : TypeModel
 		// both for "no end time" and for an omitted field.
 		if (punishEndTime != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(punishEndTime, writer);
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -211,7 +211,7 @@ public sealed partial class Protocols_c : TypeModel
 		int callback = obj.callback;
 		if (callback != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(callback, writer);
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -258,19 +258,19 @@ public sealed partial class Protocols_c : TypeModel
 		int callback = obj.callback;
 		if (callback != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(callback, writer);
 		}
 		int result = obj.result;
 		if (result != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(result, writer);
 		}
 		int guildId = obj.guildId;
 		if (guildId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(guildId, writer);
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -333,13 +333,13 @@ public sealed partial class Protocols_c : TypeModel
 		int callback = obj.callback;
 		if (callback != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(callback, writer);
 		}
 		int playerId = obj.playerId;
 		if (playerId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(playerId, writer);
 		}
 		bool decision = obj.decision;
@@ -348,7 +348,7 @@ public sealed partial class Protocols_c : TypeModel
 		if (decision)
 		{
 			// A true bool is written as the single varint byte 1 after header 0x18.
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(decision, writer);
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -411,13 +411,13 @@ public sealed partial class Protocols_c : TypeModel
 		int callback = obj.callback;
 		if (callback != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(callback, writer);
 		}
 		int result = obj.result;
 		if (result != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(result, writer);
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -470,13 +470,13 @@ public sealed partial class Protocols_c : TypeModel
 		int callback = obj.callback;
 		if (callback != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(callback, writer);
 		}
 		int playerId = obj.playerId;
 		if (playerId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(playerId, writer);
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -529,13 +529,13 @@ public sealed partial class Protocols_c : TypeModel
 		int callback = obj.callback;
 		if (callback != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(callback, writer);
 		}
 		int result = obj.result;
 		if (result != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(result, writer);
 		}
 		// The nested guild info is written only when present; a null leaves field 3 out entirely,
@@ -618,7 +618,7 @@ public sealed partial class Protocols_c : TypeModel
 		int callback = obj.callback;
 		if (callback != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(callback, writer);
 		}
 		long emailId = obj.emailId;
@@ -626,13 +626,13 @@ public sealed partial class Protocols_c : TypeModel
 		// write it as Int64.
 		if (emailId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(emailId, writer);
 		}
 		bool decision = obj.decision;
 		if (decision)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(decision, writer);
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -699,13 +699,13 @@ public sealed partial class Protocols_c : TypeModel
 		int callback = obj.callback;
 		if (callback != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(callback, writer);
 		}
 		int result = obj.result;
 		if (result != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(result, writer);
 		}
 		com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo = obj.guildMiniInfo;
@@ -721,7 +721,7 @@ public sealed partial class Protocols_c : TypeModel
 		long emailId = obj.emailId;
 		if (emailId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(emailId, writer);
 		}
 		int emailStat = obj.emailStat;
@@ -729,13 +729,13 @@ public sealed partial class Protocols_c : TypeModel
 		// same.
 		if (emailStat != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(emailStat, writer);
 		}
 		long punishEndTime = obj.punishEndTime;
 		if (punishEndTime != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(punishEndTime, writer);
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);

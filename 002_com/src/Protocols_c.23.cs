@@ -89,7 +89,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         // zero and "not sent" look the same on the other side.
         if (diskVal != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
             // As a varint, 300 takes two bytes. A negative value such as -1 is sign-extended and
             // takes ten.
             ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
@@ -165,13 +165,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         Int32 diskVal = (Int32)value.callback;
         if (diskVal != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
         }
         Int32 diskVal2 = (Int32)value.result;
         if (diskVal2 != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(diskVal2, source);
         }
         string diskVal3 = (string)value.insideAnnouncement;
@@ -244,7 +244,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         Int32 diskVal = (Int32)value.callback;
         if (diskVal != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, source);
@@ -280,13 +280,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         Int32 diskVal = (Int32)value.callback;
         if (diskVal != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
         }
         Int32 diskVal2 = (Int32)value.result;
         if (diskVal2 != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(diskVal2, source);
         }
         // This is a 64-bit varint. Zero is skipped like the Int32 fields, so a time of 0 cannot be
@@ -294,7 +294,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         Int64 diskVal3 = (Int64)value.lastViewInsideAnnouncementTime;
         if (diskVal3 != default(Int64))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt64(diskVal3, source);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, source);
@@ -346,7 +346,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         Int32 diskVal = (Int32)value.callback;
         if (diskVal != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, source);
@@ -386,13 +386,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         Int32 diskVal = (Int32)value.callback;
         if (diskVal != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
         }
         Int32 diskVal2 = (Int32)value.result;
         if (diskVal2 != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(diskVal2, source);
         }
         List<com.weldanix.corgi.protocol.GuildApply> diskVal3 = value.guildApplys;
@@ -481,13 +481,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         Int32 diskVal = (Int32)value.callback;
         if (diskVal != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
         }
         Int32 diskVal2 = (Int32)value.defendPositionId;
         if (diskVal2 != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(diskVal2, source);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, source);
@@ -534,13 +534,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         Int32 diskVal = (Int32)value.callback;
         if (diskVal != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
         }
         Int32 diskVal2 = (Int32)value.result;
         if (diskVal2 != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(diskVal2, source);
         }
         List<com.weldanix.corgi.protocol.PlayerRecord> diskVal3 = value.playerRecords;

@@ -24,7 +24,7 @@ public sealed partial class Protocols_c : TypeModel
 		{
 			// The header is (field << 3) | wire type. Field 1 as a varint gives 0x08, so callback
 			// = 150 is sent as 08 96 01.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// Positive values take 1 to 5 bytes, for example 300 becomes AC 02. A negative int32
 			// is sign-extended to 64 bits, so -1 always takes 10 bytes.
 			ProtoWriter.WriteInt32(callback, writer);
@@ -98,13 +98,13 @@ public sealed partial class Protocols_c : TypeModel
 		int callback = val.callback;
 		if (callback != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(callback, writer);
 		}
 		int result = val.result;
 		if (result != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(result, writer);
 		}
 		com.weldanix.corgi.protocol.GuildKickMasterInfo guildKickMasterInfo = val.guildKickMasterInfo;
@@ -218,7 +218,7 @@ public sealed partial class Protocols_c : TypeModel
 		int callback = val.callback;
 		if (callback != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(callback, writer);
 		}
 		bool isAgree = val.isAgree;
@@ -226,7 +226,7 @@ public sealed partial class Protocols_c : TypeModel
 		// header 0x10, and false is left as the default.
 		if (isAgree)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(isAgree, writer);
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)(object)val, writer);
@@ -294,13 +294,13 @@ public sealed partial class Protocols_c : TypeModel
 		int callback = val.callback;
 		if (callback != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(callback, writer);
 		}
 		int result = val.result;
 		if (result != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(result, writer);
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)(object)val, writer);
@@ -436,19 +436,19 @@ public sealed partial class Protocols_c : TypeModel
 		int result = val.result;
 		if (result != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(result, writer);
 		}
 		int guidId = val.guidId;
 		if (guidId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(guidId, writer);
 		}
 		int roleId = val.roleId;
 		if (roleId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(roleId, writer);
 		}
 		com.weldanix.corgi.protocol.PlayerRecord guildLeaderRecord = val.guildLeaderRecord;
@@ -462,7 +462,7 @@ public sealed partial class Protocols_c : TypeModel
 		int id = val.id;
 		if (id != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(id, writer);
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)(object)val, writer);
@@ -574,19 +574,19 @@ public sealed partial class Protocols_c : TypeModel
 		int guildMemberCount = val.guildMemberCount;
 		if (guildMemberCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(guildMemberCount, writer);
 		}
 		int applicantCount = val.applicantCount;
 		if (applicantCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(applicantCount, writer);
 		}
 		int id = val.id;
 		if (id != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(id, writer);
 		}
 		// The 64-bit values are written as plain varints. Values up to 127 take one byte, and any
@@ -594,19 +594,19 @@ public sealed partial class Protocols_c : TypeModel
 		long combatEndTime = val.combatEndTime;
 		if (combatEndTime != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(combatEndTime, writer);
 		}
 		int combatCount = val.combatCount;
 		if (combatCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(combatCount, writer);
 		}
 		long lastCombatCountResetTime = val.lastCombatCountResetTime;
 		if (lastCombatCountResetTime != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(lastCombatCountResetTime, writer);
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)(object)val, writer);
@@ -736,7 +736,7 @@ public sealed partial class Protocols_c : TypeModel
 		int id = val.id;
 		if (id != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(id, writer);
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)(object)val, writer);
@@ -820,7 +820,7 @@ public sealed partial class Protocols_c : TypeModel
 		int id = val.id;
 		if (id != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(id, writer);
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)(object)val, writer);

@@ -184,13 +184,13 @@ public sealed partial class Protocols_c : TypeModel {
         // bytes, while version 3 produces header byte 0x28 ((5 << 3) | 0) followed by 0x03.
         // Negative values go out as ten-byte varints.
         if (num != 0) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         } else {
         }
         int num0 = obj.channelID;
         if (num0 != 0) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num0, dest);
         } else {
         }
@@ -409,13 +409,13 @@ public sealed partial class Protocols_c : TypeModel {
         }
         int num = obj.version;
         if (num != 0) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         } else {
         }
         int num0 = obj.channelID;
         if (num0 != 0) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num0, dest);
         } else {
         }
@@ -586,13 +586,13 @@ public sealed partial class Protocols_c : TypeModel {
         }
         int num = obj.version;
         if (num != 0) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         } else {
         }
         int num0 = obj.channelID;
         if (num0 != 0) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num0, dest);
         } else {
         }
@@ -761,13 +761,13 @@ public sealed partial class Protocols_c : TypeModel {
         }
         int num = obj.version;
         if (num != 0) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         } else {
         }
         int num0 = obj.channelID;
         if (num0 != 0) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num0, dest);
         } else {
         }

@@ -21,7 +21,7 @@ public sealed partial class Protocols_c : TypeModel {
         // Zero is never written, here and for every scalar below. On read, an absent field leaves
         // whatever value the new object already holds, so zero and absent look the same.
         if(((tmp = ser.avatarType) != default(int))) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp, dest);
         }
         string str;
@@ -31,7 +31,7 @@ public sealed partial class Protocols_c : TypeModel {
             ProtoWriter.WriteString(str, dest);
         }
         if(((tmp = ser.resourceId) != default(int))) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp, dest);
         }
         // Field 4 appears only when levelAttrib is non-null.
@@ -46,7 +46,7 @@ public sealed partial class Protocols_c : TypeModel {
         // A negative int32 is sign-extended to a ten-byte varint. For example, -1 costs ten bytes
         // plus the header, while 3 costs one.
         if(((tmp = ser.battlePosition) != default(int))) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp, dest);
         }
         // A null or empty list writes nothing. Elements go out unpacked with one header each, so
@@ -55,7 +55,7 @@ public sealed partial class Protocols_c : TypeModel {
             List<int> list = ser.equipmentResourceIds;
             for (int i = 0; (i < list.Count); i = (i + 1)) {
                 int value = list[i];
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -80,7 +80,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
         }
         if(((tmp = ser.evaluation) != default(int))) {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp, dest);
         }
         float num;
@@ -91,11 +91,11 @@ public sealed partial class Protocols_c : TypeModel {
             ProtoWriter.WriteSingle(num, dest);
         }
         if(((tmp = ser.npcType) != default(int))) {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp, dest);
         }
         if(((tmp = ser.npcId) != default(int))) {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp, dest);
         }
         // Modifier sets follow the same rule as the other lists: a null or empty list leaves field
@@ -179,7 +179,7 @@ public sealed partial class Protocols_c : TypeModel {
                         // HasSubValue turns false once the packed block's length is used up, which
                         // ends the loop. EndSubItem then checks that the block was consumed
                         // exactly.
-                        if((ProtoReader.HasSubValue(WireType.Varint, source) == false)) break;
+                        if((ProtoReader.HasSubValue(WireType.Variant, source) == false)) break;
                         list.Add(source.ReadInt32());
                     }
                     ProtoReader.EndSubItem(token1, source);
@@ -274,23 +274,23 @@ public sealed partial class Protocols_c : TypeModel {
         if(ser.GetType() != typeof(com.weldanix.corgi.protocol.EventTargetRecord)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.EventTargetRecord), ser.GetType());
         int tmp;
         if(((tmp = ser.targetIndex) != default(int))) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp, dest);
         }
         if(((tmp = ser.eventType) != default(int))) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp, dest);
         }
         if(((tmp = ser.testType) != default(int))) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp, dest);
         }
         if(((tmp = ser.value) != default(int))) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp, dest);
         }
         if(((tmp = ser.value1) != default(int))) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp, dest);
         }
         // Each passive action goes out as its own length-delimited sub-message under field 6, and
@@ -375,7 +375,7 @@ public sealed partial class Protocols_c : TypeModel {
         if(ser.GetType() != typeof(com.weldanix.corgi.protocol.EventRecord)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.EventRecord), ser.GetType());
         int tmp;
         if(((tmp = ser.eventIdx) != default(int))) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp, dest);
         }
         // Each target record is its own sub-message under field 2, so a null list and an empty
@@ -445,7 +445,7 @@ public sealed partial class Protocols_c : TypeModel {
         }
         int tmp1;
         if(((tmp1 = ser.srcAvatarIndex) != default(int))) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp1, dest);
         }
         // Target indices are written unpacked, one header per index. The reader accepts this form
@@ -454,7 +454,7 @@ public sealed partial class Protocols_c : TypeModel {
             List<int> list = ser.targetAvatarIndeices;
             for (int i = 0; (i < list.Count); i = (i + 1)) {
                 int value = list[i];
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -505,7 +505,7 @@ public sealed partial class Protocols_c : TypeModel {
                     for (;;)
                     {
                         // Ends when the packed block is exhausted.
-                        if((ProtoReader.HasSubValue(WireType.Varint, source) == false)) break;
+                        if((ProtoReader.HasSubValue(WireType.Variant, source) == false)) break;
                         list.Add(source.ReadInt32());
                     }
                     ProtoReader.EndSubItem(token, source);

@@ -23,7 +23,7 @@ public sealed partial class Protocols_c : TypeModel
 		bool flag = num != 0;
 		if (flag)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, protoWriter);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, protoWriter);
 			// A negative int32 takes a ten-byte varint, because it is sign-extended to 64 bits.
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, protoWriter);
 		}
@@ -45,21 +45,21 @@ public sealed partial class Protocols_c : TypeModel
 		bool flag4 = hp != 0;
 		if (flag4)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, protoWriter);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, protoWriter);
 			global::ProtoBuf.ProtoWriter.WriteInt32(hp, protoWriter);
 		}
 		int hpMax = worldBoss_BossInfo.hpMax;
 		bool flag5 = hpMax != 0;
 		if (flag5)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, protoWriter);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, protoWriter);
 			global::ProtoBuf.ProtoWriter.WriteInt32(hpMax, protoWriter);
 		}
 		int bossEquipIdWeapon = worldBoss_BossInfo.bossEquipIdWeapon;
 		bool flag6 = bossEquipIdWeapon != 0;
 		if (flag6)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, protoWriter);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, protoWriter);
 			global::ProtoBuf.ProtoWriter.WriteInt32(bossEquipIdWeapon, protoWriter);
 		}
 		float scale = worldBoss_BossInfo.scale;
@@ -76,7 +76,7 @@ public sealed partial class Protocols_c : TypeModel
 		bool flag8 = bossAvatarId != 0;
 		if (flag8)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, protoWriter);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, protoWriter);
 			global::ProtoBuf.ProtoWriter.WriteInt32(bossAvatarId, protoWriter);
 		}
 		// Retained unknown fields go after all known fields. Readers accept fields in any order,
@@ -168,7 +168,7 @@ public sealed partial class Protocols_c : TypeModel
 		bool flag = num != 0;
 		if (flag)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, protoWriter);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, protoWriter);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, protoWriter);
 		}
 		global::com.weldanix.corgi.protocol.WorldBoss_BossInfo bossInfo = worldBoss_RankAndReward.bossInfo;
@@ -235,28 +235,28 @@ public sealed partial class Protocols_c : TypeModel
 		bool flag7 = selfRank != 0;
 		if (flag7)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, protoWriter);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, protoWriter);
 			global::ProtoBuf.ProtoWriter.WriteInt32(selfRank, protoWriter);
 		}
 		int selfDamageTotal = worldBoss_RankAndReward.selfDamageTotal;
 		bool flag8 = selfDamageTotal != 0;
 		if (flag8)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, protoWriter);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, protoWriter);
 			global::ProtoBuf.ProtoWriter.WriteInt32(selfDamageTotal, protoWriter);
 		}
 		int selfDamageLast = worldBoss_RankAndReward.selfDamageLast;
 		bool flag9 = selfDamageLast != 0;
 		if (flag9)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, protoWriter);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, protoWriter);
 			global::ProtoBuf.ProtoWriter.WriteInt32(selfDamageLast, protoWriter);
 		}
 		int selfFriendFeed = worldBoss_RankAndReward.selfFriendFeed;
 		bool flag10 = selfFriendFeed != 0;
 		if (flag10)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, protoWriter);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, protoWriter);
 			global::ProtoBuf.ProtoWriter.WriteInt32(selfFriendFeed, protoWriter);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(worldBoss_RankAndReward, protoWriter);
@@ -437,7 +437,7 @@ public sealed partial class Protocols_c : TypeModel
 				}
 				// Unknown fields alone still create the instance, so a message holding only
 				// unknown fields returns a new object that keeps them.
-				instance.AppendExtensionData(reader);
+				reader.AppendExtensionData(instance);
 			}
 			else
 			{
@@ -492,21 +492,21 @@ public sealed partial class Protocols_c : TypeModel
 		bool flag = type != 0;
 		if (flag)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, protoWriter);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, protoWriter);
 			global::ProtoBuf.ProtoWriter.WriteInt32(type, protoWriter);
 		}
 		int modifyType = worldBoss_PropertyModifier.modifyType;
 		bool flag2 = modifyType != 0;
 		if (flag2)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, protoWriter);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, protoWriter);
 			global::ProtoBuf.ProtoWriter.WriteInt32(modifyType, protoWriter);
 		}
 		int attributeType = worldBoss_PropertyModifier.attributeType;
 		bool flag3 = attributeType != 0;
 		if (flag3)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, protoWriter);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, protoWriter);
 			global::ProtoBuf.ProtoWriter.WriteInt32(attributeType, protoWriter);
 		}
 		float attributeValue = worldBoss_PropertyModifier.attributeValue;
@@ -604,7 +604,7 @@ public sealed partial class Protocols_c : TypeModel
 					instance = new global::com.weldanix.corgi.protocol.WorldBoss_PropertyModifierSet();
 					global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 				}
-				instance.AppendExtensionData(reader);
+				reader.AppendExtensionData(instance);
 			}
 			else
 			{
@@ -666,7 +666,7 @@ public sealed partial class Protocols_c : TypeModel
 		bool flag2 = playerLevel != 0;
 		if (flag2)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, protoWriter);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, protoWriter);
 			global::ProtoBuf.ProtoWriter.WriteInt32(playerLevel, protoWriter);
 		}
 		global::ProtoBuf.ProtoWriter protoWriter2 = writer;
@@ -674,7 +674,7 @@ public sealed partial class Protocols_c : TypeModel
 		bool flag3 = playerNumNeed != 0;
 		if (flag3)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, protoWriter2);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, protoWriter2);
 			global::ProtoBuf.ProtoWriter.WriteInt32(playerNumNeed, protoWriter2);
 		}
 		global::ProtoBuf.ProtoWriter protoWriter3 = writer;
@@ -682,7 +682,7 @@ public sealed partial class Protocols_c : TypeModel
 		bool flag4 = playerNumNow != 0;
 		if (flag4)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, protoWriter3);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, protoWriter3);
 			global::ProtoBuf.ProtoWriter.WriteInt32(playerNumNow, protoWriter3);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(worldBoss_ActiveState_NotActive, protoWriter3);

@@ -20,7 +20,7 @@ public sealed partial class Protocols_c : TypeModel
                 {
                     // A field header is (field << 3) | wire type. Field 1 as a varint gives the
                     // single byte 0x08, and field 2 gives 0x10.
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     // Int32 values go out as varints. 0 to 127 take one byte, but a negative value
                     // is sign-extended to 64 bits and always takes 10 bytes.
                     ProtoWriter.WriteInt32(val, dest);
@@ -32,7 +32,7 @@ public sealed partial class Protocols_c : TypeModel
                 {
                     // Field 2 as a varint gives the header byte 0x10. Like field 1, it is absent
                     // on the wire whenever finishLevel is 0.
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -125,7 +125,7 @@ public sealed partial class Protocols_c : TypeModel
                 int val = obj.result;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -133,7 +133,7 @@ public sealed partial class Protocols_c : TypeModel
                 int val = obj.callback;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -249,7 +249,7 @@ public sealed partial class Protocols_c : TypeModel
                 int val = obj.callback;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -313,7 +313,7 @@ public sealed partial class Protocols_c : TypeModel
                 int val = obj.result;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -321,7 +321,7 @@ public sealed partial class Protocols_c : TypeModel
                 int val = obj.callback;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -451,7 +451,7 @@ public sealed partial class Protocols_c : TypeModel
                 int val = obj.callback;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -515,7 +515,7 @@ public sealed partial class Protocols_c : TypeModel
                 int val = obj.result;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -523,7 +523,7 @@ public sealed partial class Protocols_c : TypeModel
                 int val = obj.callback;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -650,7 +650,7 @@ public sealed partial class Protocols_c : TypeModel
                 int val = obj.callback;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -661,7 +661,7 @@ public sealed partial class Protocols_c : TypeModel
                 int val = obj.yesOrNoSave;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -737,7 +737,7 @@ public sealed partial class Protocols_c : TypeModel
                 int val = obj.result;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -745,7 +745,7 @@ public sealed partial class Protocols_c : TypeModel
                 int val = obj.callback;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -847,7 +847,7 @@ public sealed partial class Protocols_c : TypeModel
                 int val = obj.callback;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }

@@ -106,7 +106,7 @@ public sealed partial class Protocols_c : TypeModel
 		// 300 becomes the bytes 0x08 (field 1, varint), 0xAC, 0x02.
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// A negative value is sign-extended to 64 bits and takes ten bytes as a varint.
 			ProtoWriter.WriteInt32(num, dest);
 		}
@@ -164,13 +164,13 @@ public sealed partial class Protocols_c : TypeModel
 		int num = instance.callback;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		int num2 = instance.result;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 		List<Consumable> humanRewards = instance.humanRewards;
@@ -356,14 +356,14 @@ public sealed partial class Protocols_c : TypeModel
 		int num = instance.callback;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		// An index of 0 is not written, so on the wire index 0 looks the same as an unset index.
 		int num2 = instance.lotteryIndex;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -427,13 +427,13 @@ public sealed partial class Protocols_c : TypeModel
 		int num = instance.callback;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		int num2 = instance.result;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 		PlayerDrawLotteryActivityInfo playerDrawLotteryActivityInfo = instance.lotteryInfo;
@@ -458,7 +458,7 @@ public sealed partial class Protocols_c : TypeModel
 		int num3 = instance.rewardIndex;
 		if (num3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num3, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -583,7 +583,7 @@ public sealed partial class Protocols_c : TypeModel
 		int num = instance.callback;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -641,13 +641,13 @@ public sealed partial class Protocols_c : TypeModel
 		int num = instance.callback;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		int num2 = instance.result;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 		PlayerFixedTimeActivityInfo playerFixedTimeActivityInfo = instance.fixedTimeActivityInfo;
@@ -771,7 +771,7 @@ public sealed partial class Protocols_c : TypeModel
 		int num = instance.callback;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);

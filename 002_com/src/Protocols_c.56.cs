@@ -300,7 +300,7 @@ public sealed partial class Protocols_c : TypeModel
                             SubItemToken value = ProtoReader.StartSubItem(reader);
                             // Passing null means each element is read into a new object and never
                             // merged into an earlier element.
-                            ActivityConfig item = Read(null, reader);
+                            ActivityConfig item = Read((ActivityConfig)null, reader);
                             ProtoReader.EndSubItem(value, reader);
                             list.Add(item);
                         }
@@ -757,7 +757,7 @@ public sealed partial class Protocols_c : TypeModel
                             SubItemToken value = ProtoReader.StartSubItem(reader);
                             // Every notice is read into a new object, and none is merged into a
                             // previous entry.
-                            Notice item = Read(null, reader);
+                            Notice item = Read((Notice)null, reader);
                             ProtoReader.EndSubItem(value, reader);
                             list.Add(item);
                         }

@@ -69,12 +69,12 @@ public sealed partial class Protocols_c : TypeModel
     {
       // Field 1 as varint gives the header byte (1 << 3) | 0 = 0x08. A negative value is
       // sign-extended and takes 10 bytes on the wire.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
     }
     if((num = instance.type) != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
     }
     // Preserved unknown fields go out after all known fields, so their relative order is kept but
@@ -125,12 +125,12 @@ public sealed partial class Protocols_c : TypeModel
     int num;
     if((num = instance.callback) != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
     }
     if((num = instance.result) != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
     }
     com.weldanix.corgi.protocol.MysteryShopInfo val;
@@ -200,12 +200,12 @@ public sealed partial class Protocols_c : TypeModel
     int num;
     if((num = instance.callback) != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
     }
     if((num = instance.type) != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
     }
     ProtoWriter.AppendExtensionData(instance, dest);
@@ -254,12 +254,12 @@ public sealed partial class Protocols_c : TypeModel
     int num;
     if((num = instance.callback) != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
     }
     if((num = instance.result) != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
     }
     com.weldanix.corgi.protocol.MysteryShopInfo val;
@@ -342,18 +342,18 @@ public sealed partial class Protocols_c : TypeModel
     int num;
     if((num = instance.callback) != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
     }
     // A goodId of 0 is omitted like any other zero, so it arrives as absent.
     if((num = instance.goodId) != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
     }
     if((num = instance.type) != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
     }
     ProtoWriter.AppendExtensionData(instance, dest);
@@ -409,12 +409,12 @@ public sealed partial class Protocols_c : TypeModel
     int num;
     if((num = instance.callback) != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
     }
     if((num = instance.result) != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
     }
     com.weldanix.corgi.protocol.MysteryShopInfo val;
@@ -493,7 +493,7 @@ public sealed partial class Protocols_c : TypeModel
     int num;
     if((num = instance.callback) != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
     }
     ProtoWriter.AppendExtensionData(instance, dest);
@@ -533,12 +533,12 @@ public sealed partial class Protocols_c : TypeModel
     int num;
     if((num = instance.callback) != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
     }
     if((num = instance.result) != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
     }
     System.Collections.Generic.List<com.weldanix.corgi.protocol.SinglePurchaseInfo> list;
@@ -566,7 +566,7 @@ public sealed partial class Protocols_c : TypeModel
     // wire.
     if(instance.canPick)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(instance.canPick, dest);
     }
     ProtoWriter.AppendExtensionData(instance, dest);

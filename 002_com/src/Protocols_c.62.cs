@@ -75,14 +75,14 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 		// Field 1 with Varint gives the single tag byte 0x08 (1 << 3 | 0). The value 300 then
 		// takes two bytes, AC 02, while -1 takes ten because negative int32 values are
 		// sign-extended to 64 bits.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 	}
 
 	int num2 = obj.moneyAmount;
 	if (num2 != 0)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 
 	}
@@ -126,14 +126,14 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 	int num = obj.callback;
 	if (num != 0)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 	}
 
 	int num2 = obj.result;
 	if (num2 != 0)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 
 	}
@@ -166,7 +166,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 	{
 		// Field 5 with Varint gives tag byte 0x28 (5 << 3 | 0). A true value is then written as
 		// the single byte 01.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
 
 	}
@@ -231,7 +231,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 	bool flag = obj.result;
 	if (flag)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
 
 	}
@@ -269,14 +269,14 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 	int num = obj.callback;
 	if (num != 0)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 	}
 
 	int num2 = obj.monthCardId;
 	if (num2 != 0)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 
 	}
@@ -317,14 +317,14 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 	int num = obj.callback;
 	if (num != 0)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 	}
 
 	int num2 = obj.result;
 	if (num2 != 0)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 
 	}
@@ -397,7 +397,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 	int num = obj.callback;
 	if (num != 0)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 	}
 
@@ -435,14 +435,14 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 	int num = obj.callback;
 	if (num != 0)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 	}
 
 	int num2 = obj.result;
 	if (num2 != 0)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 
 	}
@@ -516,14 +516,14 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 	int num = obj.callback;
 	if (num != 0)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 	}
 
 	int num2 = obj.claimGoodId;
 	if (num2 != 0)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 
 	}

@@ -124,19 +124,19 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         {
             // The header is (field << 3) | wire type, so field 1 as a varint is the single byte
             // 0x08. A callback of 150 then follows as 0x96 0x01.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val0, dest);
         }
         var val2 = instance.zoneId;
         if (val2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val2, dest);
         }
         var val3 = instance.guildId;
         if (val3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val3, dest);
         }
         // Extension data goes last, so unknown fields keep their bytes but end up after all known
@@ -208,13 +208,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         var val0 = instance.callback;
         if (val0 != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val0, dest);
         }
         var val2 = instance.result;
         if (val2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val2, dest);
         }
         // A null list and an empty list both write nothing, so the reader cannot tell them apart.
@@ -312,19 +312,19 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         var val0 = instance.callback;
         if (val0 != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val0, dest);
         }
         var val2 = instance.dungeonId;
         if (val2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val2, dest);
         }
         var val3 = instance.guildId;
         if (val3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val3, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -394,13 +394,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         var val0 = instance.callback;
         if (val0 != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val0, dest);
         }
         var val2 = instance.result;
         if (val2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val2, dest);
         }
         // A non-null but empty nested message is still written as a header with length 0, so the
@@ -435,13 +435,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         var val6 = instance.damage;
         if (val6 != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val6, dest);
         }
         var val7 = instance.depotSize;
         if (val7 != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val7, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -571,19 +571,19 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         var val0 = instance.callback;
         if (val0 != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val0, dest);
         }
         var val2 = instance.zoneId;
         if (val2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val2, dest);
         }
         var val3 = instance.guildId;
         if (val3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val3, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -653,25 +653,25 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         var val0 = instance.callback;
         if (val0 != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val0, dest);
         }
         var val2 = instance.result;
         if (val2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val2, dest);
         }
         var val3 = instance.resetCount;
         if (val3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val3, dest);
         }
         var val4 = instance.costGuildMoneyCount;
         if (val4 != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val4, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);

@@ -81,7 +81,7 @@ public sealed partial class Protocols_c : TypeModel
         int callback = obj.callback;
         // Zero is left out of the stream. The reader then never sets callback, so 0 reads back as
         // 0 only if the receiving object also starts at 0.
-        if (callback != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(callback, writer); }
+        if (callback != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(callback, writer); }
         // Extension data goes after the known fields so any unknown fields captured on read are
         // sent on unchanged.
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -117,11 +117,11 @@ public sealed partial class Protocols_c : TypeModel
     private static void Write(com.weldanix.corgi.protocol.GC_QueryInviteCodeInfoRes obj, ProtoBuf.ProtoWriter writer) {
         if (((object)(obj)).GetType() != typeof(com.weldanix.corgi.protocol.GC_QueryInviteCodeInfoRes)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_QueryInviteCodeInfoRes), ((object)(obj)).GetType());
         int callback = obj.callback;
-        if (callback != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(callback, writer); }
+        if (callback != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(callback, writer); }
         int resultCode = obj.result;
-        if (resultCode != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(resultCode, writer); }
+        if (resultCode != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(resultCode, writer); }
         int invitedNum = obj.invitedNum;
-        if (invitedNum != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(invitedNum, writer); }
+        if (invitedNum != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(invitedNum, writer); }
         string inviteCode = obj.selfInviteCode;
         // Null and the empty string are both skipped, so on read selfInviteCode is simply not
         // assigned in either case.
@@ -220,9 +220,9 @@ public sealed partial class Protocols_c : TypeModel
     private static void Write(com.weldanix.corgi.protocol.CG_PickInviteCodeRewardReq obj, ProtoBuf.ProtoWriter writer) {
         if (((object)(obj)).GetType() != typeof(com.weldanix.corgi.protocol.CG_PickInviteCodeRewardReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_PickInviteCodeRewardReq), ((object)(obj)).GetType());
         int callback = obj.callback;
-        if (callback != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(callback, writer); }
+        if (callback != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(callback, writer); }
         int id = obj.id;
-        if (id != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(id, writer); }
+        if (id != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(id, writer); }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static com.weldanix.corgi.protocol.CG_PickInviteCodeRewardReq Read(com.weldanix.corgi.protocol.CG_PickInviteCodeRewardReq obj, ProtoBuf.ProtoReader reader) {
@@ -258,9 +258,9 @@ public sealed partial class Protocols_c : TypeModel
     private static void Write(com.weldanix.corgi.protocol.GC_PickInviteCodeRewardRes obj, ProtoBuf.ProtoWriter writer) {
         if (((object)(obj)).GetType() != typeof(com.weldanix.corgi.protocol.GC_PickInviteCodeRewardRes)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_PickInviteCodeRewardRes), ((object)(obj)).GetType());
         int callback = obj.callback;
-        if (callback != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(callback, writer); }
+        if (callback != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(callback, writer); }
         int resultCode = obj.result;
-        if (resultCode != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(resultCode, writer); }
+        if (resultCode != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(resultCode, writer); }
         var sync = obj.costAndRewardAndSync;
         if (sync != null)
         {
@@ -320,7 +320,7 @@ public sealed partial class Protocols_c : TypeModel
     private static void Write(com.weldanix.corgi.protocol.CG_GetTaobaoListReq obj, ProtoBuf.ProtoWriter writer) {
         if (((object)(obj)).GetType() != typeof(com.weldanix.corgi.protocol.CG_GetTaobaoListReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_GetTaobaoListReq), ((object)(obj)).GetType());
         int callback = obj.callback;
-        if (callback != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(callback, writer); }
+        if (callback != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(callback, writer); }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static com.weldanix.corgi.protocol.CG_GetTaobaoListReq Read(com.weldanix.corgi.protocol.CG_GetTaobaoListReq obj, ProtoBuf.ProtoReader reader) {
@@ -350,9 +350,9 @@ public sealed partial class Protocols_c : TypeModel
     private static void Write(com.weldanix.corgi.protocol.GC_GetTaobaoListRes obj, ProtoBuf.ProtoWriter writer) {
         if (((object)(obj)).GetType() != typeof(com.weldanix.corgi.protocol.GC_GetTaobaoListRes)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_GetTaobaoListRes), ((object)(obj)).GetType());
         int callback = obj.callback;
-        if (callback != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(callback, writer); }
+        if (callback != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(callback, writer); }
         int resultCode = obj.result;
-        if (resultCode != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(resultCode, writer); }
+        if (resultCode != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(resultCode, writer); }
         var chuangwangRewards = obj.chuangwangRewards;
         if (chuangwangRewards != null)
         {
@@ -504,11 +504,11 @@ public sealed partial class Protocols_c : TypeModel
     private static void Write(com.weldanix.corgi.protocol.CG_DrawTaobaoReq obj, ProtoBuf.ProtoWriter writer) {
         if (((object)(obj)).GetType() != typeof(com.weldanix.corgi.protocol.CG_DrawTaobaoReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_DrawTaobaoReq), ((object)(obj)).GetType());
         int callback = obj.callback;
-        if (callback != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(callback, writer); }
+        if (callback != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(callback, writer); }
         int taobaoIndex = obj.taobaoIndex;
         // A taobaoIndex of 0 is not written, and the reader leaves the property untouched. On the
         // wire, index 0 and a missing index are therefore identical.
-        if (taobaoIndex != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(taobaoIndex, writer); }
+        if (taobaoIndex != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(taobaoIndex, writer); }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>

@@ -125,7 +125,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 		{
 			// The header byte is (field << 3) | wire type. For field 1 as a varint that is (1 <<
 			// 3) | 0 = 8, so a callback of 5 is written as the bytes 8, 5.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		// Extension data kept by Read goes last, after the known fields, so unknown fields survive
@@ -185,13 +185,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 		int val = obj.callback;
 		if (val != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		int val2 = obj.result;
 		if (val2 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
 		}
 		// A null list and an empty list both write nothing and read back the same way.
@@ -385,21 +385,21 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 		int val = obj.playerId;
 		// playerId and sequenceId are written even when zero, unlike the optional fields below.
 		// Receivers always see both.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		int val2 = obj.sequenceId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
 		int val3 = obj.data1;
 		if (val3 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
 		}
 		int val4 = obj.data2;
 		if (val4 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val4, writer);
 		}
 		// loginTime is a 64-bit varint. A negative value, like any negative int32 here, takes ten
@@ -407,7 +407,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 		long val5 = obj.loginTime;
 		if (val5 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(val5, writer);
 		}
 		string val6 = obj.ipMessage;
@@ -452,7 +452,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 		int val9 = obj.channelId;
 		if (val9 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val9, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -667,7 +667,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 		int val3 = obj.deviceType;
 		if (val3 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
 		}
 		string val4 = obj.UDID;
@@ -809,10 +809,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RankInfo), obj.GetType());
 		}
 		int val = obj.rank;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		int val2 = obj.team_id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
 		string val3 = obj.team_name;
 		if (val3 != null)
@@ -821,7 +821,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteString(val3, writer);
 		}
 		int val4 = obj.team_level;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(val4, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}

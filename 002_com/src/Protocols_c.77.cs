@@ -62,7 +62,7 @@ public sealed partial class Protocols_c : TypeModel {
 			int val = obj.cheerPosition;
 			if(val != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(val, writer);
 			}
 			float val1 = obj.delta;
@@ -109,7 +109,7 @@ public sealed partial class Protocols_c : TypeModel {
 			int val = obj.resourceId;
 			if(val != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(val, writer);
 			}
 			string val1 = obj.guid;
@@ -139,7 +139,7 @@ public sealed partial class Protocols_c : TypeModel {
 			int val4 = obj.slotIndex;
 			if(val4 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(val4, writer);
 			}
 			ProtoWriter.AppendExtensionData(obj, writer);

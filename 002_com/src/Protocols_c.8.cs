@@ -17,17 +17,17 @@ public sealed partial class Protocols_c : TypeModel
 		// The zero-skipping fields below are omitted at 0, and Read then leaves that member
 		// unchanged; 0 and absent cannot be told apart.
 		int callback = obj.callback;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// This is a plain varint, not zigzag: 300 takes two bytes (0xAC 0x02), while any negative
 		// value such as -1 takes ten.
 		ProtoWriter.WriteInt32(callback, writer);
 		int result = obj.result;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(result, writer);
 		int someId = obj.someId;
 		if (someId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(someId, writer);
 		}
 		global::System.Collections.Generic.List<Consumable> list = obj.fragments;
@@ -60,7 +60,7 @@ public sealed partial class Protocols_c : TypeModel
 		int curTypeShowCount = obj.curTypeShowCount;
 		if (curTypeShowCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(curTypeShowCount, writer);
 		}
 		CostAndRewardAndSync costAndRewardAndSync = obj.costAndRewardAndSync;
@@ -75,7 +75,7 @@ public sealed partial class Protocols_c : TypeModel
 		if (robType != 0)
 		{
 			// Field 7 is written only when robType is non-zero.
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(robType, writer);
 		}
 		// Extension data is appended last, after all known fields.
@@ -186,7 +186,7 @@ public sealed partial class Protocols_c : TypeModel
 								SubItemToken token2 = ProtoReader.StartSubItem(reader);
 								// Each element is read into a fresh instance (null target), so two
 								// elements never merge into each other.
-								Consumable item = Read(null, reader);
+								Consumable item = Read((Consumable)null, reader);
 								ProtoReader.EndSubItem(token2, reader);
 								targetList.Add(item);
 							}
@@ -242,12 +242,12 @@ public sealed partial class Protocols_c : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(CF_SkillOneKeyMixReq), obj.GetType());
 		}
 		int callback = obj.callback;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(callback, writer);
 		int someId = obj.someId;
 		if (someId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(someId, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -307,15 +307,15 @@ public sealed partial class Protocols_c : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(FC_SkillOneKeyMixRes), obj.GetType());
 		}
 		int callback = obj.callback;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(callback, writer);
 		int result = obj.result;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(result, writer);
 		int someId = obj.someId;
 		if (someId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(someId, writer);
 		}
 		global::System.Collections.Generic.List<Consumable> list = obj.fragments;
@@ -342,7 +342,7 @@ public sealed partial class Protocols_c : TypeModel
 		int curTypeShowCount = obj.curTypeShowCount;
 		if (curTypeShowCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(curTypeShowCount, writer);
 		}
 		CostAndRewardAndSync costAndRewardAndSync = obj.costAndRewardAndSync;
@@ -429,7 +429,7 @@ public sealed partial class Protocols_c : TypeModel
 							{
 								global::System.Collections.Generic.List<Consumable> targetList = list;
 								SubItemToken token2 = ProtoReader.StartSubItem(reader);
-								Consumable item = Read(null, reader);
+								Consumable item = Read((Consumable)null, reader);
 								ProtoReader.EndSubItem(token2, reader);
 								targetList.Add(item);
 							}
@@ -484,7 +484,7 @@ public sealed partial class Protocols_c : TypeModel
 		// Unlike the mix messages, callback is omitted here when it is 0.
 		if (callback != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(callback, writer);
 		}
 		ChatMessage chatMessage = obj.chatMessage;
@@ -562,14 +562,14 @@ public sealed partial class Protocols_c : TypeModel
 		int callback = obj.callback;
 		if (callback != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(callback, writer);
 		}
 		int result = obj.result;
 		// Result is omitted at 0, so a receiver sees an absent field and keeps its current value.
 		if (result != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(result, writer);
 		}
 		ChatMessage message = obj.message;
@@ -685,7 +685,7 @@ public sealed partial class Protocols_c : TypeModel
 		int result = obj.result;
 		if (result != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(result, writer);
 		}
 		// Each chat message is written as a separate field-2 record, in list order.
@@ -749,7 +749,7 @@ public sealed partial class Protocols_c : TypeModel
 						global::System.Collections.Generic.List<ChatMessage> targetList = list;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						// Messages are read into fresh instances and appended in wire order.
-						ChatMessage item = Read(null, reader);
+						ChatMessage item = Read((ChatMessage)null, reader);
 						ProtoReader.EndSubItem(token, reader);
 						targetList.Add(item);
 					}
@@ -784,7 +784,7 @@ public sealed partial class Protocols_c : TypeModel
 		// With callback 0 and no extension data, this request serializes to zero bytes.
 		if (callback != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(callback, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);

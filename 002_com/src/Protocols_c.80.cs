@@ -11,17 +11,17 @@ public sealed partial class Protocols_c : TypeModel {
         // A field equal to its default (0, false) is not written, so a zero value costs no bytes.
         // The reader then leaves that member at whatever the target object already holds.
         if(obj.type != default) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.type, writer);
         }
         if(obj.isPicked != default) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // Only true reaches the wire, as a single varint byte of 1, since false is the skipped
             // default.
             ProtoWriter.WriteBoolean(obj.isPicked, writer);
         }
         if(obj.nextRefreshTime != default) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64(obj.nextRefreshTime, writer);
         }
         // Unknown fields kept from an earlier read are written after the known ones, so data from
@@ -66,23 +66,23 @@ public sealed partial class Protocols_c : TypeModel {
     private static void Write(global::com.weldanix.corgi.protocol.MineOccupyData obj, ProtoWriter writer) {
         if ((object)obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.MineOccupyData)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.MineOccupyData), obj.GetType());
         if(obj.mineOccupyCount != default) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Field 1 as a varint has header (1 << 3) | 0 = 0x08, so a count of 3 encodes as the
             // two bytes 08 03.
             ProtoWriter.WriteInt32(obj.mineOccupyCount, writer);
         }
         if(obj.lastResetMineOccupyCountTime != default) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(obj.lastResetMineOccupyCountTime, writer);
         }
         if(obj.useItemCount != default) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             // A negative Int32 is sign-extended to 64 bits on the wire and takes 10 bytes, while
             // small positive counts take one.
             ProtoWriter.WriteInt32(obj.useItemCount, writer);
         }
         if(obj.useItemLastResetTime != default) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt64(obj.useItemLastResetTime, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -125,12 +125,12 @@ public sealed partial class Protocols_c : TypeModel {
             var tmp1 = tmp0;
             // Each id gets its own header (unpacked form), and list order is kept on the wire.
             foreach (var tmp2 in tmp1) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(tmp2, writer);
             }
         }
         if(obj.dayCont != default) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.dayCont, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -154,7 +154,7 @@ public sealed partial class Protocols_c : TypeModel {
                     // Packed form (length-delimited): all varints sit inside one sub-item. The
                     // reader accepts both forms, so a peer sending either one is handled.
                     SubItemToken tok = ProtoReader.StartSubItem(reader);
-                    while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+                    while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
                         tmp0.Add(reader.ReadInt32());
                     }
                     // EndSubItem must follow the inner loop so the reader resumes exactly at the
@@ -177,15 +177,15 @@ public sealed partial class Protocols_c : TypeModel {
     private static void Write(global::com.weldanix.corgi.protocol.TavernQuick obj, ProtoWriter writer) {
         if ((object)obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.TavernQuick)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.TavernQuick), obj.GetType());
         if(obj.sumTavernFreeCount != default) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.sumTavernFreeCount, writer);
         }
         if(obj.minTavernId != default) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.minTavernId, writer);
         }
         if(obj.minTavernFreeLastStartTime != default) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64(obj.minTavernFreeLastStartTime, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -304,7 +304,7 @@ public sealed partial class Protocols_c : TypeModel {
             foreach (var tmp13 in tmp12) {
                 // Field 12 as a varint has header (12 << 3) | 0 = 0x60, one byte for each id in
                 // the list.
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(tmp13, writer);
             }
         }

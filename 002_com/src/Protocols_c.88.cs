@@ -5,7 +5,7 @@ using System;
 /// match the peer's schema exactly. A mismatch puts values into the wrong member or makes the
 /// reader reject the wire type.
 /// </summary>
-public sealed class Protocols_c : ProtoBuf.Meta.TypeModel {
+public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Writes only non-default members in ascending field number, then any unknown fields kept from
 	/// an earlier read. obj must not be null, or the GetType call below throws

@@ -18,41 +18,41 @@ public sealed partial class Protocols_c : TypeModel
       // The header is one varint made of (field number << 3) | wire type. Here that is (1 << 3) |
       // 0 = 8. Field 14 gives (14 << 3) | 0 = 112, and field 8 with the length-delimited wire type
       // gives (8 << 3) | 2 = 66.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       // An Int32 goes out as a plain varint, so 300 takes two bytes. A negative value is
       // sign-extended and always takes ten bytes.
       ProtoWriter.WriteInt32(obj.exchangeId, dest);
     }
     if (obj.vipLevel != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(obj.vipLevel, dest);
     }
     if (obj.exchangeCount != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt32(obj.exchangeCount, dest);
     }
     if (obj.alreadyExchangeCount != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt32(obj.alreadyExchangeCount, dest);
     }
     // Times are 64-bit but still varint encoded. Field 5 has to be read back with ReadInt64 to
     // keep values beyond the 32-bit range.
     if (obj.openTime != 0L)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteInt64(obj.openTime, dest);
     }
     if (obj.endTime != 0L)
     {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
       ProtoWriter.WriteInt64(obj.endTime, dest);
     }
     if (obj.nextOpenTime != 0L)
     {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
       ProtoWriter.WriteInt64(obj.nextOpenTime, dest);
     }
     // A null list and an empty list both write nothing, and a reader cannot tell them apart.
@@ -70,12 +70,12 @@ public sealed partial class Protocols_c : TypeModel
     }
     if (obj.itemId != 0)
     {
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
       ProtoWriter.WriteInt32(obj.itemId, dest);
     }
     if (obj.playerLevel != 0)
     {
-      ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
       ProtoWriter.WriteInt32(obj.playerLevel, dest);
     }
     if (obj.costAssets != null)
@@ -90,17 +90,17 @@ public sealed partial class Protocols_c : TypeModel
     }
     if (obj.groupId != 0)
     {
-      ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
       ProtoWriter.WriteInt32(obj.groupId, dest);
     }
     if (obj.itemCount != 0)
     {
-      ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
       ProtoWriter.WriteInt32(obj.itemCount, dest);
     }
     if (obj.nextRefreshTime != 0L)
     {
-      ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
       ProtoWriter.WriteInt64(obj.nextRefreshTime, dest);
     }
     // Fields kept from an earlier read under unknown numbers are written after all known fields.
@@ -331,27 +331,27 @@ public sealed partial class Protocols_c : TypeModel
       TypeModel.ThrowUnexpectedSubtype(typeof (global::com.weldanix.corgi.protocol.CostAsset), obj.GetType());
     if (obj.iconId != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(obj.iconId, dest);
     }
     if (obj.type != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(obj.type, dest);
     }
     if (obj.qualityLevel != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt32(obj.qualityLevel, dest);
     }
     if (obj.subType != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt32(obj.subType, dest);
     }
     if (obj.count != 0)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteInt32(obj.count, dest);
     }
     ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
@@ -448,43 +448,43 @@ public sealed partial class Protocols_c : TypeModel
       TypeModel.ThrowUnexpectedSubtype(typeof (global::com.weldanix.corgi.protocol.FirstGet), obj.GetType());
     if (obj.firstGetId != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(obj.firstGetId, dest);
     }
     if (obj.showTime != 0L)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt64(obj.showTime, dest);
     }
     if (obj.openTime != 0L)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt64(obj.openTime, dest);
     }
     if (obj.endTime != 0L)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt64(obj.endTime, dest);
     }
     if (obj.itemId != 0)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteInt32(obj.itemId, dest);
     }
     if (obj.remainCount != 0)
     {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
       ProtoWriter.WriteInt32(obj.remainCount, dest);
     }
     // False is not written, so false and absent read back the same.
     if (obj.isGetReward)
     {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(obj.isGetReward, dest);
     }
     if (obj.isMeetRequirement)
     {
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(obj.isMeetRequirement, dest);
     }
     ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
@@ -612,7 +612,7 @@ public sealed partial class Protocols_c : TypeModel
       TypeModel.ThrowUnexpectedSubtype(typeof (global::com.weldanix.corgi.protocol.Excitation), obj.GetType());
     if (obj.times != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(obj.times, dest);
     }
     if (obj.costs != null)
@@ -703,17 +703,17 @@ public sealed partial class Protocols_c : TypeModel
       TypeModel.ThrowUnexpectedSubtype(typeof (global::com.weldanix.corgi.protocol.Accumulate), obj.GetType());
     if (obj.id != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(obj.id, dest);
     }
     if (obj.money != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(obj.money, dest);
     }
     if (obj.status != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt32(obj.status, dest);
     }
     if (obj.rewards != null)

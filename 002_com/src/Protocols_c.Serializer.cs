@@ -24,10 +24,10 @@ public sealed partial class Protocols_c : TypeModel {
         // A zero value is omitted, so a zero and a field that was never set look the same on the
         // wire. Negative ints are sign-extended to 64 bits, so -1 takes 10 bytes while 300 takes
         // 2.
-        if ((num = instance.costPvePoint) != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteInt32(num, writer); }
-        if ((num = instance.pveBuffId) != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt32(num, writer); }
-        if ((num = instance.addAttributeType) != default(int)) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer); ProtoWriter.WriteInt32(num, writer); }
-        if ((num = instance.addPercent) != default(int)) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer); ProtoWriter.WriteInt32(num, writer); }
+        if ((num = instance.costPvePoint) != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(num, writer); }
+        if ((num = instance.pveBuffId) != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(num, writer); }
+        if ((num = instance.addAttributeType) != default(int)) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteInt32(num, writer); }
+        if ((num = instance.addPercent) != default(int)) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer); ProtoWriter.WriteInt32(num, writer); }
         // Unknown fields kept from an earlier read are written after the known ones, so data from
         // a newer schema survives a round trip.
         ProtoWriter.AppendExtensionData(instance, writer);
@@ -71,9 +71,9 @@ public sealed partial class Protocols_c : TypeModel {
         Type type = instance.GetType(); if (type != typeof(global::com.weldanix.corgi.protocol.PVE_PropertyModifier)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.PVE_PropertyModifier), type);
         int num;
         float num0;
-        if ((num = instance.type) != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteInt32(num, writer); }
-        if ((num = instance.modifyType) != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt32(num, writer); }
-        if ((num = instance.attributeType) != default(int)) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer); ProtoWriter.WriteInt32(num, writer); }
+        if ((num = instance.type) != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(num, writer); }
+        if ((num = instance.modifyType) != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(num, writer); }
+        if ((num = instance.attributeType) != default(int)) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteInt32(num, writer); }
         // Float comparison with 0 also skips -0.0f, which therefore reads back as +0.0f. NaN
         // compares unequal and is written. The value is stored as a fixed 4-byte field, not a
         // varint.
@@ -145,16 +145,16 @@ public sealed partial class Protocols_c : TypeModel {
         int num;
         global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet subItem;
         bool flag;
-        if ((num = instance.level) != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteInt32(num, writer); }
-        if ((num = instance.pvePoint) != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt32(num, writer); }
-        if ((num = instance.costPvePoint) != default(int)) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer); ProtoWriter.WriteInt32(num, writer); }
+        if ((num = instance.level) != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(num, writer); }
+        if ((num = instance.pvePoint) != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(num, writer); }
+        if ((num = instance.costPvePoint) != default(int)) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteInt32(num, writer); }
         // A null set is skipped. A non-null set with no modifiers still writes a header and a zero
         // length, so it reads back as an empty set, not as null.
         if ((subItem = instance.modifierSetFront) != null) { ProtoWriter.WriteFieldHeader(4, WireType.String, writer); SubItemToken token = ProtoWriter.StartSubItem(subItem, writer); Write(subItem, writer); ProtoWriter.EndSubItem(token, writer); }
         if ((subItem = instance.modifierSetBack) != null) { ProtoWriter.WriteFieldHeader(5, WireType.String, writer); SubItemToken token = ProtoWriter.StartSubItem(subItem, writer); Write(subItem, writer); ProtoWriter.EndSubItem(token, writer); }
         // A false flag is omitted, like the zero ints.
-        if ((flag = instance.quickOpened) != default(bool)) { ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer); ProtoWriter.WriteBoolean(flag, writer); }
-        if ((num = instance.addAttributeCount) != default(int)) { ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer); ProtoWriter.WriteInt32(num, writer); }
+        if ((flag = instance.quickOpened) != default(bool)) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer); ProtoWriter.WriteBoolean(flag, writer); }
+        if ((num = instance.addAttributeCount) != default(int)) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer); ProtoWriter.WriteInt32(num, writer); }
         if ((subItem = instance.modifierSetFront_BattleCount) != null) { ProtoWriter.WriteFieldHeader(8, WireType.String, writer); SubItemToken token = ProtoWriter.StartSubItem(subItem, writer); Write(subItem, writer); ProtoWriter.EndSubItem(token, writer); }
         if ((subItem = instance.modifierSetBack_BattleCount) != null) { ProtoWriter.WriteFieldHeader(9, WireType.String, writer); SubItemToken token = ProtoWriter.StartSubItem(subItem, writer); Write(subItem, writer); ProtoWriter.EndSubItem(token, writer); }
         if ((subItem = instance.modifierSetFront_RandomBuff) != null) { ProtoWriter.WriteFieldHeader(10, WireType.String, writer); SubItemToken token = ProtoWriter.StartSubItem(subItem, writer); Write(subItem, writer); ProtoWriter.EndSubItem(token, writer); }
@@ -258,13 +258,13 @@ public sealed partial class Protocols_c : TypeModel {
         List<global::com.weldanix.corgi.protocol.PVE_LevelRecord> list;
         // Time values are written as Int64 varints. A value of 0 is skipped and cannot be told
         // apart from an unset time.
-        if ((num = instance.pveLeftCountResetTime) != default(long)) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteInt64(num, writer); }
-        if ((num0 = instance.pveLeftCount) != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt32(num0, writer); }
-        if ((num1 = instance.pveMaxCount) != default(int)) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer); ProtoWriter.WriteInt32(num1, writer); }
-        if ((num2 = instance.todayTopLevel) != default(int)) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer); ProtoWriter.WriteInt32(num2, writer); }
-        if ((num3 = instance.todayTopPvePoint) != default(int)) { ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer); ProtoWriter.WriteInt32(num3, writer); }
-        if ((num4 = instance.todayTopTime) != default(long)) { ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer); ProtoWriter.WriteInt64(num4, writer); }
-        if ((num5 = instance.todayRank) != default(int)) { ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer); ProtoWriter.WriteInt32(num5, writer); }
+        if ((num = instance.pveLeftCountResetTime) != default(long)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt64(num, writer); }
+        if ((num0 = instance.pveLeftCount) != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(num0, writer); }
+        if ((num1 = instance.pveMaxCount) != default(int)) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteInt32(num1, writer); }
+        if ((num2 = instance.todayTopLevel) != default(int)) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer); ProtoWriter.WriteInt32(num2, writer); }
+        if ((num3 = instance.todayTopPvePoint) != default(int)) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer); ProtoWriter.WriteInt32(num3, writer); }
+        if ((num4 = instance.todayTopTime) != default(long)) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer); ProtoWriter.WriteInt64(num4, writer); }
+        if ((num5 = instance.todayRank) != default(int)) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer); ProtoWriter.WriteInt32(num5, writer); }
         // The three record lists use separate field numbers 8, 9 and 10, so the reader can route
         // each element to its list even when the lists' elements appear interleaved.
         if ((list = instance.records_quick) != null)
@@ -278,14 +278,14 @@ public sealed partial class Protocols_c : TypeModel {
         int num33;
         int num32;
         bool flag5;
-        if ((num24 = instance.prevDayTopLevel) != default(int)) { ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer); ProtoWriter.WriteInt32(num24, writer); }
-        if ((num33 = instance.prevDayTopPvePoint) != default(int)) { ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer); ProtoWriter.WriteInt32(num33, writer); }
-        if ((num34 = instance.prevDayTopTime) != default(long)) { ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer); ProtoWriter.WriteInt64(num34, writer); }
-        if ((num32 = instance.pveDidCount) != default(int)) { ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer); ProtoWriter.WriteInt32(num32, writer); }
+        if ((num24 = instance.prevDayTopLevel) != default(int)) { ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer); ProtoWriter.WriteInt32(num24, writer); }
+        if ((num33 = instance.prevDayTopPvePoint) != default(int)) { ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer); ProtoWriter.WriteInt32(num33, writer); }
+        if ((num34 = instance.prevDayTopTime) != default(long)) { ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer); ProtoWriter.WriteInt64(num34, writer); }
+        if ((num32 = instance.pveDidCount) != default(int)) { ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer); ProtoWriter.WriteInt32(num32, writer); }
         // num5 is reused from todayRank. It is assigned again before the comparison, so no value
         // carries over.
-        if ((num5 = instance.maxPveQuickLevel) != default(int)) { ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer); ProtoWriter.WriteInt32(num5, writer); }
-        if ((flag5 = instance.wantHideBattle) != default(bool)) { ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer); ProtoWriter.WriteBoolean(flag5, writer); }
+        if ((num5 = instance.maxPveQuickLevel) != default(int)) { ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer); ProtoWriter.WriteInt32(num5, writer); }
+        if ((flag5 = instance.wantHideBattle) != default(bool)) { ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer); ProtoWriter.WriteBoolean(flag5, writer); }
         // Extension data goes last here too, after field 16.
         ProtoWriter.AppendExtensionData(instance, writer);
     }

@@ -22,81 +22,81 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
             // already holds it. Zero therefore crosses the wire only as "absent". Every int and
             // long field below follows the same rule.
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             // Values are varint-encoded, so 0 to 127 take one byte and 300 takes two. A negative
             // int such as -1 is sign-extended to 64 bits and always takes ten bytes.
             val = obj.discount;
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             val = obj.status;
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             // Times are 64-bit and written as plain varints, with no zig-zag step. A negative time
             // would therefore cost ten bytes like a negative int.
             long valLong = obj.openTime;
             if (valLong != default(long)){
-                proto::ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(valLong, writer);
             }
             valLong = obj.endTime;
             if (valLong != default(long)){
-                proto::ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(valLong, writer);
             }
             val = obj.remainBuyCount;
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             valLong = obj.nextOpenTime;
             if (valLong != default(long)){
-                proto::ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(valLong, writer);
             }
             val = obj.vipLevel;
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             val = obj.playerLevel;
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             val = obj.statusIndex;
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             val = obj.maxBuyCount;
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             val = obj.showVipLevel;
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             val = obj.showPlayerLevel;
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             val = obj.guildLevelLimit;
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             val = obj.showGuildLevel;
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             // Field 16 is the first one whose header takes two bytes. The tag is (16 << 3) | 0 =
@@ -104,7 +104,7 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
             // one header byte.
             val = obj.buyedCount;
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             // Fields that this side did not recognise when reading are written back out after the
@@ -250,12 +250,12 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
                 proto::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GoodRecord), obj.GetType());
             int val = obj.goodsID;
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             val = obj.amount;
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             proto::ProtoWriter.AppendExtensionData((proto::IExtensible)obj, writer); 
@@ -303,7 +303,7 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
                 proto::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.ActivityZone), obj.GetType());
             int val = obj.zoneId;
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             // A null list and an empty list both write nothing for field 2. The reader cannot tell
@@ -336,7 +336,7 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
             }
             val = obj.status;
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             proto::ProtoWriter.AppendExtensionData((proto::IExtensible)obj, writer); 
@@ -366,7 +366,7 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
                         if (list == null) {
                             list = new List<global::com.weldanix.corgi.protocol.Dungeon>();
                         }
-                        int tmpNum;
+                        int tmpNum = reader.FieldNumber;
                         do {
                             List<global::com.weldanix.corgi.protocol.Dungeon> instance = list;
                             proto::SubItemToken token = proto::ProtoReader.StartSubItem(reader);
@@ -377,7 +377,7 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
                             proto::ProtoReader.EndSubItem(token, reader);
                             instance.Add(res);
                         }
-                        while (reader.TryReadFieldHeader(tmpNum = reader.FieldNumber));
+                        while (reader.TryReadFieldHeader(tmpNum));
                         break;
                     case 3: 
                         if (obj == null) {
@@ -408,7 +408,7 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
                 proto::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.Zone), obj.GetType());
             int val = obj.zoneId;
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             List<global::com.weldanix.corgi.protocol.DungeonDifficulty> list = obj.dungeonDifficulties;
@@ -429,7 +429,7 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
             }
             val = obj.status;
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             proto::ProtoWriter.AppendExtensionData((proto::IExtensible)obj, writer); 
@@ -457,7 +457,7 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
                         if (list == null) {
                             list = new List<global::com.weldanix.corgi.protocol.DungeonDifficulty>();
                         }
-                        int tmpNum;
+                        int tmpNum = reader.FieldNumber;
                         do {
                             List<global::com.weldanix.corgi.protocol.DungeonDifficulty> instance = list;
                             proto::SubItemToken token = proto::ProtoReader.StartSubItem(reader);
@@ -465,7 +465,7 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
                             proto::ProtoReader.EndSubItem(token, reader);
                             instance.Add(res);
                         }
-                        while (reader.TryReadFieldHeader(tmpNum = reader.FieldNumber));
+                        while (reader.TryReadFieldHeader(tmpNum));
                         break;
                     case 3: 
                         if (obj == null) {
@@ -496,7 +496,7 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
             bool valBool = obj.alreadyGetReward;
             // Only true is written. False is the default and is sent as an absent field.
             if (valBool) {
-                proto::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(valBool, writer);
             }
             // Dungeons nest inside a difficulty, which in turn nests inside a Zone. A full Zone
@@ -521,7 +521,7 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
             // zero or never set.
             int val = obj.difficultyType;
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             proto::ProtoWriter.AppendExtensionData((proto::IExtensible)obj, writer); 
@@ -547,7 +547,7 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
                         if (list == null) {
                             list = new System.Collections.Generic.List<global::com.weldanix.corgi.protocol.Dungeon>();
                         }
-                        int tmpNum;
+                        int tmpNum = reader.FieldNumber;
                         do {
                             List<global::com.weldanix.corgi.protocol.Dungeon> instance = list;
                             proto::SubItemToken token = proto::ProtoReader.StartSubItem(reader);
@@ -555,7 +555,7 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
                             proto::ProtoReader.EndSubItem(token, reader);
                             instance.Add(res);
                         }
-                        while (reader.TryReadFieldHeader(tmpNum = reader.FieldNumber));
+                        while (reader.TryReadFieldHeader(tmpNum));
                         break;
                     case 3: 
                         if (obj == null) {
@@ -585,32 +585,32 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
                 proto::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.Dungeon), obj.GetType());
             int val = obj.dungeonId;
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             val = obj.todayCompleteTimes;
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             val = obj.bestRecord;
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             val = obj.dungeonStatus;
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             val = obj.dialogState;
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             val = obj.resetCount;
             if (val != default(int)){
-                proto::ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                proto::ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
             // Extension data comes last, so any unknown fields follow the known ones when the

@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace Protocols
-{
 
     public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
     {
@@ -22,13 +20,13 @@ namespace Protocols
             // the wire, while 300 takes 2.
             if (callback != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(callback, writer);
             }
             int result = message.result;
             if (result != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(result, writer);
             }
             string avatarGUID = message.avatarGUID;
@@ -42,7 +40,7 @@ namespace Protocols
             int breakThoughLevel = message.breakThoughLevel;
             if (breakThoughLevel != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(breakThoughLevel, writer);
             }
             bool isCardBreakThough = message.isCardBreakThough;
@@ -50,13 +48,13 @@ namespace Protocols
             // an instance with true already set keeps true.
             if (isCardBreakThough)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(isCardBreakThough, writer);
             }
             int addAttribute = message.addAttribute;
             if (addAttribute != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(addAttribute, writer);
             }
             com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = message.costAndRewardAndSync;
@@ -73,19 +71,19 @@ namespace Protocols
             int skillLevel = message.skillLevel;
             if (skillLevel != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(skillLevel, writer);
             }
             int totalCostItem = message.totalCostItem;
             if (totalCostItem != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(totalCostItem, writer);
             }
             int totalCostAvatar = message.totalCostAvatar;
             if (totalCostAvatar != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(totalCostAvatar, writer);
             }
             // Fields that the default branch of Read stored as extension data are written back
@@ -295,7 +293,7 @@ namespace Protocols
             int callback = message.callback;
             if (callback != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(callback, writer);
             }
             int battlePosition = message.battlePosition;
@@ -303,7 +301,7 @@ namespace Protocols
             // The receiver keeps its own value for the field.
             if (battlePosition != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(battlePosition, writer);
             }
             string avatarOffGUID = message.avatarOffGUID;
@@ -423,7 +421,7 @@ namespace Protocols
             int callback = message.callback;
             if (callback != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(callback, writer);
             }
             int result = message.result;
@@ -431,13 +429,13 @@ namespace Protocols
             // 2.
             if (result != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(result, writer);
             }
             int battlePosition = message.battlePosition;
             if (battlePosition != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(battlePosition, writer);
             }
             string avatarOffGUID = message.avatarOffGUID;
@@ -565,7 +563,7 @@ namespace Protocols
             int callback = message.callback;
             if (callback != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(callback, writer);
             }
             string avatarAGUID = message.avatarAGUID;
@@ -668,14 +666,14 @@ namespace Protocols
             int callback = message.callback;
             if (callback != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(callback, writer);
             }
             int result = message.result;
             // A zero result is omitted, like every other zero int in these messages.
             if (result != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(result, writer);
             }
             string avatarAGUID = message.avatarAGUID;
@@ -790,7 +788,7 @@ namespace Protocols
             int callback = message.callback;
             if (callback != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(callback, writer);
             }
             int cheerPosition = message.cheerPosition;
@@ -798,7 +796,7 @@ namespace Protocols
             // the receiving side.
             if (cheerPosition != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(cheerPosition, writer);
             }
             string oldAvatarGuid = message.oldAvatarGuid;
@@ -907,4 +905,3 @@ namespace Protocols
         }
     }
 
-}

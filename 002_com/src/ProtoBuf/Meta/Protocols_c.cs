@@ -1,6 +1,6 @@
 #pragma warning disable 1591
+using ProtoBuf.Meta;
 
-namespace ProtoBuf.Meta {
 	using System;
 	using ProtoBuf;
 	using System.Collections.Generic;
@@ -17,13 +17,13 @@ namespace ProtoBuf.Meta {
 			global::System.Int32 xVal = obj.callback;
 			// Worked example: the header for field 1 with wire type Varint is (1 << 3) | 0 = 0x08,
 			// so callback 5 becomes the bytes 08 05.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(xVal, dest);
 			global::System.Int32 yVal = obj.type;
 			// A field left out here reads back as whatever the target already holds. On a fresh
 			// instance that is 0.
 			if (yVal != default(global::System.Int32)) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(yVal, dest);
 			}
 			// Unknown fields captured on read are written again here, after all known fields.
@@ -73,25 +73,25 @@ namespace ProtoBuf.Meta {
 		private static void Write(global::com.weldanix.corgi.protocol.FC_QueryStatisticRewardRes obj, ProtoWriter dest) {
 			if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.FC_QueryStatisticRewardRes)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_QueryStatisticRewardRes), obj.GetType());
 			global::System.Int32 callback = obj.callback;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(callback, dest);
 			global::System.Int32 result = obj.result;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(result, dest);
 			global::System.Int32 type = obj.type;
 			if (type != default(global::System.Int32)) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(type, dest);
 			}
 			// endTime is written as a 64-bit varint, so large values take up to 10 bytes.
 			global::System.Int64 endTime = obj.endTime;
 			if (endTime != default(global::System.Int64)) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(endTime, dest);
 			}
 			global::System.Int32 money = obj.money;
 			if (money != default(global::System.Int32)) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(money, dest);
 			}
 			// This is an unpacked repeated message field: each element gets its own field 6 header
@@ -160,7 +160,7 @@ namespace ProtoBuf.Meta {
 							SubItemToken token = ProtoReader.StartSubItem(source);
 							// Each element is read into a new instance (null target) and is never
 							// merged into an existing element.
-							newItem = global::ProtoBuf.Meta.Protocols_c.Read(((global::com.weldanix.corgi.protocol.Accumulate)(null)), source);
+							newItem = Read(((global::com.weldanix.corgi.protocol.Accumulate)(null)), source);
 							ProtoReader.EndSubItem(token, source);
 							targetList.Add(newItem);
 						} while (source.TryReadFieldHeader(num));
@@ -182,16 +182,16 @@ namespace ProtoBuf.Meta {
 		private static void Write(global::com.weldanix.corgi.protocol.CF_GetStatisticRewardReq obj, ProtoWriter dest) {
 			if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.CF_GetStatisticRewardReq)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_GetStatisticRewardReq), obj.GetType());
 			global::System.Int32 xVal = obj.callback;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(xVal, dest);
 			global::System.Int32 yVal = obj.type;
 			if (yVal != default(global::System.Int32)) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(yVal, dest);
 			}
 			global::System.Int32 zVal = obj.id;
 			if (zVal != default(global::System.Int32)) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(zVal, dest);
 			}
 			ProtoWriter.AppendExtensionData(obj, dest);
@@ -231,19 +231,19 @@ namespace ProtoBuf.Meta {
 		private static void Write(global::com.weldanix.corgi.protocol.FC_GetStatisticRewardRes obj, ProtoWriter dest) {
 			if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.FC_GetStatisticRewardRes)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_GetStatisticRewardRes), obj.GetType());
 			global::System.Int32 callback = obj.callback;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(callback, dest);
 			global::System.Int32 result = obj.result;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(result, dest);
 			global::System.Int32 type = obj.type;
 			if (type != default(global::System.Int32)) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(type, dest);
 			}
 			global::System.Int32 id = obj.id;
 			if (id != default(global::System.Int32)) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(id, dest);
 			}
 			// The nested message is written only when it is set. Like the list elements, it is
@@ -291,7 +291,7 @@ namespace ProtoBuf.Meta {
 						// into it and does not replace it.
 						global::com.weldanix.corgi.protocol.CostAndRewardAndSync tmp = obj.costAndRewardAndSync;
 						SubItemToken token = ProtoReader.StartSubItem(source);
-						global::com.weldanix.corgi.protocol.CostAndRewardAndSync readValue = global::ProtoBuf.Meta.Protocols_c.Read(((global::com.weldanix.corgi.protocol.CostAndRewardAndSync)(tmp)), source);
+						global::com.weldanix.corgi.protocol.CostAndRewardAndSync readValue = Read(((global::com.weldanix.corgi.protocol.CostAndRewardAndSync)(tmp)), source);
 						ProtoReader.EndSubItem(token, source);
 						global::com.weldanix.corgi.protocol.CostAndRewardAndSync xVal = readValue;
 						// A null read result leaves the previous value in place.
@@ -316,12 +316,12 @@ namespace ProtoBuf.Meta {
 			if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.CF_CombatTestReq)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_CombatTestReq), obj.GetType());
 			global::System.Int32 xVal = obj.callback;
 			if (xVal != default(global::System.Int32)) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(xVal, dest);
 			}
 			global::System.Int32 yVal = obj.fightPlayerId;
 			if (yVal != default(global::System.Int32)) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(yVal, dest);
 			}
 			ProtoWriter.AppendExtensionData(obj, dest);
@@ -363,12 +363,12 @@ namespace ProtoBuf.Meta {
 			if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.FC_CombatTestRes)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_CombatTestRes), obj.GetType());
 			global::System.Int32 xVal = obj.callback;
 			if (xVal != default(global::System.Int32)) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(xVal, dest);
 			}
 			global::System.Int32 yVal = obj.result;
 			if (yVal != default(global::System.Int32)) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(yVal, dest);
 			}
 			ProtoWriter.AppendExtensionData(obj, dest);
@@ -406,12 +406,12 @@ namespace ProtoBuf.Meta {
 			if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.CF_MineQueryReq)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_MineQueryReq), obj.GetType());
 			global::System.Int32 xVal = obj.callback;
 			if (xVal != default(global::System.Int32)) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(xVal, dest);
 			}
 			global::System.Int32 yVal = obj.level;
 			if (yVal != default(global::System.Int32)) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(yVal, dest);
 			}
 			ProtoWriter.AppendExtensionData(obj, dest);
@@ -450,12 +450,12 @@ namespace ProtoBuf.Meta {
 			if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.FC_MineQueryRes)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_MineQueryRes), obj.GetType());
 			global::System.Int32 callback = obj.callback;
 			if (callback != default(global::System.Int32)) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(callback, dest);
 			}
 			global::System.Int32 result = obj.result;
 			if (result != default(global::System.Int32)) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(result, dest);
 			}
 			// Each MineInfo is written as its own length-delimited field 3 entry. A null list
@@ -476,7 +476,7 @@ namespace ProtoBuf.Meta {
 			if (assistIds != null) {
 				global::System.Collections.Generic.List<global::System.Int32> list = assistIds;
 				foreach (global::System.Int32 __iterator_assistIds in list) {
-					ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(__iterator_assistIds, dest);
 				}
 			}
@@ -485,6 +485,5 @@ namespace ProtoBuf.Meta {
 			ProtoWriter.AppendExtensionData(obj, dest);
 		}
 	}
-}
 
 #pragma warning restore 1591

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Reflection.Emit;
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace com.weldanix.corgi.gen
-{
     using com.weldanix.corgi.protocol;
     public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     {
@@ -815,4 +813,3 @@ namespace com.weldanix.corgi.gen
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
         }
     }
-}

@@ -11,7 +11,7 @@ namespace com.weldanix.corgi.protocol
         private int _accountID;
         private string _token = "";
         private readonly global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Area> _areas = new global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Area>();
-        private int _lastAreaID;
+        private int _lastAreaID = -1;
         private bool _isFirstQuickLogin;
         private bool _isShowActivityInterface;
         private com.weldanix.corgi.protocol.AC_LoginRes.ChannelMessage _channelMessage = null;
@@ -54,7 +54,7 @@ namespace com.weldanix.corgi.protocol
         }
 
         [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"lastAreaID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(default(int))]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int lastAreaID
         {
             get { return _lastAreaID; }

@@ -9,7 +9,7 @@ namespace com.weldanix.corgi.protocol
         private int _callback;
         private int _result;
         private readonly global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Area> _areas = new global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Area>();
-        private int _lastAreaID;
+        private int _lastAreaID = -1;
         private global::ProtoBuf.IExtension __pbn__extensionData;
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -35,7 +35,7 @@ namespace com.weldanix.corgi.protocol
         }
 
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"lastAreaID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(default(int))]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int lastAreaID
         {
             get { return _lastAreaID; }

@@ -18,18 +18,22 @@ namespace com.weldanix.corgi.protocol
         {
             // sid 1
             [ProtoMember(1, IsRequired = false, Name = @"sid", DataFormat = DataFormat.Default)]
+            [System.ComponentModel.DefaultValue("")]
             public string sid = "";
 
             // email 2
             [ProtoMember(2, IsRequired = false, Name = @"email", DataFormat = DataFormat.Default)]
+            [System.ComponentModel.DefaultValue("")]
             public string email = "";
 
             // password 3
             [ProtoMember(3, IsRequired = false, Name = @"password", DataFormat = DataFormat.Default)]
+            [System.ComponentModel.DefaultValue("")]
             public string password = "";
 
             // randomSeed 4
             [ProtoMember(4, IsRequired = false, Name = @"randomSeed", DataFormat = DataFormat.Default)]
+            [System.ComponentModel.DefaultValue("")]
             public string randomSeed = "";
 
             // version 5

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace com.weldanix.corgi.protocol {
   public sealed partial class Protocols_c : TypeModel {
     private static void Write(global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes obj, ProtoWriter writer) {
       // Only the exact type is accepted. A subclass could carry members this method never writes,
@@ -11,12 +10,12 @@ namespace com.weldanix.corgi.protocol {
       int num = (obj).@callback;
       // Field numbers and wire types are the contract with the peer and must match the Read method
       // below. Renumbering a field makes each side misread the other's data.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // callback and result are written even when zero, so they are always on the wire. A negative
       // Int32 is sign-extended to a 10-byte varint, while 300 takes only two bytes.
       ProtoWriter.WriteInt32(num, writer);
       num = (obj).@result;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
       List<global::com.weldanix.corgi.protocol.Zone> list = (obj).@zones;
       // Repeated sub-messages are not packed. Each element gets its own field-3 header with
@@ -32,26 +31,26 @@ namespace com.weldanix.corgi.protocol {
       num = (obj).@lastDungeonId;
       // From here on, zero counts as "not set" and is skipped. A reader then keeps its default of
       // 0, so sending 0 and omitting the field look the same.
-      if (num != default(int)) { ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      if (num != default(int)) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer); }
       num = (obj).@lastZoneId;
-      if (num != default(int)) { ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      if (num != default(int)) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer); }
       num = (obj).@lastCommonCampaignDungeonId;
-      if (num != default(int)) { ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+      if (num != default(int)) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer); }
       num = (obj).@lastCommonCampaignZoneId;
-      if (num != default(int)) { ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+      if (num != default(int)) { ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer); }
       num = (obj).@lastContinueCombatCount;
-      if (num != default(int)) { ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+      if (num != default(int)) { ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer); }
       long num0 = (obj).@lastContinueCombatTime;
       // Field 10 with varint wire type gives tag byte (10 << 3) | 0 = 80.
-      if (num0 != default(long)) { ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+      if (num0 != default(long)) { ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
       ProtoWriter.WriteInt64(num0, writer); }
       num0 = (obj).@nextResetRefreshTime;
-      if (num0 != default(long)) { ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+      if (num0 != default(long)) { ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
       ProtoWriter.WriteInt64(num0, writer); }
       // Fields the reader did not recognise were kept as extension data. Appending them after the
       // known fields lets a message pass through this model without losing them.
@@ -158,7 +157,7 @@ namespace com.weldanix.corgi.protocol {
       // is always written.
       if((obj).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_QueryLastCombatReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_QueryLastCombatReq), (obj).GetType());
       int num = (obj).@callback;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
       ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -184,10 +183,10 @@ namespace com.weldanix.corgi.protocol {
     private static void Write(global::com.weldanix.corgi.protocol.GC_QueryLastCombatRes obj, ProtoWriter writer) {
       if((obj).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_QueryLastCombatRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_QueryLastCombatRes), (obj).GetType());
       int num = (obj).@callback;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
       num = (obj).@result;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
       global::com.weldanix.corgi.protocol.CombatResultAndReward obj0 = (obj).@combatResultAndReward;
       // A null combatResultAndReward is left out entirely, and the reader then leaves its own
@@ -236,18 +235,18 @@ namespace com.weldanix.corgi.protocol {
     private static void Write(global::com.weldanix.corgi.protocol.CG_CombatReq obj, ProtoWriter writer) {
       if((obj).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_CombatReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_CombatReq), (obj).GetType());
       int num = (obj).@callback;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
       num = (obj).@zoneId;
       // zoneId, dungeonId and dungeonType are omitted when 0, so 0 cannot be sent as a real id or
       // type value.
-      if(num != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      if(num != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer); }
       num = (obj).@dungeonId;
-      if(num != default(int)) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      if(num != default(int)) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer); }
       num = (obj).@dungeonType;
-      if(num != default(int)) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      if(num != default(int)) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer); }
       ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -291,10 +290,10 @@ namespace com.weldanix.corgi.protocol {
     private static void Write(global::com.weldanix.corgi.protocol.GC_CombatRes obj, ProtoWriter writer) {
       if((obj).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_CombatRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_CombatRes), (obj).GetType());
       int num = (obj).@callback;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
       num = (obj).@result;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
       global::com.weldanix.corgi.protocol.CombatResultAndReward obj0 = (obj).@combatResultAndReward;
       // Nested messages are written as length-delimited sub-items and skipped when null, the same
@@ -302,17 +301,17 @@ namespace com.weldanix.corgi.protocol {
       if(obj0 != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
       SubItemToken token_obj0 = ProtoWriter.StartSubItem(obj0, writer); Write(obj0, writer); ProtoWriter.EndSubItem(token_obj0, writer); }
       num = (obj).@zoneId;
-      if(num != default(int)) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      if(num != default(int)) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer); }
       num = (obj).@dungeonId;
-      if(num != default(int)) { ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      if(num != default(int)) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer); }
       num = (obj).@dungeonType;
-      if(num != default(int)) { ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      if(num != default(int)) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer); }
       num = (obj).@zoneStatus;
       // zoneStatus follows the zero-means-absent rule, so a status of 0 never appears on the wire.
-      if(num != default(int)) { ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+      if(num != default(int)) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer); }
       global::com.weldanix.corgi.protocol.CostAndRewardAndSync obj1 = (obj).@costAndRewardAndSync;
       // costAndRewardAndSync and dungeon are optional nested messages. A null value writes no
@@ -409,14 +408,13 @@ namespace com.weldanix.corgi.protocol {
       // it is 0.
       if((obj).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_CompleteShowingReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_CompleteShowingReq), (obj).GetType());
       int num = (obj).@callback;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
       num = (obj).@completeCombatTimes;
-      if(num != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      if(num != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer); }
       ProtoWriter.AppendExtensionData(obj, writer);
     }
   
   }
   
-}

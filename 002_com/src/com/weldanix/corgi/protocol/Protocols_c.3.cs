@@ -1,6 +1,5 @@
 using System;
 
-namespace com.weldanix.corgi.protocol {
   
   public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 
@@ -18,7 +17,7 @@ namespace com.weldanix.corgi.protocol {
                 // The header byte is (field << 3) | wire type, so field 1 as a varint gives 0x08.
                 // Field numbers must match the peer's schema; after renumbering, peers using the
                 // old numbers misread the message.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 // As a varint, 300 goes out as 0xAC 0x02. A negative int32 is sign-extended and
                 // takes 10 bytes.
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
@@ -28,7 +27,7 @@ namespace com.weldanix.corgi.protocol {
             int tmp = obj.levelRewardId;
             if(tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
@@ -81,7 +80,7 @@ namespace com.weldanix.corgi.protocol {
             int tmp = obj.callback;
             if(tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
@@ -89,7 +88,7 @@ namespace com.weldanix.corgi.protocol {
             int tmp = obj.result;
             if(tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
@@ -165,7 +164,7 @@ namespace com.weldanix.corgi.protocol {
             int tmp = obj.callback;
             if(tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
@@ -173,7 +172,7 @@ namespace com.weldanix.corgi.protocol {
             int tmp = obj.goodsId;
             if(tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
@@ -181,7 +180,7 @@ namespace com.weldanix.corgi.protocol {
             int tmp = obj.statusIndex;
             if(tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
@@ -191,7 +190,7 @@ namespace com.weldanix.corgi.protocol {
             int tmp = obj.countForCheck;
             if(tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
@@ -236,7 +235,7 @@ namespace com.weldanix.corgi.protocol {
             // way, because an absent int field stays 0.
             int tmp = obj.callback;
             /* write non-defaulted field in callback=1 */
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
         }
         {
@@ -244,7 +243,7 @@ namespace com.weldanix.corgi.protocol {
             // costs two bytes on the wire, 0x10 0x00.
             int tmp = obj.result;
             /* write non-defaulted field in result=2 */
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
         }
         {
@@ -334,7 +333,7 @@ namespace com.weldanix.corgi.protocol {
             int tmp = obj.callback;
             if(tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
@@ -342,7 +341,7 @@ namespace com.weldanix.corgi.protocol {
             int tmp = obj.resourceId;
             if(tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
@@ -362,7 +361,7 @@ namespace com.weldanix.corgi.protocol {
             int tmp = obj.tutorialId;
             if(tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
@@ -431,7 +430,7 @@ namespace com.weldanix.corgi.protocol {
             int tmp = obj.callback;
             if(tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
@@ -439,7 +438,7 @@ namespace com.weldanix.corgi.protocol {
             int tmp = obj.result;
             if(tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
@@ -499,7 +498,7 @@ namespace com.weldanix.corgi.protocol {
             int tmp = obj.callback;
             if(tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
@@ -507,7 +506,7 @@ namespace com.weldanix.corgi.protocol {
             int tmp = obj.tutorialId;
             if(tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
@@ -546,7 +545,7 @@ namespace com.weldanix.corgi.protocol {
             int tmp = obj.callback;
             if(tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
@@ -554,7 +553,7 @@ namespace com.weldanix.corgi.protocol {
             int tmp = obj.result;
             if(tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             }
         }
@@ -585,4 +584,3 @@ namespace com.weldanix.corgi.protocol {
 
   }
   
-}

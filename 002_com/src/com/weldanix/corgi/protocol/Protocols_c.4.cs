@@ -3,8 +3,6 @@
 using com.weldanix.corgi.protocol;
 
 #if !NO_RUNTIME
-namespace com.weldanix.corgi.protocol
-{
   public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
   {
     private static global::com.weldanix.corgi.protocol.GC_TowerGetRewardRes Read(global::com.weldanix.corgi.protocol.GC_TowerGetRewardRes obj, global::ProtoBuf.ProtoReader source)
@@ -761,7 +759,6 @@ namespace com.weldanix.corgi.protocol
     }
   }
   
-}
 #pragma warning restore CS1591, CS0612
 #pragma warning restore 1591, 1734, 0612, 419, 1573
 #endif

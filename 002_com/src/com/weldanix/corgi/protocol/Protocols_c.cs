@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-namespace com.weldanix.corgi.protocol {
 public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Fills a CF_GetAttachmentsReq from the reader. When val is non-null, the fields read are
@@ -91,7 +90,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 			// filled in. The token must be handed back unchanged, and nothing else may be written
 			// between them.
 			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(costAndRewardAndSync, dest);
-			global::com.weldanix.corgi.protocol.Protocols_c.Write(costAndRewardAndSync, dest);
+			Write(costAndRewardAndSync, dest);
 			global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		// Extension data goes after all known fields, so unknown fields kept on read follow fields
@@ -139,7 +138,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 				// into the first instead of replacing it.
 				global::com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = val.costAndRewardAndSync;
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				global::com.weldanix.corgi.protocol.CostAndRewardAndSync readValue = global::com.weldanix.corgi.protocol.Protocols_c.Read(costAndRewardAndSync, source);
+				global::com.weldanix.corgi.protocol.CostAndRewardAndSync readValue = Read(costAndRewardAndSync, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				// The existing value is replaced only when the read produced an object.
 				if (readValue != null)
@@ -238,7 +237,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 					global::com.weldanix.corgi.protocol.PlayerRecord current = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
-					global::com.weldanix.corgi.protocol.Protocols_c.Write(current, dest);
+					Write(current, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
@@ -287,7 +286,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					// Null is passed, so each entry is read into a fresh PlayerRecord and never
 					// merged into an earlier one.
-					global::com.weldanix.corgi.protocol.PlayerRecord item = global::com.weldanix.corgi.protocol.Protocols_c.Read((global::com.weldanix.corgi.protocol.PlayerRecord)null, source);
+					global::com.weldanix.corgi.protocol.PlayerRecord item = Read((global::com.weldanix.corgi.protocol.PlayerRecord)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					list2.Add(item);
 				} while (source.TryReadFieldHeader(fieldNumber));
@@ -379,7 +378,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 					global::com.weldanix.corgi.protocol.PlayerRecord current = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
-					global::com.weldanix.corgi.protocol.Protocols_c.Write(current, dest);
+					Write(current, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
@@ -424,7 +423,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 				do {
 					List<global::com.weldanix.corgi.protocol.PlayerRecord> list2 = list;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::com.weldanix.corgi.protocol.PlayerRecord item = global::com.weldanix.corgi.protocol.Protocols_c.Read((global::com.weldanix.corgi.protocol.PlayerRecord)null, source);
+					global::com.weldanix.corgi.protocol.PlayerRecord item = Read((global::com.weldanix.corgi.protocol.PlayerRecord)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					list2.Add(item);
 				} while (source.TryReadFieldHeader(fieldNumber));
@@ -691,5 +690,4 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(val, dest);
 	}
-}
 }
