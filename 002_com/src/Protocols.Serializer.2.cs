@@ -22,7 +22,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         // Unknown fields that Read captured are written after the known ones. A message passed
         // through this code therefore keeps fields it does not understand.
         if(obj != null)
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// When obj is null a new instance is built, and otherwise obj is filled in place. Fields
@@ -45,7 +45,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
             // object is reused. NoteObject registers the new object with the reader before any of
             // its fields are set.
             CG_NoviceCombatReq local = new CG_NoviceCombatReq();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
           obj.callback = source.ReadInt32();
@@ -55,13 +55,13 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             CG_NoviceCombatReq local = new CG_NoviceCombatReq();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
           // The payload of an unrecognised field has to be consumed here. Otherwise the next
           // header would be read from the middle of that payload. Keeping the bytes also lets
           // Write send them back out.
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
         }
       }
       // An empty message has no fields, so the loop body never runs. A default instance is built
@@ -69,7 +69,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
       if (obj == null)
       {
         CG_NoviceCombatReq local = new CG_NoviceCombatReq();
-        global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+        global::ProtoBuf.ProtoReader.NoteObject(local, source);
         obj = local;
       }
       return obj;
@@ -99,7 +99,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           
           // StartSubItem reserves the length prefix and EndSubItem fills it in. The token must
           // reach the matching EndSubItem, with only this sub-message written in between.
-          global::ProtoBuf.SubItemToken val3 = global::ProtoBuf.ProtoWriter.StartSubItem((object) obj.combatResultAndReward, dest);
+          global::ProtoBuf.SubItemToken val3 = global::ProtoBuf.ProtoWriter.StartSubItem(obj.combatResultAndReward, dest);
           Write(obj.combatResultAndReward, dest);
           global::ProtoBuf.ProtoWriter.EndSubItem(val3, dest);
         }
@@ -107,12 +107,12 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
           
-          global::ProtoBuf.SubItemToken val4 = global::ProtoBuf.ProtoWriter.StartSubItem((object) obj.costAndRewardAndSync, dest);
+          global::ProtoBuf.SubItemToken val4 = global::ProtoBuf.ProtoWriter.StartSubItem(obj.costAndRewardAndSync, dest);
           Write(obj.costAndRewardAndSync, dest);
           global::ProtoBuf.ProtoWriter.EndSubItem(val4, dest);
         }
         if(obj != null)
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// This method follows the same merge rules as the request Read above. Nested fields are merged
@@ -128,7 +128,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             GC_NoviceCombatRes local = new GC_NoviceCombatRes();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
           obj.callback = source.ReadInt32();
@@ -138,7 +138,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             GC_NoviceCombatRes local = new GC_NoviceCombatRes();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
           obj.result = source.ReadInt32();
@@ -148,7 +148,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             GC_NoviceCombatRes local = new GC_NoviceCombatRes();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
           // The current value is passed in so that a second occurrence of field 3 merges into the
@@ -168,7 +168,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             GC_NoviceCombatRes local = new GC_NoviceCombatRes();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
           // The existing costAndRewardAndSync is reused for merging, the same way as field 3.
@@ -185,16 +185,16 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             GC_NoviceCombatRes local = new GC_NoviceCombatRes();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
         }
       }
       if (obj == null)
       {
         GC_NoviceCombatRes local = new GC_NoviceCombatRes();
-        global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+        global::ProtoBuf.ProtoReader.NoteObject(local, source);
         obj = local;
       }
       return obj;
@@ -207,25 +207,25 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         global::System.Int32 val1 = obj.callback;
         // From this message on, zero values are not written at all. If the field is absent, the
         // reader leaves whatever the constructor set, so a written 0 reads back as that default.
-        if (val1 != (global::System.Int32) 0)
+        if (val1 != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         }
         global::System.Int32 val2 = obj.dungeonId;
-        if (val2 != (global::System.Int32) 0)
+        if (val2 != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         }
         global::System.Int32 val3 = obj.zoneId;
-        if (val3 != (global::System.Int32) 0)
+        if (val3 != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
         }
         if(obj != null)
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Field numbers 1 to 3 match the order used by Write. Unknown fields are kept for re-sending.
@@ -240,7 +240,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             CG_ResetDungeonCompleteTimesReq local = new CG_ResetDungeonCompleteTimesReq();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
           obj.callback = source.ReadInt32();
@@ -250,7 +250,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             CG_ResetDungeonCompleteTimesReq local = new CG_ResetDungeonCompleteTimesReq();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
           obj.dungeonId = source.ReadInt32();
@@ -260,7 +260,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             CG_ResetDungeonCompleteTimesReq local = new CG_ResetDungeonCompleteTimesReq();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
           obj.zoneId = source.ReadInt32();
@@ -270,16 +270,16 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             CG_ResetDungeonCompleteTimesReq local = new CG_ResetDungeonCompleteTimesReq();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
         }
       }
       if (obj == null)
       {
         CG_ResetDungeonCompleteTimesReq local = new CG_ResetDungeonCompleteTimesReq();
-        global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+        global::ProtoBuf.ProtoReader.NoteObject(local, source);
         obj = local;
       }
       return obj;
@@ -290,25 +290,25 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GC_ResetDungeonCompleteTimesRes), obj.GetType());
         }
         global::System.Int32 val1 = obj.callback;
-        if (val1 != (global::System.Int32) 0)
+        if (val1 != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         }
         global::System.Int32 val2 = obj.result;
-        if (val2 != (global::System.Int32) 0)
+        if (val2 != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         }
         global::System.Int32 val3 = obj.dungeonId;
-        if (val3 != (global::System.Int32) 0)
+        if (val3 != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
         }
         global::System.Int32 val4 = obj.zoneId;
-        if (val4 != (global::System.Int32) 0)
+        if (val4 != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
@@ -319,20 +319,20 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
           
-          global::ProtoBuf.SubItemToken val5 = global::ProtoBuf.ProtoWriter.StartSubItem((object) obj.costAndRewardAndSync, dest);
+          global::ProtoBuf.SubItemToken val5 = global::ProtoBuf.ProtoWriter.StartSubItem(obj.costAndRewardAndSync, dest);
           Write(obj.costAndRewardAndSync, dest);
           global::ProtoBuf.ProtoWriter.EndSubItem(val5, dest);
         }
         // The order of fields only affects the exact bytes produced, because Read dispatches on
         // each header no matter where it appears.
         global::System.Int32 val6 = obj.todayCompleteTimes;
-        if (val6 != (global::System.Int32) 0)
+        if (val6 != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
         }
         if(obj != null)
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static GC_ResetDungeonCompleteTimesRes Read(GC_ResetDungeonCompleteTimesRes obj, global::ProtoBuf.ProtoReader source)
     {
@@ -344,7 +344,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             GC_ResetDungeonCompleteTimesRes local = new GC_ResetDungeonCompleteTimesRes();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
           obj.callback = source.ReadInt32();
@@ -354,7 +354,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             GC_ResetDungeonCompleteTimesRes local = new GC_ResetDungeonCompleteTimesRes();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
           obj.result = source.ReadInt32();
@@ -364,7 +364,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             GC_ResetDungeonCompleteTimesRes local = new GC_ResetDungeonCompleteTimesRes();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
           obj.dungeonId = source.ReadInt32();
@@ -374,7 +374,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             GC_ResetDungeonCompleteTimesRes local = new GC_ResetDungeonCompleteTimesRes();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
           obj.zoneId = source.ReadInt32();
@@ -384,7 +384,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             GC_ResetDungeonCompleteTimesRes local = new GC_ResetDungeonCompleteTimesRes();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
           // The existing costAndRewardAndSync is passed in, so repeated occurrences of field 5
@@ -402,7 +402,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             GC_ResetDungeonCompleteTimesRes local = new GC_ResetDungeonCompleteTimesRes();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
           // todayCompleteTimes keeps its previous value when field 6 is absent, which includes the
@@ -414,16 +414,16 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             GC_ResetDungeonCompleteTimesRes local = new GC_ResetDungeonCompleteTimesRes();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
         }
       }
       if (obj == null)
       {
         GC_ResetDungeonCompleteTimesRes local = new GC_ResetDungeonCompleteTimesRes();
-        global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+        global::ProtoBuf.ProtoReader.NoteObject(local, source);
         obj = local;
       }
       return obj;
@@ -434,20 +434,20 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CG_GetLevelUpRewardReq), obj.GetType());
         }
         global::System.Int32 val1 = obj.callback;
-        if (val1 != (global::System.Int32) 0)
+        if (val1 != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         }
         // On the wire, an explicit wantPickLevel of 0 cannot be told apart from an unset one.
         global::System.Int32 val2 = obj.wantPickLevel;
-        if (val2 != (global::System.Int32) 0)
+        if (val2 != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         }
         if(obj != null)
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static CG_GetLevelUpRewardReq Read(CG_GetLevelUpRewardReq obj, global::ProtoBuf.ProtoReader source)
     {
@@ -459,7 +459,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             CG_GetLevelUpRewardReq local = new CG_GetLevelUpRewardReq();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
           obj.callback = source.ReadInt32();
@@ -469,7 +469,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             CG_GetLevelUpRewardReq local = new CG_GetLevelUpRewardReq();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
           obj.wantPickLevel = source.ReadInt32();
@@ -479,16 +479,16 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             CG_GetLevelUpRewardReq local = new CG_GetLevelUpRewardReq();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
         }
       }
       if (obj == null)
       {
         CG_GetLevelUpRewardReq local = new CG_GetLevelUpRewardReq();
-        global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+        global::ProtoBuf.ProtoReader.NoteObject(local, source);
         obj = local;
       }
       return obj;
@@ -499,19 +499,19 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GC_GetLevelUpRewardRes), obj.GetType());
         }
         global::System.Int32 val1 = obj.callback;
-        if (val1 != (global::System.Int32) 0)
+        if (val1 != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         }
         global::System.Int32 val2 = obj.result;
-        if (val2 != (global::System.Int32) 0)
+        if (val2 != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         }
         global::System.Int32 val3 = obj.curPickedLevel;
-        if (val3 != (global::System.Int32) 0)
+        if (val3 != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
@@ -522,7 +522,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
           
-          global::ProtoBuf.SubItemToken val4 = global::ProtoBuf.ProtoWriter.StartSubItem((object) obj.levelAttri, dest);
+          global::ProtoBuf.SubItemToken val4 = global::ProtoBuf.ProtoWriter.StartSubItem(obj.levelAttri, dest);
           Write(obj.levelAttri, dest);
           global::ProtoBuf.ProtoWriter.EndSubItem(val4, dest);
         }
@@ -530,12 +530,12 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
           
-          global::ProtoBuf.SubItemToken val5 = global::ProtoBuf.ProtoWriter.StartSubItem((object) obj.costAndRewardAndSync, dest);
+          global::ProtoBuf.SubItemToken val5 = global::ProtoBuf.ProtoWriter.StartSubItem(obj.costAndRewardAndSync, dest);
           Write(obj.costAndRewardAndSync, dest);
           global::ProtoBuf.ProtoWriter.EndSubItem(val5, dest);
         }
         if(obj != null)
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static GC_GetLevelUpRewardRes Read(GC_GetLevelUpRewardRes obj, global::ProtoBuf.ProtoReader source)
     {
@@ -547,7 +547,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             GC_GetLevelUpRewardRes local = new GC_GetLevelUpRewardRes();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
           obj.callback = source.ReadInt32();
@@ -557,7 +557,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             GC_GetLevelUpRewardRes local = new GC_GetLevelUpRewardRes();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
           obj.result = source.ReadInt32();
@@ -567,7 +567,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             GC_GetLevelUpRewardRes local = new GC_GetLevelUpRewardRes();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
           obj.curPickedLevel = source.ReadInt32();
@@ -577,7 +577,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             GC_GetLevelUpRewardRes local = new GC_GetLevelUpRewardRes();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
           // The existing levelAttri is handed to the nested Read, so a repeated field 4 merges
@@ -595,7 +595,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             GC_GetLevelUpRewardRes local = new GC_GetLevelUpRewardRes();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
           // Field 5 is read with the same merge-in-place rule as field 4.
@@ -612,16 +612,16 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             GC_GetLevelUpRewardRes local = new GC_GetLevelUpRewardRes();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
         }
       }
       if (obj == null)
       {
         GC_GetLevelUpRewardRes local = new GC_GetLevelUpRewardRes();
-        global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+        global::ProtoBuf.ProtoReader.NoteObject(local, source);
         obj = local;
       }
       return obj;
@@ -634,19 +634,19 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         // exceptionCallback occupies field 1, the slot other messages use for callback. Like them,
         // it is omitted when zero.
         global::System.Int32 val1 = obj.exceptionCallback;
-        if (val1 != (global::System.Int32) 0)
+        if (val1 != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         }
         global::System.Int32 val2 = obj.result;
-        if (val2 != (global::System.Int32) 0)
+        if (val2 != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         }
         if(obj != null)
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// When no fields are present, this returns a default instance whose exceptionCallback and
@@ -662,7 +662,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             ReturnExceptionCallback local = new ReturnExceptionCallback();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
           obj.exceptionCallback = source.ReadInt32();
@@ -672,7 +672,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             ReturnExceptionCallback local = new ReturnExceptionCallback();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
           obj.result = source.ReadInt32();
@@ -682,16 +682,16 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             ReturnExceptionCallback local = new ReturnExceptionCallback();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
         }
       }
       if (obj == null)
       {
         ReturnExceptionCallback local = new ReturnExceptionCallback();
-        global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+        global::ProtoBuf.ProtoReader.NoteObject(local, source);
         obj = local;
       }
       return obj;
@@ -706,13 +706,13 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CG_QueryRageAchievementInfoReq), obj.GetType());
         }
         global::System.Int32 val1 = obj.callback;
-        if (val1 != (global::System.Int32) 0)
+        if (val1 != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         }
         if(obj != null)
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Every field number other than 1 is stored as extension data, so newer senders can add fields
@@ -728,7 +728,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             CG_QueryRageAchievementInfoReq local = new CG_QueryRageAchievementInfoReq();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
           obj.callback = source.ReadInt32();
@@ -738,16 +738,16 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             CG_QueryRageAchievementInfoReq local = new CG_QueryRageAchievementInfoReq();
-            global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+            global::ProtoBuf.ProtoReader.NoteObject(local, source);
             obj = local;
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
         }
       }
       if (obj == null)
       {
         CG_QueryRageAchievementInfoReq local = new CG_QueryRageAchievementInfoReq();
-        global::ProtoBuf.ProtoReader.NoteObject((object)local, source);
+        global::ProtoBuf.ProtoReader.NoteObject(local, source);
         obj = local;
       }
       return obj;

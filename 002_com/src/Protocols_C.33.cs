@@ -19,7 +19,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     // The new instance is noted with the reader before any value is read, which
                     // keeps the reader's object bookkeeping in step. Every case repeats this check
                     // because any field number may arrive first.
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.QiHu360LoginReq(), reader);
                     {
                         string val = reader.ReadString();
@@ -30,7 +30,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 2:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.QiHu360LoginReq(), reader);
                     {
                         string val = reader.ReadString();
@@ -39,7 +39,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 3:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.QiHu360LoginReq(), reader);
                     {
                         string val = reader.ReadString();
@@ -48,7 +48,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 4:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.QiHu360LoginReq(), reader);
                     {
                         string val = reader.ReadString();
@@ -57,7 +57,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 5:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.QiHu360LoginReq(), reader);
                     {
                         // Scalars are assigned unconditionally. If field 5 appears twice, the last
@@ -67,7 +67,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 6:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.QiHu360LoginReq(), reader);
                     {
                         int val = reader.ReadInt32();
@@ -75,7 +75,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 7:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.QiHu360LoginReq(), reader);
                     {
                         // The current deviceInfo is passed down, so a repeated field 7 merges into
@@ -96,13 +96,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 // dropped, so the matching Write can send them back. This message has no case 8,
                 // so a field 8 lands here as well.
                 default:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.QiHu360LoginReq(), reader);
                     reader.AppendExtensionData(obj);
                     continue;
             }
         // Only an input with no fields at all still has obj null here.
-        if ((object)obj == null)
+        if (obj == null)
             ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.QiHu360LoginReq(), reader);
         return obj;
     }
@@ -110,7 +110,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. An instance of a subclass throws rather than being
         // written with just the base fields.
-        if ((object)obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.CA_LoginReq.XiaoMiLoginReq))
+        if (obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.CA_LoginReq.XiaoMiLoginReq))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_LoginReq.XiaoMiLoginReq), obj.GetType());
 
         {
@@ -207,7 +207,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             switch (fieldNumber)
             {
                 case 1:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.XiaoMiLoginReq(), reader);
                     {
                         string val = reader.ReadString();
@@ -216,7 +216,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 2:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.XiaoMiLoginReq(), reader);
                     {
                         string val = reader.ReadString();
@@ -225,7 +225,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 3:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.XiaoMiLoginReq(), reader);
                     {
                         string val = reader.ReadString();
@@ -234,7 +234,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 4:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.XiaoMiLoginReq(), reader);
                     {
                         string val = reader.ReadString();
@@ -243,7 +243,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 5:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.XiaoMiLoginReq(), reader);
                     {
                         int val = reader.ReadInt32();
@@ -251,7 +251,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 6:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.XiaoMiLoginReq(), reader);
                     {
                         int val = reader.ReadInt32();
@@ -259,7 +259,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 7:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.XiaoMiLoginReq(), reader);
                     {
                         // Merges a repeated field 7 into the existing deviceInfo, as in the other
@@ -274,7 +274,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 8:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.XiaoMiLoginReq(), reader);
                     {
                         string val = reader.ReadString();
@@ -283,13 +283,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 default:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.XiaoMiLoginReq(), reader);
                     // Field numbers above 8, or with no case here, are kept as extension data.
                     reader.AppendExtensionData(obj);
                     continue;
             }
-        if ((object)obj == null)
+        if (obj == null)
             ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.XiaoMiLoginReq(), reader);
         return obj;
     }
@@ -299,7 +299,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.CA_LoginReq.WanDouJiaLoginReq obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.CA_LoginReq.WanDouJiaLoginReq))
+        if (obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.CA_LoginReq.WanDouJiaLoginReq))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_LoginReq.WanDouJiaLoginReq), obj.GetType());
 
         {
@@ -382,7 +382,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             switch (fieldNumber)
             {
                 case 1:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.WanDouJiaLoginReq(), reader);
                     {
                         string val = reader.ReadString();
@@ -391,7 +391,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 2:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.WanDouJiaLoginReq(), reader);
                     {
                         string val = reader.ReadString();
@@ -400,7 +400,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 3:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.WanDouJiaLoginReq(), reader);
                     {
                         string val = reader.ReadString();
@@ -409,7 +409,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 4:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.WanDouJiaLoginReq(), reader);
                     {
                         string val = reader.ReadString();
@@ -418,7 +418,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 5:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.WanDouJiaLoginReq(), reader);
                     {
                         int val = reader.ReadInt32();
@@ -426,7 +426,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 6:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.WanDouJiaLoginReq(), reader);
                     {
                         int val = reader.ReadInt32();
@@ -434,7 +434,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 7:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.WanDouJiaLoginReq(), reader);
                     {
                         com.weldanix.corgi.protocol.DeviceInfo
@@ -447,7 +447,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 8:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.WanDouJiaLoginReq(), reader);
                     {
                         string val = reader.ReadString();
@@ -456,12 +456,12 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 default:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.WanDouJiaLoginReq(), reader);
                     reader.AppendExtensionData(obj);
                     continue;
             }
-        if ((object)obj == null)
+        if (obj == null)
             ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.WanDouJiaLoginReq(), reader);
         return obj;
     }
@@ -471,7 +471,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.CA_LoginReq.OppoLoginReq obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.CA_LoginReq.OppoLoginReq))
+        if (obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.CA_LoginReq.OppoLoginReq))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_LoginReq.OppoLoginReq), obj.GetType());
 
         {
@@ -556,7 +556,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             switch (fieldNumber)
             {
                 case 1:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.OppoLoginReq(), reader);
                     {
                         string val = reader.ReadString();
@@ -565,7 +565,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 2:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.OppoLoginReq(), reader);
                     {
                         string val = reader.ReadString();
@@ -574,7 +574,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 3:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.OppoLoginReq(), reader);
                     {
                         string val = reader.ReadString();
@@ -583,7 +583,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 4:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.OppoLoginReq(), reader);
                     {
                         string val = reader.ReadString();
@@ -592,7 +592,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 5:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.OppoLoginReq(), reader);
                     {
                         int val = reader.ReadInt32();
@@ -600,7 +600,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 6:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.OppoLoginReq(), reader);
                     {
                         int val = reader.ReadInt32();
@@ -608,7 +608,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 7:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.OppoLoginReq(), reader);
                     {
                         com.weldanix.corgi.protocol.DeviceInfo
@@ -621,7 +621,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 8:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.OppoLoginReq(), reader);
                     {
                         string val = reader.ReadString();
@@ -630,12 +630,12 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 default:
-                    if ((object)obj == null)
+                    if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.OppoLoginReq(), reader);
                     reader.AppendExtensionData(obj);
                     continue;
             }
-        if ((object)obj == null)
+        if (obj == null)
             ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CA_LoginReq.OppoLoginReq(), reader);
         return obj;
     }
@@ -644,7 +644,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.CA_LoginReq.UCLoginReq obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.CA_LoginReq.UCLoginReq))
+        if (obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.CA_LoginReq.UCLoginReq))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_LoginReq.UCLoginReq), obj.GetType());
 
         {

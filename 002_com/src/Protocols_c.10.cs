@@ -19,9 +19,9 @@ public sealed partial class Protocols_c : TypeModel {
                 // The instance is created only once a field actually arrives. NoteObject registers
                 // it with the reader before any nested content is read, so reference tracking sees
                 // the same object.
-                if ((object) a == null) {
+                if (a == null) {
                     com.weldanix.corgi.protocol.FC_ArenaCombatRes h = new com.weldanix.corgi.protocol.FC_ArenaCombatRes();
-                    ProtoBuf.ProtoReader.NoteObject((object) h, b);
+                    ProtoBuf.ProtoReader.NoteObject(h, b);
                     a = h;
                 }
 
@@ -33,9 +33,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (c != 2) {
             }
             else {
-                if ((object) a == null) {
+                if (a == null) {
                     com.weldanix.corgi.protocol.FC_ArenaCombatRes i = new com.weldanix.corgi.protocol.FC_ArenaCombatRes();
-                    ProtoBuf.ProtoReader.NoteObject((object) i, b);
+                    ProtoBuf.ProtoReader.NoteObject(i, b);
                     a = i;
                 }
 
@@ -48,9 +48,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (c != 3) {
             }
             else {
-                if ((object) a == null) {
+                if (a == null) {
                     com.weldanix.corgi.protocol.FC_ArenaCombatRes j = new com.weldanix.corgi.protocol.FC_ArenaCombatRes();
-                    ProtoBuf.ProtoReader.NoteObject((object) j, b);
+                    ProtoBuf.ProtoReader.NoteObject(j, b);
                     a = j;
                 }
 
@@ -65,7 +65,7 @@ public sealed partial class Protocols_c : TypeModel {
                 com.weldanix.corgi.protocol.CombatResultAndReward f = l;
                 // Only a non-null result replaces the current value, so an existing sub-message is
                 // never cleared here.
-                if ((object) f != null) {
+                if (f != null) {
                     a.combatResultAndReward = f;
                 }
 
@@ -75,9 +75,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (c != 4) {
             }
             else {
-                if ((object) a == null) {
+                if (a == null) {
                     com.weldanix.corgi.protocol.FC_ArenaCombatRes m = new com.weldanix.corgi.protocol.FC_ArenaCombatRes();
-                    ProtoBuf.ProtoReader.NoteObject((object) m, b);
+                    ProtoBuf.ProtoReader.NoteObject(m, b);
                     a = m;
                 }
 
@@ -89,9 +89,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (c != 5) {
             }
             else {
-                if ((object) a == null) {
+                if (a == null) {
                     com.weldanix.corgi.protocol.FC_ArenaCombatRes n = new com.weldanix.corgi.protocol.FC_ArenaCombatRes();
-                    ProtoBuf.ProtoReader.NoteObject((object) n, b);
+                    ProtoBuf.ProtoReader.NoteObject(n, b);
                     a = n;
                 }
 
@@ -100,7 +100,7 @@ public sealed partial class Protocols_c : TypeModel {
                 com.weldanix.corgi.protocol.CostAndRewardAndSync p = Read(o, b);
                 ProtoBuf.ProtoReader.EndSubItem(e, b);
                 com.weldanix.corgi.protocol.CostAndRewardAndSync g = p;
-                if ((object) g != null) {
+                if (g != null) {
                     a.costAndRewardAndSync = g;
                 }
 
@@ -109,19 +109,19 @@ public sealed partial class Protocols_c : TypeModel {
 
             // Field numbers not handled above are kept as extension data rather than dropped, so a
             // matching Write can emit them again.
-            if ((object) a == null) {
+            if (a == null) {
                 com.weldanix.corgi.protocol.FC_ArenaCombatRes q = new com.weldanix.corgi.protocol.FC_ArenaCombatRes();
-                ProtoBuf.ProtoReader.NoteObject((object) q, b);
+                ProtoBuf.ProtoReader.NoteObject(q, b);
                 a = q;
             }
 
-            b.AppendExtensionData((IExtensible) a);
+            b.AppendExtensionData(a);
         }
 
         // An empty message still yields a non-null instance with every field at its default.
-        if ((object) a == null) {
+        if (a == null) {
             com.weldanix.corgi.protocol.FC_ArenaCombatRes s = new com.weldanix.corgi.protocol.FC_ArenaCombatRes();
-            ProtoBuf.ProtoReader.NoteObject((object) s, b);
+            ProtoBuf.ProtoReader.NoteObject(s, b);
             a = s;
         }
 
@@ -135,8 +135,8 @@ public sealed partial class Protocols_c : TypeModel {
     private static void Write(com.weldanix.corgi.protocol.CF_QuerySingleEmailListInfoReq a, ProtoBuf.ProtoWriter b) {
         // Only the exact type is accepted. A subclass would carry members this writer knows
         // nothing about, so it throws instead of silently losing them.
-        if ((object) ((object) a).GetType() != typeof(com.weldanix.corgi.protocol.CF_QuerySingleEmailListInfoReq)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_QuerySingleEmailListInfoReq), ((object) a).GetType());
+        if ((object)a.GetType() != typeof(com.weldanix.corgi.protocol.CF_QuerySingleEmailListInfoReq)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_QuerySingleEmailListInfoReq), a.GetType());
         }
 
         int c = a.callback;
@@ -159,7 +159,7 @@ public sealed partial class Protocols_c : TypeModel {
         }
 
         // Unknown fields captured by Read are appended after the known ones.
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static com.weldanix.corgi.protocol.CF_QuerySingleEmailListInfoReq Read(com.weldanix.corgi.protocol.CF_QuerySingleEmailListInfoReq a, ProtoBuf.ProtoReader b) {
@@ -169,9 +169,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (c != 1) {
             }
             else {
-                if ((object) a == null) {
+                if (a == null) {
                     com.weldanix.corgi.protocol.CF_QuerySingleEmailListInfoReq e = new com.weldanix.corgi.protocol.CF_QuerySingleEmailListInfoReq();
-                    ProtoBuf.ProtoReader.NoteObject((object) e, b);
+                    ProtoBuf.ProtoReader.NoteObject(e, b);
                     a = e;
                 }
 
@@ -183,9 +183,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (c != 2) {
             }
             else {
-                if ((object) a == null) {
+                if (a == null) {
                     com.weldanix.corgi.protocol.CF_QuerySingleEmailListInfoReq f = new com.weldanix.corgi.protocol.CF_QuerySingleEmailListInfoReq();
-                    ProtoBuf.ProtoReader.NoteObject((object) f, b);
+                    ProtoBuf.ProtoReader.NoteObject(f, b);
                     a = f;
                 }
 
@@ -194,18 +194,18 @@ public sealed partial class Protocols_c : TypeModel {
                 continue;
             }
 
-            if ((object) a == null) {
+            if (a == null) {
                 com.weldanix.corgi.protocol.CF_QuerySingleEmailListInfoReq g = new com.weldanix.corgi.protocol.CF_QuerySingleEmailListInfoReq();
-                ProtoBuf.ProtoReader.NoteObject((object) g, b);
+                ProtoBuf.ProtoReader.NoteObject(g, b);
                 a = g;
             }
 
-            b.AppendExtensionData((IExtensible) a);
+            b.AppendExtensionData(a);
         }
 
-        if ((object) a == null) {
+        if (a == null) {
             com.weldanix.corgi.protocol.CF_QuerySingleEmailListInfoReq i = new com.weldanix.corgi.protocol.CF_QuerySingleEmailListInfoReq();
-            ProtoBuf.ProtoReader.NoteObject((object) i, b);
+            ProtoBuf.ProtoReader.NoteObject(i, b);
             a = i;
         }
 
@@ -213,8 +213,8 @@ public sealed partial class Protocols_c : TypeModel {
     }
 
     private static void Write(com.weldanix.corgi.protocol.FC_QuerySingleEmailListInfoRes a, ProtoBuf.ProtoWriter b) {
-        if ((object) ((object) a).GetType() != typeof(com.weldanix.corgi.protocol.FC_QuerySingleEmailListInfoRes)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_QuerySingleEmailListInfoRes), ((object) a).GetType());
+        if ((object)a.GetType() != typeof(com.weldanix.corgi.protocol.FC_QuerySingleEmailListInfoRes)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_QuerySingleEmailListInfoRes), a.GetType());
         }
 
         int f = a.callback;
@@ -257,14 +257,14 @@ public sealed partial class Protocols_c : TypeModel {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
                     // StartSubItem reserves room for the length prefix, and EndSubItem fills it in
                     // once the element's size is known.
-                    SubItemToken e = ProtoBuf.ProtoWriter.StartSubItem((object) j, b);
+                    SubItemToken e = ProtoBuf.ProtoWriter.StartSubItem(j, b);
                     Write(j, b);
                     ProtoBuf.ProtoWriter.EndSubItem(e, b);
                 }
             }
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static com.weldanix.corgi.protocol.FC_QuerySingleEmailListInfoRes Read(com.weldanix.corgi.protocol.FC_QuerySingleEmailListInfoRes a, ProtoBuf.ProtoReader b) {
@@ -274,9 +274,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (c != 1) {
             }
             else {
-                if ((object) a == null) {
+                if (a == null) {
                     com.weldanix.corgi.protocol.FC_QuerySingleEmailListInfoRes g = new com.weldanix.corgi.protocol.FC_QuerySingleEmailListInfoRes();
-                    ProtoBuf.ProtoReader.NoteObject((object) g, b);
+                    ProtoBuf.ProtoReader.NoteObject(g, b);
                     a = g;
                 }
 
@@ -288,9 +288,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (c != 2) {
             }
             else {
-                if ((object) a == null) {
+                if (a == null) {
                     com.weldanix.corgi.protocol.FC_QuerySingleEmailListInfoRes h = new com.weldanix.corgi.protocol.FC_QuerySingleEmailListInfoRes();
-                    ProtoBuf.ProtoReader.NoteObject((object) h, b);
+                    ProtoBuf.ProtoReader.NoteObject(h, b);
                     a = h;
                 }
 
@@ -302,9 +302,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (c != 3) {
             }
             else {
-                if ((object) a == null) {
+                if (a == null) {
                     com.weldanix.corgi.protocol.FC_QuerySingleEmailListInfoRes i = new com.weldanix.corgi.protocol.FC_QuerySingleEmailListInfoRes();
-                    ProtoBuf.ProtoReader.NoteObject((object) i, b);
+                    ProtoBuf.ProtoReader.NoteObject(i, b);
                     a = i;
                 }
 
@@ -316,9 +316,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (c != 4) {
             }
             else {
-                if ((object) a == null) {
+                if (a == null) {
                     com.weldanix.corgi.protocol.FC_QuerySingleEmailListInfoRes j = new com.weldanix.corgi.protocol.FC_QuerySingleEmailListInfoRes();
-                    ProtoBuf.ProtoReader.NoteObject((object) j, b);
+                    ProtoBuf.ProtoReader.NoteObject(j, b);
                     a = j;
                 }
 
@@ -345,18 +345,18 @@ public sealed partial class Protocols_c : TypeModel {
                 continue;
             }
 
-            if ((object) a == null) {
+            if (a == null) {
                 com.weldanix.corgi.protocol.FC_QuerySingleEmailListInfoRes m = new com.weldanix.corgi.protocol.FC_QuerySingleEmailListInfoRes();
-                ProtoBuf.ProtoReader.NoteObject((object) m, b);
+                ProtoBuf.ProtoReader.NoteObject(m, b);
                 a = m;
             }
 
-            b.AppendExtensionData((IExtensible) a);
+            b.AppendExtensionData(a);
         }
 
-        if ((object) a == null) {
+        if (a == null) {
             com.weldanix.corgi.protocol.FC_QuerySingleEmailListInfoRes o = new com.weldanix.corgi.protocol.FC_QuerySingleEmailListInfoRes();
-            ProtoBuf.ProtoReader.NoteObject((object) o, b);
+            ProtoBuf.ProtoReader.NoteObject(o, b);
             a = o;
         }
 
@@ -364,8 +364,8 @@ public sealed partial class Protocols_c : TypeModel {
     }
 
     private static void Write(com.weldanix.corgi.protocol.CF_QueryEmailListInfoReq a, ProtoBuf.ProtoWriter b) {
-        if ((object) ((object) a).GetType() != typeof(com.weldanix.corgi.protocol.CF_QueryEmailListInfoReq)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_QueryEmailListInfoReq), ((object) a).GetType());
+        if ((object)a.GetType() != typeof(com.weldanix.corgi.protocol.CF_QueryEmailListInfoReq)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_QueryEmailListInfoReq), a.GetType());
         }
 
         int c = a.callback;
@@ -376,7 +376,7 @@ public sealed partial class Protocols_c : TypeModel {
         else {
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static com.weldanix.corgi.protocol.CF_QueryEmailListInfoReq Read(com.weldanix.corgi.protocol.CF_QueryEmailListInfoReq a, ProtoBuf.ProtoReader b) {
@@ -385,9 +385,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (c != 1) {
             }
             else {
-                if ((object) a == null) {
+                if (a == null) {
                     com.weldanix.corgi.protocol.CF_QueryEmailListInfoReq e = new com.weldanix.corgi.protocol.CF_QueryEmailListInfoReq();
-                    ProtoBuf.ProtoReader.NoteObject((object) e, b);
+                    ProtoBuf.ProtoReader.NoteObject(e, b);
                     a = e;
                 }
 
@@ -396,18 +396,18 @@ public sealed partial class Protocols_c : TypeModel {
                 continue;
             }
 
-            if ((object) a == null) {
+            if (a == null) {
                 com.weldanix.corgi.protocol.CF_QueryEmailListInfoReq f = new com.weldanix.corgi.protocol.CF_QueryEmailListInfoReq();
-                ProtoBuf.ProtoReader.NoteObject((object) f, b);
+                ProtoBuf.ProtoReader.NoteObject(f, b);
                 a = f;
             }
 
-            b.AppendExtensionData((IExtensible) a);
+            b.AppendExtensionData(a);
         }
 
-        if ((object) a == null) {
+        if (a == null) {
             com.weldanix.corgi.protocol.CF_QueryEmailListInfoReq h = new com.weldanix.corgi.protocol.CF_QueryEmailListInfoReq();
-            ProtoBuf.ProtoReader.NoteObject((object) h, b);
+            ProtoBuf.ProtoReader.NoteObject(h, b);
             a = h;
         }
 
@@ -419,8 +419,8 @@ public sealed partial class Protocols_c : TypeModel {
     /// is emailType and players are at 4.
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.FC_QueryEmailListInfoRes a, ProtoBuf.ProtoWriter b) {
-        if ((object) ((object) a).GetType() != typeof(com.weldanix.corgi.protocol.FC_QueryEmailListInfoRes)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_QueryEmailListInfoRes), ((object) a).GetType());
+        if ((object)a.GetType() != typeof(com.weldanix.corgi.protocol.FC_QueryEmailListInfoRes)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_QueryEmailListInfoRes), a.GetType());
         }
 
         int f = a.callback;
@@ -450,14 +450,14 @@ public sealed partial class Protocols_c : TypeModel {
                     // Each player gets its own header, (3 << 3) | 2 = 0x1A, and its own length
                     // prefix.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-                    SubItemToken e = ProtoBuf.ProtoWriter.StartSubItem((object) i, b);
+                    SubItemToken e = ProtoBuf.ProtoWriter.StartSubItem(i, b);
                     Write(i, b);
                     ProtoBuf.ProtoWriter.EndSubItem(e, b);
                 }
             }
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static com.weldanix.corgi.protocol.FC_QueryEmailListInfoRes Read(com.weldanix.corgi.protocol.FC_QueryEmailListInfoRes a, ProtoBuf.ProtoReader b) {
@@ -467,9 +467,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (c != 1) {
             }
             else {
-                if ((object) a == null) {
+                if (a == null) {
                     com.weldanix.corgi.protocol.FC_QueryEmailListInfoRes g = new com.weldanix.corgi.protocol.FC_QueryEmailListInfoRes();
-                    ProtoBuf.ProtoReader.NoteObject((object) g, b);
+                    ProtoBuf.ProtoReader.NoteObject(g, b);
                     a = g;
                 }
 
@@ -481,9 +481,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (c != 2) {
             }
             else {
-                if ((object) a == null) {
+                if (a == null) {
                     com.weldanix.corgi.protocol.FC_QueryEmailListInfoRes h = new com.weldanix.corgi.protocol.FC_QueryEmailListInfoRes();
-                    ProtoBuf.ProtoReader.NoteObject((object) h, b);
+                    ProtoBuf.ProtoReader.NoteObject(h, b);
                     a = h;
                 }
 
@@ -495,9 +495,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (c != 3) {
             }
             else {
-                if ((object) a == null) {
+                if (a == null) {
                     com.weldanix.corgi.protocol.FC_QueryEmailListInfoRes i = new com.weldanix.corgi.protocol.FC_QueryEmailListInfoRes();
-                    ProtoBuf.ProtoReader.NoteObject((object) i, b);
+                    ProtoBuf.ProtoReader.NoteObject(i, b);
                     a = i;
                 }
 
@@ -520,18 +520,18 @@ public sealed partial class Protocols_c : TypeModel {
                 continue;
             }
 
-            if ((object) a == null) {
+            if (a == null) {
                 com.weldanix.corgi.protocol.FC_QueryEmailListInfoRes l = new com.weldanix.corgi.protocol.FC_QueryEmailListInfoRes();
-                ProtoBuf.ProtoReader.NoteObject((object) l, b);
+                ProtoBuf.ProtoReader.NoteObject(l, b);
                 a = l;
             }
 
-            b.AppendExtensionData((IExtensible) a);
+            b.AppendExtensionData(a);
         }
 
-        if ((object) a == null) {
+        if (a == null) {
             com.weldanix.corgi.protocol.FC_QueryEmailListInfoRes n = new com.weldanix.corgi.protocol.FC_QueryEmailListInfoRes();
-            ProtoBuf.ProtoReader.NoteObject((object) n, b);
+            ProtoBuf.ProtoReader.NoteObject(n, b);
             a = n;
         }
 
@@ -539,8 +539,8 @@ public sealed partial class Protocols_c : TypeModel {
     }
 
     private static void Write(com.weldanix.corgi.protocol.CF_DeleteEmailReq a, ProtoBuf.ProtoWriter b) {
-        if ((object) ((object) a).GetType() != typeof(com.weldanix.corgi.protocol.CF_DeleteEmailReq)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_DeleteEmailReq), ((object) a).GetType());
+        if ((object)a.GetType() != typeof(com.weldanix.corgi.protocol.CF_DeleteEmailReq)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_DeleteEmailReq), a.GetType());
         }
 
         int e = a.callback;
@@ -568,7 +568,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static com.weldanix.corgi.protocol.CF_DeleteEmailReq Read(com.weldanix.corgi.protocol.CF_DeleteEmailReq a, ProtoBuf.ProtoReader b) {
@@ -578,9 +578,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (c != 1) {
             }
             else {
-                if ((object) a == null) {
+                if (a == null) {
                     com.weldanix.corgi.protocol.CF_DeleteEmailReq f = new com.weldanix.corgi.protocol.CF_DeleteEmailReq();
-                    ProtoBuf.ProtoReader.NoteObject((object) f, b);
+                    ProtoBuf.ProtoReader.NoteObject(f, b);
                     a = f;
                 }
 
@@ -592,9 +592,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (c != 2) {
             }
             else {
-                if ((object) a == null) {
+                if (a == null) {
                     com.weldanix.corgi.protocol.CF_DeleteEmailReq g = new com.weldanix.corgi.protocol.CF_DeleteEmailReq();
-                    ProtoBuf.ProtoReader.NoteObject((object) g, b);
+                    ProtoBuf.ProtoReader.NoteObject(g, b);
                     a = g;
                 }
 
@@ -638,18 +638,18 @@ public sealed partial class Protocols_c : TypeModel {
                 continue;
             }
 
-            if ((object) a == null) {
+            if (a == null) {
                 com.weldanix.corgi.protocol.CF_DeleteEmailReq k = new com.weldanix.corgi.protocol.CF_DeleteEmailReq();
-                ProtoBuf.ProtoReader.NoteObject((object) k, b);
+                ProtoBuf.ProtoReader.NoteObject(k, b);
                 a = k;
             }
 
-            b.AppendExtensionData((IExtensible) a);
+            b.AppendExtensionData(a);
         }
 
-        if ((object) a == null) {
+        if (a == null) {
             com.weldanix.corgi.protocol.CF_DeleteEmailReq m = new com.weldanix.corgi.protocol.CF_DeleteEmailReq();
-            ProtoBuf.ProtoReader.NoteObject((object) m, b);
+            ProtoBuf.ProtoReader.NoteObject(m, b);
             a = m;
         }
 
@@ -657,8 +657,8 @@ public sealed partial class Protocols_c : TypeModel {
     }
 
     private static void Write(com.weldanix.corgi.protocol.FC_DeleteEmailRes a, ProtoBuf.ProtoWriter b) {
-        if ((object) ((object) a).GetType() != typeof(com.weldanix.corgi.protocol.FC_DeleteEmailRes)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_DeleteEmailRes), ((object) a).GetType());
+        if ((object)a.GetType() != typeof(com.weldanix.corgi.protocol.FC_DeleteEmailRes)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_DeleteEmailRes), a.GetType());
         }
 
         int c = a.callback;
@@ -677,7 +677,7 @@ public sealed partial class Protocols_c : TypeModel {
         else {
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static com.weldanix.corgi.protocol.FC_DeleteEmailRes Read(com.weldanix.corgi.protocol.FC_DeleteEmailRes a, ProtoBuf.ProtoReader b) {
@@ -687,9 +687,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (c != 1) {
             }
             else {
-                if ((object) a == null) {
+                if (a == null) {
                     com.weldanix.corgi.protocol.FC_DeleteEmailRes e = new com.weldanix.corgi.protocol.FC_DeleteEmailRes();
-                    ProtoBuf.ProtoReader.NoteObject((object) e, b);
+                    ProtoBuf.ProtoReader.NoteObject(e, b);
                     a = e;
                 }
 
@@ -701,9 +701,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (c != 2) {
             }
             else {
-                if ((object) a == null) {
+                if (a == null) {
                     com.weldanix.corgi.protocol.FC_DeleteEmailRes f = new com.weldanix.corgi.protocol.FC_DeleteEmailRes();
-                    ProtoBuf.ProtoReader.NoteObject((object) f, b);
+                    ProtoBuf.ProtoReader.NoteObject(f, b);
                     a = f;
                 }
 
@@ -712,18 +712,18 @@ public sealed partial class Protocols_c : TypeModel {
                 continue;
             }
 
-            if ((object) a == null) {
+            if (a == null) {
                 com.weldanix.corgi.protocol.FC_DeleteEmailRes g = new com.weldanix.corgi.protocol.FC_DeleteEmailRes();
-                ProtoBuf.ProtoReader.NoteObject((object) g, b);
+                ProtoBuf.ProtoReader.NoteObject(g, b);
                 a = g;
             }
 
-            b.AppendExtensionData((IExtensible) a);
+            b.AppendExtensionData(a);
         }
 
-        if ((object) a == null) {
+        if (a == null) {
             com.weldanix.corgi.protocol.FC_DeleteEmailRes i = new com.weldanix.corgi.protocol.FC_DeleteEmailRes();
-            ProtoBuf.ProtoReader.NoteObject((object) i, b);
+            ProtoBuf.ProtoReader.NoteObject(i, b);
             a = i;
         }
 
@@ -731,8 +731,8 @@ public sealed partial class Protocols_c : TypeModel {
     }
 
     private static void Write(com.weldanix.corgi.protocol.FC_SyncEmailCount a, ProtoBuf.ProtoWriter b) {
-        if ((object) ((object) a).GetType() != typeof(com.weldanix.corgi.protocol.FC_SyncEmailCount)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_SyncEmailCount), ((object) a).GetType());
+        if ((object)a.GetType() != typeof(com.weldanix.corgi.protocol.FC_SyncEmailCount)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_SyncEmailCount), a.GetType());
         }
 
         // This message has no callback field. Result is field 1, count is 2, and emailType is 3.
@@ -761,7 +761,7 @@ public sealed partial class Protocols_c : TypeModel {
         else {
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static com.weldanix.corgi.protocol.FC_SyncEmailCount Read(com.weldanix.corgi.protocol.FC_SyncEmailCount a, ProtoBuf.ProtoReader b) {
@@ -771,9 +771,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (c != 1) {
             }
             else {
-                if ((object) a == null) {
+                if (a == null) {
                     com.weldanix.corgi.protocol.FC_SyncEmailCount e = new com.weldanix.corgi.protocol.FC_SyncEmailCount();
-                    ProtoBuf.ProtoReader.NoteObject((object) e, b);
+                    ProtoBuf.ProtoReader.NoteObject(e, b);
                     a = e;
                 }
 
@@ -785,9 +785,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (c != 2) {
             }
             else {
-                if ((object) a == null) {
+                if (a == null) {
                     com.weldanix.corgi.protocol.FC_SyncEmailCount f = new com.weldanix.corgi.protocol.FC_SyncEmailCount();
-                    ProtoBuf.ProtoReader.NoteObject((object) f, b);
+                    ProtoBuf.ProtoReader.NoteObject(f, b);
                     a = f;
                 }
 
@@ -799,9 +799,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (c != 3) {
             }
             else {
-                if ((object) a == null) {
+                if (a == null) {
                     com.weldanix.corgi.protocol.FC_SyncEmailCount g = new com.weldanix.corgi.protocol.FC_SyncEmailCount();
-                    ProtoBuf.ProtoReader.NoteObject((object) g, b);
+                    ProtoBuf.ProtoReader.NoteObject(g, b);
                     a = g;
                 }
 
@@ -810,18 +810,18 @@ public sealed partial class Protocols_c : TypeModel {
                 continue;
             }
 
-            if ((object) a == null) {
+            if (a == null) {
                 com.weldanix.corgi.protocol.FC_SyncEmailCount h = new com.weldanix.corgi.protocol.FC_SyncEmailCount();
-                ProtoBuf.ProtoReader.NoteObject((object) h, b);
+                ProtoBuf.ProtoReader.NoteObject(h, b);
                 a = h;
             }
 
-            b.AppendExtensionData((IExtensible) a);
+            b.AppendExtensionData(a);
         }
 
-        if ((object) a == null) {
+        if (a == null) {
             com.weldanix.corgi.protocol.FC_SyncEmailCount j = new com.weldanix.corgi.protocol.FC_SyncEmailCount();
-            ProtoBuf.ProtoReader.NoteObject((object) j, b);
+            ProtoBuf.ProtoReader.NoteObject(j, b);
             a = j;
         }
 
@@ -829,8 +829,8 @@ public sealed partial class Protocols_c : TypeModel {
     }
 
     private static void Write(com.weldanix.corgi.protocol.CF_GetAttachmentsReq a, ProtoBuf.ProtoWriter b) {
-        if ((object) ((object) a).GetType() != typeof(com.weldanix.corgi.protocol.CF_GetAttachmentsReq)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_GetAttachmentsReq), ((object) a).GetType());
+        if ((object)a.GetType() != typeof(com.weldanix.corgi.protocol.CF_GetAttachmentsReq)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_GetAttachmentsReq), a.GetType());
         }
 
         int c = a.callback;
@@ -851,6 +851,6 @@ public sealed partial class Protocols_c : TypeModel {
         else {
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 }

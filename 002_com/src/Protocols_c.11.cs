@@ -117,7 +117,7 @@ public sealed partial class Protocols_c : TypeModel
             ProtoWriter.WriteString(str, writer);
         }
         long num2 = obj.passiveEmailId;
-        if (num2 != (long)0)
+        if (num2 != 0)
         {
             // For the long, the tag is (4 << 3) | 0 = 0x20. Values that fit in 32 bits encode
             // exactly like an int32, so only very large ids cost more bytes.
@@ -257,7 +257,7 @@ public sealed partial class Protocols_c : TypeModel
             ProtoWriter.WriteString(str, writer);
         }
         long num3 = obj.passiveEmailId;
-        if (num3 != (long)0)
+        if (num3 != 0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num3, writer);

@@ -35,7 +35,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                 // Unknown field numbers are kept as extension data rather than skipped, so Write
                 // can emit them again and newer fields survive a round trip.
-                source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData(instance);
                 break;
         }
         // A message with no fields never enters the switch, so the object is created here instead
@@ -56,7 +56,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subtype may carry fields this writer does not know,
         // so it throws instead of dropping them.
-        if(((object)instance).GetType() != typeof(com.weldanix.corgi.protocol.FC_QueryRankInfoRes)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_QueryRankInfoRes), ((object)instance).GetType());
+        if(instance.GetType() != typeof(com.weldanix.corgi.protocol.FC_QueryRankInfoRes)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_QueryRankInfoRes), instance.GetType());
         int num = instance.callback;
         if (num != 0)
         {
@@ -72,7 +72,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         }
         // Repeated fields are written unpacked, with one header per element. A null list and an
         // empty list both write nothing, so the two read back the same.
-        if (!(instance.levelRank == null)) foreach (com.weldanix.corgi.protocol.PlayerRecord item in (System.Collections.Generic.List<com.weldanix.corgi.protocol.PlayerRecord>)instance.levelRank)
+        if (!(instance.levelRank == null)) foreach (com.weldanix.corgi.protocol.PlayerRecord item in instance.levelRank)
         {
             // For field 3 with length-delimited wire type, the header byte is (3 << 3) | 2 = 26
             // (0x1A).
@@ -83,14 +83,14 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             Write(item, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        if (!(instance.playerValueRank == null)) foreach (com.weldanix.corgi.protocol.PlayerRecord item in (System.Collections.Generic.List<com.weldanix.corgi.protocol.PlayerRecord>)instance.playerValueRank)
+        if (!(instance.playerValueRank == null)) foreach (com.weldanix.corgi.protocol.PlayerRecord item in instance.playerValueRank)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
             Write(item, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        if (!(instance.SupermanRank == null)) foreach (com.weldanix.corgi.protocol.PlayerRecord item in (System.Collections.Generic.List<com.weldanix.corgi.protocol.PlayerRecord>)instance.SupermanRank)
+        if (!(instance.SupermanRank == null)) foreach (com.weldanix.corgi.protocol.PlayerRecord item in instance.SupermanRank)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
@@ -126,7 +126,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         }
         // Extension data is appended after all known fields, so unknown fields keep their bytes
         // but not their original position.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads the rank response. The three lists are filled with nested PlayerRecord messages, and
@@ -265,7 +265,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new com.weldanix.corgi.protocol.FC_QueryRankInfoRes();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData(instance);
                 break;
         }
         if(instance == null)
@@ -281,14 +281,14 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.CF_QueryTreasureBowlInfoReq instance, ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(com.weldanix.corgi.protocol.CF_QueryTreasureBowlInfoReq)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_QueryTreasureBowlInfoReq), ((object)instance).GetType());
+        if(instance.GetType() != typeof(com.weldanix.corgi.protocol.CF_QueryTreasureBowlInfoReq)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_QueryTreasureBowlInfoReq), instance.GetType());
         int num = instance.callback;
         if (num != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads the treasure-bowl query. Only field 1 is known, and any other field goes to extension
@@ -315,7 +315,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new com.weldanix.corgi.protocol.CF_QueryTreasureBowlInfoReq();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData(instance);
                 break;
         }
         if(instance == null)
@@ -331,7 +331,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.FC_QueryTreasureBowlInfoRes instance, ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(com.weldanix.corgi.protocol.FC_QueryTreasureBowlInfoRes)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_QueryTreasureBowlInfoRes), ((object)instance).GetType());
+        if(instance.GetType() != typeof(com.weldanix.corgi.protocol.FC_QueryTreasureBowlInfoRes)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_QueryTreasureBowlInfoRes), instance.GetType());
         int num = instance.callback;
         if (num != 0)
         {
@@ -353,12 +353,12 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Each message string is written under its own field 4 header, with no packing.
-        if (!(instance.messageList == null)) foreach (string item in (System.Collections.Generic.List<string>)instance.messageList)
+        if (!(instance.messageList == null)) foreach (string item in instance.messageList)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(item, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads the treasure-bowl response. A repeated or split field 3 merges into the existing
@@ -423,7 +423,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new com.weldanix.corgi.protocol.FC_QueryTreasureBowlInfoRes();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData(instance);
                 break;
         }
         if(instance == null)
@@ -438,14 +438,14 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.CF_PayAndGetRealMoneyReq instance, ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(com.weldanix.corgi.protocol.CF_PayAndGetRealMoneyReq)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_PayAndGetRealMoneyReq), ((object)instance).GetType());
+        if(instance.GetType() != typeof(com.weldanix.corgi.protocol.CF_PayAndGetRealMoneyReq)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_PayAndGetRealMoneyReq), instance.GetType());
         int num = instance.callback;
         if (num != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads the pay request. Field 1 is the only known field.
@@ -471,7 +471,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new com.weldanix.corgi.protocol.CF_PayAndGetRealMoneyReq();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData(instance);
                 break;
         }
         if(instance == null)
@@ -487,7 +487,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.FC_PayAndGetRealMoneyRes instance, ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(com.weldanix.corgi.protocol.FC_PayAndGetRealMoneyRes)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_PayAndGetRealMoneyRes), ((object)instance).GetType());
+        if(instance.GetType() != typeof(com.weldanix.corgi.protocol.FC_PayAndGetRealMoneyRes)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_PayAndGetRealMoneyRes), instance.GetType());
         int num = instance.callback;
         if (num != 0)
         {
@@ -515,7 +515,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             Write(instance.costAndRewardAndSync, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads the pay response. Both nested fields merge into the objects already on the instance
@@ -587,7 +587,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new com.weldanix.corgi.protocol.FC_PayAndGetRealMoneyRes();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData(instance);
                 break;
         }
         if(instance == null)
@@ -602,14 +602,14 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.CF_QueryGradePointReq instance, ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(com.weldanix.corgi.protocol.CF_QueryGradePointReq)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_QueryGradePointReq), ((object)instance).GetType());
+        if(instance.GetType() != typeof(com.weldanix.corgi.protocol.CF_QueryGradePointReq)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_QueryGradePointReq), instance.GetType());
         int num = instance.callback;
         if (num != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads the grade point query. Anything besides field 1 is kept as extension data.
@@ -635,7 +635,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new com.weldanix.corgi.protocol.CF_QueryGradePointReq();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData(instance);
                 break;
         }
         if(instance == null)

@@ -190,7 +190,7 @@ public sealed partial class Protocols_c : TypeModel
             // playerNames must actually be a List<string>, otherwise this cast throws
             // InvalidCastException. The list is enumerated, not copied, so it must not change
             // during the write.
-            using (var _iterator = ((List<string>)obj.playerNames).GetEnumerator())
+            using (var _iterator = obj.playerNames.GetEnumerator())
             {
                 while (_iterator.MoveNext())
                 {
@@ -229,7 +229,7 @@ public sealed partial class Protocols_c : TypeModel
                 {
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_FetchRandomPlayerNamesRes(), source);
-                    List<String> y = (List<String>)obj.playerNames;
+                    List<String> y = obj.playerNames;
                     if (y == null)
                         y = new List<String>();
                     // The first element's header has already been consumed by the outer loop.

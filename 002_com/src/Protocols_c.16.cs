@@ -18,16 +18,16 @@
 							// The object is created lazily on the first field and registered with
 							// NoteObject as the object being read. Every case repeats this because
 							// any field may arrive first.
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 							// A negative callback arrives as a ten-byte sign-extended varint, and
 							// ReadInt32 narrows it back to the original int.
-							obj.callback = (int)reader.ReadInt32();
+							obj.callback = reader.ReadInt32();
 							continue;
 						}
 					case 2:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-							obj.result = (int)reader.ReadInt32();
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							obj.result = reader.ReadInt32();
 							continue;
 						}
 					case 3:
@@ -37,27 +37,27 @@
 							// current worldBoss_Data is passed in, so a repeated field 3 merges
 							// into it. It is replaced only when the nested Read returns a non-null
 							// object.
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-							{ var subObj = obj.worldBoss_Data; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); var newObj = Read(subObj, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); if ((object)newObj != null) obj.worldBoss_Data = newObj; }
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							{ var subObj = obj.worldBoss_Data; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); var newObj = Read(subObj, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); if (newObj != null) obj.worldBoss_Data = newObj; }
 							continue;
 						}
 					case 4:
 						{
 							// The nested costAndRewardAndSync is merged under the same rule as
 							// worldBoss_Data.
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-							{ var subObj = obj.costAndRewardAndSync; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); var newObj = Read(subObj, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); if ((object)newObj != null) obj.costAndRewardAndSync = newObj; }
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							{ var subObj = obj.costAndRewardAndSync; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); var newObj = Read(subObj, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); if (newObj != null) obj.costAndRewardAndSync = newObj; }
 							continue;
 						}
 					case 5:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-							obj.joinNum = (int)reader.ReadInt32();
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							obj.joinNum = reader.ReadInt32();
 							continue;
 						}
 					default:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 							// Unknown field numbers are kept as extension data instead of being
 							// dropped. The matching Write can then send them on unchanged through
 							// AppendExtensionData.
@@ -68,7 +68,7 @@
 			} 
 			// An input with no fields still produces a new, non-null object holding default
 			// values. This method never returns null.
-			if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+			if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 		/// <summary>
@@ -79,7 +79,7 @@
 		{
 			// Only the exact type is accepted. A subclass throws here rather than being serialized
 			// without its extra members.
-			if((object)obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.CF_WorldBoss_LeaveViewReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_WorldBoss_LeaveViewReq), obj.GetType());
+			if(obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.CF_WorldBoss_LeaveViewReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_WorldBoss_LeaveViewReq), obj.GetType());
 			int val = default(int);
 			val = obj.callback;
 			// Zero is not written at all, so the reader leaves callback at its prior value. The
@@ -105,24 +105,24 @@
 				{
 					case 1:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_LeaveViewReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-							obj.callback = (int)reader.ReadInt32();
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_LeaveViewReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							obj.callback = reader.ReadInt32();
 							continue;
 						}
 					default:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_LeaveViewReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_LeaveViewReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 							reader.AppendExtensionData(obj);
 							continue;
 						}
 				}
 			} 
-			if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_LeaveViewReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+			if (obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_LeaveViewReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 		private static void Write(global::com.weldanix.corgi.protocol.FC_WorldBoss_LeaveViewRes obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if((object)obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.FC_WorldBoss_LeaveViewRes)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_WorldBoss_LeaveViewRes), obj.GetType());
+			if(obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.FC_WorldBoss_LeaveViewRes)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_WorldBoss_LeaveViewRes), obj.GetType());
 			int val = default(int);
 			val = obj.callback;
 			if (val != default(int))
@@ -151,30 +151,30 @@
 				{
 					case 1:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_LeaveViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-							obj.callback = (int)reader.ReadInt32();
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_LeaveViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							obj.callback = reader.ReadInt32();
 							continue;
 						}
 					case 2:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_LeaveViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-							obj.result = (int)reader.ReadInt32();
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_LeaveViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							obj.result = reader.ReadInt32();
 							continue;
 						}
 					default:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_LeaveViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_LeaveViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 							reader.AppendExtensionData(obj);
 							continue;
 						}
 				}
 			} 
-			if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_LeaveViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+			if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_LeaveViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 		private static void Write(global::com.weldanix.corgi.protocol.CF_WorldBoss_EnterOrLeaveMainViewReq obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if((object)obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.CF_WorldBoss_EnterOrLeaveMainViewReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_WorldBoss_EnterOrLeaveMainViewReq), obj.GetType());
+			if(obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.CF_WorldBoss_EnterOrLeaveMainViewReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_WorldBoss_EnterOrLeaveMainViewReq), obj.GetType());
 			int val = default(int);
 			val = obj.callback;
 			if (val != default(int))
@@ -204,30 +204,30 @@
 				{
 					case 1:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_EnterOrLeaveMainViewReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-							obj.callback = (int)reader.ReadInt32();
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_EnterOrLeaveMainViewReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							obj.callback = reader.ReadInt32();
 							continue;
 						}
 					case 2:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_EnterOrLeaveMainViewReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-							obj.isEnter = (bool)reader.ReadBoolean();
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_EnterOrLeaveMainViewReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							obj.isEnter = reader.ReadBoolean();
 							continue;
 						}
 					default:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_EnterOrLeaveMainViewReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_EnterOrLeaveMainViewReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 							reader.AppendExtensionData(obj);
 							continue;
 						}
 				}
 			} 
-			if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_EnterOrLeaveMainViewReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+			if (obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_EnterOrLeaveMainViewReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 		private static void Write(global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterOrLeaveMainViewRes obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if((object)obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterOrLeaveMainViewRes)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterOrLeaveMainViewRes), obj.GetType());
+			if(obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterOrLeaveMainViewRes)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterOrLeaveMainViewRes), obj.GetType());
 			int val = default(int);
 			val = obj.callback;
 			if (val != default(int))
@@ -254,30 +254,30 @@
 				{
 					case 1:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterOrLeaveMainViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-							obj.callback = (int)reader.ReadInt32();
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterOrLeaveMainViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							obj.callback = reader.ReadInt32();
 							continue;
 						}
 					case 2:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterOrLeaveMainViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-							obj.result = (int)reader.ReadInt32();
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterOrLeaveMainViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							obj.result = reader.ReadInt32();
 							continue;
 						}
 					default:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterOrLeaveMainViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterOrLeaveMainViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 							reader.AppendExtensionData(obj);
 							continue;
 						}
 				}
 			} 
-			if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterOrLeaveMainViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+			if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_EnterOrLeaveMainViewRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 		private static void Write(global::com.weldanix.corgi.protocol.CF_WorldBoss_ViewBattleRankReq obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if((object)obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.CF_WorldBoss_ViewBattleRankReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_WorldBoss_ViewBattleRankReq), obj.GetType());
+			if(obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.CF_WorldBoss_ViewBattleRankReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_WorldBoss_ViewBattleRankReq), obj.GetType());
 			int val = default(int);
 			val = obj.callback;
 			if (val != default(int))
@@ -298,24 +298,24 @@
 				{
 					case 1:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_ViewBattleRankReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-							obj.callback = (int)reader.ReadInt32();
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_ViewBattleRankReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							obj.callback = reader.ReadInt32();
 							continue;
 						}
 					default:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_ViewBattleRankReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_ViewBattleRankReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 							reader.AppendExtensionData(obj);
 							continue;
 						}
 				}
 			} 
-			if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_ViewBattleRankReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+			if (obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_ViewBattleRankReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 		private static void Write(global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleRankRes obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if((object)obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleRankRes)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleRankRes), obj.GetType());
+			if(obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleRankRes)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleRankRes), obj.GetType());
 			int val = default(int);
 			val = obj.callback;
 			if (val != default(int))
@@ -356,38 +356,38 @@
 				{
 					case 1:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleRankRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-							obj.callback = (int)reader.ReadInt32();
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleRankRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							obj.callback = reader.ReadInt32();
 							continue;
 						}
 					case 2:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleRankRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-							obj.result = (int)reader.ReadInt32();
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleRankRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							obj.result = reader.ReadInt32();
 							continue;
 						}
 					case 3:
 						{
 							// The nested rank is merged into the existing rank object and replaced
 							// only by a non-null result, as with worldBoss_Data.
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleRankRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-							{ var subObj = obj.rank; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); var newObj = Read(subObj, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); if ((object)newObj != null) obj.rank = newObj; }
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleRankRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							{ var subObj = obj.rank; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); var newObj = Read(subObj, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); if (newObj != null) obj.rank = newObj; }
 							continue;
 						}
 					default:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleRankRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleRankRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 							reader.AppendExtensionData(obj);
 							continue;
 						}
 				}
 			} 
-			if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleRankRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+			if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleRankRes(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 		private static void Write(global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleNotify obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if((object)obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleNotify)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleNotify), obj.GetType());
+			if(obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleNotify)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleNotify), obj.GetType());
 			int val = default(int);
 			val = obj.hp;
 			if (val != default(int))
@@ -451,43 +451,43 @@
 				{
 					case 1:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-							obj.hp = (int)reader.ReadInt32();
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							obj.hp = reader.ReadInt32();
 							continue;
 						}
 					case 2:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-							obj.hpMax = (int)reader.ReadInt32();
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							obj.hpMax = reader.ReadInt32();
 							continue;
 						}
 					case 3:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-							obj.deltaHp = (int)reader.ReadInt32();
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							obj.deltaHp = reader.ReadInt32();
 							continue;
 						}
 					case 4:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-							obj.playerAvatarId = (int)reader.ReadInt32();
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							obj.playerAvatarId = reader.ReadInt32();
 							continue;
 						}
 					case 5:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-							obj.playerEquipIdWeapon = (int)reader.ReadInt32();
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							obj.playerEquipIdWeapon = reader.ReadInt32();
 							continue;
 						}
 					case 6:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-							obj.joinNum = (int)reader.ReadInt32();
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							obj.joinNum = reader.ReadInt32();
 							continue;
 						}
 					case 7:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 							string str = reader.ReadString();
 							// A null result from ReadString never overwrites playerName, and a
 							// missing field 7 leaves the current value in place.
@@ -496,18 +496,18 @@
 						}
 					default:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 							reader.AppendExtensionData(obj);
 							continue;
 						}
 				}
 			} 
-			if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+			if (obj == null) { obj = new global::com.weldanix.corgi.protocol.FC_WorldBoss_ViewBattleNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 		private static void Write(global::com.weldanix.corgi.protocol.CF_WorldBoss_ExcitationReq obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if((object)obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.CF_WorldBoss_ExcitationReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_WorldBoss_ExcitationReq), obj.GetType());
+			if(obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.CF_WorldBoss_ExcitationReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_WorldBoss_ExcitationReq), obj.GetType());
 			int val = default(int);
 			val = obj.callback;
 			if (val != default(int))
@@ -536,25 +536,25 @@
 				{
 					case 1:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_ExcitationReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-							obj.callback = (int)reader.ReadInt32();
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_ExcitationReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							obj.callback = reader.ReadInt32();
 							continue;
 						}
 					case 2:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_ExcitationReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-							obj.type = (int)reader.ReadInt32();
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_ExcitationReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							obj.type = reader.ReadInt32();
 							continue;
 						}
 					default:
 						{
-							if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_ExcitationReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+							if (obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_ExcitationReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 							reader.AppendExtensionData(obj);
 							continue;
 						}
 				}
 			} 
-			if ((object)obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_ExcitationReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+			if (obj == null) { obj = new global::com.weldanix.corgi.protocol.CF_WorldBoss_ExcitationReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 	}

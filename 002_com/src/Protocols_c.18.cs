@@ -30,7 +30,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                                 instance = new global::com.weldanix.corgi.protocol.FC_MineQueryRes();
                                 // The instance is created on the first field read and registered
                                 // with the reader at once, before any of its fields are filled.
-                                global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
                             reader.AppendExtensionData(instance);
                         }
@@ -39,7 +39,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                             if (instance == null)
                             {
                                 instance = new global::com.weldanix.corgi.protocol.FC_MineQueryRes();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
                             List<int> assistIds = instance.assistIds;
                             if (instance.assistIds == null)
@@ -87,7 +87,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                         if (instance == null)
                         {
                             instance = new global::com.weldanix.corgi.protocol.FC_MineQueryRes();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         List<global::com.weldanix.corgi.protocol.MineInfo> mineInfos = instance.mineInfos;
                         global::ProtoBuf.SubItemToken token7;
@@ -118,7 +118,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                     if (instance == null)
                     {
                         instance = new global::com.weldanix.corgi.protocol.FC_MineQueryRes();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
                     instance.result = reader.ReadInt32();
                 }
@@ -128,7 +128,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                 if (instance == null)
                 {
                     instance = new global::com.weldanix.corgi.protocol.FC_MineQueryRes();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 // The value is applied onto whatever instance was passed in. A sender leaves a
                 // zero field off the wire, and that cannot reset a value already set here, so a
@@ -140,7 +140,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         if (instance == null)
         {
             instance = new global::com.weldanix.corgi.protocol.FC_MineQueryRes();
-            global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
@@ -159,7 +159,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         // Zero is the default and is left off the wire, so a reader cannot tell zero from absent.
         // Nonzero values are varints: 1 takes one byte, 300 takes two, and any negative int32
         // takes ten because it is sign-extended to 64 bits.
-        if(tmp1 != (int)0)
+        if(tmp1 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
@@ -168,7 +168,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         {
         }
         int tmp3 = instance.oldOwnerId;
-        if(tmp3 != (int)0)
+        if(tmp3 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
@@ -177,7 +177,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         {
         }
         int tmp5 = instance.mineId;
-        if(tmp5 != (int)0)
+        if(tmp5 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp5, writer);
@@ -187,7 +187,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         }
         // Unknown fields kept from an earlier read are appended after all known fields. Their
         // original position among the known fields is not kept.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
     /// <summary>
     /// Reads a raid request in the layout its Write emits: 1 callback, 2 oldOwnerId, 3 mineId.
@@ -206,7 +206,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                         if (instance == null)
                         {
                             instance = new global::com.weldanix.corgi.protocol.CF_MineRobReq();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         reader.AppendExtensionData(instance);
                     }
@@ -215,7 +215,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                         if (instance == null)
                         {
                             instance = new global::com.weldanix.corgi.protocol.CF_MineRobReq();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         instance.mineId = reader.ReadInt32();
                     }
@@ -225,7 +225,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                     if (instance == null)
                     {
                         instance = new global::com.weldanix.corgi.protocol.CF_MineRobReq();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
                     instance.oldOwnerId = reader.ReadInt32();
                 }
@@ -235,7 +235,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                 if (instance == null)
                 {
                     instance = new global::com.weldanix.corgi.protocol.CF_MineRobReq();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 instance.callback = reader.ReadInt32();
             }
@@ -243,7 +243,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         if (instance == null)
         {
             instance = new global::com.weldanix.corgi.protocol.CF_MineRobReq();
-            global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
@@ -256,7 +256,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         if(instance.GetType() != typeof(global::com.weldanix.corgi.protocol.FC_MineRobRes))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_MineRobRes), instance.GetType());
         int tmp1 = instance.callback;
-        if(tmp1 != (int)0)
+        if(tmp1 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
@@ -265,7 +265,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         {
         }
         int tmp3 = instance.result;
-        if(tmp3 != (int)0)
+        if(tmp3 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
@@ -281,7 +281,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
             // length, and EndSubItem fills it in once the body is written. The two must stay
             // paired around the nested Write.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoWriter.StartSubItem((object)tmp5, writer);
+            global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp5, writer);
             Write(tmp5, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token5, writer);
         }
@@ -292,7 +292,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         if(tmp8 != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token8 = global::ProtoBuf.ProtoWriter.StartSubItem((object)tmp8, writer);
+            global::ProtoBuf.SubItemToken token8 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp8, writer);
             Write(tmp8, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token8, writer);
         }
@@ -303,14 +303,14 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         if(tmp11 != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token11 = global::ProtoBuf.ProtoWriter.StartSubItem((object)tmp11, writer);
+            global::ProtoBuf.SubItemToken token11 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp11, writer);
             Write(tmp11, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token11, writer);
         }
         else
         {
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
     /// <summary>
     /// Mirrors the Write above. The nested messages in fields 3, 4 and 5 are merged into any
@@ -339,7 +339,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                                 if (instance == null)
                                 {
                                     instance = new global::com.weldanix.corgi.protocol.FC_MineRobRes();
-                                    global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                 }
                                 reader.AppendExtensionData(instance);
                             }
@@ -348,7 +348,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                                 if (instance == null)
                                 {
                                     instance = new global::com.weldanix.corgi.protocol.FC_MineRobRes();
-                                    global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                                 }
                                 // The existing sub-object is passed in, so a repeated field 5
                                 // merges into it rather than replacing it. This follows
@@ -370,7 +370,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                             if (instance == null)
                             {
                                 instance = new global::com.weldanix.corgi.protocol.FC_MineRobRes();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
                             // Same merge-into-existing rule as for field 5.
                             global::com.weldanix.corgi.protocol.MineInfo oldMineInfo = instance.mineInfo;
@@ -388,7 +388,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                         if (instance == null)
                         {
                             instance = new global::com.weldanix.corgi.protocol.FC_MineRobRes();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         // Same merge-into-existing rule as for field 5.
                         global::com.weldanix.corgi.protocol.CostAndRewardAndSync oldCostRob = instance.costRob;
@@ -406,7 +406,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                     if (instance == null)
                     {
                         instance = new global::com.weldanix.corgi.protocol.FC_MineRobRes();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
                     instance.result = reader.ReadInt32();
                 }
@@ -416,7 +416,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                 if (instance == null)
                 {
                     instance = new global::com.weldanix.corgi.protocol.FC_MineRobRes();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 instance.callback = reader.ReadInt32();
             }
@@ -424,7 +424,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         if (instance == null)
         {
             instance = new global::com.weldanix.corgi.protocol.FC_MineRobRes();
-            global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
@@ -437,7 +437,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         if(instance.GetType() != typeof(global::com.weldanix.corgi.protocol.CF_MineChangeAssistFriendReq))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_MineChangeAssistFriendReq), instance.GetType());
         int tmp1 = instance.callback;
-        if(tmp1 != (int)0)
+        if(tmp1 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
@@ -446,7 +446,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         {
         }
         int tmp3 = instance.oldAssistId;
-        if(tmp3 != (int)0)
+        if(tmp3 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
@@ -455,7 +455,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         {
         }
         int tmp5 = instance.newAssistId;
-        if(tmp5 != (int)0)
+        if(tmp5 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp5, writer);
@@ -463,7 +463,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         else
         {
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
     /// <summary>
     /// Mirrors the Write above. With a fresh instance, any of the three fields that is absent reads
@@ -482,7 +482,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                         if (instance == null)
                         {
                             instance = new global::com.weldanix.corgi.protocol.CF_MineChangeAssistFriendReq();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         reader.AppendExtensionData(instance);
                     }
@@ -491,7 +491,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                         if (instance == null)
                         {
                             instance = new global::com.weldanix.corgi.protocol.CF_MineChangeAssistFriendReq();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         instance.newAssistId = reader.ReadInt32();
                     }
@@ -501,7 +501,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                     if (instance == null)
                     {
                         instance = new global::com.weldanix.corgi.protocol.CF_MineChangeAssistFriendReq();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
                     instance.oldAssistId = reader.ReadInt32();
                 }
@@ -511,7 +511,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                 if (instance == null)
                 {
                     instance = new global::com.weldanix.corgi.protocol.CF_MineChangeAssistFriendReq();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 instance.callback = reader.ReadInt32();
             }
@@ -519,7 +519,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         if (instance == null)
         {
             instance = new global::com.weldanix.corgi.protocol.CF_MineChangeAssistFriendReq();
-            global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
@@ -532,7 +532,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         if(instance.GetType() != typeof(global::com.weldanix.corgi.protocol.FC_MineChangeAssistFriendRes))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_MineChangeAssistFriendRes), instance.GetType());
         int tmp1 = instance.callback;
-        if(tmp1 != (int)0)
+        if(tmp1 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
@@ -541,7 +541,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         {
         }
         int tmp3 = instance.result;
-        if(tmp3 != (int)0)
+        if(tmp3 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
@@ -549,7 +549,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         else
         {
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
     /// <summary>
     /// Reads fields 1 and 2 only. Anything else is kept as extension data.
@@ -565,7 +565,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                     if (instance == null)
                     {
                         instance = new global::com.weldanix.corgi.protocol.FC_MineChangeAssistFriendRes();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
                     reader.AppendExtensionData(instance);
                 }
@@ -574,7 +574,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                     if (instance == null)
                     {
                         instance = new global::com.weldanix.corgi.protocol.FC_MineChangeAssistFriendRes();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
                     instance.result = reader.ReadInt32();
                 }
@@ -584,7 +584,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                 if (instance == null)
                 {
                     instance = new global::com.weldanix.corgi.protocol.FC_MineChangeAssistFriendRes();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 instance.callback = reader.ReadInt32();
             }
@@ -592,7 +592,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         if (instance == null)
         {
             instance = new global::com.weldanix.corgi.protocol.FC_MineChangeAssistFriendRes();
-            global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
@@ -605,7 +605,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         if(instance.GetType() != typeof(global::com.weldanix.corgi.protocol.CF_MineFetchGameMoneyReq))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_MineFetchGameMoneyReq), instance.GetType());
         int tmp1 = instance.callback;
-        if(tmp1 != (int)0)
+        if(tmp1 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
@@ -613,7 +613,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         else
         {
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
     /// <summary>
     /// Reads field 1 only. An empty input yields an instance with callback 0.
@@ -627,7 +627,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                 if (instance == null)
                 {
                     instance = new global::com.weldanix.corgi.protocol.CF_MineFetchGameMoneyReq();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 reader.AppendExtensionData(instance);
             }
@@ -636,7 +636,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                 if (instance == null)
                 {
                     instance = new global::com.weldanix.corgi.protocol.CF_MineFetchGameMoneyReq();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 instance.callback = reader.ReadInt32();
             }
@@ -644,7 +644,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         if (instance == null)
         {
             instance = new global::com.weldanix.corgi.protocol.CF_MineFetchGameMoneyReq();
-            global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
@@ -657,7 +657,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         if(instance.GetType() != typeof(global::com.weldanix.corgi.protocol.FC_MineFetchGameMoneyRes))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_MineFetchGameMoneyRes), instance.GetType());
         int tmp1 = instance.callback;
-        if(tmp1 != (int)0)
+        if(tmp1 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
@@ -666,7 +666,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         {
         }
         int tmp3 = instance.result;
-        if(tmp3 != (int)0)
+        if(tmp3 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
@@ -678,7 +678,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         if(tmp5 != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoWriter.StartSubItem((object)tmp5, writer);
+            global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp5, writer);
             Write(tmp5, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token5, writer);
         }
@@ -689,14 +689,14 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         if(tmp8 != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token8 = global::ProtoBuf.ProtoWriter.StartSubItem((object)tmp8, writer);
+            global::ProtoBuf.SubItemToken token8 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp8, writer);
             Write(tmp8, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token8, writer);
         }
         else
         {
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
     /// <summary>
     /// Mirrors the Write above. Fields 3 and 4 merge into sub-objects already on the instance.
@@ -720,7 +720,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                             if (instance == null)
                             {
                                 instance = new global::com.weldanix.corgi.protocol.FC_MineFetchGameMoneyRes();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
                             reader.AppendExtensionData(instance);
                         }
@@ -729,7 +729,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                             if (instance == null)
                             {
                                 instance = new global::com.weldanix.corgi.protocol.FC_MineFetchGameMoneyRes();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
                             global::com.weldanix.corgi.protocol.MineInfo oldMineInfo = instance.mineInfo;
                             token5 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -746,7 +746,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                         if (instance == null)
                         {
                             instance = new global::com.weldanix.corgi.protocol.FC_MineFetchGameMoneyRes();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         // The existing reward object is passed in, so a repeated field 3 merges
                         // into it instead of replacing it.
@@ -765,7 +765,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                     if (instance == null)
                     {
                         instance = new global::com.weldanix.corgi.protocol.FC_MineFetchGameMoneyRes();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     }
                     instance.result = reader.ReadInt32();
                 }
@@ -775,7 +775,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                 if (instance == null)
                 {
                     instance = new global::com.weldanix.corgi.protocol.FC_MineFetchGameMoneyRes();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 instance.callback = reader.ReadInt32();
             }
@@ -783,7 +783,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         if (instance == null)
         {
             instance = new global::com.weldanix.corgi.protocol.FC_MineFetchGameMoneyRes();
-            global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
@@ -796,7 +796,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         if(instance.GetType() != typeof(global::com.weldanix.corgi.protocol.CF_SixDoorsQueryReq))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_SixDoorsQueryReq), instance.GetType());
         int tmp1 = instance.callback;
-        if(tmp1 != (int)0)
+        if(tmp1 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
@@ -804,7 +804,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         else
         {
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
     /// <summary>
     /// Reads field 1 only. Any other field is kept as extension data.
@@ -818,7 +818,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                 if (instance == null)
                 {
                     instance = new global::com.weldanix.corgi.protocol.CF_SixDoorsQueryReq();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 reader.AppendExtensionData(instance);
             }
@@ -827,7 +827,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                 if (instance == null)
                 {
                     instance = new global::com.weldanix.corgi.protocol.CF_SixDoorsQueryReq();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
                 instance.callback = reader.ReadInt32();
             }
@@ -835,7 +835,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         if (instance == null)
         {
             instance = new global::com.weldanix.corgi.protocol.CF_SixDoorsQueryReq();
-            global::ProtoBuf.ProtoReader.NoteObject((object)instance, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }
@@ -848,7 +848,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         if(instance.GetType() != typeof(global::com.weldanix.corgi.protocol.FC_SixDoorsQueryRes))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_SixDoorsQueryRes), instance.GetType());
         int tmp1 = instance.callback;
-        if(tmp1 != (int)0)
+        if(tmp1 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
@@ -857,7 +857,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         {
         }
         int tmp3 = instance.result;
-        if(tmp3 != (int)0)
+        if(tmp3 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
@@ -869,13 +869,13 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         if(tmp5 != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoWriter.StartSubItem((object)tmp5, writer);
+            global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp5, writer);
             Write(tmp5, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token5, writer);
         }
         else
         {
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 }

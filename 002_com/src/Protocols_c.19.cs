@@ -62,7 +62,7 @@ public sealed partial class Protocols_c : TypeModel
     {
         // Only the exact type is written. A derived instance throws, because this method knows
         // only the fields declared on CF_SixDoorsFetchRewardReq and would silently lose the rest.
-        if ((object)instance.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.CF_SixDoorsFetchRewardReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_SixDoorsFetchRewardReq), instance.GetType());
+        if (instance.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.CF_SixDoorsFetchRewardReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_SixDoorsFetchRewardReq), instance.GetType());
         int num = default(int);
         num = instance.callback;
         // A zero value is not written at all, so the reader leaves that field as it was. A varint
@@ -119,7 +119,7 @@ public sealed partial class Protocols_c : TypeModel
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.FC_SixDoorsFetchRewardRes instance, ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.FC_SixDoorsFetchRewardRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_SixDoorsFetchRewardRes), instance.GetType());
+        if (instance.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.FC_SixDoorsFetchRewardRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_SixDoorsFetchRewardRes), instance.GetType());
         int num = default(int);
         num = instance.callback;
         if (num != 0)
@@ -189,7 +189,7 @@ public sealed partial class Protocols_c : TypeModel
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.CF_SixDoorsQueryRankReq instance, ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.CF_SixDoorsQueryRankReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_SixDoorsQueryRankReq), instance.GetType());
+        if (instance.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.CF_SixDoorsQueryRankReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_SixDoorsQueryRankReq), instance.GetType());
         int num = default(int);
         num = instance.callback;
         if (num != 0)
@@ -228,7 +228,7 @@ public sealed partial class Protocols_c : TypeModel
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.FC_SixDoorsQueryRankRes instance, ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.FC_SixDoorsQueryRankRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_SixDoorsQueryRankRes), instance.GetType());
+        if (instance.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.FC_SixDoorsQueryRankRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_SixDoorsQueryRankRes), instance.GetType());
         int num = default(int);
         num = instance.callback;
         if (num != 0)
@@ -341,7 +341,7 @@ public sealed partial class Protocols_c : TypeModel
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.CF_SixDoorsLeaveReq instance, ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.CF_SixDoorsLeaveReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_SixDoorsLeaveReq), instance.GetType());
+        if (instance.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.CF_SixDoorsLeaveReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_SixDoorsLeaveReq), instance.GetType());
         int num = default(int);
         num = instance.callback;
         if (num != 0)
@@ -379,7 +379,7 @@ public sealed partial class Protocols_c : TypeModel
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.FC_SixDoorsLeaveRes instance, ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.FC_SixDoorsLeaveRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_SixDoorsLeaveRes), instance.GetType());
+        if (instance.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.FC_SixDoorsLeaveRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_SixDoorsLeaveRes), instance.GetType());
         int num = default(int);
         num = instance.callback;
         if (num != 0)
@@ -428,7 +428,7 @@ public sealed partial class Protocols_c : TypeModel
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.FC_SixDoorsSyncRes instance, ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.FC_SixDoorsSyncRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_SixDoorsSyncRes), instance.GetType());
+        if (instance.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.FC_SixDoorsSyncRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_SixDoorsSyncRes), instance.GetType());
         global::com.weldanix.corgi.protocol.SixDoorsInfo var_sixDoorsInfo = instance.sixDoorsInfo;
         if (null != var_sixDoorsInfo)
         {
@@ -474,7 +474,7 @@ public sealed partial class Protocols_c : TypeModel
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.FC_SixDoorsTimesSyncRes instance, ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.FC_SixDoorsTimesSyncRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_SixDoorsTimesSyncRes), instance.GetType());
+        if (instance.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.FC_SixDoorsTimesSyncRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_SixDoorsTimesSyncRes), instance.GetType());
         global::com.weldanix.corgi.protocol.SixDoorsTimes var_sixDoorsTimes = instance.sixDoorsTimes;
         if (null != var_sixDoorsTimes)
         {
@@ -517,7 +517,7 @@ public sealed partial class Protocols_c : TypeModel
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.CF_GuildQueryGuildListReq instance, ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.CF_GuildQueryGuildListReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_GuildQueryGuildListReq), instance.GetType());
+        if (instance.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.CF_GuildQueryGuildListReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_GuildQueryGuildListReq), instance.GetType());
         int num = default(int);
         num = instance.callback;
         if (num != 0)

@@ -35,7 +35,7 @@ public sealed partial class Protocols_c : TypeModel
 		}
 		// Unknown fields kept from an earlier read are appended after the known ones. A message
 		// received with fields this build does not know keeps them when written out again.
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -62,7 +62,7 @@ public sealed partial class Protocols_c : TypeModel
 					}
 					// Unrecognised field numbers are stored on the object instead of being
 					// dropped, so a later Write can send them back.
-					reader.AppendExtensionData((IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					continue;
 				}
 				if (obj == null)
@@ -70,7 +70,7 @@ public sealed partial class Protocols_c : TypeModel
 					ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CF_GuildApplyReq(), reader);
 				}
 				int guildId = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.CF_GuildApplyReq)obj).guildId = guildId;
+                obj.guildId = guildId;
 				continue;
 			}
 			if (obj == null)
@@ -78,7 +78,7 @@ public sealed partial class Protocols_c : TypeModel
 				ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CF_GuildApplyReq(), reader);
 			}
 			int callback = reader.ReadInt32();
-			((com.weldanix.corgi.protocol.CF_GuildApplyReq)obj).callback = callback;
+            obj.callback = callback;
 		}
 		// An empty message still produces an instance with every field at its default, so this
 		// method never returns null.
@@ -86,7 +86,7 @@ public sealed partial class Protocols_c : TypeModel
 		{
 			ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CF_GuildApplyReq(), reader);
 		}
-		return (com.weldanix.corgi.protocol.CF_GuildApplyReq)obj;
+		return obj;
 	}
 
 	private static void Write(com.weldanix.corgi.protocol.FC_GuildApplyRes obj, ProtoWriter writer)
@@ -129,7 +129,7 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(punishEndTime, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static com.weldanix.corgi.protocol.FC_GuildApplyRes Read(com.weldanix.corgi.protocol.FC_GuildApplyRes obj, ProtoReader reader)
@@ -149,7 +149,7 @@ public sealed partial class Protocols_c : TypeModel
 							{
 								ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.FC_GuildApplyRes(), reader);
 							}
-							reader.AppendExtensionData((IExtensible)obj);
+							reader.AppendExtensionData(obj);
 							continue;
 						}
 						if (obj == null)
@@ -159,7 +159,7 @@ public sealed partial class Protocols_c : TypeModel
 						// Must stay ReadInt64 to match the WriteInt64 on the sending side for
 						// field 4.
 						long punishEndTime = reader.ReadInt64();
-						((com.weldanix.corgi.protocol.FC_GuildApplyRes)obj).punishEndTime = punishEndTime;
+                        obj.punishEndTime = punishEndTime;
 						continue;
 					}
 					if (obj == null)
@@ -169,14 +169,14 @@ public sealed partial class Protocols_c : TypeModel
 					// The existing child goes to Read so that a second field 3 in the same message
 					// merges into the instance already held instead of replacing it. Only a
 					// non-null result is stored back, so an earlier child is never cleared here.
-					com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = ((com.weldanix.corgi.protocol.FC_GuildApplyRes)obj).costAndRewardAndSync;
+					com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = obj.costAndRewardAndSync;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync2 = Read(costAndRewardAndSync, reader);
 					ProtoReader.EndSubItem(token, reader);
 					com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync3 = costAndRewardAndSync2;
 					if (costAndRewardAndSync3 != null)
 					{
-						((com.weldanix.corgi.protocol.FC_GuildApplyRes)obj).costAndRewardAndSync = costAndRewardAndSync3;
+                        obj.costAndRewardAndSync = costAndRewardAndSync3;
 					}
 					continue;
 				}
@@ -185,7 +185,7 @@ public sealed partial class Protocols_c : TypeModel
 					ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.FC_GuildApplyRes(), reader);
 				}
 				int result = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.FC_GuildApplyRes)obj).result = result;
+                obj.result = result;
 				continue;
 			}
 			if (obj == null)
@@ -193,13 +193,13 @@ public sealed partial class Protocols_c : TypeModel
 				ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.FC_GuildApplyRes(), reader);
 			}
 			int callback = reader.ReadInt32();
-			((com.weldanix.corgi.protocol.FC_GuildApplyRes)obj).callback = callback;
+            obj.callback = callback;
 		}
 		if (obj == null)
 		{
 			ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.FC_GuildApplyRes(), reader);
 		}
-		return (com.weldanix.corgi.protocol.FC_GuildApplyRes)obj;
+		return obj;
 	}
 
 	private static void Write(com.weldanix.corgi.protocol.CF_GuildQuitReq obj, ProtoWriter writer)
@@ -214,7 +214,7 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(callback, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static com.weldanix.corgi.protocol.CF_GuildQuitReq Read(com.weldanix.corgi.protocol.CF_GuildQuitReq obj, ProtoReader reader)
@@ -231,7 +231,7 @@ public sealed partial class Protocols_c : TypeModel
 					ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CF_GuildQuitReq(), reader);
 				}
 				int callback = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.CF_GuildQuitReq)obj).callback = callback;
+                obj.callback = callback;
 			}
 			else
 			{
@@ -239,14 +239,14 @@ public sealed partial class Protocols_c : TypeModel
 				{
 					ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CF_GuildQuitReq(), reader);
 				}
-				reader.AppendExtensionData((IExtensible)obj);
+				reader.AppendExtensionData(obj);
 			}
 		}
 		if (obj == null)
 		{
 			ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CF_GuildQuitReq(), reader);
 		}
-		return (com.weldanix.corgi.protocol.CF_GuildQuitReq)obj;
+		return obj;
 	}
 
 	private static void Write(com.weldanix.corgi.protocol.FC_GuildQuitRes obj, ProtoWriter writer)
@@ -273,7 +273,7 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(guildId, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static com.weldanix.corgi.protocol.FC_GuildQuitRes Read(com.weldanix.corgi.protocol.FC_GuildQuitRes obj, ProtoReader reader)
@@ -291,7 +291,7 @@ public sealed partial class Protocols_c : TypeModel
 						{
 							ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.FC_GuildQuitRes(), reader);
 						}
-						reader.AppendExtensionData((IExtensible)obj);
+						reader.AppendExtensionData(obj);
 						continue;
 					}
 					if (obj == null)
@@ -299,7 +299,7 @@ public sealed partial class Protocols_c : TypeModel
 						ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.FC_GuildQuitRes(), reader);
 					}
 					int guildId = reader.ReadInt32();
-					((com.weldanix.corgi.protocol.FC_GuildQuitRes)obj).guildId = guildId;
+                    obj.guildId = guildId;
 					continue;
 				}
 				if (obj == null)
@@ -307,7 +307,7 @@ public sealed partial class Protocols_c : TypeModel
 					ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.FC_GuildQuitRes(), reader);
 				}
 				int result = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.FC_GuildQuitRes)obj).result = result;
+                obj.result = result;
 				continue;
 			}
 			if (obj == null)
@@ -315,13 +315,13 @@ public sealed partial class Protocols_c : TypeModel
 				ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.FC_GuildQuitRes(), reader);
 			}
 			int callback = reader.ReadInt32();
-			((com.weldanix.corgi.protocol.FC_GuildQuitRes)obj).callback = callback;
+            obj.callback = callback;
 		}
 		if (obj == null)
 		{
 			ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.FC_GuildQuitRes(), reader);
 		}
-		return (com.weldanix.corgi.protocol.FC_GuildQuitRes)obj;
+		return obj;
 	}
 
 	private static void Write(com.weldanix.corgi.protocol.CF_GuildReviewApplyReq obj, ProtoWriter writer)
@@ -351,7 +351,7 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(decision, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static com.weldanix.corgi.protocol.CF_GuildReviewApplyReq Read(com.weldanix.corgi.protocol.CF_GuildReviewApplyReq obj, ProtoReader reader)
@@ -369,7 +369,7 @@ public sealed partial class Protocols_c : TypeModel
 						{
 							ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CF_GuildReviewApplyReq(), reader);
 						}
-						reader.AppendExtensionData((IExtensible)obj);
+						reader.AppendExtensionData(obj);
 						continue;
 					}
 					if (obj == null)
@@ -377,7 +377,7 @@ public sealed partial class Protocols_c : TypeModel
 						ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CF_GuildReviewApplyReq(), reader);
 					}
 					bool decision = reader.ReadBoolean();
-					((com.weldanix.corgi.protocol.CF_GuildReviewApplyReq)obj).decision = decision;
+                    obj.decision = decision;
 					continue;
 				}
 				if (obj == null)
@@ -385,7 +385,7 @@ public sealed partial class Protocols_c : TypeModel
 					ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CF_GuildReviewApplyReq(), reader);
 				}
 				int playerId = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.CF_GuildReviewApplyReq)obj).playerId = playerId;
+                obj.playerId = playerId;
 				continue;
 			}
 			if (obj == null)
@@ -393,13 +393,13 @@ public sealed partial class Protocols_c : TypeModel
 				ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CF_GuildReviewApplyReq(), reader);
 			}
 			int callback = reader.ReadInt32();
-			((com.weldanix.corgi.protocol.CF_GuildReviewApplyReq)obj).callback = callback;
+            obj.callback = callback;
 		}
 		if (obj == null)
 		{
 			ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CF_GuildReviewApplyReq(), reader);
 		}
-		return (com.weldanix.corgi.protocol.CF_GuildReviewApplyReq)obj;
+		return obj;
 	}
 
 	private static void Write(com.weldanix.corgi.protocol.FC_GuildReviewApplyRes obj, ProtoWriter writer)
@@ -420,7 +420,7 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(result, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static com.weldanix.corgi.protocol.FC_GuildReviewApplyRes Read(com.weldanix.corgi.protocol.FC_GuildReviewApplyRes obj, ProtoReader reader)
@@ -436,7 +436,7 @@ public sealed partial class Protocols_c : TypeModel
 					{
 						ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.FC_GuildReviewApplyRes(), reader);
 					}
-					reader.AppendExtensionData((IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					continue;
 				}
 				if (obj == null)
@@ -444,7 +444,7 @@ public sealed partial class Protocols_c : TypeModel
 					ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.FC_GuildReviewApplyRes(), reader);
 				}
 				int result = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.FC_GuildReviewApplyRes)obj).result = result;
+                obj.result = result;
 				continue;
 			}
 			if (obj == null)
@@ -452,13 +452,13 @@ public sealed partial class Protocols_c : TypeModel
 				ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.FC_GuildReviewApplyRes(), reader);
 			}
 			int callback = reader.ReadInt32();
-			((com.weldanix.corgi.protocol.FC_GuildReviewApplyRes)obj).callback = callback;
+            obj.callback = callback;
 		}
 		if (obj == null)
 		{
 			ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.FC_GuildReviewApplyRes(), reader);
 		}
-		return (com.weldanix.corgi.protocol.FC_GuildReviewApplyRes)obj;
+		return obj;
 	}
 
 	private static void Write(com.weldanix.corgi.protocol.CF_GuildInviteReq obj, ProtoWriter writer)
@@ -479,7 +479,7 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(playerId, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static com.weldanix.corgi.protocol.CF_GuildInviteReq Read(com.weldanix.corgi.protocol.CF_GuildInviteReq obj, ProtoReader reader)
@@ -495,7 +495,7 @@ public sealed partial class Protocols_c : TypeModel
 					{
 						ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CF_GuildInviteReq(), reader);
 					}
-					reader.AppendExtensionData((IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					continue;
 				}
 				if (obj == null)
@@ -503,7 +503,7 @@ public sealed partial class Protocols_c : TypeModel
 					ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CF_GuildInviteReq(), reader);
 				}
 				int playerId = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.CF_GuildInviteReq)obj).playerId = playerId;
+                obj.playerId = playerId;
 				continue;
 			}
 			if (obj == null)
@@ -511,13 +511,13 @@ public sealed partial class Protocols_c : TypeModel
 				ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CF_GuildInviteReq(), reader);
 			}
 			int callback = reader.ReadInt32();
-			((com.weldanix.corgi.protocol.CF_GuildInviteReq)obj).callback = callback;
+            obj.callback = callback;
 		}
 		if (obj == null)
 		{
 			ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CF_GuildInviteReq(), reader);
 		}
-		return (com.weldanix.corgi.protocol.CF_GuildInviteReq)obj;
+		return obj;
 	}
 
 	private static void Write(com.weldanix.corgi.protocol.FC_GuildInviteRes obj, ProtoWriter writer)
@@ -548,7 +548,7 @@ public sealed partial class Protocols_c : TypeModel
 			Write(guildMiniInfo, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static com.weldanix.corgi.protocol.FC_GuildInviteRes Read(com.weldanix.corgi.protocol.FC_GuildInviteRes obj, ProtoReader reader)
@@ -566,7 +566,7 @@ public sealed partial class Protocols_c : TypeModel
 						{
 							ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.FC_GuildInviteRes(), reader);
 						}
-						reader.AppendExtensionData((IExtensible)obj);
+						reader.AppendExtensionData(obj);
 						continue;
 					}
 					if (obj == null)
@@ -576,14 +576,14 @@ public sealed partial class Protocols_c : TypeModel
 					// As with the nested reward data, the current GuildMiniInfo is passed in and
 					// merged into. A repeated field 3 updates the same instance, and a null result
 					// leaves the field as it was.
-					com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo = ((com.weldanix.corgi.protocol.FC_GuildInviteRes)obj).guildMiniInfo;
+					com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo = obj.guildMiniInfo;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo2 = Read(guildMiniInfo, reader);
 					ProtoReader.EndSubItem(token, reader);
 					com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo3 = guildMiniInfo2;
 					if (guildMiniInfo3 != null)
 					{
-						((com.weldanix.corgi.protocol.FC_GuildInviteRes)obj).guildMiniInfo = guildMiniInfo3;
+                        obj.guildMiniInfo = guildMiniInfo3;
 					}
 					continue;
 				}
@@ -592,7 +592,7 @@ public sealed partial class Protocols_c : TypeModel
 					ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.FC_GuildInviteRes(), reader);
 				}
 				int result = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.FC_GuildInviteRes)obj).result = result;
+                obj.result = result;
 				continue;
 			}
 			if (obj == null)
@@ -600,13 +600,13 @@ public sealed partial class Protocols_c : TypeModel
 				ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.FC_GuildInviteRes(), reader);
 			}
 			int callback = reader.ReadInt32();
-			((com.weldanix.corgi.protocol.FC_GuildInviteRes)obj).callback = callback;
+            obj.callback = callback;
 		}
 		if (obj == null)
 		{
 			ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.FC_GuildInviteRes(), reader);
 		}
-		return (com.weldanix.corgi.protocol.FC_GuildInviteRes)obj;
+		return obj;
 	}
 
 	private static void Write(com.weldanix.corgi.protocol.CF_GuildReviewInviteReq obj, ProtoWriter writer)
@@ -635,7 +635,7 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(decision, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static com.weldanix.corgi.protocol.CF_GuildReviewInviteReq Read(com.weldanix.corgi.protocol.CF_GuildReviewInviteReq obj, ProtoReader reader)
@@ -653,7 +653,7 @@ public sealed partial class Protocols_c : TypeModel
 						{
 							ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CF_GuildReviewInviteReq(), reader);
 						}
-						reader.AppendExtensionData((IExtensible)obj);
+						reader.AppendExtensionData(obj);
 						continue;
 					}
 					if (obj == null)
@@ -661,7 +661,7 @@ public sealed partial class Protocols_c : TypeModel
 						ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CF_GuildReviewInviteReq(), reader);
 					}
 					bool decision = reader.ReadBoolean();
-					((com.weldanix.corgi.protocol.CF_GuildReviewInviteReq)obj).decision = decision;
+                    obj.decision = decision;
 					continue;
 				}
 				if (obj == null)
@@ -671,7 +671,7 @@ public sealed partial class Protocols_c : TypeModel
 				// Field 2 here falls to the end of the loop body instead of using continue; the
 				// effect is the same.
 				long emailId = reader.ReadInt64();
-				((com.weldanix.corgi.protocol.CF_GuildReviewInviteReq)obj).emailId = emailId;
+                obj.emailId = emailId;
 			}
 			else
 			{
@@ -680,14 +680,14 @@ public sealed partial class Protocols_c : TypeModel
 					ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CF_GuildReviewInviteReq(), reader);
 				}
 				int callback = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.CF_GuildReviewInviteReq)obj).callback = callback;
+                obj.callback = callback;
 			}
 		}
 		if (obj == null)
 		{
 			ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CF_GuildReviewInviteReq(), reader);
 		}
-		return (com.weldanix.corgi.protocol.CF_GuildReviewInviteReq)obj;
+		return obj;
 	}
 
 	private static void Write(com.weldanix.corgi.protocol.FC_GuildReviewInviteRes obj, ProtoWriter writer)
@@ -738,6 +738,6 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(punishEndTime, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 }

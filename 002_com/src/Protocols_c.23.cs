@@ -22,21 +22,21 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     {
                         // NoteObject records the new instance with the reader as soon as it
                         // exists, before any of its fields are read.
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildBuildingLevelUpRes(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildBuildingLevelUpRes(), source);
                         Int32 diskVal = source.ReadInt32();
-                        value.callback = (Int32)(diskVal);
+                        value.callback = diskVal;
                     }
                     break;
                 case 2:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildBuildingLevelUpRes(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildBuildingLevelUpRes(), source);
                         Int32 diskVal = source.ReadInt32();
-                        value.result = (Int32)(diskVal);
+                        value.result = diskVal;
                     }
                     break;
                 case 3:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildBuildingLevelUpRes(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildBuildingLevelUpRes(), source);
                         // The current nested object is passed in so incoming fields are merged
                         // into it. A field missing from the nested message keeps its old value.
                         com.weldanix.corgi.protocol.GuildBuildingInfo tmp = value.guildBuildingInfo;
@@ -49,14 +49,14 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.EndSubItem(token1, source);
                         com.weldanix.corgi.protocol.GuildBuildingInfo diskVal = tmp2;
                         // A null result leaves the existing reference as it was.
-                        if ((object)diskVal != null) value.guildBuildingInfo = (com.weldanix.corgi.protocol.GuildBuildingInfo)diskVal;
+                        if (diskVal != null) value.guildBuildingInfo = diskVal;
                     }
                     break;
                 case 4:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildBuildingLevelUpRes(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildBuildingLevelUpRes(), source);
                         Int32 diskVal = source.ReadInt32();
-                        value.guildMoney = (Int32)(diskVal);
+                        value.guildMoney = diskVal;
                     }
                     break;
                 // Unknown field numbers are stored on the object instead of being dropped. A later
@@ -64,14 +64,14 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 // survive a round trip.
                 default:
                     {
-                        if ((object)value == null)
+                        if (value == null)
                             ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildBuildingLevelUpRes(), source);
                         source.AppendExtensionData(value);
                     }
                     break;
             }
         // A message with no fields still yields a new instance, so this method never returns null.
-        if ((object)value == null)
+        if (value == null)
             ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildBuildingLevelUpRes(), source);
         return value;
     }
@@ -84,7 +84,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         // Only the exact type is handled. A subclass instance throws here because this writer has
         // no field numbers for its extra members.
         if ((object)value.GetType() != typeof(com.weldanix.corgi.protocol.CF_GuildSetAnnouncementReq)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_GuildSetAnnouncementReq), value.GetType());
-        Int32 diskVal = (Int32)value.callback;
+        Int32 diskVal = value.callback;
         // Zero is not written. The reader leaves an absent field as the new instance holds it, so
         // zero and "not sent" look the same on the other side.
         if (diskVal != default(Int32))
@@ -94,7 +94,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             // takes ten.
             ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
         }
-        string diskVal2 = (string)value.insideAnnouncement;
+        string diskVal2 = value.insideAnnouncement;
         // Null and empty strings are both skipped, so the reader cannot tell them apart. Neither
         // one overwrites what the receiving object already holds.
         if (diskVal2 != null && diskVal2 != "")
@@ -104,7 +104,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, source);
             ProtoBuf.ProtoWriter.WriteString(diskVal2, source);
         }
-        string diskVal3 = (string)value.outsideAnnouncement;
+        string diskVal3 = value.outsideAnnouncement;
         if (diskVal3 != null && diskVal3 != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, source);
@@ -122,35 +122,35 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.CF_GuildSetAnnouncementReq(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.CF_GuildSetAnnouncementReq(), source);
                         Int32 diskVal = source.ReadInt32();
-                        value.callback = (Int32)(diskVal);
+                        value.callback = diskVal;
                     }
                     break;
                 case 2:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.CF_GuildSetAnnouncementReq(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.CF_GuildSetAnnouncementReq(), source);
                         string diskVal = source.ReadString();
                         // A null from ReadString keeps the current value instead of clearing it.
-                        if (diskVal != null) value.insideAnnouncement = (String)(diskVal);
+                        if (diskVal != null) value.insideAnnouncement = diskVal;
                     }
                     break;
                 case 3:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.CF_GuildSetAnnouncementReq(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.CF_GuildSetAnnouncementReq(), source);
                         string diskVal = source.ReadString();
-                        if (diskVal != null) value.outsideAnnouncement = (String)(diskVal);
+                        if (diskVal != null) value.outsideAnnouncement = diskVal;
                     }
                     break;
                 default:
                     {
-                        if ((object)value == null)
+                        if (value == null)
                             ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.CF_GuildSetAnnouncementReq(), source);
                         source.AppendExtensionData(value);
                     }
                     break;
             }
-        if ((object)value == null)
+        if (value == null)
             ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.CF_GuildSetAnnouncementReq(), source);
         return value;
     }
@@ -162,25 +162,25 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     private static void Write(com.weldanix.corgi.protocol.FC_GuildSetAnnouncementRes value, ProtoBuf.ProtoWriter source)
     {
         if ((object)value.GetType() != typeof(com.weldanix.corgi.protocol.FC_GuildSetAnnouncementRes)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildSetAnnouncementRes), value.GetType());
-        Int32 diskVal = (Int32)value.callback;
+        Int32 diskVal = value.callback;
         if (diskVal != default(Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
         }
-        Int32 diskVal2 = (Int32)value.result;
+        Int32 diskVal2 = value.result;
         if (diskVal2 != default(Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(diskVal2, source);
         }
-        string diskVal3 = (string)value.insideAnnouncement;
+        string diskVal3 = value.insideAnnouncement;
         if (diskVal3 != null && diskVal3 != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, source);
             ProtoBuf.ProtoWriter.WriteString(diskVal3, source);
         }
-        string diskVal4 = (string)value.outsideAnnouncement;
+        string diskVal4 = value.outsideAnnouncement;
         if (diskVal4 != null && diskVal4 != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, source);
@@ -196,41 +196,41 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildSetAnnouncementRes(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildSetAnnouncementRes(), source);
                         Int32 diskVal = source.ReadInt32();
-                        value.callback = (Int32)(diskVal);
+                        value.callback = diskVal;
                     }
                     break;
                 case 2:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildSetAnnouncementRes(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildSetAnnouncementRes(), source);
                         Int32 diskVal = source.ReadInt32();
-                        value.result = (Int32)(diskVal);
+                        value.result = diskVal;
                     }
                     break;
                 case 3:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildSetAnnouncementRes(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildSetAnnouncementRes(), source);
                         string diskVal = source.ReadString();
-                        if (diskVal != null) value.insideAnnouncement = (String)(diskVal);
+                        if (diskVal != null) value.insideAnnouncement = diskVal;
                     }
                     break;
                 case 4:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildSetAnnouncementRes(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildSetAnnouncementRes(), source);
                         string diskVal = source.ReadString();
-                        if (diskVal != null) value.outsideAnnouncement = (String)(diskVal);
+                        if (diskVal != null) value.outsideAnnouncement = diskVal;
                     }
                     break;
                 default:
                     {
-                        if ((object)value == null)
+                        if (value == null)
                             ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildSetAnnouncementRes(), source);
                         source.AppendExtensionData(value);
                     }
                     break;
             }
-        if ((object)value == null)
+        if (value == null)
             ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildSetAnnouncementRes(), source);
         return value;
     }
@@ -241,7 +241,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     private static void Write(com.weldanix.corgi.protocol.CF_GuildSetLastViewInsideAnnouncementTimeReq value, ProtoBuf.ProtoWriter source)
     {
         if ((object)value.GetType() != typeof(com.weldanix.corgi.protocol.CF_GuildSetLastViewInsideAnnouncementTimeReq)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_GuildSetLastViewInsideAnnouncementTimeReq), value.GetType());
-        Int32 diskVal = (Int32)value.callback;
+        Int32 diskVal = value.callback;
         if (diskVal != default(Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
@@ -257,33 +257,33 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.CF_GuildSetLastViewInsideAnnouncementTimeReq(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.CF_GuildSetLastViewInsideAnnouncementTimeReq(), source);
                         Int32 diskVal = source.ReadInt32();
-                        value.callback = (Int32)(diskVal);
+                        value.callback = diskVal;
                     }
                     break;
                 default:
                     {
-                        if ((object)value == null)
+                        if (value == null)
                             ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.CF_GuildSetLastViewInsideAnnouncementTimeReq(), source);
                         source.AppendExtensionData(value);
                     }
                     break;
             }
-        if ((object)value == null)
+        if (value == null)
             ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.CF_GuildSetLastViewInsideAnnouncementTimeReq(), source);
         return value;
     }
     private static void Write(com.weldanix.corgi.protocol.FC_GuildSetLastViewInsideAnnouncementTimeRes value, ProtoBuf.ProtoWriter source)
     {
         if ((object)value.GetType() != typeof(com.weldanix.corgi.protocol.FC_GuildSetLastViewInsideAnnouncementTimeRes)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildSetLastViewInsideAnnouncementTimeRes), value.GetType());
-        Int32 diskVal = (Int32)value.callback;
+        Int32 diskVal = value.callback;
         if (diskVal != default(Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
         }
-        Int32 diskVal2 = (Int32)value.result;
+        Int32 diskVal2 = value.result;
         if (diskVal2 != default(Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
@@ -291,7 +291,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         }
         // This is a 64-bit varint. Zero is skipped like the Int32 fields, so a time of 0 cannot be
         // told apart from an unset one.
-        Int64 diskVal3 = (Int64)value.lastViewInsideAnnouncementTime;
+        Int64 diskVal3 = value.lastViewInsideAnnouncementTime;
         if (diskVal3 != default(Int64))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, source);
@@ -307,43 +307,43 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildSetLastViewInsideAnnouncementTimeRes(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildSetLastViewInsideAnnouncementTimeRes(), source);
                         Int32 diskVal = source.ReadInt32();
-                        value.callback = (Int32)(diskVal);
+                        value.callback = diskVal;
                     }
                     break;
                 case 2:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildSetLastViewInsideAnnouncementTimeRes(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildSetLastViewInsideAnnouncementTimeRes(), source);
                         Int32 diskVal = source.ReadInt32();
-                        value.result = (Int32)(diskVal);
+                        value.result = diskVal;
                     }
                     break;
                 case 3:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildSetLastViewInsideAnnouncementTimeRes(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildSetLastViewInsideAnnouncementTimeRes(), source);
                         // ReadInt64 matches the WriteInt64 on the sending side. Reading it as
                         // Int32 would fail for times beyond the 32-bit range.
                         Int64 diskVal = source.ReadInt64();
-                        value.lastViewInsideAnnouncementTime = (Int64)(diskVal);
+                        value.lastViewInsideAnnouncementTime = diskVal;
                     }
                     break;
                 default:
                     {
-                        if ((object)value == null)
+                        if (value == null)
                             ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildSetLastViewInsideAnnouncementTimeRes(), source);
                         source.AppendExtensionData(value);
                     }
                     break;
             }
-        if ((object)value == null)
+        if (value == null)
             ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildSetLastViewInsideAnnouncementTimeRes(), source);
         return value;
     }
     private static void Write(com.weldanix.corgi.protocol.CF_GuildQueryApplyListReq value, ProtoBuf.ProtoWriter source)
     {
         if ((object)value.GetType() != typeof(com.weldanix.corgi.protocol.CF_GuildQueryApplyListReq)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_GuildQueryApplyListReq), value.GetType());
-        Int32 diskVal = (Int32)value.callback;
+        Int32 diskVal = value.callback;
         if (diskVal != default(Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
@@ -359,20 +359,20 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.CF_GuildQueryApplyListReq(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.CF_GuildQueryApplyListReq(), source);
                         Int32 diskVal = source.ReadInt32();
-                        value.callback = (Int32)(diskVal);
+                        value.callback = diskVal;
                     }
                     break;
                 default:
                     {
-                        if ((object)value == null)
+                        if (value == null)
                             ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.CF_GuildQueryApplyListReq(), source);
                         source.AppendExtensionData(value);
                     }
                     break;
             }
-        if ((object)value == null)
+        if (value == null)
             ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.CF_GuildQueryApplyListReq(), source);
         return value;
     }
@@ -383,13 +383,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     private static void Write(com.weldanix.corgi.protocol.FC_GuildQueryApplyListRes value, ProtoBuf.ProtoWriter source)
     {
         if ((object)value.GetType() != typeof(com.weldanix.corgi.protocol.FC_GuildQueryApplyListRes)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildQueryApplyListRes), value.GetType());
-        Int32 diskVal = (Int32)value.callback;
+        Int32 diskVal = value.callback;
         if (diskVal != default(Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
         }
-        Int32 diskVal2 = (Int32)value.result;
+        Int32 diskVal2 = value.result;
         if (diskVal2 != default(Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
@@ -425,21 +425,21 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildQueryApplyListRes(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildQueryApplyListRes(), source);
                         Int32 diskVal = source.ReadInt32();
-                        value.callback = (Int32)(diskVal);
+                        value.callback = diskVal;
                     }
                     break;
                 case 2:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildQueryApplyListRes(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildQueryApplyListRes(), source);
                         Int32 diskVal = source.ReadInt32();
-                        value.result = (Int32)(diskVal);
+                        value.result = diskVal;
                     }
                     break;
                 case 3:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildQueryApplyListRes(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildQueryApplyListRes(), source);
                         List<com.weldanix.corgi.protocol.GuildApply> diskVal = value.guildApplys == null ? new List<com.weldanix.corgi.protocol.GuildApply>() : (value.guildApplys);
                         // num takes the current field number so the inner loop keeps reading
                         // entries while the next header repeats it.
@@ -461,13 +461,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     {
-                        if ((object)value == null)
+                        if (value == null)
                             ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildQueryApplyListRes(), source);
                         source.AppendExtensionData(value);
                     }
                     break;
             }
-        if ((object)value == null)
+        if (value == null)
             ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildQueryApplyListRes(), source);
         return value;
     }
@@ -478,13 +478,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     private static void Write(com.weldanix.corgi.protocol.CF_GuildQueryPlayerListReq value, ProtoBuf.ProtoWriter source)
     {
         if ((object)value.GetType() != typeof(com.weldanix.corgi.protocol.CF_GuildQueryPlayerListReq)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_GuildQueryPlayerListReq), value.GetType());
-        Int32 diskVal = (Int32)value.callback;
+        Int32 diskVal = value.callback;
         if (diskVal != default(Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
         }
-        Int32 diskVal2 = (Int32)value.defendPositionId;
+        Int32 diskVal2 = value.defendPositionId;
         if (diskVal2 != default(Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
@@ -500,27 +500,27 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.CF_GuildQueryPlayerListReq(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.CF_GuildQueryPlayerListReq(), source);
                         Int32 diskVal = source.ReadInt32();
-                        value.callback = (Int32)(diskVal);
+                        value.callback = diskVal;
                     }
                     break;
                 case 2:
                     {
-                        if ((object)value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.CF_GuildQueryPlayerListReq(), source);
+                        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.CF_GuildQueryPlayerListReq(), source);
                         Int32 diskVal = source.ReadInt32();
-                        value.defendPositionId = (Int32)(diskVal);
+                        value.defendPositionId = diskVal;
                     }
                     break;
                 default:
                     {
-                        if ((object)value == null)
+                        if (value == null)
                             ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.CF_GuildQueryPlayerListReq(), source);
                         source.AppendExtensionData(value);
                     }
                     break;
             }
-        if ((object)value == null)
+        if (value == null)
             ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.CF_GuildQueryPlayerListReq(), source);
         return value;
     }
@@ -531,13 +531,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     private static void Write(com.weldanix.corgi.protocol.FC_GuildQueryPlayerListRes value, ProtoBuf.ProtoWriter source)
     {
         if ((object)value.GetType() != typeof(com.weldanix.corgi.protocol.FC_GuildQueryPlayerListRes)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildQueryPlayerListRes), value.GetType());
-        Int32 diskVal = (Int32)value.callback;
+        Int32 diskVal = value.callback;
         if (diskVal != default(Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
         }
-        Int32 diskVal2 = (Int32)value.result;
+        Int32 diskVal2 = value.result;
         if (diskVal2 != default(Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);

@@ -15,7 +15,7 @@ public sealed partial class Protocols_c : TypeModel
 		// loss visible.
 		if ((object)val.GetType() != typeof(com.weldanix.corgi.protocol.CF_GuildRaiseKickMasterReq))
 		{
-			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_GuildRaiseKickMasterReq), ((object)val).GetType());
+			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_GuildRaiseKickMasterReq), val.GetType());
 		}
 		int callback = val.callback;
 		// Zero is the default, so it is not written. A reader then leaves the field at 0, which
@@ -54,7 +54,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.CF_GuildRaiseKickMasterReq cF_GuildRaiseKickMasterReq = new com.weldanix.corgi.protocol.CF_GuildRaiseKickMasterReq();
-					ProtoReader.NoteObject((object)cF_GuildRaiseKickMasterReq, reader);
+					ProtoReader.NoteObject(cF_GuildRaiseKickMasterReq, reader);
 					val = cF_GuildRaiseKickMasterReq;
 				}
 				int callback = reader.ReadInt32();
@@ -65,7 +65,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.CF_GuildRaiseKickMasterReq cF_GuildRaiseKickMasterReq = new com.weldanix.corgi.protocol.CF_GuildRaiseKickMasterReq();
-					ProtoReader.NoteObject((object)cF_GuildRaiseKickMasterReq, reader);
+					ProtoReader.NoteObject(cF_GuildRaiseKickMasterReq, reader);
 					val = cF_GuildRaiseKickMasterReq;
 				}
 				// Any field number not handled above is copied, with its value, into the message's
@@ -79,7 +79,7 @@ public sealed partial class Protocols_c : TypeModel
 		if (val == null)
 		{
 			com.weldanix.corgi.protocol.CF_GuildRaiseKickMasterReq cF_GuildRaiseKickMasterReq = new com.weldanix.corgi.protocol.CF_GuildRaiseKickMasterReq();
-			ProtoReader.NoteObject((object)cF_GuildRaiseKickMasterReq, reader);
+			ProtoReader.NoteObject(cF_GuildRaiseKickMasterReq, reader);
 			val = cF_GuildRaiseKickMasterReq;
 		}
 		return val;
@@ -93,7 +93,7 @@ public sealed partial class Protocols_c : TypeModel
 	{
 		if ((object)val.GetType() != typeof(com.weldanix.corgi.protocol.FC_GuildRaiseKickMasterRes))
 		{
-			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildRaiseKickMasterRes), ((object)val).GetType());
+			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildRaiseKickMasterRes), val.GetType());
 		}
 		int callback = val.callback;
 		if (callback != 0)
@@ -116,7 +116,7 @@ public sealed partial class Protocols_c : TypeModel
 			// The token from StartSubItem must be passed to the matching EndSubItem. The writer
 			// uses it to fill in the length prefix of the nested message, and mismatched or
 			// skipped pairs corrupt every following field.
-			SubItemToken token = ProtoWriter.StartSubItem((object)guildKickMasterInfo, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(guildKickMasterInfo, writer);
 			Write(guildKickMasterInfo, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
@@ -138,7 +138,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.FC_GuildRaiseKickMasterRes cF_GuildRaiseKickMasterRes = new com.weldanix.corgi.protocol.FC_GuildRaiseKickMasterRes();
-					ProtoReader.NoteObject((object)cF_GuildRaiseKickMasterRes, reader);
+					ProtoReader.NoteObject(cF_GuildRaiseKickMasterRes, reader);
 					val = cF_GuildRaiseKickMasterRes;
 				}
 				int callback = reader.ReadInt32();
@@ -153,7 +153,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.FC_GuildRaiseKickMasterRes cF_GuildRaiseKickMasterRes = new com.weldanix.corgi.protocol.FC_GuildRaiseKickMasterRes();
-					ProtoReader.NoteObject((object)cF_GuildRaiseKickMasterRes, reader);
+					ProtoReader.NoteObject(cF_GuildRaiseKickMasterRes, reader);
 					val = cF_GuildRaiseKickMasterRes;
 				}
 				int result = reader.ReadInt32();
@@ -165,7 +165,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.FC_GuildRaiseKickMasterRes cF_GuildRaiseKickMasterRes = new com.weldanix.corgi.protocol.FC_GuildRaiseKickMasterRes();
-					ProtoReader.NoteObject((object)cF_GuildRaiseKickMasterRes, reader);
+					ProtoReader.NoteObject(cF_GuildRaiseKickMasterRes, reader);
 					val = cF_GuildRaiseKickMasterRes;
 				}
 				// The current sub-message is passed in so that a repeated field 3 merges into it
@@ -190,7 +190,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.FC_GuildRaiseKickMasterRes cF_GuildRaiseKickMasterRes = new com.weldanix.corgi.protocol.FC_GuildRaiseKickMasterRes();
-					ProtoReader.NoteObject((object)cF_GuildRaiseKickMasterRes, reader);
+					ProtoReader.NoteObject(cF_GuildRaiseKickMasterRes, reader);
 					val = cF_GuildRaiseKickMasterRes;
 				}
 				reader.AppendExtensionData((IExtensible)(object)val);
@@ -199,7 +199,7 @@ public sealed partial class Protocols_c : TypeModel
 		if (val == null)
 		{
 			com.weldanix.corgi.protocol.FC_GuildRaiseKickMasterRes cF_GuildRaiseKickMasterRes = new com.weldanix.corgi.protocol.FC_GuildRaiseKickMasterRes();
-			ProtoReader.NoteObject((object)cF_GuildRaiseKickMasterRes, reader);
+			ProtoReader.NoteObject(cF_GuildRaiseKickMasterRes, reader);
 			val = cF_GuildRaiseKickMasterRes;
 		}
 		return val;
@@ -213,7 +213,7 @@ public sealed partial class Protocols_c : TypeModel
 	{
 		if ((object)val.GetType() != typeof(com.weldanix.corgi.protocol.CF_GuildChooseKickMasterReq))
 		{
-			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_GuildChooseKickMasterReq), ((object)val).GetType());
+			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_GuildChooseKickMasterReq), val.GetType());
 		}
 		int callback = val.callback;
 		if (callback != 0)
@@ -243,7 +243,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.CF_GuildChooseKickMasterReq cF_GuildChooseKickMasterReq = new com.weldanix.corgi.protocol.CF_GuildChooseKickMasterReq();
-					ProtoReader.NoteObject((object)cF_GuildChooseKickMasterReq, reader);
+					ProtoReader.NoteObject(cF_GuildChooseKickMasterReq, reader);
 					val = cF_GuildChooseKickMasterReq;
 				}
 				int callback = reader.ReadInt32();
@@ -255,7 +255,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.CF_GuildChooseKickMasterReq cF_GuildChooseKickMasterReq = new com.weldanix.corgi.protocol.CF_GuildChooseKickMasterReq();
-					ProtoReader.NoteObject((object)cF_GuildChooseKickMasterReq, reader);
+					ProtoReader.NoteObject(cF_GuildChooseKickMasterReq, reader);
 					val = cF_GuildChooseKickMasterReq;
 				}
 				// Any non-zero varint reads back as true.
@@ -267,7 +267,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.CF_GuildChooseKickMasterReq cF_GuildChooseKickMasterReq = new com.weldanix.corgi.protocol.CF_GuildChooseKickMasterReq();
-					ProtoReader.NoteObject((object)cF_GuildChooseKickMasterReq, reader);
+					ProtoReader.NoteObject(cF_GuildChooseKickMasterReq, reader);
 					val = cF_GuildChooseKickMasterReq;
 				}
 				reader.AppendExtensionData((IExtensible)(object)val);
@@ -276,7 +276,7 @@ public sealed partial class Protocols_c : TypeModel
 		if (val == null)
 		{
 			com.weldanix.corgi.protocol.CF_GuildChooseKickMasterReq cF_GuildChooseKickMasterReq = new com.weldanix.corgi.protocol.CF_GuildChooseKickMasterReq();
-			ProtoReader.NoteObject((object)cF_GuildChooseKickMasterReq, reader);
+			ProtoReader.NoteObject(cF_GuildChooseKickMasterReq, reader);
 			val = cF_GuildChooseKickMasterReq;
 		}
 		return val;
@@ -289,7 +289,7 @@ public sealed partial class Protocols_c : TypeModel
 	{
 		if ((object)val.GetType() != typeof(com.weldanix.corgi.protocol.FC_GuildChooseKickMasterRes))
 		{
-			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildChooseKickMasterRes), ((object)val).GetType());
+			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildChooseKickMasterRes), val.GetType());
 		}
 		int callback = val.callback;
 		if (callback != 0)
@@ -317,7 +317,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.FC_GuildChooseKickMasterRes cF_GuildChooseKickMasterRes = new com.weldanix.corgi.protocol.FC_GuildChooseKickMasterRes();
-					ProtoReader.NoteObject((object)cF_GuildChooseKickMasterRes, reader);
+					ProtoReader.NoteObject(cF_GuildChooseKickMasterRes, reader);
 					val = cF_GuildChooseKickMasterRes;
 				}
 				int callback = reader.ReadInt32();
@@ -329,7 +329,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.FC_GuildChooseKickMasterRes cF_GuildChooseKickMasterRes = new com.weldanix.corgi.protocol.FC_GuildChooseKickMasterRes();
-					ProtoReader.NoteObject((object)cF_GuildChooseKickMasterRes, reader);
+					ProtoReader.NoteObject(cF_GuildChooseKickMasterRes, reader);
 					val = cF_GuildChooseKickMasterRes;
 				}
 				int result = reader.ReadInt32();
@@ -340,7 +340,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.FC_GuildChooseKickMasterRes cF_GuildChooseKickMasterRes = new com.weldanix.corgi.protocol.FC_GuildChooseKickMasterRes();
-					ProtoReader.NoteObject((object)cF_GuildChooseKickMasterRes, reader);
+					ProtoReader.NoteObject(cF_GuildChooseKickMasterRes, reader);
 					val = cF_GuildChooseKickMasterRes;
 				}
 				reader.AppendExtensionData((IExtensible)(object)val);
@@ -349,7 +349,7 @@ public sealed partial class Protocols_c : TypeModel
 		if (val == null)
 		{
 			com.weldanix.corgi.protocol.FC_GuildChooseKickMasterRes cF_GuildChooseKickMasterRes = new com.weldanix.corgi.protocol.FC_GuildChooseKickMasterRes();
-			ProtoReader.NoteObject((object)cF_GuildChooseKickMasterRes, reader);
+			ProtoReader.NoteObject(cF_GuildChooseKickMasterRes, reader);
 			val = cF_GuildChooseKickMasterRes;
 		}
 		return val;
@@ -363,13 +363,13 @@ public sealed partial class Protocols_c : TypeModel
 	{
 		if ((object)val.GetType() != typeof(com.weldanix.corgi.protocol.FC_GuildNewsNotify))
 		{
-			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildNewsNotify), ((object)val).GetType());
+			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildNewsNotify), val.GetType());
 		}
 		com.weldanix.corgi.protocol.GuildNews news = val.news;
 		if (news != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			SubItemToken token = ProtoWriter.StartSubItem((object)news, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(news, writer);
 			Write(news, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
@@ -390,7 +390,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.FC_GuildNewsNotify cF_GuildNewsNotify = new com.weldanix.corgi.protocol.FC_GuildNewsNotify();
-					ProtoReader.NoteObject((object)cF_GuildNewsNotify, reader);
+					ProtoReader.NoteObject(cF_GuildNewsNotify, reader);
 					val = cF_GuildNewsNotify;
 				}
 				com.weldanix.corgi.protocol.GuildNews existing = val.news;
@@ -408,7 +408,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.FC_GuildNewsNotify cF_GuildNewsNotify = new com.weldanix.corgi.protocol.FC_GuildNewsNotify();
-					ProtoReader.NoteObject((object)cF_GuildNewsNotify, reader);
+					ProtoReader.NoteObject(cF_GuildNewsNotify, reader);
 					val = cF_GuildNewsNotify;
 				}
 				reader.AppendExtensionData((IExtensible)(object)val);
@@ -417,7 +417,7 @@ public sealed partial class Protocols_c : TypeModel
 		if (val == null)
 		{
 			com.weldanix.corgi.protocol.FC_GuildNewsNotify cF_GuildNewsNotify = new com.weldanix.corgi.protocol.FC_GuildNewsNotify();
-			ProtoReader.NoteObject((object)cF_GuildNewsNotify, reader);
+			ProtoReader.NoteObject(cF_GuildNewsNotify, reader);
 			val = cF_GuildNewsNotify;
 		}
 		return val;
@@ -431,7 +431,7 @@ public sealed partial class Protocols_c : TypeModel
 	{
 		if ((object)val.GetType() != typeof(com.weldanix.corgi.protocol.FC_GuildPlayerInfoNotify))
 		{
-			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildPlayerInfoNotify), ((object)val).GetType());
+			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildPlayerInfoNotify), val.GetType());
 		}
 		int result = val.result;
 		if (result != 0)
@@ -455,7 +455,7 @@ public sealed partial class Protocols_c : TypeModel
 		if (guildLeaderRecord != null)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-			SubItemToken token = ProtoWriter.StartSubItem((object)guildLeaderRecord, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(guildLeaderRecord, writer);
 			Write(guildLeaderRecord, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
@@ -479,7 +479,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.FC_GuildPlayerInfoNotify cF_GuildPlayerInfoNotify = new com.weldanix.corgi.protocol.FC_GuildPlayerInfoNotify();
-					ProtoReader.NoteObject((object)cF_GuildPlayerInfoNotify, reader);
+					ProtoReader.NoteObject(cF_GuildPlayerInfoNotify, reader);
 					val = cF_GuildPlayerInfoNotify;
 				}
 				int result = reader.ReadInt32();
@@ -491,7 +491,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.FC_GuildPlayerInfoNotify cF_GuildPlayerInfoNotify = new com.weldanix.corgi.protocol.FC_GuildPlayerInfoNotify();
-					ProtoReader.NoteObject((object)cF_GuildPlayerInfoNotify, reader);
+					ProtoReader.NoteObject(cF_GuildPlayerInfoNotify, reader);
 					val = cF_GuildPlayerInfoNotify;
 				}
 				int guidId = reader.ReadInt32();
@@ -503,7 +503,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.FC_GuildPlayerInfoNotify cF_GuildPlayerInfoNotify = new com.weldanix.corgi.protocol.FC_GuildPlayerInfoNotify();
-					ProtoReader.NoteObject((object)cF_GuildPlayerInfoNotify, reader);
+					ProtoReader.NoteObject(cF_GuildPlayerInfoNotify, reader);
 					val = cF_GuildPlayerInfoNotify;
 				}
 				int roleId = reader.ReadInt32();
@@ -517,7 +517,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.FC_GuildPlayerInfoNotify cF_GuildPlayerInfoNotify = new com.weldanix.corgi.protocol.FC_GuildPlayerInfoNotify();
-					ProtoReader.NoteObject((object)cF_GuildPlayerInfoNotify, reader);
+					ProtoReader.NoteObject(cF_GuildPlayerInfoNotify, reader);
 					val = cF_GuildPlayerInfoNotify;
 				}
 				com.weldanix.corgi.protocol.PlayerRecord existing = val.guildLeaderRecord;
@@ -536,7 +536,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.FC_GuildPlayerInfoNotify cF_GuildPlayerInfoNotify = new com.weldanix.corgi.protocol.FC_GuildPlayerInfoNotify();
-					ProtoReader.NoteObject((object)cF_GuildPlayerInfoNotify, reader);
+					ProtoReader.NoteObject(cF_GuildPlayerInfoNotify, reader);
 					val = cF_GuildPlayerInfoNotify;
 				}
 				int id = reader.ReadInt32();
@@ -547,7 +547,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.FC_GuildPlayerInfoNotify cF_GuildPlayerInfoNotify = new com.weldanix.corgi.protocol.FC_GuildPlayerInfoNotify();
-					ProtoReader.NoteObject((object)cF_GuildPlayerInfoNotify, reader);
+					ProtoReader.NoteObject(cF_GuildPlayerInfoNotify, reader);
 					val = cF_GuildPlayerInfoNotify;
 				}
 				reader.AppendExtensionData((IExtensible)(object)val);
@@ -556,7 +556,7 @@ public sealed partial class Protocols_c : TypeModel
 		if (val == null)
 		{
 			com.weldanix.corgi.protocol.FC_GuildPlayerInfoNotify cF_GuildPlayerInfoNotify = new com.weldanix.corgi.protocol.FC_GuildPlayerInfoNotify();
-			ProtoReader.NoteObject((object)cF_GuildPlayerInfoNotify, reader);
+			ProtoReader.NoteObject(cF_GuildPlayerInfoNotify, reader);
 			val = cF_GuildPlayerInfoNotify;
 		}
 		return val;
@@ -569,7 +569,7 @@ public sealed partial class Protocols_c : TypeModel
 	{
 		if ((object)val.GetType() != typeof(com.weldanix.corgi.protocol.FC_GuildFlexibleInfoNotify))
 		{
-			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildFlexibleInfoNotify), ((object)val).GetType());
+			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildFlexibleInfoNotify), val.GetType());
 		}
 		int guildMemberCount = val.guildMemberCount;
 		if (guildMemberCount != 0)
@@ -627,7 +627,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.FC_GuildFlexibleInfoNotify cF_GuildFlexibleInfoNotify = new com.weldanix.corgi.protocol.FC_GuildFlexibleInfoNotify();
-					ProtoReader.NoteObject((object)cF_GuildFlexibleInfoNotify, reader);
+					ProtoReader.NoteObject(cF_GuildFlexibleInfoNotify, reader);
 					val = cF_GuildFlexibleInfoNotify;
 				}
 				int guildMemberCount = reader.ReadInt32();
@@ -639,7 +639,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.FC_GuildFlexibleInfoNotify cF_GuildFlexibleInfoNotify = new com.weldanix.corgi.protocol.FC_GuildFlexibleInfoNotify();
-					ProtoReader.NoteObject((object)cF_GuildFlexibleInfoNotify, reader);
+					ProtoReader.NoteObject(cF_GuildFlexibleInfoNotify, reader);
 					val = cF_GuildFlexibleInfoNotify;
 				}
 				int applicantCount = reader.ReadInt32();
@@ -651,7 +651,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.FC_GuildFlexibleInfoNotify cF_GuildFlexibleInfoNotify = new com.weldanix.corgi.protocol.FC_GuildFlexibleInfoNotify();
-					ProtoReader.NoteObject((object)cF_GuildFlexibleInfoNotify, reader);
+					ProtoReader.NoteObject(cF_GuildFlexibleInfoNotify, reader);
 					val = cF_GuildFlexibleInfoNotify;
 				}
 				int id = reader.ReadInt32();
@@ -666,7 +666,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.FC_GuildFlexibleInfoNotify cF_GuildFlexibleInfoNotify = new com.weldanix.corgi.protocol.FC_GuildFlexibleInfoNotify();
-					ProtoReader.NoteObject((object)cF_GuildFlexibleInfoNotify, reader);
+					ProtoReader.NoteObject(cF_GuildFlexibleInfoNotify, reader);
 					val = cF_GuildFlexibleInfoNotify;
 				}
 				time = reader.ReadInt64();
@@ -678,7 +678,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.FC_GuildFlexibleInfoNotify cF_GuildFlexibleInfoNotify = new com.weldanix.corgi.protocol.FC_GuildFlexibleInfoNotify();
-					ProtoReader.NoteObject((object)cF_GuildFlexibleInfoNotify, reader);
+					ProtoReader.NoteObject(cF_GuildFlexibleInfoNotify, reader);
 					val = cF_GuildFlexibleInfoNotify;
 				}
 				int combatCount = reader.ReadInt32();
@@ -690,7 +690,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.FC_GuildFlexibleInfoNotify cF_GuildFlexibleInfoNotify = new com.weldanix.corgi.protocol.FC_GuildFlexibleInfoNotify();
-					ProtoReader.NoteObject((object)cF_GuildFlexibleInfoNotify, reader);
+					ProtoReader.NoteObject(cF_GuildFlexibleInfoNotify, reader);
 					val = cF_GuildFlexibleInfoNotify;
 				}
 				time = reader.ReadInt64();
@@ -701,7 +701,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.FC_GuildFlexibleInfoNotify cF_GuildFlexibleInfoNotify = new com.weldanix.corgi.protocol.FC_GuildFlexibleInfoNotify();
-					ProtoReader.NoteObject((object)cF_GuildFlexibleInfoNotify, reader);
+					ProtoReader.NoteObject(cF_GuildFlexibleInfoNotify, reader);
 					val = cF_GuildFlexibleInfoNotify;
 				}
 				reader.AppendExtensionData((IExtensible)(object)val);
@@ -710,7 +710,7 @@ public sealed partial class Protocols_c : TypeModel
 		if (val == null)
 		{
 			com.weldanix.corgi.protocol.FC_GuildFlexibleInfoNotify cF_GuildFlexibleInfoNotify = new com.weldanix.corgi.protocol.FC_GuildFlexibleInfoNotify();
-			ProtoReader.NoteObject((object)cF_GuildFlexibleInfoNotify, reader);
+			ProtoReader.NoteObject(cF_GuildFlexibleInfoNotify, reader);
 			val = cF_GuildFlexibleInfoNotify;
 		}
 		return val;
@@ -723,13 +723,13 @@ public sealed partial class Protocols_c : TypeModel
 	{
 		if ((object)val.GetType() != typeof(com.weldanix.corgi.protocol.FC_GuildOccupyDefendPosResultNotify))
 		{
-			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildOccupyDefendPosResultNotify), ((object)val).GetType());
+			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildOccupyDefendPosResultNotify), val.GetType());
 		}
 		com.weldanix.corgi.protocol.GuildDefendPositionInfo guildDefendPositionInfo = val.guildDefendPositionInfo;
 		if (guildDefendPositionInfo != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			SubItemToken token = ProtoWriter.StartSubItem((object)guildDefendPositionInfo, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(guildDefendPositionInfo, writer);
 			Write(guildDefendPositionInfo, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
@@ -753,7 +753,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.FC_GuildOccupyDefendPosResultNotify cF_GuildOccupyDefendPosResultNotify = new com.weldanix.corgi.protocol.FC_GuildOccupyDefendPosResultNotify();
-					ProtoReader.NoteObject((object)cF_GuildOccupyDefendPosResultNotify, reader);
+					ProtoReader.NoteObject(cF_GuildOccupyDefendPosResultNotify, reader);
 					val = cF_GuildOccupyDefendPosResultNotify;
 				}
 				// Field 1 merges into any existing position info rather than replacing it.
@@ -773,7 +773,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.FC_GuildOccupyDefendPosResultNotify cF_GuildOccupyDefendPosResultNotify = new com.weldanix.corgi.protocol.FC_GuildOccupyDefendPosResultNotify();
-					ProtoReader.NoteObject((object)cF_GuildOccupyDefendPosResultNotify, reader);
+					ProtoReader.NoteObject(cF_GuildOccupyDefendPosResultNotify, reader);
 					val = cF_GuildOccupyDefendPosResultNotify;
 				}
 				int id = reader.ReadInt32();
@@ -784,7 +784,7 @@ public sealed partial class Protocols_c : TypeModel
 				if (val == null)
 				{
 					com.weldanix.corgi.protocol.FC_GuildOccupyDefendPosResultNotify cF_GuildOccupyDefendPosResultNotify = new com.weldanix.corgi.protocol.FC_GuildOccupyDefendPosResultNotify();
-					ProtoReader.NoteObject((object)cF_GuildOccupyDefendPosResultNotify, reader);
+					ProtoReader.NoteObject(cF_GuildOccupyDefendPosResultNotify, reader);
 					val = cF_GuildOccupyDefendPosResultNotify;
 				}
 				reader.AppendExtensionData((IExtensible)(object)val);
@@ -793,7 +793,7 @@ public sealed partial class Protocols_c : TypeModel
 		if (val == null)
 		{
 			com.weldanix.corgi.protocol.FC_GuildOccupyDefendPosResultNotify cF_GuildOccupyDefendPosResultNotify = new com.weldanix.corgi.protocol.FC_GuildOccupyDefendPosResultNotify();
-			ProtoReader.NoteObject((object)cF_GuildOccupyDefendPosResultNotify, reader);
+			ProtoReader.NoteObject(cF_GuildOccupyDefendPosResultNotify, reader);
 			val = cF_GuildOccupyDefendPosResultNotify;
 		}
 		return val;
@@ -807,13 +807,13 @@ public sealed partial class Protocols_c : TypeModel
 	{
 		if ((object)val.GetType() != typeof(com.weldanix.corgi.protocol.FC_GuildBuildingLevelUpNotify))
 		{
-			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildBuildingLevelUpNotify), ((object)val).GetType());
+			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildBuildingLevelUpNotify), val.GetType());
 		}
 		com.weldanix.corgi.protocol.GuildBuildingInfo guildBuildingInfo = val.guildBuildingInfo;
 		if (guildBuildingInfo != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			SubItemToken token = ProtoWriter.StartSubItem((object)guildBuildingInfo, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(guildBuildingInfo, writer);
 			Write(guildBuildingInfo, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}

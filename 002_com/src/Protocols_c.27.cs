@@ -8,8 +8,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     // Only the exact type is accepted. This writer emits just the fields it knows for this type,
     // so a subclass's extra members would be lost on the wire. Throwing here surfaces that instead
     // of sending a partial message.
-    if ((object) ((object) obj).GetType() != (object) typeof (CF_GuildQueryAttackDefendPositionInfoReq))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (CF_GuildQueryAttackDefendPositionInfoReq), ((object) obj).GetType());
+    if (obj.GetType() != (object) typeof (CF_GuildQueryAttackDefendPositionInfoReq))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (CF_GuildQueryAttackDefendPositionInfoReq), obj.GetType());
     int callback = obj.callback;
     // A zero value is never written, so on the receiving side the field is simply absent. The
     // reader then never assigns it and keeps whatever the instance already holds. Zero and "not
@@ -25,7 +25,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     }
     // Unknown fields captured on read are written back after the known ones. A message received
     // from a newer peer therefore keeps fields this code does not understand when it is re-sent.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static CF_GuildQueryAttackDefendPositionInfoReq Read(CF_GuildQueryAttackDefendPositionInfoReq obj, ProtoBuf.ProtoReader reader)
@@ -45,7 +45,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             CF_GuildQueryAttackDefendPositionInfoReq attackDefendPositionInfoReq = new CF_GuildQueryAttackDefendPositionInfoReq();
             // The new instance is registered with the reader before any field is stored on it, as
             // protobuf-net requires for its object tracking.
-            ProtoBuf.ProtoReader.NoteObject((object) attackDefendPositionInfoReq, reader);
+            ProtoBuf.ProtoReader.NoteObject(attackDefendPositionInfoReq, reader);
             obj = attackDefendPositionInfoReq;
           }
           int num = reader.ReadInt32();
@@ -56,12 +56,12 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             CF_GuildQueryAttackDefendPositionInfoReq attackDefendPositionInfoReq = new CF_GuildQueryAttackDefendPositionInfoReq();
-            ProtoBuf.ProtoReader.NoteObject((object) attackDefendPositionInfoReq, reader);
+            ProtoBuf.ProtoReader.NoteObject(attackDefendPositionInfoReq, reader);
             obj = attackDefendPositionInfoReq;
           }
           // Any field number other than 1 is stored as extension data instead of failing. This
           // keeps the reader tolerant of fields added later, and Write emits them again.
-          reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          reader.AppendExtensionData(obj);
         }
       }
       else
@@ -73,7 +73,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     if (obj == null)
     {
       CF_GuildQueryAttackDefendPositionInfoReq attackDefendPositionInfoReq = new CF_GuildQueryAttackDefendPositionInfoReq();
-      ProtoBuf.ProtoReader.NoteObject((object) attackDefendPositionInfoReq, reader);
+      ProtoBuf.ProtoReader.NoteObject(attackDefendPositionInfoReq, reader);
       obj = attackDefendPositionInfoReq;
     }
     return obj;
@@ -86,8 +86,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(FC_GuildQueryAttackDefendPositionInfoRes obj, ProtoBuf.ProtoWriter writer)
   {
-    if ((object) ((object) obj).GetType() != (object) typeof (FC_GuildQueryAttackDefendPositionInfoRes))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (FC_GuildQueryAttackDefendPositionInfoRes), ((object) obj).GetType());
+    if (obj.GetType() != (object) typeof (FC_GuildQueryAttackDefendPositionInfoRes))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (FC_GuildQueryAttackDefendPositionInfoRes), obj.GetType());
     int callback = obj.callback;
     if (callback != 0)
     {
@@ -117,7 +117,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           // StartSubItem and EndSubItem must pair around exactly one nested Write. The token is
           // what lets the writer fill in the body's length prefix once the nested fields are
           // known.
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, writer);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
           Protocols_c.Write(current, writer);
           ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -129,11 +129,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
       // The record is sent as a length-delimited sub-message under field 4 only when it is
       // non-null. A null record leaves the field absent.
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) guildRecord, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(guildRecord, writer);
       Protocols_c.Write(guildRecord, writer);
       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   /// <summary>
@@ -153,7 +153,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             FC_GuildQueryAttackDefendPositionInfoRes defendPositionInfoRes = new FC_GuildQueryAttackDefendPositionInfoRes();
-            ProtoBuf.ProtoReader.NoteObject((object) defendPositionInfoRes, reader);
+            ProtoBuf.ProtoReader.NoteObject(defendPositionInfoRes, reader);
             obj = defendPositionInfoRes;
           }
           int num = reader.ReadInt32();
@@ -164,7 +164,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             FC_GuildQueryAttackDefendPositionInfoRes defendPositionInfoRes = new FC_GuildQueryAttackDefendPositionInfoRes();
-            ProtoBuf.ProtoReader.NoteObject((object) defendPositionInfoRes, reader);
+            ProtoBuf.ProtoReader.NoteObject(defendPositionInfoRes, reader);
             obj = defendPositionInfoRes;
           }
           int num = reader.ReadInt32();
@@ -175,7 +175,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             FC_GuildQueryAttackDefendPositionInfoRes defendPositionInfoRes = new FC_GuildQueryAttackDefendPositionInfoRes();
-            ProtoBuf.ProtoReader.NoteObject((object) defendPositionInfoRes, reader);
+            ProtoBuf.ProtoReader.NoteObject(defendPositionInfoRes, reader);
             obj = defendPositionInfoRes;
           }
           List<GuildDefendPositionInfo> defendPositionInfoList = obj.guildDefendPositionInfos;
@@ -202,7 +202,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             FC_GuildQueryAttackDefendPositionInfoRes defendPositionInfoRes = new FC_GuildQueryAttackDefendPositionInfoRes();
-            ProtoBuf.ProtoReader.NoteObject((object) defendPositionInfoRes, reader);
+            ProtoBuf.ProtoReader.NoteObject(defendPositionInfoRes, reader);
             obj = defendPositionInfoRes;
           }
           // Passing the existing record in lets a second field-4 occurrence merge into the same
@@ -221,10 +221,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             FC_GuildQueryAttackDefendPositionInfoRes defendPositionInfoRes = new FC_GuildQueryAttackDefendPositionInfoRes();
-            ProtoBuf.ProtoReader.NoteObject((object) defendPositionInfoRes, reader);
+            ProtoBuf.ProtoReader.NoteObject(defendPositionInfoRes, reader);
             obj = defendPositionInfoRes;
           }
-          reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          reader.AppendExtensionData(obj);
         }
       }
       else
@@ -233,7 +233,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     if (obj == null)
     {
       FC_GuildQueryAttackDefendPositionInfoRes defendPositionInfoRes = new FC_GuildQueryAttackDefendPositionInfoRes();
-      ProtoBuf.ProtoReader.NoteObject((object) defendPositionInfoRes, reader);
+      ProtoBuf.ProtoReader.NoteObject(defendPositionInfoRes, reader);
       obj = defendPositionInfoRes;
     }
     return obj;
@@ -241,8 +241,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 
   private static void Write(CF_GuildQueryDefendInfosReq obj, ProtoBuf.ProtoWriter writer)
   {
-    if ((object) ((object) obj).GetType() != (object) typeof (CF_GuildQueryDefendInfosReq))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (CF_GuildQueryDefendInfosReq), ((object) obj).GetType());
+    if (obj.GetType() != (object) typeof (CF_GuildQueryDefendInfosReq))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (CF_GuildQueryDefendInfosReq), obj.GetType());
     int callback = obj.callback;
     if (callback != 0)
     {
@@ -255,7 +255,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(selfGuildId, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static CF_GuildQueryDefendInfosReq Read(CF_GuildQueryDefendInfosReq obj, ProtoBuf.ProtoReader reader)
@@ -270,7 +270,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             CF_GuildQueryDefendInfosReq defendInfosReq = new CF_GuildQueryDefendInfosReq();
-            ProtoBuf.ProtoReader.NoteObject((object) defendInfosReq, reader);
+            ProtoBuf.ProtoReader.NoteObject(defendInfosReq, reader);
             obj = defendInfosReq;
           }
           int num = reader.ReadInt32();
@@ -281,7 +281,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             CF_GuildQueryDefendInfosReq defendInfosReq = new CF_GuildQueryDefendInfosReq();
-            ProtoBuf.ProtoReader.NoteObject((object) defendInfosReq, reader);
+            ProtoBuf.ProtoReader.NoteObject(defendInfosReq, reader);
             obj = defendInfosReq;
           }
           int num = reader.ReadInt32();
@@ -292,10 +292,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             CF_GuildQueryDefendInfosReq defendInfosReq = new CF_GuildQueryDefendInfosReq();
-            ProtoBuf.ProtoReader.NoteObject((object) defendInfosReq, reader);
+            ProtoBuf.ProtoReader.NoteObject(defendInfosReq, reader);
             obj = defendInfosReq;
           }
-          reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          reader.AppendExtensionData(obj);
         }
       }
       else
@@ -304,7 +304,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     if (obj == null)
     {
       CF_GuildQueryDefendInfosReq defendInfosReq = new CF_GuildQueryDefendInfosReq();
-      ProtoBuf.ProtoReader.NoteObject((object) defendInfosReq, reader);
+      ProtoBuf.ProtoReader.NoteObject(defendInfosReq, reader);
       obj = defendInfosReq;
     }
     return obj;
@@ -316,8 +316,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(FC_GuildQueryDefendInfosRes obj, ProtoBuf.ProtoWriter writer)
   {
-    if ((object) ((object) obj).GetType() != (object) typeof (FC_GuildQueryDefendInfosRes))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (FC_GuildQueryDefendInfosRes), ((object) obj).GetType());
+    if (obj.GetType() != (object) typeof (FC_GuildQueryDefendInfosRes))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (FC_GuildQueryDefendInfosRes), obj.GetType());
     int callback = obj.callback;
     if (callback != 0)
     {
@@ -340,13 +340,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         {
           GuildDefendPositionInfo current = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, writer);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
           Protocols_c.Write(current, writer);
           ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static FC_GuildQueryDefendInfosRes Read(FC_GuildQueryDefendInfosRes obj, ProtoBuf.ProtoReader reader)
@@ -361,7 +361,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             FC_GuildQueryDefendInfosRes deHdl = new FC_GuildQueryDefendInfosRes();
-            ProtoBuf.ProtoReader.NoteObject((object) deHdl, reader);
+            ProtoBuf.ProtoReader.NoteObject(deHdl, reader);
             obj = deHdl;
           }
           int num = reader.ReadInt32();
@@ -372,7 +372,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             FC_GuildQueryDefendInfosRes deHdl = new FC_GuildQueryDefendInfosRes();
-            ProtoBuf.ProtoReader.NoteObject((object) deHdl, reader);
+            ProtoBuf.ProtoReader.NoteObject(deHdl, reader);
             obj = deHdl;
           }
           int num = reader.ReadInt32();
@@ -383,7 +383,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             FC_GuildQueryDefendInfosRes deHdl = new FC_GuildQueryDefendInfosRes();
-            ProtoBuf.ProtoReader.NoteObject((object) deHdl, reader);
+            ProtoBuf.ProtoReader.NoteObject(deHdl, reader);
             obj = deHdl;
           }
           List<GuildDefendPositionInfo> defendPositionInfoList = obj.guildDefendPositionInfos;
@@ -405,10 +405,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             FC_GuildQueryDefendInfosRes deHdl = new FC_GuildQueryDefendInfosRes();
-            ProtoBuf.ProtoReader.NoteObject((object) deHdl, reader);
+            ProtoBuf.ProtoReader.NoteObject(deHdl, reader);
             obj = deHdl;
           }
-          reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          reader.AppendExtensionData(obj);
         }
       }
       else
@@ -417,7 +417,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     if (obj == null)
     {
       FC_GuildQueryDefendInfosRes deHdl = new FC_GuildQueryDefendInfosRes();
-      ProtoBuf.ProtoReader.NoteObject((object) deHdl, reader);
+      ProtoBuf.ProtoReader.NoteObject(deHdl, reader);
       obj = deHdl;
     }
     return obj;
@@ -429,8 +429,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(CF_GuildSetDefenderReq obj, ProtoBuf.ProtoWriter writer)
   {
-    if ((object) ((object) obj).GetType() != (object) typeof (CF_GuildSetDefenderReq))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (CF_GuildSetDefenderReq), ((object) obj).GetType());
+    if (obj.GetType() != (object) typeof (CF_GuildSetDefenderReq))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (CF_GuildSetDefenderReq), obj.GetType());
     int callback = obj.callback;
     if (callback != 0)
     {
@@ -455,7 +455,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(playerId, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static CF_GuildSetDefenderReq Read(CF_GuildSetDefenderReq obj, ProtoBuf.ProtoReader reader)
@@ -470,7 +470,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             CF_GuildSetDefenderReq cfGuildSetDefenderReq = new CF_GuildSetDefenderReq();
-            ProtoBuf.ProtoReader.NoteObject((object) cfGuildSetDefenderReq, reader);
+            ProtoBuf.ProtoReader.NoteObject(cfGuildSetDefenderReq, reader);
             obj = cfGuildSetDefenderReq;
           }
           int num = reader.ReadInt32();
@@ -481,7 +481,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             CF_GuildSetDefenderReq cfGuildSetDefenderReq = new CF_GuildSetDefenderReq();
-            ProtoBuf.ProtoReader.NoteObject((object) cfGuildSetDefenderReq, reader);
+            ProtoBuf.ProtoReader.NoteObject(cfGuildSetDefenderReq, reader);
             obj = cfGuildSetDefenderReq;
           }
           int num = reader.ReadInt32();
@@ -492,7 +492,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             CF_GuildSetDefenderReq cfGuildSetDefenderReq = new CF_GuildSetDefenderReq();
-            ProtoBuf.ProtoReader.NoteObject((object) cfGuildSetDefenderReq, reader);
+            ProtoBuf.ProtoReader.NoteObject(cfGuildSetDefenderReq, reader);
             obj = cfGuildSetDefenderReq;
           }
           int num = reader.ReadInt32();
@@ -503,7 +503,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             CF_GuildSetDefenderReq cfGuildSetDefenderReq = new CF_GuildSetDefenderReq();
-            ProtoBuf.ProtoReader.NoteObject((object) cfGuildSetDefenderReq, reader);
+            ProtoBuf.ProtoReader.NoteObject(cfGuildSetDefenderReq, reader);
             obj = cfGuildSetDefenderReq;
           }
           int num = reader.ReadInt32();
@@ -514,10 +514,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             CF_GuildSetDefenderReq cfGuildSetDefenderReq = new CF_GuildSetDefenderReq();
-            ProtoBuf.ProtoReader.NoteObject((object) cfGuildSetDefenderReq, reader);
+            ProtoBuf.ProtoReader.NoteObject(cfGuildSetDefenderReq, reader);
             obj = cfGuildSetDefenderReq;
           }
-          reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          reader.AppendExtensionData(obj);
         }
       }
       else
@@ -526,7 +526,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     if (obj == null)
     {
       CF_GuildSetDefenderReq cfGuildSetDefenderReq = new CF_GuildSetDefenderReq();
-      ProtoBuf.ProtoReader.NoteObject((object) cfGuildSetDefenderReq, reader);
+      ProtoBuf.ProtoReader.NoteObject(cfGuildSetDefenderReq, reader);
       obj = cfGuildSetDefenderReq;
     }
     return obj;
@@ -538,8 +538,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(FC_GuildSetDefenderRes obj, ProtoBuf.ProtoWriter writer)
   {
-    if ((object) ((object) obj).GetType() != (object) typeof (FC_GuildSetDefenderRes))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (FC_GuildSetDefenderRes), ((object) obj).GetType());
+    if (obj.GetType() != (object) typeof (FC_GuildSetDefenderRes))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (FC_GuildSetDefenderRes), obj.GetType());
     int callback = obj.callback;
     if (callback != 0)
     {
@@ -558,7 +558,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
       // Fields 3 and 4 have the same type but are separate fields. Keeping them on distinct
       // numbers is what lets the reader put each back into the right property.
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) activieDefendPosInfo, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(activieDefendPosInfo, writer);
       Protocols_c.Write(activieDefendPosInfo, writer);
       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
@@ -566,11 +566,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     if (passiveDefendPosInfo != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) passiveDefendPosInfo, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(passiveDefendPosInfo, writer);
       Protocols_c.Write(passiveDefendPosInfo, writer);
       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static FC_GuildSetDefenderRes Read(FC_GuildSetDefenderRes obj, ProtoBuf.ProtoReader reader)
@@ -585,7 +585,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             FC_GuildSetDefenderRes guildSetDefenderRes = new FC_GuildSetDefenderRes();
-            ProtoBuf.ProtoReader.NoteObject((object) guildSetDefenderRes, reader);
+            ProtoBuf.ProtoReader.NoteObject(guildSetDefenderRes, reader);
             obj = guildSetDefenderRes;
           }
           int num = reader.ReadInt32();
@@ -596,7 +596,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             FC_GuildSetDefenderRes guildSetDefenderRes = new FC_GuildSetDefenderRes();
-            ProtoBuf.ProtoReader.NoteObject((object) guildSetDefenderRes, reader);
+            ProtoBuf.ProtoReader.NoteObject(guildSetDefenderRes, reader);
             obj = guildSetDefenderRes;
           }
           int num = reader.ReadInt32();
@@ -607,7 +607,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             FC_GuildSetDefenderRes guildSetDefenderRes = new FC_GuildSetDefenderRes();
-            ProtoBuf.ProtoReader.NoteObject((object) guildSetDefenderRes, reader);
+            ProtoBuf.ProtoReader.NoteObject(guildSetDefenderRes, reader);
             obj = guildSetDefenderRes;
           }
           // The existing value is handed to Read so repeated field-3 occurrences merge into one
@@ -625,7 +625,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             FC_GuildSetDefenderRes guildSetDefenderRes = new FC_GuildSetDefenderRes();
-            ProtoBuf.ProtoReader.NoteObject((object) guildSetDefenderRes, reader);
+            ProtoBuf.ProtoReader.NoteObject(guildSetDefenderRes, reader);
             obj = guildSetDefenderRes;
           }
           // Same merge rule as field 3, applied to the passive position info.
@@ -642,10 +642,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             FC_GuildSetDefenderRes guildSetDefenderRes = new FC_GuildSetDefenderRes();
-            ProtoBuf.ProtoReader.NoteObject((object) guildSetDefenderRes, reader);
+            ProtoBuf.ProtoReader.NoteObject(guildSetDefenderRes, reader);
             obj = guildSetDefenderRes;
           }
-          reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          reader.AppendExtensionData(obj);
         }
       }
       else
@@ -654,7 +654,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     if (obj == null)
     {
       FC_GuildSetDefenderRes guildSetDefenderRes = new FC_GuildSetDefenderRes();
-      ProtoBuf.ProtoReader.NoteObject((object) guildSetDefenderRes, reader);
+      ProtoBuf.ProtoReader.NoteObject(guildSetDefenderRes, reader);
       obj = guildSetDefenderRes;
     }
     return obj;
@@ -666,8 +666,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(CF_GuildSetInvinceTimeReq obj, ProtoBuf.ProtoWriter writer)
   {
-    if ((object) ((object) obj).GetType() != (object) typeof (CF_GuildSetInvinceTimeReq))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (CF_GuildSetInvinceTimeReq), ((object) obj).GetType());
+    if (obj.GetType() != (object) typeof (CF_GuildSetInvinceTimeReq))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (CF_GuildSetInvinceTimeReq), obj.GetType());
     int callback = obj.callback;
     if (callback != 0)
     {
@@ -688,7 +688,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(startTime, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static CF_GuildSetInvinceTimeReq Read(CF_GuildSetInvinceTimeReq obj, ProtoBuf.ProtoReader reader)
@@ -703,7 +703,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             CF_GuildSetInvinceTimeReq setInvinceTimeReq = new CF_GuildSetInvinceTimeReq();
-            ProtoBuf.ProtoReader.NoteObject((object) setInvinceTimeReq, reader);
+            ProtoBuf.ProtoReader.NoteObject(setInvinceTimeReq, reader);
             obj = setInvinceTimeReq;
           }
           int num = reader.ReadInt32();
@@ -714,7 +714,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             CF_GuildSetInvinceTimeReq setInvinceTimeReq = new CF_GuildSetInvinceTimeReq();
-            ProtoBuf.ProtoReader.NoteObject((object) setInvinceTimeReq, reader);
+            ProtoBuf.ProtoReader.NoteObject(setInvinceTimeReq, reader);
             obj = setInvinceTimeReq;
           }
           int num = reader.ReadInt32();
@@ -725,7 +725,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             CF_GuildSetInvinceTimeReq setInvinceTimeReq = new CF_GuildSetInvinceTimeReq();
-            ProtoBuf.ProtoReader.NoteObject((object) setInvinceTimeReq, reader);
+            ProtoBuf.ProtoReader.NoteObject(setInvinceTimeReq, reader);
             obj = setInvinceTimeReq;
           }
           // ReadInt64 matches the WriteInt64 used on the sending side. Reading this field as Int32
@@ -738,10 +738,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             CF_GuildSetInvinceTimeReq setInvinceTimeReq = new CF_GuildSetInvinceTimeReq();
-            ProtoBuf.ProtoReader.NoteObject((object) setInvinceTimeReq, reader);
+            ProtoBuf.ProtoReader.NoteObject(setInvinceTimeReq, reader);
             obj = setInvinceTimeReq;
           }
-          reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          reader.AppendExtensionData(obj);
         }
       }
       else
@@ -750,7 +750,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     if (obj == null)
     {
       CF_GuildSetInvinceTimeReq setInvinceTimeReq = new CF_GuildSetInvinceTimeReq();
-      ProtoBuf.ProtoReader.NoteObject((object) setInvinceTimeReq, reader);
+      ProtoBuf.ProtoReader.NoteObject(setInvinceTimeReq, reader);
       obj = setInvinceTimeReq;
     }
     return obj;
@@ -758,8 +758,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 
   private static void Write(FC_GuildSetInvinceTimeRes obj, ProtoBuf.ProtoWriter writer)
   {
-    if ((object) ((object) obj).GetType() != (object) typeof (FC_GuildSetInvinceTimeRes))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (FC_GuildSetInvinceTimeRes), ((object) obj).GetType());
+    if (obj.GetType() != (object) typeof (FC_GuildSetInvinceTimeRes))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (FC_GuildSetInvinceTimeRes), obj.GetType());
     int callback = obj.callback;
     if (callback != 0)
     {
@@ -780,6 +780,6 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(endTime, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 }

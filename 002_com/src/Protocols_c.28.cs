@@ -82,9 +82,9 @@ public sealed partial class Protocols_c : TypeModel
 	{
 		// Only the exact type is written. A subclass would carry fields this method does not know,
 		// so it throws instead of dropping them silently.
-		if (((object)obj).GetType() != typeof(com.weldanix.corgi.protocol.CF_GuildOccupyDefendPosReq))
+		if (obj.GetType() != typeof(com.weldanix.corgi.protocol.CF_GuildOccupyDefendPosReq))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_GuildOccupyDefendPosReq), ((object)obj).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_GuildOccupyDefendPosReq), obj.GetType());
 		}
 		int num = obj.callback;
 		// Zero is the default and is never written, so the reader sees zero and absent as the same
@@ -192,9 +192,9 @@ public sealed partial class Protocols_c : TypeModel
 	/// </summary>
 	private static void Write(com.weldanix.corgi.protocol.FC_GuildOccupyDefendPosRes obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(com.weldanix.corgi.protocol.FC_GuildOccupyDefendPosRes))
+		if (obj.GetType() != typeof(com.weldanix.corgi.protocol.FC_GuildOccupyDefendPosRes))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildOccupyDefendPosRes), ((object)obj).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildOccupyDefendPosRes), obj.GetType());
 		}
 		int num = obj.callback;
 		if (num != 0)
@@ -320,9 +320,9 @@ public sealed partial class Protocols_c : TypeModel
 	/// </summary>
 	private static void Write(com.weldanix.corgi.protocol.CF_ChangeNameReq obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(com.weldanix.corgi.protocol.CF_ChangeNameReq))
+		if (obj.GetType() != typeof(com.weldanix.corgi.protocol.CF_ChangeNameReq))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_ChangeNameReq), ((object)obj).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_ChangeNameReq), obj.GetType());
 		}
 		int num = obj.callback;
 		if (num != 0)
@@ -396,9 +396,9 @@ public sealed partial class Protocols_c : TypeModel
 	/// </summary>
 	private static void Write(com.weldanix.corgi.protocol.FC_ChangeNameRes obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(com.weldanix.corgi.protocol.FC_ChangeNameRes))
+		if (obj.GetType() != typeof(com.weldanix.corgi.protocol.FC_ChangeNameRes))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_ChangeNameRes), ((object)obj).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_ChangeNameRes), obj.GetType());
 		}
 		int num = obj.callback;
 		if (num != 0)
@@ -513,9 +513,9 @@ public sealed partial class Protocols_c : TypeModel
 	/// </summary>
 	private static void Write(com.weldanix.corgi.protocol.PVE_Rank obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(com.weldanix.corgi.protocol.PVE_Rank))
+		if (obj.GetType() != typeof(com.weldanix.corgi.protocol.PVE_Rank))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PVE_Rank), ((object)obj).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PVE_Rank), obj.GetType());
 		}
 		int num = obj.maxRankNum;
 		if (num != 0)
@@ -616,9 +616,9 @@ public sealed partial class Protocols_c : TypeModel
 	/// </summary>
 	private static void Write(com.weldanix.corgi.protocol.PVE_Grid obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(com.weldanix.corgi.protocol.PVE_Grid))
+		if (obj.GetType() != typeof(com.weldanix.corgi.protocol.PVE_Grid))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PVE_Grid), ((object)obj).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PVE_Grid), obj.GetType());
 		}
 		int grid_type = obj.grid_type;
 		if (grid_type != 0)

@@ -28,7 +28,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             com.weldanix.corgi.protocol.PVE_PlayerData pvePlayerData = new com.weldanix.corgi.protocol.PVE_PlayerData();
             // Registers the new object with the reader before any field is read into it. This
             // keeps reference tracking in protobuf-net consistent for nested or shared objects.
-            ProtoBuf.ProtoReader.NoteObject((object) pvePlayerData, source);
+            ProtoBuf.ProtoReader.NoteObject(pvePlayerData, source);
             instance = pvePlayerData;
           }
           // Field 1 is read as a 64-bit varint. A value written as int32 still decodes here,
@@ -40,7 +40,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             com.weldanix.corgi.protocol.PVE_PlayerData pvePlayerData = new com.weldanix.corgi.protocol.PVE_PlayerData();
-            ProtoBuf.ProtoReader.NoteObject((object) pvePlayerData, source);
+            ProtoBuf.ProtoReader.NoteObject(pvePlayerData, source);
             instance = pvePlayerData;
           }
           int int32_1 = source.ReadInt32();
@@ -50,7 +50,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             com.weldanix.corgi.protocol.PVE_PlayerData pvePlayerData = new com.weldanix.corgi.protocol.PVE_PlayerData();
-            ProtoBuf.ProtoReader.NoteObject((object) pvePlayerData, source);
+            ProtoBuf.ProtoReader.NoteObject(pvePlayerData, source);
             instance = pvePlayerData;
           }
           int int32_2 = source.ReadInt32();
@@ -60,7 +60,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             com.weldanix.corgi.protocol.PVE_PlayerData pvePlayerData = new com.weldanix.corgi.protocol.PVE_PlayerData();
-            ProtoBuf.ProtoReader.NoteObject((object) pvePlayerData, source);
+            ProtoBuf.ProtoReader.NoteObject(pvePlayerData, source);
             instance = pvePlayerData;
           }
           int int32_3 = source.ReadInt32();
@@ -70,7 +70,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             com.weldanix.corgi.protocol.PVE_PlayerData pvePlayerData = new com.weldanix.corgi.protocol.PVE_PlayerData();
-            ProtoBuf.ProtoReader.NoteObject((object) pvePlayerData, source);
+            ProtoBuf.ProtoReader.NoteObject(pvePlayerData, source);
             instance = pvePlayerData;
           }
           int int32_4 = source.ReadInt32();
@@ -80,7 +80,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             com.weldanix.corgi.protocol.PVE_PlayerData pvePlayerData = new com.weldanix.corgi.protocol.PVE_PlayerData();
-            ProtoBuf.ProtoReader.NoteObject((object) pvePlayerData, source);
+            ProtoBuf.ProtoReader.NoteObject(pvePlayerData, source);
             instance = pvePlayerData;
           }
           long int64_2 = source.ReadInt64();
@@ -90,7 +90,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             com.weldanix.corgi.protocol.PVE_PlayerData pvePlayerData = new com.weldanix.corgi.protocol.PVE_PlayerData();
-            ProtoBuf.ProtoReader.NoteObject((object) pvePlayerData, source);
+            ProtoBuf.ProtoReader.NoteObject(pvePlayerData, source);
             instance = pvePlayerData;
           }
           int int32_5 = source.ReadInt32();
@@ -100,7 +100,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             com.weldanix.corgi.protocol.PVE_PlayerData pvePlayerData = new com.weldanix.corgi.protocol.PVE_PlayerData();
-            ProtoBuf.ProtoReader.NoteObject((object) pvePlayerData, source);
+            ProtoBuf.ProtoReader.NoteObject(pvePlayerData, source);
             instance = pvePlayerData;
           }
           // When the instance already holds a list, entries are appended to it rather than
@@ -131,7 +131,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             com.weldanix.corgi.protocol.PVE_PlayerData pvePlayerData = new com.weldanix.corgi.protocol.PVE_PlayerData();
-            ProtoBuf.ProtoReader.NoteObject((object) pvePlayerData, source);
+            ProtoBuf.ProtoReader.NoteObject(pvePlayerData, source);
             instance = pvePlayerData;
           }
           List<com.weldanix.corgi.protocol.PVE_LevelRecord> levelRecordList3 = instance.records_last;
@@ -152,7 +152,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             com.weldanix.corgi.protocol.PVE_PlayerData pvePlayerData = new com.weldanix.corgi.protocol.PVE_PlayerData();
-            ProtoBuf.ProtoReader.NoteObject((object) pvePlayerData, source);
+            ProtoBuf.ProtoReader.NoteObject(pvePlayerData, source);
             instance = pvePlayerData;
           }
           List<com.weldanix.corgi.protocol.PVE_LevelRecord> levelRecordList4 = instance.records_now;
@@ -173,7 +173,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             com.weldanix.corgi.protocol.PVE_PlayerData pvePlayerData = new com.weldanix.corgi.protocol.PVE_PlayerData();
-            ProtoBuf.ProtoReader.NoteObject((object) pvePlayerData, source);
+            ProtoBuf.ProtoReader.NoteObject(pvePlayerData, source);
             instance = pvePlayerData;
           }
           int int32_6 = source.ReadInt32();
@@ -183,7 +183,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             com.weldanix.corgi.protocol.PVE_PlayerData pvePlayerData = new com.weldanix.corgi.protocol.PVE_PlayerData();
-            ProtoBuf.ProtoReader.NoteObject((object) pvePlayerData, source);
+            ProtoBuf.ProtoReader.NoteObject(pvePlayerData, source);
             instance = pvePlayerData;
           }
           int int32_7 = source.ReadInt32();
@@ -193,7 +193,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             com.weldanix.corgi.protocol.PVE_PlayerData pvePlayerData = new com.weldanix.corgi.protocol.PVE_PlayerData();
-            ProtoBuf.ProtoReader.NoteObject((object) pvePlayerData, source);
+            ProtoBuf.ProtoReader.NoteObject(pvePlayerData, source);
             instance = pvePlayerData;
           }
           long int64_3 = source.ReadInt64();
@@ -203,7 +203,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             com.weldanix.corgi.protocol.PVE_PlayerData pvePlayerData = new com.weldanix.corgi.protocol.PVE_PlayerData();
-            ProtoBuf.ProtoReader.NoteObject((object) pvePlayerData, source);
+            ProtoBuf.ProtoReader.NoteObject(pvePlayerData, source);
             instance = pvePlayerData;
           }
           int int32_8 = source.ReadInt32();
@@ -213,7 +213,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             com.weldanix.corgi.protocol.PVE_PlayerData pvePlayerData = new com.weldanix.corgi.protocol.PVE_PlayerData();
-            ProtoBuf.ProtoReader.NoteObject((object) pvePlayerData, source);
+            ProtoBuf.ProtoReader.NoteObject(pvePlayerData, source);
             instance = pvePlayerData;
           }
           int int32_9 = source.ReadInt32();
@@ -223,7 +223,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             com.weldanix.corgi.protocol.PVE_PlayerData pvePlayerData = new com.weldanix.corgi.protocol.PVE_PlayerData();
-            ProtoBuf.ProtoReader.NoteObject((object) pvePlayerData, source);
+            ProtoBuf.ProtoReader.NoteObject(pvePlayerData, source);
             instance = pvePlayerData;
           }
           // Any non-zero varint reads as true.
@@ -237,10 +237,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             com.weldanix.corgi.protocol.PVE_PlayerData pvePlayerData = new com.weldanix.corgi.protocol.PVE_PlayerData();
-            ProtoBuf.ProtoReader.NoteObject((object) pvePlayerData, source);
+            ProtoBuf.ProtoReader.NoteObject(pvePlayerData, source);
             instance = pvePlayerData;
           }
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
@@ -249,7 +249,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     if (instance == null)
     {
       instance = new com.weldanix.corgi.protocol.PVE_PlayerData();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
     }
     return instance;
   }
@@ -324,7 +324,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
       // StartSubItem and EndSubItem must stay paired around the nested Write. EndSubItem fills in
       // the length prefix for the bytes written in between. The object argument lets protobuf-net
       // detect an object nesting itself.
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) propertyModifierSet1, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(propertyModifierSet1, dest);
       Protocols_c.Write(propertyModifierSet1, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -332,7 +332,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     if (propertyModifierSet2 != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) propertyModifierSet2, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(propertyModifierSet2, dest);
       Protocols_c.Write(propertyModifierSet2, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -340,7 +340,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     if (sweepDetailReward != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) sweepDetailReward, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(sweepDetailReward, dest);
       Protocols_c.Write(sweepDetailReward, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -348,7 +348,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     if (levelRecordHistroy != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) levelRecordHistroy, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(levelRecordHistroy, dest);
       Protocols_c.Write(levelRecordHistroy, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -356,7 +356,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     if (levelRecordNow != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) levelRecordNow, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(levelRecordNow, dest);
       Protocols_c.Write(levelRecordNow, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -370,7 +370,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     if (propertyModifierSetFront != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) propertyModifierSetFront, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(propertyModifierSetFront, dest);
       Protocols_c.Write(propertyModifierSetFront, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -378,7 +378,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     if (propertyModifierSetBack != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) propertyModifierSetBack, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(propertyModifierSetBack, dest);
       Protocols_c.Write(propertyModifierSetBack, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -451,7 +451,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           // Header for field 24 with wire type 2 is (24 << 3) | 2 = 194, sent as two bytes, 0xC2
           // 0x01.
           ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.String, dest);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) instance1, dest);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance1, dest);
           Protocols_c.Write(instance1, dest);
           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
@@ -483,7 +483,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     if (pveGrid1 != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pveGrid1, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pveGrid1, dest);
       Protocols_c.Write(pveGrid1, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -491,7 +491,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     if (pveGrid2 != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) pveGrid2, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pveGrid2, dest);
       Protocols_c.Write(pveGrid2, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -549,7 +549,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     if (finishReward != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) finishReward, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(finishReward, dest);
       Protocols_c.Write(finishReward, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -564,7 +564,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         {
           com.weldanix.corgi.protocol.Reward instance1 = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.String, dest);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) instance1, dest);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance1, dest);
           Protocols_c.Write(instance1, dest);
           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
@@ -574,7 +574,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     if (finishFinishReward != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) finishFinishReward, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(finishFinishReward, dest);
       Protocols_c.Write(finishFinishReward, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -589,7 +589,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     if (battleRecord != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) battleRecord, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(battleRecord, dest);
       Protocols_c.Write(battleRecord, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -620,7 +620,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         {
           com.weldanix.corgi.protocol.PVE_AddAttributeDesc instance1 = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(46, ProtoBuf.WireType.String, dest);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) instance1, dest);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance1, dest);
           Protocols_c.Write(instance1, dest);
           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
@@ -630,7 +630,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     if (finishRandomReward != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(47, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) finishRandomReward, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(finishRandomReward, dest);
       Protocols_c.Write(finishRandomReward, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -660,6 +660,6 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     }
     // Re-emits any unknown fields captured into the instance's extension data when it was read.
     // This runs after all known fields, so those bytes come last in the message.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 }

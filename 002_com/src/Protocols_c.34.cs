@@ -18,7 +18,7 @@ public sealed partial class Protocols_c : TypeModel {
                 // The instance is created only when the first field arrives. NoteObject registers
                 // it with the reader before any member is filled, so reference tracking sees the
                 // same object that is returned.
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.UCLoginReq obj0 = new CA_LoginReq.UCLoginReq();
                     ProtoReader.NoteObject(obj0, source);
                     obj = obj0;
@@ -33,7 +33,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if (num != 2) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.UCLoginReq obj1 = new CA_LoginReq.UCLoginReq();
                     ProtoReader.NoteObject(obj1, source);
                     obj = obj1;
@@ -46,7 +46,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if (num != 3) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.UCLoginReq obj2 = new CA_LoginReq.UCLoginReq();
                     ProtoReader.NoteObject(obj2, source);
                     obj = obj2;
@@ -59,7 +59,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if (num != 4) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.UCLoginReq obj3 = new CA_LoginReq.UCLoginReq();
                     ProtoReader.NoteObject(obj3, source);
                     obj = obj3;
@@ -72,7 +72,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if (num != 5) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.UCLoginReq obj4 = new CA_LoginReq.UCLoginReq();
                     ProtoReader.NoteObject(obj4, source);
                     obj = obj4;
@@ -85,7 +85,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if (num != 6) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.UCLoginReq obj5 = new CA_LoginReq.UCLoginReq();
                     ProtoReader.NoteObject(obj5, source);
                     obj = obj5;
@@ -96,7 +96,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if (num != 7) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.UCLoginReq obj6 = new CA_LoginReq.UCLoginReq();
                     ProtoReader.NoteObject(obj6, source);
                     obj = obj6;
@@ -112,14 +112,14 @@ public sealed partial class Protocols_c : TypeModel {
                 DeviceInfo obj8 = Read(obj7, source);
                 ProtoReader.EndSubItem(token, source);
                 DeviceInfo obj9 = obj8;
-                if (!((object)obj9 == null)) {
+                if (!(obj9 == null)) {
                     obj.deviceInfo = obj9;
                 }
                 continue;
             }
             // Any field number outside 1 to 7 is kept as extension data on the object instead of
             // being dropped, so it survives a later write of the same object.
-            if ((object)obj == null) {
+            if (obj == null) {
                 CA_LoginReq.UCLoginReq obj10 = new CA_LoginReq.UCLoginReq();
                 ProtoReader.NoteObject(obj10, source);
                 obj = obj10;
@@ -128,7 +128,7 @@ public sealed partial class Protocols_c : TypeModel {
         }
         // An empty message with no fields still yields a new instance, so this method never
         // returns null.
-        if ((object)obj == null) {
+        if (obj == null) {
             CA_LoginReq.UCLoginReq obj11 = new CA_LoginReq.UCLoginReq();
             ProtoReader.NoteObject(obj11, source);
             obj = obj11;
@@ -146,8 +146,8 @@ public sealed partial class Protocols_c : TypeModel {
         // Only the exact type is accepted, and a derived instance throws here. This method writes
         // just the members listed below, so anything a subclass adds would otherwise be lost
         // silently.
-        if ((object)((object)obj).GetType() != (object)typeof(CA_LoginReq.MengXiangLoginReq)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(CA_LoginReq.MengXiangLoginReq), ((object)obj).GetType());
+        if (obj.GetType() != (object)typeof(CA_LoginReq.MengXiangLoginReq)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(CA_LoginReq.MengXiangLoginReq), obj.GetType());
         }
         string str = obj.sign;
         // Null and empty strings are both skipped, so a reader cannot tell them apart. On decode,
@@ -195,13 +195,13 @@ public sealed partial class Protocols_c : TypeModel {
         } else {
         }
         DeviceInfo obj0 = obj.deviceInfo;
-        if ((object)obj0 == null) {
+        if (obj0 == null) {
         } else {
             // The nested message uses the length-delimited wire type. EndSubItem completes the
             // length prefix once the DeviceInfo fields are written, so the StartSubItem/EndSubItem
             // pair must stay balanced around the nested Write.
             ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem((object)obj0, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(obj0, dest);
             Write(obj0, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
@@ -236,7 +236,7 @@ public sealed partial class Protocols_c : TypeModel {
             string str;
             if (num != 1) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.MengXiangLoginReq obj0 = new CA_LoginReq.MengXiangLoginReq();
                     ProtoReader.NoteObject(obj0, source);
                     obj = obj0;
@@ -249,7 +249,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if (num != 2) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.MengXiangLoginReq obj1 = new CA_LoginReq.MengXiangLoginReq();
                     ProtoReader.NoteObject(obj1, source);
                     obj = obj1;
@@ -262,7 +262,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if (num != 3) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.MengXiangLoginReq obj2 = new CA_LoginReq.MengXiangLoginReq();
                     ProtoReader.NoteObject(obj2, source);
                     obj = obj2;
@@ -275,7 +275,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if (num != 4) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.MengXiangLoginReq obj3 = new CA_LoginReq.MengXiangLoginReq();
                     ProtoReader.NoteObject(obj3, source);
                     obj = obj3;
@@ -288,7 +288,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if (num != 5) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.MengXiangLoginReq obj4 = new CA_LoginReq.MengXiangLoginReq();
                     ProtoReader.NoteObject(obj4, source);
                     obj = obj4;
@@ -299,7 +299,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if (num != 6) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.MengXiangLoginReq obj5 = new CA_LoginReq.MengXiangLoginReq();
                     ProtoReader.NoteObject(obj5, source);
                     obj = obj5;
@@ -310,7 +310,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if (num != 7) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.MengXiangLoginReq obj6 = new CA_LoginReq.MengXiangLoginReq();
                     ProtoReader.NoteObject(obj6, source);
                     obj = obj6;
@@ -320,7 +320,7 @@ public sealed partial class Protocols_c : TypeModel {
                 DeviceInfo obj8 = Read(obj7, source);
                 ProtoReader.EndSubItem(token, source);
                 DeviceInfo obj9 = obj8;
-                if (!((object)obj9 == null)) {
+                if (!(obj9 == null)) {
                     obj.deviceInfo = obj9;
                 }
                 continue;
@@ -329,7 +329,7 @@ public sealed partial class Protocols_c : TypeModel {
             // will not decode here.
             if (num != 8) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.MengXiangLoginReq obj10 = new CA_LoginReq.MengXiangLoginReq();
                     ProtoReader.NoteObject(obj10, source);
                     obj = obj10;
@@ -342,7 +342,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if (num != 9) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.MengXiangLoginReq obj11 = new CA_LoginReq.MengXiangLoginReq();
                     ProtoReader.NoteObject(obj11, source);
                     obj = obj11;
@@ -353,7 +353,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             }
-            if ((object)obj == null) {
+            if (obj == null) {
                 CA_LoginReq.MengXiangLoginReq obj12 = new CA_LoginReq.MengXiangLoginReq();
                 ProtoReader.NoteObject(obj12, source);
                 obj = obj12;
@@ -361,7 +361,7 @@ public sealed partial class Protocols_c : TypeModel {
             source.AppendExtensionData(obj);
         }
         // As with the other readers, an empty message still yields a new, registered instance.
-        if ((object)obj == null) {
+        if (obj == null) {
             CA_LoginReq.MengXiangLoginReq obj13 = new CA_LoginReq.MengXiangLoginReq();
             ProtoReader.NoteObject(obj13, source);
             obj = obj13;
@@ -375,8 +375,8 @@ public sealed partial class Protocols_c : TypeModel {
     /// peer.
     /// </summary>
     private static void Write(CA_LoginReq.JinSanLoginReq obj, ProtoWriter dest) {
-        if ((object)((object)obj).GetType() != (object)typeof(CA_LoginReq.JinSanLoginReq)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(CA_LoginReq.JinSanLoginReq), ((object)obj).GetType());
+        if (obj.GetType() != (object)typeof(CA_LoginReq.JinSanLoginReq)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(CA_LoginReq.JinSanLoginReq), obj.GetType());
         }
         // Empty and null both leave field 1 out, so the request is sent without any field-1 value.
         string str = obj.mutk;
@@ -420,10 +420,10 @@ public sealed partial class Protocols_c : TypeModel {
         } else {
         }
         DeviceInfo obj0 = obj.deviceInfo;
-        if ((object)obj0 == null) {
+        if (obj0 == null) {
         } else {
             ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem((object)obj0, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(obj0, dest);
             Write(obj0, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
@@ -442,7 +442,7 @@ public sealed partial class Protocols_c : TypeModel {
             string str;
             if (num != 1) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.JinSanLoginReq obj0 = new CA_LoginReq.JinSanLoginReq();
                     ProtoReader.NoteObject(obj0, source);
                     obj = obj0;
@@ -455,7 +455,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if (num != 2) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.JinSanLoginReq obj1 = new CA_LoginReq.JinSanLoginReq();
                     ProtoReader.NoteObject(obj1, source);
                     obj = obj1;
@@ -468,7 +468,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if (num != 3) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.JinSanLoginReq obj2 = new CA_LoginReq.JinSanLoginReq();
                     ProtoReader.NoteObject(obj2, source);
                     obj = obj2;
@@ -481,7 +481,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if (num != 4) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.JinSanLoginReq obj3 = new CA_LoginReq.JinSanLoginReq();
                     ProtoReader.NoteObject(obj3, source);
                     obj = obj3;
@@ -494,7 +494,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if (num != 5) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.JinSanLoginReq obj4 = new CA_LoginReq.JinSanLoginReq();
                     ProtoReader.NoteObject(obj4, source);
                     obj = obj4;
@@ -505,7 +505,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if (num != 6) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.JinSanLoginReq obj5 = new CA_LoginReq.JinSanLoginReq();
                     ProtoReader.NoteObject(obj5, source);
                     obj = obj5;
@@ -516,7 +516,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if (num != 7) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.JinSanLoginReq obj6 = new CA_LoginReq.JinSanLoginReq();
                     ProtoReader.NoteObject(obj6, source);
                     obj = obj6;
@@ -528,19 +528,19 @@ public sealed partial class Protocols_c : TypeModel {
                 DeviceInfo obj8 = Read(obj7, source);
                 ProtoReader.EndSubItem(token, source);
                 DeviceInfo obj9 = obj8;
-                if (!((object)obj9 == null)) {
+                if (!(obj9 == null)) {
                     obj.deviceInfo = obj9;
                 }
                 continue;
             }
-            if ((object)obj == null) {
+            if (obj == null) {
                 CA_LoginReq.JinSanLoginReq obj10 = new CA_LoginReq.JinSanLoginReq();
                 ProtoReader.NoteObject(obj10, source);
                 obj = obj10;
             }
             source.AppendExtensionData(obj);
         }
-        if ((object)obj == null) {
+        if (obj == null) {
             CA_LoginReq.JinSanLoginReq obj11 = new CA_LoginReq.JinSanLoginReq();
             ProtoReader.NoteObject(obj11, source);
             obj = obj11;
@@ -553,8 +553,8 @@ public sealed partial class Protocols_c : TypeModel {
     /// below field for field.
     /// </summary>
     private static void Write(CA_LoginReq.KuaiBoLoginReq obj, ProtoWriter dest) {
-        if ((object)((object)obj).GetType() != (object)typeof(CA_LoginReq.KuaiBoLoginReq)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(CA_LoginReq.KuaiBoLoginReq), ((object)obj).GetType());
+        if (obj.GetType() != (object)typeof(CA_LoginReq.KuaiBoLoginReq)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(CA_LoginReq.KuaiBoLoginReq), obj.GetType());
         }
         string str = obj.sid;
         if (str == null) {
@@ -597,10 +597,10 @@ public sealed partial class Protocols_c : TypeModel {
         } else {
         }
         DeviceInfo obj0 = obj.deviceInfo;
-        if ((object)obj0 == null) {
+        if (obj0 == null) {
         } else {
             ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem((object)obj0, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(obj0, dest);
             Write(obj0, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
@@ -617,7 +617,7 @@ public sealed partial class Protocols_c : TypeModel {
             string str;
             if (num != 1) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.KuaiBoLoginReq obj0 = new CA_LoginReq.KuaiBoLoginReq();
                     ProtoReader.NoteObject(obj0, source);
                     obj = obj0;
@@ -630,7 +630,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if (num != 2) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.KuaiBoLoginReq obj1 = new CA_LoginReq.KuaiBoLoginReq();
                     ProtoReader.NoteObject(obj1, source);
                     obj = obj1;
@@ -643,7 +643,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if (num != 3) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.KuaiBoLoginReq obj2 = new CA_LoginReq.KuaiBoLoginReq();
                     ProtoReader.NoteObject(obj2, source);
                     obj = obj2;
@@ -656,7 +656,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if (num != 4) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.KuaiBoLoginReq obj3 = new CA_LoginReq.KuaiBoLoginReq();
                     ProtoReader.NoteObject(obj3, source);
                     obj = obj3;
@@ -669,7 +669,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if (num != 5) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.KuaiBoLoginReq obj4 = new CA_LoginReq.KuaiBoLoginReq();
                     ProtoReader.NoteObject(obj4, source);
                     obj = obj4;
@@ -680,7 +680,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if (num != 6) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.KuaiBoLoginReq obj5 = new CA_LoginReq.KuaiBoLoginReq();
                     ProtoReader.NoteObject(obj5, source);
                     obj = obj5;
@@ -691,7 +691,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if (num != 7) {
             } else {
-                if ((object)obj == null) {
+                if (obj == null) {
                     CA_LoginReq.KuaiBoLoginReq obj6 = new CA_LoginReq.KuaiBoLoginReq();
                     ProtoReader.NoteObject(obj6, source);
                     obj = obj6;
@@ -701,12 +701,12 @@ public sealed partial class Protocols_c : TypeModel {
                 DeviceInfo obj8 = Read(obj7, source);
                 ProtoReader.EndSubItem(token, source);
                 DeviceInfo obj9 = obj8;
-                if (!((object)obj9 == null)) {
+                if (!(obj9 == null)) {
                     obj.deviceInfo = obj9;
                 }
                 continue;
             }
-            if ((object)obj == null) {
+            if (obj == null) {
                 CA_LoginReq.KuaiBoLoginReq obj10 = new CA_LoginReq.KuaiBoLoginReq();
                 ProtoReader.NoteObject(obj10, source);
                 obj = obj10;
@@ -715,7 +715,7 @@ public sealed partial class Protocols_c : TypeModel {
             // decoding into the same instance therefore accumulates them.
             source.AppendExtensionData(obj);
         }
-        if ((object)obj == null) {
+        if (obj == null) {
             CA_LoginReq.KuaiBoLoginReq obj11 = new CA_LoginReq.KuaiBoLoginReq();
             ProtoReader.NoteObject(obj11, source);
             obj = obj11;
@@ -728,8 +728,8 @@ public sealed partial class Protocols_c : TypeModel {
     /// protobuf readers do not require but which gives the same bytes for the same input.
     /// </summary>
     private static void Write(CA_LoginReq.AnZhiLoginReq obj, ProtoWriter dest) {
-        if ((object)((object)obj).GetType() != (object)typeof(CA_LoginReq.AnZhiLoginReq)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(CA_LoginReq.AnZhiLoginReq), ((object)obj).GetType());
+        if (obj.GetType() != (object)typeof(CA_LoginReq.AnZhiLoginReq)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(CA_LoginReq.AnZhiLoginReq), obj.GetType());
         }
         string str = obj.sid;
         if (str == null) {
@@ -772,10 +772,10 @@ public sealed partial class Protocols_c : TypeModel {
         } else {
         }
         DeviceInfo obj0 = obj.deviceInfo;
-        if ((object)obj0 == null) {
+        if (obj0 == null) {
         } else {
             ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem((object)obj0, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(obj0, dest);
             Write(obj0, dest);
             ProtoWriter.EndSubItem(token, dest);
         }

@@ -21,7 +21,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         obj = new com.weldanix.corgi.protocol.AC_CreateAccountRes();
-                        ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     // result is read as a signed 32-bit varint, the same encoding WriteInt32 uses
                     // on the sending side.
@@ -32,7 +32,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         obj = new com.weldanix.corgi.protocol.AC_CreateAccountRes();
-                        ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int newobj0 = reader.ReadInt32();
                     obj.callback = newobj0;
@@ -44,9 +44,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             obj = new com.weldanix.corgi.protocol.AC_CreateAccountRes();
-                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
             }
@@ -55,7 +55,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             obj = new com.weldanix.corgi.protocol.AC_CreateAccountRes();
-            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -63,34 +63,34 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass would lose its extra members, because only
         // the fields listed here are written, so it is rejected with an exception instead.
-        if ((object)((object)obj).GetType() != (object)typeof(com.weldanix.corgi.protocol.CA_QueryManifestReq))
+        if (obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.CA_QueryManifestReq))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_QueryManifestReq), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_QueryManifestReq), obj.GetType());
         }
         // callback is always written, even when zero. The scalars after it are skipped at their
         // default, so a reader cannot tell zero from absent for those.
         int num = obj.callback;
         // Wire type 0 is varint. The header byte for field 1 is (1 << 3) | 0 = 0x08.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, 0, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         int num0 = obj.resourceVersion;
         // resourceVersion, version and channelID are not written when 0, so a receiver cannot tell
         // 0 from a missing value.
         if (num0 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, 0, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num0, writer);
         }
         int num1 = obj.version;
         if (num1 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)0, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, 0, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
         }
         int num2 = obj.channelID;
         if (num2 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)0, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, 0, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         }
         com.weldanix.corgi.protocol.DeviceInfo devinfo = obj.deviceInfo;
@@ -104,13 +104,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             // 0x2A. The nested message's length is settled when EndSubItem closes the token from
             // StartSubItem, and the two calls must pair.
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)2, writer);
-            ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoWriter.StartSubItem((object)devinfo, writer);
+            ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoWriter.StartSubItem(devinfo, writer);
             Write(devinfo, writer);
             ProtoBuf.ProtoWriter.EndSubItem(subtoken, writer);
         }
         // Unknown fields kept by Read's default branch are written back here, after all known
         // fields. A message passing through this client keeps data it does not understand.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads CA_QueryManifestReq into obj when one is given, otherwise into a new instance. Fields
@@ -128,7 +128,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         obj = new com.weldanix.corgi.protocol.CA_QueryManifestReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int newobj = reader.ReadInt32();
                     obj.callback = newobj;
@@ -137,7 +137,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         obj = new com.weldanix.corgi.protocol.CA_QueryManifestReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int newobj0 = reader.ReadInt32();
                     obj.resourceVersion = newobj0;
@@ -146,7 +146,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         obj = new com.weldanix.corgi.protocol.CA_QueryManifestReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int newobj1 = reader.ReadInt32();
                     obj.version = newobj1;
@@ -155,7 +155,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         obj = new com.weldanix.corgi.protocol.CA_QueryManifestReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int newobj2 = reader.ReadInt32();
                     obj.channelID = newobj2;
@@ -164,7 +164,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         obj = new com.weldanix.corgi.protocol.CA_QueryManifestReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     {
                         // The existing deviceInfo is passed in, so a repeated field 5 merges into
@@ -186,9 +186,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             obj = new com.weldanix.corgi.protocol.CA_QueryManifestReq();
-                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
             }
@@ -196,7 +196,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             obj = new com.weldanix.corgi.protocol.CA_QueryManifestReq();
-            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -206,22 +206,22 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.AC_QueryManifestRes obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(com.weldanix.corgi.protocol.AC_QueryManifestRes))
+        if (obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.AC_QueryManifestRes))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.AC_QueryManifestRes), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.AC_QueryManifestRes), obj.GetType());
         }
         int num = obj.callback;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, 0, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         int num0 = obj.result;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, 0, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num0, writer);
         // WriteInt32 encodes a varint after the header. For example, appVersion 300 becomes the
         // two bytes 0xAC 0x02.
         int num1 = obj.appVersion;
         if (num1 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)0, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, 0, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
         }
         // null and "" are treated alike. Neither is written, so the reader sees both as an absent
@@ -265,7 +265,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         int num2 = obj.gameConfigSize;
         if (num2 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, (ProtoBuf.WireType)0, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, 0, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         }
         // A negative timeZone is sign-extended by WriteInt32 and takes ten bytes on the wire. Zero
@@ -273,7 +273,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         int num3 = obj.timeZone;
         if (num3 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, (ProtoBuf.WireType)0, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, 0, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
         }
         string str3 = obj.maintainNotice;
@@ -288,7 +288,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         int num4 = obj.gameConfigUncompressedSize;
         if (num4 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, (ProtoBuf.WireType)0, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, 0, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
         }
         // Only true is written, and false sends no bytes. The header for field 12 as a varint is
@@ -296,10 +296,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         bool flag = obj.isForcedUpdate;
         if (flag)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, (ProtoBuf.WireType)0, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, 0, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads AC_QueryManifestRes. The field numbers must match the Write above. If only one side
@@ -319,7 +319,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
-                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         int newobj = reader.ReadInt32();
                         obj.callback = newobj;
@@ -330,7 +330,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
-                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         int newobj0 = reader.ReadInt32();
                         obj.result = newobj0;
@@ -341,7 +341,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
-                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         int newobj1 = reader.ReadInt32();
                         obj.appVersion = newobj1;
@@ -352,7 +352,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
-                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         // The string is assigned only when non-null, so an earlier value in this
                         // member is not cleared.
@@ -368,7 +368,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
-                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         string newobj4 = reader.ReadString();
                         if (newobj4 != null)
@@ -382,7 +382,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
-                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         string newobj6 = reader.ReadString();
                         if (newobj6 != null)
@@ -396,7 +396,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
-                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         string newobj8 = reader.ReadString();
                         if (newobj8 != null)
@@ -410,7 +410,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
-                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         int newobj10 = reader.ReadInt32();
                         obj.gameConfigSize = newobj10;
@@ -421,7 +421,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
-                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         int newobj11 = reader.ReadInt32();
                         obj.timeZone = newobj11;
@@ -432,7 +432,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
-                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         string newobj13 = reader.ReadString();
                         if (newobj13 != null)
@@ -446,7 +446,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
-                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         int newobj15 = reader.ReadInt32();
                         obj.gameConfigUncompressedSize = newobj15;
@@ -457,7 +457,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
-                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         // ReadBoolean reads a varint. Because false is never written, this case
                         // only runs for a sender that sent the field.
@@ -470,9 +470,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
-                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
             }
@@ -480,7 +480,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
-            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -490,12 +490,12 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.CA_ResetPasswordReq obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(com.weldanix.corgi.protocol.CA_ResetPasswordReq))
+        if (obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.CA_ResetPasswordReq))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_ResetPasswordReq), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_ResetPasswordReq), obj.GetType());
         }
         int num = obj.callback;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, 0, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq lcl = obj.localResetPasswordReq;
         if (lcl == null)
@@ -504,11 +504,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, writer);
-            ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoWriter.StartSubItem((object)lcl, writer);
+            ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoWriter.StartSubItem(lcl, writer);
             Write(lcl, writer);
             ProtoBuf.ProtoWriter.EndSubItem(subtoken, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static com.weldanix.corgi.protocol.CA_ResetPasswordReq Read(com.weldanix.corgi.protocol.CA_ResetPasswordReq obj, ProtoBuf.ProtoReader reader)
     {
@@ -522,7 +522,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         obj = new com.weldanix.corgi.protocol.CA_ResetPasswordReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int newobj = reader.ReadInt32();
                     obj.callback = newobj;
@@ -531,7 +531,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         obj = new com.weldanix.corgi.protocol.CA_ResetPasswordReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     {
                         // As with deviceInfo, the existing nested object is handed to Read, so
@@ -551,9 +551,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             obj = new com.weldanix.corgi.protocol.CA_ResetPasswordReq();
-                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
             }
@@ -561,7 +561,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             obj = new com.weldanix.corgi.protocol.CA_ResetPasswordReq();
-            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -572,9 +572,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq))
+        if (obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq), obj.GetType());
         }
         string str = obj.email;
         if (str == null)
@@ -603,7 +603,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)2, writer);
             ProtoBuf.ProtoWriter.WriteString(str1, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads the nested reset request. Its loop ends at the end of the sub-item opened by the
@@ -622,7 +622,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             obj = new com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq();
-                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         string newobj = reader.ReadString();
                         if (newobj != null)
@@ -636,7 +636,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             obj = new com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq();
-                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         string newobj0 = reader.ReadString();
                         if (newobj0 != null)
@@ -650,7 +650,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             obj = new com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq();
-                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         string newobj1 = reader.ReadString();
                         if (newobj1 != null)
@@ -664,9 +664,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             obj = new com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq();
-                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
             }
@@ -674,7 +674,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             obj = new com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq();
-            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -684,17 +684,17 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.AC_ResetPasswordRes obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(com.weldanix.corgi.protocol.AC_ResetPasswordRes))
+        if (obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.AC_ResetPasswordRes))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.AC_ResetPasswordRes), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.AC_ResetPasswordRes), obj.GetType());
         }
         int num = obj.result;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, 0, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         int num0 = obj.callback;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, 0, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num0, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static com.weldanix.corgi.protocol.AC_ResetPasswordRes Read(com.weldanix.corgi.protocol.AC_ResetPasswordRes obj, ProtoBuf.ProtoReader reader)
     {
@@ -709,7 +709,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             obj = new com.weldanix.corgi.protocol.AC_ResetPasswordRes();
-                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         int newobj = reader.ReadInt32();
                         obj.result = newobj;
@@ -720,7 +720,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             obj = new com.weldanix.corgi.protocol.AC_ResetPasswordRes();
-                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         int newobj0 = reader.ReadInt32();
                         obj.callback = newobj0;
@@ -731,9 +731,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             obj = new com.weldanix.corgi.protocol.AC_ResetPasswordRes();
-                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
             }
@@ -741,7 +741,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             obj = new com.weldanix.corgi.protocol.AC_ResetPasswordRes();
-            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -751,12 +751,12 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.CA_BindAccountReq obj, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(com.weldanix.corgi.protocol.CA_BindAccountReq))
+        if (obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.CA_BindAccountReq))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_BindAccountReq), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_BindAccountReq), obj.GetType());
         }
         int num = obj.callback;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, 0, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         com.weldanix.corgi.protocol.CA_BindAccountReq.LocalBindAccountReq lcl = obj.localBindAccountReq;
         if (lcl == null)
@@ -765,7 +765,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, writer);
-            ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoWriter.StartSubItem((object)lcl, writer);
+            ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoWriter.StartSubItem(lcl, writer);
             Write(lcl, writer);
             ProtoBuf.ProtoWriter.EndSubItem(subtoken, writer);
         }
@@ -777,11 +777,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)2, writer);
-            ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoWriter.StartSubItem((object)knl, writer);
+            ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoWriter.StartSubItem(knl, writer);
             Write(knl, writer);
             ProtoBuf.ProtoWriter.EndSubItem(subtoken, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads CA_BindAccountReq. Each nested request is merged into any instance obj already holds,
@@ -799,7 +799,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         obj = new com.weldanix.corgi.protocol.CA_BindAccountReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int newobj = reader.ReadInt32();
                     obj.callback = newobj;
@@ -808,7 +808,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         obj = new com.weldanix.corgi.protocol.CA_BindAccountReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     {
                         com.weldanix.corgi.protocol.CA_BindAccountReq.LocalBindAccountReq lcl = obj.localBindAccountReq;
@@ -825,7 +825,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         obj = new com.weldanix.corgi.protocol.CA_BindAccountReq();
-                        ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     {
                         com.weldanix.corgi.protocol.CA_BindAccountReq.SeltenorBindAccountReq knl = obj.seltenorBindAccountReq;
@@ -843,9 +843,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             obj = new com.weldanix.corgi.protocol.CA_BindAccountReq();
-                            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
             }
@@ -853,7 +853,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             obj = new com.weldanix.corgi.protocol.CA_BindAccountReq();
-            ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }

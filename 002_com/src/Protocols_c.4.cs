@@ -13,7 +13,7 @@ public sealed partial class Protocols_c : TypeModel {
     /// contract shared with Read, and changing either breaks data already written.
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.CombatAvatarData obj, ProtoWriter dest) {
-        com.weldanix.corgi.protocol.CombatAvatarData ser = ((com.weldanix.corgi.protocol.CombatAvatarData)(obj));
+        com.weldanix.corgi.protocol.CombatAvatarData ser = obj;
         // Only the exact type is accepted. A derived instance would lose its extra members in this
         // format, so it throws instead of writing a partial record.
         if(ser.GetType() != typeof(com.weldanix.corgi.protocol.CombatAvatarData)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CombatAvatarData), ser.GetType());
@@ -35,7 +35,7 @@ public sealed partial class Protocols_c : TypeModel {
             ProtoWriter.WriteInt32(tmp, dest);
         }
         // Field 4 appears only when levelAttrib is non-null.
-        if((((com.weldanix.corgi.protocol.LevelAttrib)ser.levelAttrib) != default(com.weldanix.corgi.protocol.LevelAttrib))) {
+        if((ser.levelAttrib != default(com.weldanix.corgi.protocol.LevelAttrib))) {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
             // StartSubItem and EndSubItem must stay paired, because they frame the nested message
             // with its length.
@@ -112,7 +112,7 @@ public sealed partial class Protocols_c : TypeModel {
         }
         // Kept unknown fields go out last, after every known field. If the input interleaved them,
         // the field order on the wire changes across a round trip.
-        ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(ser)), dest);
+        ProtoWriter.AppendExtensionData(ser, dest);
     }
     
     /// <summary>
@@ -127,41 +127,41 @@ public sealed partial class Protocols_c : TypeModel {
                 // The object is created on the first field and registered with the reader through
                 // NoteObject. When the caller supplies an instance, it is filled in place instead.
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
-                ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).avatarType = source.ReadInt32();
+                obj.avatarType = source.ReadInt32();
                 continue;
             }
             if ((num == 2)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
                 string tmp = source.ReadString();
                 // A null result is not assigned, so an existing name is kept.
-                if((tmp != null)) ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).displayName = tmp;
+                if((tmp != null)) obj.displayName = tmp;
                 continue;
             }
             if ((num == 3)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
-                ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).resourceId = source.ReadInt32();
+                obj.resourceId = source.ReadInt32();
                 continue;
             }
             if ((num == 4)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
                 // The current value is passed to Read, so a repeated field 4 can be read into the
                 // existing instance. The property is replaced only when Read returns non-null.
-                com.weldanix.corgi.protocol.LevelAttrib newVal = ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).levelAttrib;
+                com.weldanix.corgi.protocol.LevelAttrib newVal = obj.levelAttrib;
                 SubItemToken token = ProtoReader.StartSubItem(source);
                 com.weldanix.corgi.protocol.LevelAttrib tmp1 = Read(newVal, source);
                 ProtoReader.EndSubItem(token, source);
-                if((tmp1 != null)) ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).levelAttrib = ((com.weldanix.corgi.protocol.LevelAttrib)(tmp1));
+                if((tmp1 != null)) obj.levelAttrib = tmp1;
                 continue;
             }
             if ((num == 5)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
-                ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).battlePosition = source.ReadInt32();
+                obj.battlePosition = source.ReadInt32();
                 continue;
             }
             if ((num == 6)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
-                List<int> list = ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).equipmentResourceIds;
-                if((list == null)) list = ((System.Collections.Generic.List<int>)(new System.Collections.Generic.List<int>()));
+                List<int> list = obj.equipmentResourceIds;
+                if((list == null)) list = new System.Collections.Generic.List<int>();
                 // The writer emits one header per element, but the reader also accepts a packed,
                 // length-delimited block. Either encoding of field 6 decodes to the same values.
                 if ((source.WireType != WireType.String)) {
@@ -188,13 +188,13 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if ((num == 7)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
-                List<com.weldanix.corgi.protocol.Attribute> list1 = ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).attributes;
-                if((list1 == null)) list1 = ((System.Collections.Generic.List<com.weldanix.corgi.protocol.Attribute>)(new System.Collections.Generic.List<com.weldanix.corgi.protocol.Attribute>()));
+                List<com.weldanix.corgi.protocol.Attribute> list1 = obj.attributes;
+                if((list1 == null)) list1 = new System.Collections.Generic.List<com.weldanix.corgi.protocol.Attribute>();
                 do
                 {
                     // Each entry is read into a fresh instance and appended. Repeated messages
                     // never merge into items already in the list.
-                    com.weldanix.corgi.protocol.Attribute newVal1 = ((com.weldanix.corgi.protocol.Attribute)(null));
+                    com.weldanix.corgi.protocol.Attribute newVal1 = null;
                     SubItemToken token2 = ProtoReader.StartSubItem(source);
                     com.weldanix.corgi.protocol.Attribute tmp2 = Read(newVal1, source);
                     ProtoReader.EndSubItem(token2, source);
@@ -205,11 +205,11 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if ((num == 8)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
-                List<com.weldanix.corgi.protocol.SkillData> list2 = ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).skills;
-                if((list2 == null)) list2 = ((System.Collections.Generic.List<com.weldanix.corgi.protocol.SkillData>)(new System.Collections.Generic.List<com.weldanix.corgi.protocol.SkillData>()));
+                List<com.weldanix.corgi.protocol.SkillData> list2 = obj.skills;
+                if((list2 == null)) list2 = new System.Collections.Generic.List<com.weldanix.corgi.protocol.SkillData>();
                 do
                 {
-                    com.weldanix.corgi.protocol.SkillData newVal2 = ((com.weldanix.corgi.protocol.SkillData)(null));
+                    com.weldanix.corgi.protocol.SkillData newVal2 = null;
                     SubItemToken token3 = ProtoReader.StartSubItem(source);
                     com.weldanix.corgi.protocol.SkillData tmp3 = Read(newVal2, source);
                     ProtoReader.EndSubItem(token3, source);
@@ -220,31 +220,31 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if ((num == 9)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
-                ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).evaluation = source.ReadInt32();
+                obj.evaluation = source.ReadInt32();
                 continue;
             }
             if ((num == 10)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
-                ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).scale = source.ReadSingle();
+                obj.scale = source.ReadSingle();
                 continue;
             }
             if ((num == 11)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
-                ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).npcType = source.ReadInt32();
+                obj.npcType = source.ReadInt32();
                 continue;
             }
             if ((num == 12)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
-                ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).npcId = source.ReadInt32();
+                obj.npcId = source.ReadInt32();
                 continue;
             }
             if ((num == 13)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
-                List<com.weldanix.corgi.protocol.ModifierSet> list3 = ((com.weldanix.corgi.protocol.CombatAvatarData)(obj)).modifierSets;
-                if((list3 == null)) list3 = ((System.Collections.Generic.List<com.weldanix.corgi.protocol.ModifierSet>)(new System.Collections.Generic.List<com.weldanix.corgi.protocol.ModifierSet>()));
+                List<com.weldanix.corgi.protocol.ModifierSet> list3 = obj.modifierSets;
+                if((list3 == null)) list3 = new System.Collections.Generic.List<com.weldanix.corgi.protocol.ModifierSet>();
                 do
                 {
-                    com.weldanix.corgi.protocol.ModifierSet newVal3 = ((com.weldanix.corgi.protocol.ModifierSet)(null));
+                    com.weldanix.corgi.protocol.ModifierSet newVal3 = null;
                     SubItemToken token4 = ProtoReader.StartSubItem(source);
                     com.weldanix.corgi.protocol.ModifierSet tmp4 = Read(newVal3, source);
                     ProtoReader.EndSubItem(token4, source);
@@ -256,7 +256,7 @@ public sealed partial class Protocols_c : TypeModel {
             // Any field number not handled above is kept as extension data, so it survives a read
             // followed by a write.
             if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
-            source.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+            source.AppendExtensionData(obj);
         }
         // An empty message still yields a new instance, so this method never returns null.
         if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
@@ -270,7 +270,7 @@ public sealed partial class Protocols_c : TypeModel {
     /// which hold EventTargetRecords, so these methods recurse as deep as the data nests.
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.EventTargetRecord obj, ProtoWriter dest) {
-        com.weldanix.corgi.protocol.EventTargetRecord ser = ((com.weldanix.corgi.protocol.EventTargetRecord)(obj));
+        com.weldanix.corgi.protocol.EventTargetRecord ser = obj;
         if(ser.GetType() != typeof(com.weldanix.corgi.protocol.EventTargetRecord)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.EventTargetRecord), ser.GetType());
         int tmp;
         if(((tmp = ser.targetIndex) != default(int))) {
@@ -305,7 +305,7 @@ public sealed partial class Protocols_c : TypeModel {
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(ser)), dest);
+        ProtoWriter.AppendExtensionData(ser, dest);
     }
     
     /// <summary>
@@ -317,37 +317,37 @@ public sealed partial class Protocols_c : TypeModel {
         while (((num = source.ReadFieldHeader()) > 0)) {
             if ((num == 1)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.EventTargetRecord(); ProtoReader.NoteObject(obj, source); }
-                ((com.weldanix.corgi.protocol.EventTargetRecord)(obj)).targetIndex = source.ReadInt32();
+                obj.targetIndex = source.ReadInt32();
                 continue;
             }
             if ((num == 2)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.EventTargetRecord(); ProtoReader.NoteObject(obj, source); }
-                ((com.weldanix.corgi.protocol.EventTargetRecord)(obj)).eventType = source.ReadInt32();
+                obj.eventType = source.ReadInt32();
                 continue;
             }
             if ((num == 3)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.EventTargetRecord(); ProtoReader.NoteObject(obj, source); }
-                ((com.weldanix.corgi.protocol.EventTargetRecord)(obj)).testType = source.ReadInt32();
+                obj.testType = source.ReadInt32();
                 continue;
             }
             if ((num == 4)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.EventTargetRecord(); ProtoReader.NoteObject(obj, source); }
-                ((com.weldanix.corgi.protocol.EventTargetRecord)(obj)).value = source.ReadInt32();
+                obj.value = source.ReadInt32();
                 continue;
             }
             if ((num == 5)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.EventTargetRecord(); ProtoReader.NoteObject(obj, source); }
-                ((com.weldanix.corgi.protocol.EventTargetRecord)(obj)).value1 = source.ReadInt32();
+                obj.value1 = source.ReadInt32();
                 continue;
             }
             if ((num == 6)) {
                 // The ActionRecord is created on this first field if the caller passed none.
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.EventTargetRecord(); ProtoReader.NoteObject(obj, source); }
-                List<com.weldanix.corgi.protocol.ActionRecord> list = ((com.weldanix.corgi.protocol.EventTargetRecord)(obj)).passiveActionRecords;
-                if((list == null)) list = ((System.Collections.Generic.List<com.weldanix.corgi.protocol.ActionRecord>)(new System.Collections.Generic.List<com.weldanix.corgi.protocol.ActionRecord>()));
+                List<com.weldanix.corgi.protocol.ActionRecord> list = obj.passiveActionRecords;
+                if((list == null)) list = new System.Collections.Generic.List<com.weldanix.corgi.protocol.ActionRecord>();
                 do
                 {
-                    com.weldanix.corgi.protocol.ActionRecord newVal = ((com.weldanix.corgi.protocol.ActionRecord)(null));
+                    com.weldanix.corgi.protocol.ActionRecord newVal = null;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     com.weldanix.corgi.protocol.ActionRecord tmp = Read(newVal, source);
                     ProtoReader.EndSubItem(token, source);
@@ -358,7 +358,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             // Unknown field numbers are kept so a later Write sends them back out.
             if((obj == null)) { obj = new com.weldanix.corgi.protocol.EventTargetRecord(); ProtoReader.NoteObject(obj, source); }
-            source.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+            source.AppendExtensionData(obj);
         }
         if((obj == null)) { obj = new com.weldanix.corgi.protocol.EventTargetRecord(); ProtoReader.NoteObject(obj, source); }
         return obj;
@@ -371,7 +371,7 @@ public sealed partial class Protocols_c : TypeModel {
     /// field 2.
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.EventRecord obj, ProtoWriter dest) {
-        com.weldanix.corgi.protocol.EventRecord ser = ((com.weldanix.corgi.protocol.EventRecord)(obj));
+        com.weldanix.corgi.protocol.EventRecord ser = obj;
         if(ser.GetType() != typeof(com.weldanix.corgi.protocol.EventRecord)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.EventRecord), ser.GetType());
         int tmp;
         if(((tmp = ser.eventIdx) != default(int))) {
@@ -390,7 +390,7 @@ public sealed partial class Protocols_c : TypeModel {
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(ser)), dest);
+        ProtoWriter.AppendExtensionData(ser, dest);
     }
     
     /// <summary>
@@ -401,16 +401,16 @@ public sealed partial class Protocols_c : TypeModel {
         while (((num = source.ReadFieldHeader()) > 0)) {
             if ((num == 1)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.EventRecord(); ProtoReader.NoteObject(obj, source); }
-                ((com.weldanix.corgi.protocol.EventRecord)(obj)).eventIdx = source.ReadInt32();
+                obj.eventIdx = source.ReadInt32();
                 continue;
             }
             if ((num == 2)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.EventRecord(); ProtoReader.NoteObject(obj, source); }
-                List<com.weldanix.corgi.protocol.EventTargetRecord> list = ((com.weldanix.corgi.protocol.EventRecord)(obj)).eventTargetRecords;
-                if((list == null)) list = ((System.Collections.Generic.List<com.weldanix.corgi.protocol.EventTargetRecord>)(new System.Collections.Generic.List<com.weldanix.corgi.protocol.EventTargetRecord>()));
+                List<com.weldanix.corgi.protocol.EventTargetRecord> list = obj.eventTargetRecords;
+                if((list == null)) list = new System.Collections.Generic.List<com.weldanix.corgi.protocol.EventTargetRecord>();
                 do
                 {
-                    com.weldanix.corgi.protocol.EventTargetRecord newVal = ((com.weldanix.corgi.protocol.EventTargetRecord)(null));
+                    com.weldanix.corgi.protocol.EventTargetRecord newVal = null;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     com.weldanix.corgi.protocol.EventTargetRecord tmp = Read(newVal, source);
                     ProtoReader.EndSubItem(token, source);
@@ -421,7 +421,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             // Unknown field numbers are kept as extension data.
             if((obj == null)) { obj = new com.weldanix.corgi.protocol.EventRecord(); ProtoReader.NoteObject(obj, source); }
-            source.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+            source.AppendExtensionData(obj);
         }
         if((obj == null)) { obj = new com.weldanix.corgi.protocol.EventRecord(); ProtoReader.NoteObject(obj, source); }
         return obj;
@@ -434,7 +434,7 @@ public sealed partial class Protocols_c : TypeModel {
     /// target indices in 3 and the nested event records in 4.
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.ActionRecord obj, ProtoWriter dest) {
-        com.weldanix.corgi.protocol.ActionRecord ser = ((com.weldanix.corgi.protocol.ActionRecord)(obj));
+        com.weldanix.corgi.protocol.ActionRecord ser = obj;
         if(ser.GetType() != typeof(com.weldanix.corgi.protocol.ActionRecord)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.ActionRecord), ser.GetType());
         uint tmp;
         // actionId is Fixed32, always four bytes regardless of size: 1 takes four bytes where a
@@ -468,7 +468,7 @@ public sealed partial class Protocols_c : TypeModel {
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(ser)), dest);
+        ProtoWriter.AppendExtensionData(ser, dest);
     }
     
     /// <summary>
@@ -480,18 +480,18 @@ public sealed partial class Protocols_c : TypeModel {
         while (((num = source.ReadFieldHeader()) > 0)) {
             if ((num == 1)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.ActionRecord(); ProtoReader.NoteObject(obj, source); }
-                ((com.weldanix.corgi.protocol.ActionRecord)(obj)).actionId = source.ReadUInt32();
+                obj.actionId = source.ReadUInt32();
                 continue;
             }
             if ((num == 2)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.ActionRecord(); ProtoReader.NoteObject(obj, source); }
-                ((com.weldanix.corgi.protocol.ActionRecord)(obj)).srcAvatarIndex = source.ReadInt32();
+                obj.srcAvatarIndex = source.ReadInt32();
                 continue;
             }
             if ((num == 3)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.ActionRecord(); ProtoReader.NoteObject(obj, source); }
-                List<int> list = ((com.weldanix.corgi.protocol.ActionRecord)(obj)).targetAvatarIndeices;
-                if((list == null)) list = ((System.Collections.Generic.List<int>)(new System.Collections.Generic.List<int>()));
+                List<int> list = obj.targetAvatarIndeices;
+                if((list == null)) list = new System.Collections.Generic.List<int>();
                 // As with field 6 above, field 3 is read in both unpacked and packed form,
                 // whichever the sender used.
                 if ((source.WireType != WireType.String)) {
@@ -514,11 +514,11 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if ((num == 4)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.ActionRecord(); ProtoReader.NoteObject(obj, source); }
-                List<com.weldanix.corgi.protocol.EventRecord> list1 = ((com.weldanix.corgi.protocol.ActionRecord)(obj)).eventRecords;
-                if((list1 == null)) list1 = ((System.Collections.Generic.List<com.weldanix.corgi.protocol.EventRecord>)(new System.Collections.Generic.List<com.weldanix.corgi.protocol.EventRecord>()));
+                List<com.weldanix.corgi.protocol.EventRecord> list1 = obj.eventRecords;
+                if((list1 == null)) list1 = new System.Collections.Generic.List<com.weldanix.corgi.protocol.EventRecord>();
                 do
                 {
-                    com.weldanix.corgi.protocol.EventRecord newVal = ((com.weldanix.corgi.protocol.EventRecord)(null));
+                    com.weldanix.corgi.protocol.EventRecord newVal = null;
                     SubItemToken token1 = ProtoReader.StartSubItem(source);
                     com.weldanix.corgi.protocol.EventRecord tmp = Read(newVal, source);
                     ProtoReader.EndSubItem(token1, source);
@@ -529,7 +529,7 @@ public sealed partial class Protocols_c : TypeModel {
             }
             // Unknown field numbers are kept as extension data.
             if((obj == null)) { obj = new com.weldanix.corgi.protocol.ActionRecord(); ProtoReader.NoteObject(obj, source); }
-            source.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+            source.AppendExtensionData(obj);
         }
         if((obj == null)) { obj = new com.weldanix.corgi.protocol.ActionRecord(); ProtoReader.NoteObject(obj, source); }
         return obj;

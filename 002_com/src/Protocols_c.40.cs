@@ -160,7 +160,7 @@ public sealed partial class Protocols_c : TypeModel
     }
     // Unknown fields kept by Read are written back after the known ones, so a message passes
     // through with fields this code does not model.
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static com.weldanix.corgi.protocol.CA_AuthActivityCodeReq.SeltenorAuthActivityCodeReq Read(com.weldanix.corgi.protocol.CA_AuthActivityCodeReq.SeltenorAuthActivityCodeReq
   obj, ProtoReader reader)
@@ -313,7 +313,7 @@ public sealed partial class Protocols_c : TypeModel
       ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
       ProtoWriter.WriteString(str6, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static com.weldanix.corgi.protocol.CA_AuthActivityCodeReq.AuthActivityCodeReq Read(com.weldanix.corgi.protocol.CA_AuthActivityCodeReq.AuthActivityCodeReq
   obj, ProtoReader reader)
@@ -437,7 +437,7 @@ public sealed partial class Protocols_c : TypeModel
     int num2 = obj . result;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(num2, writer);
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static AC_AuthActivityCodeRes Read(AC_AuthActivityCodeRes
   obj, ProtoReader reader)
@@ -517,7 +517,7 @@ public sealed partial class Protocols_c : TypeModel
       Protocols_c.Write(deviceInfo, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static CA_QueryAreaListReq Read(CA_QueryAreaListReq
   obj, ProtoReader reader)
@@ -628,7 +628,7 @@ public sealed partial class Protocols_c : TypeModel
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num3, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static AC_QueryAreaListRes Read(AC_QueryAreaListRes
   obj, ProtoReader reader)

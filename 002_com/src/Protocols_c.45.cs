@@ -87,9 +87,9 @@ public sealed partial class Protocols_c : TypeModel
     private static void Write(com.weldanix.corgi.protocol.GC_ResetPlayerInfoRes obj, global::ProtoBuf.ProtoWriter dest)
     {
         // Only the exact type is accepted, because members a subclass adds would not be written.
-        if (((object)obj).GetType() != typeof(com.weldanix.corgi.protocol.GC_ResetPlayerInfoRes))
+        if (obj.GetType() != typeof(com.weldanix.corgi.protocol.GC_ResetPlayerInfoRes))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_ResetPlayerInfoRes), ((object)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_ResetPlayerInfoRes), obj.GetType());
         }
         // result and callback are written even when they are 0, unlike the avatar messages, which
         // leave zeros out. For example, callback 5 goes out as the bytes 0x10 0x05: tag (2 << 3) |
@@ -193,9 +193,9 @@ public sealed partial class Protocols_c : TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.CG_GetAuthCodeReq obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(com.weldanix.corgi.protocol.CG_GetAuthCodeReq))
+        if (obj.GetType() != typeof(com.weldanix.corgi.protocol.CG_GetAuthCodeReq))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_GetAuthCodeReq), ((object)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_GetAuthCodeReq), obj.GetType());
         }
         int num = obj.callback;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -253,9 +253,9 @@ public sealed partial class Protocols_c : TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.GC_GetAuthCodeRes obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(com.weldanix.corgi.protocol.GC_GetAuthCodeRes))
+        if (obj.GetType() != typeof(com.weldanix.corgi.protocol.GC_GetAuthCodeRes))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_GetAuthCodeRes), ((object)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_GetAuthCodeRes), obj.GetType());
         }
         int num = obj.result;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -350,9 +350,9 @@ public sealed partial class Protocols_c : TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.CG_AvatarMixReq obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(com.weldanix.corgi.protocol.CG_AvatarMixReq))
+        if (obj.GetType() != typeof(com.weldanix.corgi.protocol.CG_AvatarMixReq))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_AvatarMixReq), ((object)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_AvatarMixReq), obj.GetType());
         }
         int num = obj.callback;
         if (num != 0)
@@ -432,9 +432,9 @@ public sealed partial class Protocols_c : TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.GC_AvatarMixRes obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(com.weldanix.corgi.protocol.GC_AvatarMixRes))
+        if (obj.GetType() != typeof(com.weldanix.corgi.protocol.GC_AvatarMixRes))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_AvatarMixRes), ((object)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_AvatarMixRes), obj.GetType());
         }
         int num = obj.callback;
         if (num != 0)
@@ -549,9 +549,9 @@ public sealed partial class Protocols_c : TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.CG_TrainAvatarReq obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(com.weldanix.corgi.protocol.CG_TrainAvatarReq))
+        if (obj.GetType() != typeof(com.weldanix.corgi.protocol.CG_TrainAvatarReq))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_TrainAvatarReq), ((object)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_TrainAvatarReq), obj.GetType());
         }
         int num = obj.callback;
         if (num != 0)
@@ -652,9 +652,9 @@ public sealed partial class Protocols_c : TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.GC_TrainAvatarRes obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(com.weldanix.corgi.protocol.GC_TrainAvatarRes))
+        if (obj.GetType() != typeof(com.weldanix.corgi.protocol.GC_TrainAvatarRes))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_TrainAvatarRes), ((object)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_TrainAvatarRes), obj.GetType());
         }
         int num = obj.callback;
         if (num != 0)
@@ -850,9 +850,9 @@ public sealed partial class Protocols_c : TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.CG_SaveTrainedAvatarReq obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(com.weldanix.corgi.protocol.CG_SaveTrainedAvatarReq))
+        if (obj.GetType() != typeof(com.weldanix.corgi.protocol.CG_SaveTrainedAvatarReq))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_SaveTrainedAvatarReq), ((object)obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_SaveTrainedAvatarReq), obj.GetType());
         }
         int num = obj.callback;
         if (num != 0)

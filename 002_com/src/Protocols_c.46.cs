@@ -8,8 +8,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel{
     private static void Write(com.weldanix.corgi.protocol.GC_SaveTrainedAvatarRes obj, ProtoBuf.ProtoWriter writer){
         // Only the exact type is accepted. A subclass instance throws here because this writer
         // knows only these fields, and any extra ones would be lost without notice.
-        if(((System.Object)(obj.GetType()))!=((System.Object)(typeof(com.weldanix.corgi.protocol.GC_SaveTrainedAvatarRes))))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_SaveTrainedAvatarRes),obj.GetType());
-        int num = (int)0;
+        if(obj.GetType() != ((System.Object)(typeof(com.weldanix.corgi.protocol.GC_SaveTrainedAvatarRes))))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_SaveTrainedAvatarRes),obj.GetType());
+        int num = 0;
         num=obj.callback;
         // Zero is the protobuf default, so it is not written. The reader then keeps whatever the
         // freshly built object holds for this field.
@@ -19,7 +19,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel{
             ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
             ProtoBuf.ProtoWriter.WriteInt32(num,writer);
         }else{}
-        int num1 = (int)0;
+        int num1 = 0;
         num1=obj.result;
         if(num1!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
@@ -72,7 +72,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel{
                 enumerator.Dispose();
             }
         }
-        int num2 = (int)0;
+        int num2 = 0;
         num2=obj.reduceUnsignedAttribute;
         if(num2!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(6,ProtoBuf.WireType.Variant,writer);
@@ -95,21 +95,21 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel{
                 // The instance is created only when the first field arrives and is registered with
                 // the reader through NoteObject. A caller that passes an existing object gets the
                 // fields merged into it.
-                if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.GC_SaveTrainedAvatarRes()),reader);
+                if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.GC_SaveTrainedAvatarRes(), reader);
                 // If field 1 occurs more than once, the last value read wins.
                 num=reader.ReadInt32();
                 obj.callback=num;
                 continue;
             }
             if(fieldNumber==2){
-                if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.GC_SaveTrainedAvatarRes()),reader);
+                if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.GC_SaveTrainedAvatarRes(), reader);
                 num=reader.ReadInt32();
                 obj.result=num;
                 continue;
             }
             string value;
             if(fieldNumber==3){
-                if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.GC_SaveTrainedAvatarRes()),reader);
+                if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.GC_SaveTrainedAvatarRes(), reader);
                 value=reader.ReadString();
                 // The value is assigned only when it is non-null, so the field keeps its current
                 // value otherwise.
@@ -119,14 +119,14 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel{
             System.Collections.Generic.List<com.weldanix.corgi.protocol.Attribute> list;
             ProtoBuf.SubItemToken token;
             if(fieldNumber==4){
-                if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.GC_SaveTrainedAvatarRes()),reader);
+                if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.GC_SaveTrainedAvatarRes(), reader);
                 list=obj.trainingAttribute;
                 if(list==null)list=new System.Collections.Generic.List<com.weldanix.corgi.protocol.Attribute>();
                 // Remember which field number started this run so the loop below keeps taking
                 // entries only while the next header carries the same number. TryReadFieldHeader
                 // consumes a header only on a match, so a different field is left for the outer
                 // loop.
-                num=(int)reader.FieldNumber;
+                num= reader.FieldNumber;
                 do{
                     token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // Reading from null builds a fresh Attribute for every element rather than
@@ -138,11 +138,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel{
                 continue;
             }
             if(fieldNumber==5){
-                if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.GC_SaveTrainedAvatarRes()),reader);
+                if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.GC_SaveTrainedAvatarRes(), reader);
                 list=obj.unsavedTrainingAttribute;
                 if(list==null)list=new System.Collections.Generic.List<com.weldanix.corgi.protocol.Attribute>();
                 // Same run-of-same-field loop as field 4, here for field 5.
-                num=(int)reader.FieldNumber;
+                num= reader.FieldNumber;
                 do{
                     token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     com.weldanix.corgi.protocol.Attribute item = Read((com.weldanix.corgi.protocol.Attribute)null,reader);
@@ -152,18 +152,18 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel{
                 continue;
             }
             if(fieldNumber==6){
-                if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.GC_SaveTrainedAvatarRes()),reader);
+                if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.GC_SaveTrainedAvatarRes(), reader);
                 num=reader.ReadInt32();
                 obj.reduceUnsignedAttribute=num;
                 continue;
             }
             // An unrecognised field number is stored as extension data rather than skipped, so
             // AppendExtensionData can write it back out unchanged.
-            if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.GC_SaveTrainedAvatarRes()),reader);
+            if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.GC_SaveTrainedAvatarRes(), reader);
             reader.AppendExtensionData(obj);
         }
         // A message with no fields at all still returns a new object, never null.
-        if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.GC_SaveTrainedAvatarRes()),reader);
+        if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.GC_SaveTrainedAvatarRes(), reader);
         return obj;
     }
     /// <summary>
@@ -171,8 +171,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel{
     /// only when non-empty.
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.CG_UnsaveTrainedAvatarReq obj, ProtoBuf.ProtoWriter writer){
-        if(((System.Object)(obj.GetType()))!=((System.Object)(typeof(com.weldanix.corgi.protocol.CG_UnsaveTrainedAvatarReq))))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_UnsaveTrainedAvatarReq),obj.GetType());
-        int num = (int)0;
+        if(obj.GetType() != ((System.Object)(typeof(com.weldanix.corgi.protocol.CG_UnsaveTrainedAvatarReq))))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_UnsaveTrainedAvatarReq),obj.GetType());
+        int num = 0;
         num=obj.callback;
         if(num!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
@@ -196,22 +196,22 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel{
         while((fieldNumber = reader.ReadFieldHeader())>0){
             int num;
             if(fieldNumber==1){
-                if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.CG_UnsaveTrainedAvatarReq()),reader);
+                if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CG_UnsaveTrainedAvatarReq(), reader);
                 num=reader.ReadInt32();
                 obj.callback=num;
                 continue;
             }
             string value;
             if(fieldNumber==2){
-                if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.CG_UnsaveTrainedAvatarReq()),reader);
+                if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CG_UnsaveTrainedAvatarReq(), reader);
                 value=reader.ReadString();
                 if(value!=null)obj.avatarGUID=value;
                 continue;
             }
-            if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.CG_UnsaveTrainedAvatarReq()),reader);
+            if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CG_UnsaveTrainedAvatarReq(), reader);
             reader.AppendExtensionData(obj);
         }
-        if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.CG_UnsaveTrainedAvatarReq()),reader);
+        if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CG_UnsaveTrainedAvatarReq(), reader);
         return obj;
     }
     /// <summary>
@@ -219,14 +219,14 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel{
     /// result, avatarGUID.
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.GC_UnsaveTrainedAvatarRes obj, ProtoBuf.ProtoWriter writer){
-        if(((System.Object)(obj.GetType()))!=((System.Object)(typeof(com.weldanix.corgi.protocol.GC_UnsaveTrainedAvatarRes))))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_UnsaveTrainedAvatarRes),obj.GetType());
-        int num = (int)0;
+        if(obj.GetType() != ((System.Object)(typeof(com.weldanix.corgi.protocol.GC_UnsaveTrainedAvatarRes))))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_UnsaveTrainedAvatarRes),obj.GetType());
+        int num = 0;
         num=obj.callback;
         if(num!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
             ProtoBuf.ProtoWriter.WriteInt32(num,writer);
         }else{}
-        int num1 = (int)0;
+        int num1 = 0;
         num1=obj.result;
         if(num1!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
@@ -246,33 +246,33 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel{
         while((fieldNumber = reader.ReadFieldHeader())>0){
             int num;
             if(fieldNumber==1){
-                if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.GC_UnsaveTrainedAvatarRes()),reader);
+                if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.GC_UnsaveTrainedAvatarRes(), reader);
                 num=reader.ReadInt32();
                 obj.callback=num;
                 continue;
             }
             if(fieldNumber==2){
-                if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.GC_UnsaveTrainedAvatarRes()),reader);
+                if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.GC_UnsaveTrainedAvatarRes(), reader);
                 num=reader.ReadInt32();
                 obj.result=num;
                 continue;
             }
             string value;
             if(fieldNumber==3){
-                if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.GC_UnsaveTrainedAvatarRes()),reader);
+                if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.GC_UnsaveTrainedAvatarRes(), reader);
                 value=reader.ReadString();
                 if(value!=null)obj.avatarGUID=value;
                 continue;
             }
-            if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.GC_UnsaveTrainedAvatarRes()),reader);
+            if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.GC_UnsaveTrainedAvatarRes(), reader);
             reader.AppendExtensionData(obj);
         }
-        if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.GC_UnsaveTrainedAvatarRes()),reader);
+        if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.GC_UnsaveTrainedAvatarRes(), reader);
         return obj;
     }
     private static void Write(com.weldanix.corgi.protocol.CG_EatAvatarReq obj, ProtoBuf.ProtoWriter writer){
-        if(((System.Object)(obj.GetType()))!=((System.Object)(typeof(com.weldanix.corgi.protocol.CG_EatAvatarReq))))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_EatAvatarReq),obj.GetType());
-        int num = (int)0;
+        if(obj.GetType() != ((System.Object)(typeof(com.weldanix.corgi.protocol.CG_EatAvatarReq))))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_EatAvatarReq),obj.GetType());
+        int num = 0;
         num=obj.callback;
         if(num!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
@@ -308,45 +308,45 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel{
         while((fieldNumber = reader.ReadFieldHeader())>0){
             int num;
             if(fieldNumber==1){
-                if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.CG_EatAvatarReq()),reader);
+                if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CG_EatAvatarReq(), reader);
                 num=reader.ReadInt32();
                 obj.callback=num;
                 continue;
             }
             string value;
             if(fieldNumber==2){
-                if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.CG_EatAvatarReq()),reader);
+                if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CG_EatAvatarReq(), reader);
                 value=reader.ReadString();
                 if(value!=null)obj.avatarGUID=value;
                 continue;
             }
             if(fieldNumber==3){
-                if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.CG_EatAvatarReq()),reader);
+                if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CG_EatAvatarReq(), reader);
                 System.Collections.Generic.List<string> list = obj.destroyAvatarGUIDs;
                 if(list==null)list=new System.Collections.Generic.List<string>();
                 // Consecutive field-3 entries are read in one pass. An entry that arrives after
                 // another field restarts this branch through the outer loop.
-                num=(int)reader.FieldNumber;
+                num= reader.FieldNumber;
                 do{
                     list.Add(reader.ReadString());
                 }while(reader.TryReadFieldHeader(num));
                 continue;
             }
-            if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.CG_EatAvatarReq()),reader);
+            if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CG_EatAvatarReq(), reader);
             reader.AppendExtensionData(obj);
         }
-        if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.CG_EatAvatarReq()),reader);
+        if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CG_EatAvatarReq(), reader);
         return obj;
     }
     private static void Write(com.weldanix.corgi.protocol.GC_EatAvatarRes obj, ProtoBuf.ProtoWriter writer){
-        if(((System.Object)(obj.GetType()))!=((System.Object)(typeof(com.weldanix.corgi.protocol.GC_EatAvatarRes))))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_EatAvatarRes),obj.GetType());
-        int num = (int)0;
+        if(obj.GetType() != ((System.Object)(typeof(com.weldanix.corgi.protocol.GC_EatAvatarRes))))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_EatAvatarRes),obj.GetType());
+        int num = 0;
         num=obj.callback;
         if(num!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
             ProtoBuf.ProtoWriter.WriteInt32(num,writer);
         }else{}
-        int num1 = (int)0;
+        int num1 = 0;
         num1=obj.result;
         if(num1!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
@@ -368,7 +368,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel{
             Write(levelAttrib,writer);
             ProtoBuf.ProtoWriter.EndSubItem(token,writer);
         }
-        int num2 = (int)0;
+        int num2 = 0;
         num2=obj.attributePoint;
         if(num2!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(5,ProtoBuf.WireType.Variant,writer);
@@ -390,27 +390,27 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel{
         while((fieldNumber = reader.ReadFieldHeader())>0){
             int num;
             if(fieldNumber==1){
-                if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.GC_EatAvatarRes()),reader);
+                if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.GC_EatAvatarRes(), reader);
                 num=reader.ReadInt32();
                 obj.callback=num;
                 continue;
             }
             if(fieldNumber==2){
-                if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.GC_EatAvatarRes()),reader);
+                if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.GC_EatAvatarRes(), reader);
                 num=reader.ReadInt32();
                 obj.result=num;
                 continue;
             }
             string value;
             if(fieldNumber==3){
-                if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.GC_EatAvatarRes()),reader);
+                if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.GC_EatAvatarRes(), reader);
                 value=reader.ReadString();
                 if(value!=null)obj.avatarGUID=value;
                 continue;
             }
             ProtoBuf.SubItemToken token;
             if(fieldNumber==4){
-                if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.GC_EatAvatarRes()),reader);
+                if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.GC_EatAvatarRes(), reader);
                 // The existing value is passed in so a second occurrence of field 4 merges into
                 // the same LevelAttrib instead of replacing it, following the protobuf merge rule
                 // for sub-messages.
@@ -424,13 +424,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel{
                 continue;
             }
             if(fieldNumber==5){
-                if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.GC_EatAvatarRes()),reader);
+                if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.GC_EatAvatarRes(), reader);
                 num=reader.ReadInt32();
                 obj.attributePoint=num;
                 continue;
             }
             if(fieldNumber==6){
-                if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.GC_EatAvatarRes()),reader);
+                if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.GC_EatAvatarRes(), reader);
                 // Existing costAndRewardAndSync is merged into, in the same way as levelAttrib.
                 com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = obj.costAndRewardAndSync;
                 token = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -440,10 +440,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel{
                 if(costAndRewardAndSync!=null)obj.costAndRewardAndSync=costAndRewardAndSync;
                 continue;
             }
-            if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.GC_EatAvatarRes()),reader);
+            if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.GC_EatAvatarRes(), reader);
             reader.AppendExtensionData(obj);
         }
-        if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.GC_EatAvatarRes()),reader);
+        if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.GC_EatAvatarRes(), reader);
         return obj;
     }
     /// <summary>
@@ -451,8 +451,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel{
     /// flag as field 4.
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.CG_BreakthoughtAvatarReq obj, ProtoBuf.ProtoWriter writer){
-        if(((System.Object)(obj.GetType()))!=((System.Object)(typeof(com.weldanix.corgi.protocol.CG_BreakthoughtAvatarReq))))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_BreakthoughtAvatarReq),obj.GetType());
-        int num = (int)0;
+        if(obj.GetType() != ((System.Object)(typeof(com.weldanix.corgi.protocol.CG_BreakthoughtAvatarReq))))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_BreakthoughtAvatarReq),obj.GetType());
+        int num = 0;
         num=obj.callback;
         if(num!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
@@ -496,39 +496,39 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel{
         while((fieldNumber = reader.ReadFieldHeader())>0){
             int num;
             if(fieldNumber==1){
-                if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.CG_BreakthoughtAvatarReq()),reader);
+                if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CG_BreakthoughtAvatarReq(), reader);
                 num=reader.ReadInt32();
                 obj.callback=num;
                 continue;
             }
             string value;
             if(fieldNumber==2){
-                if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.CG_BreakthoughtAvatarReq()),reader);
+                if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CG_BreakthoughtAvatarReq(), reader);
                 value=reader.ReadString();
                 if(value!=null)obj.avatarGUID=value;
                 continue;
             }
             if(fieldNumber==3){
-                if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.CG_BreakthoughtAvatarReq()),reader);
+                if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CG_BreakthoughtAvatarReq(), reader);
                 System.Collections.Generic.List<string> list = obj.destroyAvatarGUIDs;
                 if(list==null)list=new System.Collections.Generic.List<string>();
-                num=(int)reader.FieldNumber;
+                num= reader.FieldNumber;
                 do{
                     list.Add(reader.ReadString());
                 }while(reader.TryReadFieldHeader(num));
                 continue;
             }
             if(fieldNumber==4){
-                if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.CG_BreakthoughtAvatarReq()),reader);
+                if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CG_BreakthoughtAvatarReq(), reader);
                 // If field 4 is repeated, the last boolean read wins.
                 bool flag = reader.ReadBoolean();
                 obj.isCardBreakThough=flag;
                 continue;
             }
-            if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.CG_BreakthoughtAvatarReq()),reader);
+            if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CG_BreakthoughtAvatarReq(), reader);
             reader.AppendExtensionData(obj);
         }
-        if(((System.Object)(obj))==null)ProtoBuf.ProtoReader.NoteObject((object)(obj = new com.weldanix.corgi.protocol.CG_BreakthoughtAvatarReq()),reader);
+        if(obj == null)ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.CG_BreakthoughtAvatarReq(), reader);
         return obj;
     }
 }

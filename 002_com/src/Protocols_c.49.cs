@@ -53,7 +53,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                     // Unknown field numbers are kept as extension data so they can be written back
                     // unchanged. The cast throws InvalidCastException if the type does not
                     // implement IExtensible.
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
                 }
             }
@@ -74,8 +74,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass could carry members this writer does not
         // know, so it is rejected instead of being written partially.
-        if(((object)instance).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_EquipSellRes))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_EquipSellRes), ((object)instance).GetType());
+        if(instance.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_EquipSellRes))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_EquipSellRes), instance.GetType());
         // Zero is the default and is not written. A reader merging into an existing object
         // therefore keeps that object's earlier value. For a nonzero value, callback 300 goes out
         // as header byte 8 ((1 << 3) | 0 for a varint), then the varint bytes 0xAC 0x02.
@@ -152,7 +152,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         }
         // Unknown fields captured by an earlier Read are written after the known fields. The cast
         // requires the type to implement IExtensible.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -246,7 +246,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                     }
                     // Unrecognised fields in the reply are preserved the same way as in the
                     // request.
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
                 }
             }
@@ -264,8 +264,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.CG_EquipChangeReq instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_EquipChangeReq))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_EquipChangeReq), ((object)instance).GetType());
+        if(instance.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_EquipChangeReq))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_EquipChangeReq), instance.GetType());
         switch (instance.callback) {
             case 0: {
                 break;
@@ -321,7 +321,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         }
         // Extension data is appended after all known fields, mirroring the reader's default
         // branch.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -382,7 +382,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                     }
                     // Unknown fields land in extension data, so a newer sender's extra fields
                     // survive a read-then-write.
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
                 }
             }
@@ -400,8 +400,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.GC_EquipChangeRes instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_EquipChangeRes))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_EquipChangeRes), ((object)instance).GetType());
+        if(instance.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_EquipChangeRes))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_EquipChangeRes), instance.GetType());
         switch (instance.callback) {
             case 0: {
                 break;
@@ -476,7 +476,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                 break;
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -551,7 +551,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_EquipChangeRes();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
                 }
             }
@@ -569,8 +569,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.CG_EquipOnReq instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_EquipOnReq))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_EquipOnReq), ((object)instance).GetType());
+        if(instance.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_EquipOnReq))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_EquipOnReq), instance.GetType());
         switch (instance.callback) {
             case 0: {
                 break;
@@ -607,7 +607,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                 break;
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -654,7 +654,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.CG_EquipOnReq();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
                 }
             }
@@ -672,8 +672,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.GC_EquipOnRes instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_EquipOnRes))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_EquipOnRes), ((object)instance).GetType());
+        if(instance.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_EquipOnRes))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_EquipOnRes), instance.GetType());
         switch (instance.callback) {
             case 0: {
                 break;
@@ -773,7 +773,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                 break;
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -870,7 +870,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_EquipOnRes();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
                 }
             }
@@ -888,8 +888,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.CG_EquipOffReq instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_EquipOffReq))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_EquipOffReq), ((object)instance).GetType());
+        if(instance.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_EquipOffReq))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_EquipOffReq), instance.GetType());
         switch (instance.callback) {
             case 0: {
                 break;
@@ -926,6 +926,6 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                 break;
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 }

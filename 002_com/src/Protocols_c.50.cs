@@ -114,7 +114,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 					}
 					// Field numbers this reader does not know are kept on the object as extension
 					// data instead of being dropped, so the matching Write can emit them again.
-					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 				}
@@ -175,7 +175,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			}
 			// Any unknown fields kept from an earlier read are written after the known ones. A
 			// message that passes through therefore keeps data this model does not describe.
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 
 		/// <summary>
@@ -253,7 +253,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(cG_BuyGoodsReq5, reader);
 						obj = cG_BuyGoodsReq5;
 					}
-					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 				}
@@ -306,7 +306,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 				Write(costAndRewardAndSync, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(val, dest);
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 
 		private static com.weldanix.corgi.protocol.GC_BuyGoodsRes Read(com.weldanix.corgi.protocol.GC_BuyGoodsRes obj, ProtoBuf.ProtoReader reader)
@@ -389,7 +389,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(gC_BuyGoodsRes5, reader);
 						obj = gC_BuyGoodsRes5;
 					}
-					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 				}
@@ -441,7 +441,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 					enumerator.Dispose();
 				}
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 
 		/// <summary>
@@ -504,7 +504,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(cG_SellItemReq3, reader);
 						obj = cG_SellItemReq3;
 					}
-					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 				}
@@ -542,7 +542,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 				Write(costAndRewardAndSync, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(val, dest);
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 
 		/// <summary>
@@ -607,7 +607,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(gC_SellItemRes4, reader);
 						obj = gC_SellItemRes4;
 					}
-					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 				}
@@ -663,7 +663,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoWriter.WriteString(phoneNum, dest);
 				}
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 
 		/// <summary>
@@ -749,7 +749,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(cG_ConsumeItemReq6, reader);
 						obj = cG_ConsumeItemReq6;
 					}
-					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 				}
@@ -787,7 +787,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 				Write(costAndRewardAndSync, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(val, dest);
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 
 		/// <summary>
@@ -851,7 +851,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(gC_ConsumeItemRes4, reader);
 						obj = gC_ConsumeItemRes4;
 					}
-					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 				}
@@ -878,7 +878,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			int callback = obj.callback;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(callback, dest);
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 
 		/// <summary>
@@ -911,7 +911,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(cG_QueryDungeonListReq2, reader);
 						obj = cG_QueryDungeonListReq2;
 					}
-					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 				}

@@ -44,7 +44,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new com.weldanix.corgi.protocol.CG_CompleteShowingReq();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -78,7 +78,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(result, dest);
         // Extension data collected by Read goes out last, after all known fields.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static com.weldanix.corgi.protocol.GC_CompleteShowingRes Read(com.weldanix.corgi.protocol.GC_CompleteShowingRes instance, global::ProtoBuf.ProtoReader source)
@@ -110,7 +110,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new com.weldanix.corgi.protocol.GC_CompleteShowingRes();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -152,7 +152,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt32(status, dest);
         }
 
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -195,7 +195,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new com.weldanix.corgi.protocol.CG_SetZoneStatusReq();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -237,7 +237,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt32(status, dest);
         }
 
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static com.weldanix.corgi.protocol.GC_SetZoneStatusRes Read(com.weldanix.corgi.protocol.GC_SetZoneStatusRes instance, global::ProtoBuf.ProtoReader source)
@@ -285,7 +285,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new com.weldanix.corgi.protocol.GC_SetZoneStatusRes();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -336,7 +336,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt32(dungeonType, dest);
         }
 
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static com.weldanix.corgi.protocol.CG_SetDungeonStatusReq Read(com.weldanix.corgi.protocol.CG_SetDungeonStatusReq instance, global::ProtoBuf.ProtoReader source)
@@ -392,7 +392,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new com.weldanix.corgi.protocol.CG_SetDungeonStatusReq();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -446,7 +446,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt32(dungeonType, dest);
         }
 
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -514,7 +514,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new com.weldanix.corgi.protocol.GC_SetDungeonStatusRes();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -558,7 +558,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt32(dungeonDifficulty, dest);
         }
 
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static com.weldanix.corgi.protocol.CG_DungeonGetRewardReq Read(com.weldanix.corgi.protocol.CG_DungeonGetRewardReq instance, global::ProtoBuf.ProtoReader source)
@@ -598,7 +598,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new com.weldanix.corgi.protocol.CG_DungeonGetRewardReq();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -664,7 +664,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
 
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -740,7 +740,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new com.weldanix.corgi.protocol.GC_DungeonGetRewardRes();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }

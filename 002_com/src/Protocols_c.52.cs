@@ -12,7 +12,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         {
         // Only the exact type is accepted. A subclass would have its extra members dropped without
         // notice, so it throws instead.
-        if((object) obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.CG_SetDungeonDialogStateReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_SetDungeonDialogStateReq), obj.GetType());
+        if(obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.CG_SetDungeonDialogStateReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_SetDungeonDialogStateReq), obj.GetType());
         int field;
         // callback is always written, even when zero, unlike the optional fields that follow.
         field = obj.callback;
@@ -117,7 +117,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         }
     private static void Write(global::com.weldanix.corgi.protocol.GC_SetDungeonDialogStateRes obj, global::ProtoBuf.ProtoWriter writer)
         {
-        if((object) obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.GC_SetDungeonDialogStateRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_SetDungeonDialogStateRes), obj.GetType());
+        if(obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.GC_SetDungeonDialogStateRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_SetDungeonDialogStateRes), obj.GetType());
         int field;
         field = obj.callback;
         // In this response both callback and result are always written, zero included. zoneId and
@@ -219,7 +219,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         }
     private static void Write(global::com.weldanix.corgi.protocol.CG_QueryHandBookReq obj, global::ProtoBuf.ProtoWriter writer)
         {
-        if((object) obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.CG_QueryHandBookReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_QueryHandBookReq), obj.GetType());
+        if(obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.CG_QueryHandBookReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_QueryHandBookReq), obj.GetType());
         {
             // Here callback is optional, so a zero value writes nothing. An empty request then
             // encodes as zero bytes plus any extension data.
@@ -257,7 +257,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         }
     private static void Write(global::com.weldanix.corgi.protocol.GC_QueryHandBookRes obj, global::ProtoBuf.ProtoWriter writer)
         {
-        if((object) obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.GC_QueryHandBookRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_QueryHandBookRes), obj.GetType());
+        if(obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.GC_QueryHandBookRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_QueryHandBookRes), obj.GetType());
         {
             int field = obj.callback;
             if (field != default(int)) {
@@ -352,7 +352,7 @@ while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varian
         }
     private static void Write(global::com.weldanix.corgi.protocol.CG_SignInReq obj, global::ProtoBuf.ProtoWriter writer)
         {
-        if((object) obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.CG_SignInReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_SignInReq), obj.GetType());
+        if(obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.CG_SignInReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_SignInReq), obj.GetType());
         int field;
         // callback is always sent, and signType only when non-zero.
         field = obj.callback;
@@ -404,7 +404,7 @@ while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varian
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.GC_SignInRes obj, global::ProtoBuf.ProtoWriter writer)
         {
-        if((object) obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.GC_SignInRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_SignInRes), obj.GetType());
+        if(obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.GC_SignInRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_SignInRes), obj.GetType());
         int field;
         // Unlike the other responses here, result is field 1 and callback is field 2. Both are
         // always written, even when zero, and the reader below must keep the same numbering.
@@ -565,7 +565,7 @@ while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varian
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.CG_PVEQueryInitReq obj, global::ProtoBuf.ProtoWriter writer)
         {
-        if((object) obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.CG_PVEQueryInitReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_PVEQueryInitReq), obj.GetType());
+        if(obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.CG_PVEQueryInitReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_PVEQueryInitReq), obj.GetType());
         {
             int field = obj.callback;
             if (field != default(int)) {
@@ -606,7 +606,7 @@ while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varian
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.GC_PVEQueryInitRes obj, global::ProtoBuf.ProtoWriter writer)
         {
-        if((object) obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.GC_PVEQueryInitRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_PVEQueryInitRes), obj.GetType());
+        if(obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.GC_PVEQueryInitRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_PVEQueryInitRes), obj.GetType());
         {
             int field = obj.callback;
             if (field != default(int)) {

@@ -131,8 +131,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass is rejected because this model writes no
         // subtype information, and the reader would build the base type.
-        if (((object)instance).GetType() != typeof(com.weldanix.corgi.protocol.CG_PVEStartReq))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_PVEStartReq), ((object)instance).GetType());
+        if (instance.GetType() != typeof(com.weldanix.corgi.protocol.CG_PVEStartReq))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_PVEStartReq), instance.GetType());
         int fieldValue0 = instance.callback;
         // Zero is never written. On the wire, a callback of 0 looks the same as an absent field,
         // and it reads back as the default of a fresh instance.
@@ -200,8 +200,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.GC_PVEStartRes instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(com.weldanix.corgi.protocol.GC_PVEStartRes))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_PVEStartRes), ((object)instance).GetType());
+        if (instance.GetType() != typeof(com.weldanix.corgi.protocol.GC_PVEStartRes))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_PVEStartRes), instance.GetType());
         int fieldValue0 = instance.callback;
         if (fieldValue0 != default(global::System.Int32))
         {
@@ -314,8 +314,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.CG_PVEGamingPrepareAddAttributeReq instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(com.weldanix.corgi.protocol.CG_PVEGamingPrepareAddAttributeReq))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_PVEGamingPrepareAddAttributeReq), ((object)instance).GetType());
+        if (instance.GetType() != typeof(com.weldanix.corgi.protocol.CG_PVEGamingPrepareAddAttributeReq))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_PVEGamingPrepareAddAttributeReq), instance.GetType());
         int fieldValue0 = instance.callback;
         if (fieldValue0 != default(global::System.Int32))
         {
@@ -392,8 +392,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.GC_PVEGamingPrepareAddAttributeRes instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(com.weldanix.corgi.protocol.GC_PVEGamingPrepareAddAttributeRes))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_PVEGamingPrepareAddAttributeRes), ((object)instance).GetType());
+        if (instance.GetType() != typeof(com.weldanix.corgi.protocol.GC_PVEGamingPrepareAddAttributeRes))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_PVEGamingPrepareAddAttributeRes), instance.GetType());
         // result is written first because it is field 1 in this message. Fields go out in
         // ascending number order.
         int fieldValue0 = instance.result;
@@ -500,8 +500,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.CG_PVEGamingMoveReq instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(com.weldanix.corgi.protocol.CG_PVEGamingMoveReq))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_PVEGamingMoveReq), ((object)instance).GetType());
+        if (instance.GetType() != typeof(com.weldanix.corgi.protocol.CG_PVEGamingMoveReq))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_PVEGamingMoveReq), instance.GetType());
         int fieldValue0 = instance.callback;
         if (fieldValue0 != default(global::System.Int32))
         {
@@ -578,8 +578,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.GC_PVEGamingMoveRes instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(com.weldanix.corgi.protocol.GC_PVEGamingMoveRes))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_PVEGamingMoveRes), ((object)instance).GetType());
+        if (instance.GetType() != typeof(com.weldanix.corgi.protocol.GC_PVEGamingMoveRes))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_PVEGamingMoveRes), instance.GetType());
         int fieldValue0 = instance.result;
         if (fieldValue0 != default(global::System.Int32))
         {
@@ -682,8 +682,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.CG_PVEGamingFinishReq instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(com.weldanix.corgi.protocol.CG_PVEGamingFinishReq))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_PVEGamingFinishReq), ((object)instance).GetType());
+        if (instance.GetType() != typeof(com.weldanix.corgi.protocol.CG_PVEGamingFinishReq))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_PVEGamingFinishReq), instance.GetType());
         int fieldValue0 = instance.callback;
         if (fieldValue0 != default(global::System.Int32))
         {
@@ -741,8 +741,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.GC_PVEGamingFinishRes instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(com.weldanix.corgi.protocol.GC_PVEGamingFinishRes))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_PVEGamingFinishRes), ((object)instance).GetType());
+        if (instance.GetType() != typeof(com.weldanix.corgi.protocol.GC_PVEGamingFinishRes))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_PVEGamingFinishRes), instance.GetType());
         int fieldValue0 = instance.result;
         if (fieldValue0 != default(global::System.Int32))
         {

@@ -37,7 +37,7 @@ public sealed partial class Protocols_c : TypeModel {
                 global::com.weldanix.corgi.protocol.AvatarPosInfo newField1 = Read(field, source);
                 ProtoReader.EndSubItem(token1, source);
                 // A null result leaves the existing value untouched.
-                if ((object)newField1 != null) value.firstPosInfo = newField1;
+                if (newField1 != null) value.firstPosInfo = newField1;
                 continue;
             case 4:
                 if (value == null) { value = new global::com.weldanix.corgi.protocol.GC_ChangePositionsRes(); ProtoReader.NoteObject(value, source); }
@@ -45,7 +45,7 @@ public sealed partial class Protocols_c : TypeModel {
                 SubItemToken token2 = ProtoReader.StartSubItem(source);
                 global::com.weldanix.corgi.protocol.AvatarPosInfo newField3 = Read(newField2, source);
                 ProtoReader.EndSubItem(token2, source);
-                if ((object)newField3 != null) value.secondPosInfo = newField3;
+                if (newField3 != null) value.secondPosInfo = newField3;
                 continue;
             case 5:
                 if (value == null) { value = new global::com.weldanix.corgi.protocol.GC_ChangePositionsRes(); ProtoReader.NoteObject(value, source); }
@@ -117,8 +117,8 @@ public sealed partial class Protocols_c : TypeModel {
     {
         // Only the exact type is accepted. A subclass would carry fields this writer does not
         // know, so it throws instead of silently dropping them.
-        if (((object)value).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_ApplePurchaseReq))
-        { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_ApplePurchaseReq), ((object)value).GetType()); }
+        if (value.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_ApplePurchaseReq))
+        { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_ApplePurchaseReq), value.GetType()); }
         int num;
         // Int32 is written as a varint. For example, 300 takes 2 bytes, while any negative value
         // such as -1 takes 10 bytes, because it is sign-extended to 64 bits.
@@ -189,8 +189,8 @@ public sealed partial class Protocols_c : TypeModel {
     }
     private static void Write(global::com.weldanix.corgi.protocol.GC_ApplePurchaseRes value, ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_ApplePurchaseRes))
-        { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_ApplePurchaseRes), ((object)value).GetType()); }
+        if (value.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_ApplePurchaseRes))
+        { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_ApplePurchaseRes), value.GetType()); }
         int num;
         string s5;
         global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo i10;
@@ -303,7 +303,7 @@ public sealed partial class Protocols_c : TypeModel {
                 SubItemToken token1 = ProtoReader.StartSubItem(source);
                 global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo newField2 = Read(field, source);
                 ProtoReader.EndSubItem(token1, source);
-                if ((object)newField2 != null) value.miniInfo = newField2;
+                if (newField2 != null) value.miniInfo = newField2;
                 continue;
                 default:
                     if (value == null) { value = new global::com.weldanix.corgi.protocol.GC_ApplePurchaseRes(); ProtoReader.NoteObject(value, source); }
@@ -316,8 +316,8 @@ public sealed partial class Protocols_c : TypeModel {
     }
     private static void Write(global::com.weldanix.corgi.protocol.CG_SendNotificationTokenReq value, ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_SendNotificationTokenReq))
-        { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_SendNotificationTokenReq), ((object)value).GetType()); }
+        if (value.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_SendNotificationTokenReq))
+        { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_SendNotificationTokenReq), value.GetType()); }
         int num;
         if (0 != (num = value.callback))
         {
@@ -361,8 +361,8 @@ public sealed partial class Protocols_c : TypeModel {
     }
     private static void Write(global::com.weldanix.corgi.protocol.GC_SendNotificationTokenRes value, ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_SendNotificationTokenRes))
-        { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_SendNotificationTokenRes), ((object)value).GetType()); }
+        if (value.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_SendNotificationTokenRes))
+        { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_SendNotificationTokenRes), value.GetType()); }
         int num;
         if (0 != (num = value.callback))
         {
@@ -402,8 +402,8 @@ public sealed partial class Protocols_c : TypeModel {
     }
     private static void Write(global::com.weldanix.corgi.protocol.CG_QueryLevelRewardReq value, ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_QueryLevelRewardReq))
-        { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_QueryLevelRewardReq), ((object)value).GetType()); }
+        if (value.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_QueryLevelRewardReq))
+        { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_QueryLevelRewardReq), value.GetType()); }
         int num;
         if (0 != (num = value.callback))
         {
@@ -432,8 +432,8 @@ public sealed partial class Protocols_c : TypeModel {
     }
     private static void Write(global::com.weldanix.corgi.protocol.GC_QueryLevelRewardRes value, ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_QueryLevelRewardRes))
-        { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_QueryLevelRewardRes), ((object)value).GetType()); }
+        if (value.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_QueryLevelRewardRes))
+        { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_QueryLevelRewardRes), value.GetType()); }
         int num;
         List<global::com.weldanix.corgi.protocol.LevelReward> s3;
         if (0 != (num = value.callback))

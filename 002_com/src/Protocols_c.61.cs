@@ -61,7 +61,7 @@ public sealed partial class Protocols_c : TypeModel
   {
     // Only the exact type is accepted. A subclass would carry members this writer cannot encode,
     // so it throws instead of writing a partial message.
-    if((object)instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.CG_MysteryShopQueryReq)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_MysteryShopQueryReq), instance.GetType());
+    if(instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.CG_MysteryShopQueryReq)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_MysteryShopQueryReq), instance.GetType());
     int num;
     // Zero is never written. A reader therefore cannot tell 0 from absent, and merging into an
     // existing object leaves that field's previous value untouched.
@@ -121,7 +121,7 @@ public sealed partial class Protocols_c : TypeModel
   /// </summary>
   private static void Write(com.weldanix.corgi.protocol.GC_MysteryShopQueryRes instance, ProtoWriter dest)
   {
-    if((object)instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.GC_MysteryShopQueryRes)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_MysteryShopQueryRes), instance.GetType());
+    if(instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.GC_MysteryShopQueryRes)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_MysteryShopQueryRes), instance.GetType());
     int num;
     if((num = instance.callback) != 0)
     {
@@ -196,7 +196,7 @@ public sealed partial class Protocols_c : TypeModel
   /// </summary>
   private static void Write(com.weldanix.corgi.protocol.CG_MysteryShopChangeReq instance, ProtoWriter dest)
   {
-    if((object)instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.CG_MysteryShopChangeReq)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_MysteryShopChangeReq), instance.GetType());
+    if(instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.CG_MysteryShopChangeReq)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_MysteryShopChangeReq), instance.GetType());
     int num;
     if((num = instance.callback) != 0)
     {
@@ -250,7 +250,7 @@ public sealed partial class Protocols_c : TypeModel
   /// </summary>
   private static void Write(com.weldanix.corgi.protocol.GC_MysteryShopChangeRes instance, ProtoWriter dest)
   {
-    if((object)instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.GC_MysteryShopChangeRes)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_MysteryShopChangeRes), instance.GetType());
+    if(instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.GC_MysteryShopChangeRes)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_MysteryShopChangeRes), instance.GetType());
     int num;
     if((num = instance.callback) != 0)
     {
@@ -338,7 +338,7 @@ public sealed partial class Protocols_c : TypeModel
   /// </summary>
   private static void Write(com.weldanix.corgi.protocol.CG_MysteryShopBuyReq instance, ProtoWriter dest)
   {
-    if((object)instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.CG_MysteryShopBuyReq)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_MysteryShopBuyReq), instance.GetType());
+    if(instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.CG_MysteryShopBuyReq)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_MysteryShopBuyReq), instance.GetType());
     int num;
     if((num = instance.callback) != 0)
     {
@@ -405,7 +405,7 @@ public sealed partial class Protocols_c : TypeModel
   /// </summary>
   private static void Write(com.weldanix.corgi.protocol.GC_MysteryShopBuyRes instance, ProtoWriter dest)
   {
-    if((object)instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.GC_MysteryShopBuyRes)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_MysteryShopBuyRes), instance.GetType());
+    if(instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.GC_MysteryShopBuyRes)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_MysteryShopBuyRes), instance.GetType());
     int num;
     if((num = instance.callback) != 0)
     {
@@ -489,7 +489,7 @@ public sealed partial class Protocols_c : TypeModel
   /// </summary>
   private static void Write(com.weldanix.corgi.protocol.CG_SinglePurchaseQueryReq instance, ProtoWriter dest)
   {
-    if((object)instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.CG_SinglePurchaseQueryReq)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_SinglePurchaseQueryReq), instance.GetType());
+    if(instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.CG_SinglePurchaseQueryReq)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_SinglePurchaseQueryReq), instance.GetType());
     int num;
     if((num = instance.callback) != 0)
     {
@@ -529,7 +529,7 @@ public sealed partial class Protocols_c : TypeModel
   /// </summary>
   private static void Write(com.weldanix.corgi.protocol.GC_SinglePurchaseQueryRes instance, ProtoWriter dest)
   {
-    if((object)instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.GC_SinglePurchaseQueryRes)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_SinglePurchaseQueryRes), instance.GetType());
+    if(instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.GC_SinglePurchaseQueryRes)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_SinglePurchaseQueryRes), instance.GetType());
     int num;
     if((num = instance.callback) != 0)
     {

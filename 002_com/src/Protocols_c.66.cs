@@ -23,7 +23,7 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				case 1:
 				{
-					if ((object) value == null)
+					if (value == null)
 					{
 						value = new GC_StoneAttachRes();
 						// NoteObject registers the new instance with the reader before any nested
@@ -36,7 +36,7 @@ public sealed partial class Protocols_c : TypeModel
 				}
 				case 2:
 				{
-					if ((object) value == null)
+					if (value == null)
 					{
 						value = new GC_StoneAttachRes();
 						ProtoReader.NoteObject(value, source);
@@ -47,7 +47,7 @@ public sealed partial class Protocols_c : TypeModel
 				}
 				case 3:
 				{
-					if ((object) value == null)
+					if (value == null)
 					{
 						value = new GC_StoneAttachRes();
 						ProtoReader.NoteObject(value, source);
@@ -67,7 +67,7 @@ public sealed partial class Protocols_c : TypeModel
 				}
 				case 4:
 				{
-					if ((object) value == null)
+					if (value == null)
 					{
 						value = new GC_StoneAttachRes();
 						ProtoReader.NoteObject(value, source);
@@ -82,7 +82,7 @@ public sealed partial class Protocols_c : TypeModel
 				}
 				case 5:
 				{
-					if ((object) value == null)
+					if (value == null)
 					{
 						value = new GC_StoneAttachRes();
 						ProtoReader.NoteObject(value, source);
@@ -110,7 +110,7 @@ public sealed partial class Protocols_c : TypeModel
 				}
 				case 6:
 				{
-					if ((object) value == null)
+					if (value == null)
 					{
 						value = new GC_StoneAttachRes();
 						ProtoReader.NoteObject(value, source);
@@ -123,7 +123,7 @@ public sealed partial class Protocols_c : TypeModel
 				}
 				default:
 				{
-					if ((object) value == null)
+					if (value == null)
 					{
 						value = new GC_StoneAttachRes();
 						ProtoReader.NoteObject(value, source);
@@ -136,7 +136,7 @@ public sealed partial class Protocols_c : TypeModel
 			}
 		}
 		// An empty message still yields an instance with default values, never null.
-		if ((object) value == null)
+		if (value == null)
 		{
 			value = new GC_StoneAttachRes();
 			ProtoReader.NoteObject(value, source);

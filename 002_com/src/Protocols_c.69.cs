@@ -11,7 +11,7 @@ public sealed partial class Protocols_c: TypeModel {
     private static void Write(global::com.weldanix.corgi.protocol.CG_SpiritEatReq obj, ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted. A subclass instance throws here instead of being
         // written with just the base fields.
-        if (((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_SpiritEatReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_SpiritEatReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_SpiritEatReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_SpiritEatReq), obj.GetType());
         //callback
         int num1 = obj.callback;
         // In the spirit messages, callback is written even when it is zero. The guild query
@@ -47,7 +47,7 @@ public sealed partial class Protocols_c: TypeModel {
         }
         // Fields that were unknown when the message was read are written back here. This keeps
         // data from a newer schema intact through a read-then-write cycle.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -101,7 +101,7 @@ public sealed partial class Protocols_c: TypeModel {
     /// they are zero.
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.GC_SpiritEatRes obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_SpiritEatRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_SpiritEatRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_SpiritEatRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_SpiritEatRes), obj.GetType());
         //callback
         int num2 = obj.callback;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -144,7 +144,7 @@ public sealed partial class Protocols_c: TypeModel {
             ProtoWriter.EndSubItem(token1, writer);
         }
 
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -210,7 +210,7 @@ public sealed partial class Protocols_c: TypeModel {
     /// so 0 cannot be told apart from "not sent".
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryInfoReq obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryInfoReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryInfoReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryInfoReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryInfoReq), obj.GetType());
         //callback
         int num1 = obj.callback;
         // Example: callback 0 and guildId 7 put only field 2 on the wire.
@@ -224,7 +224,7 @@ public sealed partial class Protocols_c: TypeModel {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         } else {}
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static global::com.weldanix.corgi.protocol.CG_GuildCampionQueryInfoReq Read(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryInfoReq obj, ProtoBuf.ProtoReader reader) {
@@ -256,7 +256,7 @@ public sealed partial class Protocols_c: TypeModel {
     /// campionInfo writes nothing for field 3.
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryInfoRes obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryInfoRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryInfoRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryInfoRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryInfoRes), obj.GetType());
         //callback
         int num1 = obj.callback;
         if (num1 != default(int)) {
@@ -278,7 +278,7 @@ public sealed partial class Protocols_c: TypeModel {
             Write(instance, writer);
             ProtoWriter.EndSubItem(token1, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -325,7 +325,7 @@ public sealed partial class Protocols_c: TypeModel {
     /// non-zero.
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryZoneInfoReq obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryZoneInfoReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryZoneInfoReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryZoneInfoReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryZoneInfoReq), obj.GetType());
         //callback
         int num1 = obj.callback;
         if (num1 != default(int)) {
@@ -344,7 +344,7 @@ public sealed partial class Protocols_c: TypeModel {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num3, writer);
         } else {}
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -384,7 +384,7 @@ public sealed partial class Protocols_c: TypeModel {
     /// Writes the zone query response. A null zoneInfo is simply not written.
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryZoneInfoRes obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryZoneInfoRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryZoneInfoRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryZoneInfoRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryZoneInfoRes), obj.GetType());
         //callback
         int num1 = obj.callback;
         if (num1 != default(int)) {
@@ -405,7 +405,7 @@ public sealed partial class Protocols_c: TypeModel {
             Write(instance, writer);
             ProtoWriter.EndSubItem(token1, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -450,7 +450,7 @@ public sealed partial class Protocols_c: TypeModel {
     /// guild queries.
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryDungeonInfoReq obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryDungeonInfoReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryDungeonInfoReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryDungeonInfoReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryDungeonInfoReq), obj.GetType());
         //callback
         int num1 = obj.callback;
         if (num1 != default(int)) {
@@ -469,7 +469,7 @@ public sealed partial class Protocols_c: TypeModel {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num3, writer);
         } else {}
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -510,7 +510,7 @@ public sealed partial class Protocols_c: TypeModel {
     /// reader sees an unsent step the same as step 0.
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryDungeonInfoRes obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryDungeonInfoRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryDungeonInfoRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryDungeonInfoRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryDungeonInfoRes), obj.GetType());
         //callback
         int num1 = obj.callback;
         if (num1 != default(int)) {
@@ -556,6 +556,6 @@ public sealed partial class Protocols_c: TypeModel {
             }
         }
         // Unknown fields are appended after the repeated npcs entries.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

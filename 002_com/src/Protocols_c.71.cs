@@ -297,7 +297,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         // A null list writes nothing. An empty list also writes nothing, so the two are identical
         // on the wire.
         if (players != default(System.Collections.Generic.List<com.weldanix.corgi.protocol.PlayerRecord>)) {
-            System.Collections.Generic.List<com.weldanix.corgi.protocol.PlayerRecord> listValue = (System.Collections.Generic.List<com.weldanix.corgi.protocol.PlayerRecord>)players;
+            System.Collections.Generic.List<com.weldanix.corgi.protocol.PlayerRecord> listValue = players;
             foreach (com.weldanix.corgi.protocol.PlayerRecord value in listValue)
             {
                 // Each element gets its own header, because message elements cannot use packed
@@ -459,7 +459,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<com.weldanix.corgi.protocol.GuildItem> items = obj.items;
         // As with players, a null or empty items list writes no bytes at all.
         if (items != default(System.Collections.Generic.List<com.weldanix.corgi.protocol.GuildItem>)) {
-            System.Collections.Generic.List<com.weldanix.corgi.protocol.GuildItem> listValue = (System.Collections.Generic.List<com.weldanix.corgi.protocol.GuildItem>)items;
+            System.Collections.Generic.List<com.weldanix.corgi.protocol.GuildItem> listValue = items;
             foreach (com.weldanix.corgi.protocol.GuildItem value in listValue)
             {
                 // Key byte 0x1A, repeated before every item.
@@ -617,7 +617,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<com.weldanix.corgi.protocol.GuildDepotRecord> records = obj.records;
         // A null or empty records list is not written at all.
         if (records != default(System.Collections.Generic.List<com.weldanix.corgi.protocol.GuildDepotRecord>)) {
-            System.Collections.Generic.List<com.weldanix.corgi.protocol.GuildDepotRecord> listValue = (System.Collections.Generic.List<com.weldanix.corgi.protocol.GuildDepotRecord>)records;
+            System.Collections.Generic.List<com.weldanix.corgi.protocol.GuildDepotRecord> listValue = records;
             foreach (com.weldanix.corgi.protocol.GuildDepotRecord value in listValue)
             {
                 // Key byte 0x1A again; each GuildDepotRecord is written as a separate

@@ -77,7 +77,7 @@ public sealed partial class Protocols_c : TypeModel
     private static void Write(com.weldanix.corgi.protocol.CG_QueryInviteCodeInfoReq obj, ProtoBuf.ProtoWriter writer) {
         // Only the exact type is serialized. A subclass is rejected with an exception rather than
         // written with just the base fields.
-        if (((object)(obj)).GetType() != typeof(com.weldanix.corgi.protocol.CG_QueryInviteCodeInfoReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_QueryInviteCodeInfoReq), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(com.weldanix.corgi.protocol.CG_QueryInviteCodeInfoReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_QueryInviteCodeInfoReq), obj.GetType());
         int callback = obj.callback;
         // Zero is left out of the stream. The reader then never sets callback, so 0 reads back as
         // 0 only if the receiving object also starts at 0.
@@ -115,7 +115,7 @@ public sealed partial class Protocols_c : TypeModel
     /// 3, selfInviteCode 4, then one entry per InviteReward under 5.
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.GC_QueryInviteCodeInfoRes obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)(obj)).GetType() != typeof(com.weldanix.corgi.protocol.GC_QueryInviteCodeInfoRes)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_QueryInviteCodeInfoRes), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(com.weldanix.corgi.protocol.GC_QueryInviteCodeInfoRes)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_QueryInviteCodeInfoRes), obj.GetType());
         int callback = obj.callback;
         if (callback != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(callback, writer); }
         int resultCode = obj.result;
@@ -218,7 +218,7 @@ public sealed partial class Protocols_c : TypeModel
     /// the wire it cannot be told apart from an absent id.
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.CG_PickInviteCodeRewardReq obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)(obj)).GetType() != typeof(com.weldanix.corgi.protocol.CG_PickInviteCodeRewardReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_PickInviteCodeRewardReq), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(com.weldanix.corgi.protocol.CG_PickInviteCodeRewardReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_PickInviteCodeRewardReq), obj.GetType());
         int callback = obj.callback;
         if (callback != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(callback, writer); }
         int id = obj.id;
@@ -256,7 +256,7 @@ public sealed partial class Protocols_c : TypeModel
     /// CostAndRewardAndSync under 3.
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.GC_PickInviteCodeRewardRes obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)(obj)).GetType() != typeof(com.weldanix.corgi.protocol.GC_PickInviteCodeRewardRes)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_PickInviteCodeRewardRes), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(com.weldanix.corgi.protocol.GC_PickInviteCodeRewardRes)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_PickInviteCodeRewardRes), obj.GetType());
         int callback = obj.callback;
         if (callback != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(callback, writer); }
         int resultCode = obj.result;
@@ -318,7 +318,7 @@ public sealed partial class Protocols_c : TypeModel
     /// Writes CG_GetTaobaoListReq, which carries only callback (1).
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.CG_GetTaobaoListReq obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)(obj)).GetType() != typeof(com.weldanix.corgi.protocol.CG_GetTaobaoListReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_GetTaobaoListReq), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(com.weldanix.corgi.protocol.CG_GetTaobaoListReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_GetTaobaoListReq), obj.GetType());
         int callback = obj.callback;
         if (callback != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(callback, writer); }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -348,7 +348,7 @@ public sealed partial class Protocols_c : TypeModel
     /// 5.
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.GC_GetTaobaoListRes obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)(obj)).GetType() != typeof(com.weldanix.corgi.protocol.GC_GetTaobaoListRes)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_GetTaobaoListRes), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(com.weldanix.corgi.protocol.GC_GetTaobaoListRes)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_GetTaobaoListRes), obj.GetType());
         int callback = obj.callback;
         if (callback != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(callback, writer); }
         int resultCode = obj.result;
@@ -502,7 +502,7 @@ public sealed partial class Protocols_c : TypeModel
     /// Writes CG_DrawTaobaoReq: callback as 1 and taobaoIndex as 2.
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.CG_DrawTaobaoReq obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)(obj)).GetType() != typeof(com.weldanix.corgi.protocol.CG_DrawTaobaoReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_DrawTaobaoReq), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(com.weldanix.corgi.protocol.CG_DrawTaobaoReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_DrawTaobaoReq), obj.GetType());
         int callback = obj.callback;
         if (callback != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(callback, writer); }
         int taobaoIndex = obj.taobaoIndex;

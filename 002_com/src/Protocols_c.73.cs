@@ -14,7 +14,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
     private static void Write(com.weldanix.corgi.protocol.GC_DrawTaobaoRes instance, global::ProtoBuf.ProtoWriter dest) {
       // Only the exact type is accepted. A subclass is rejected rather than having its extra
       // members silently dropped, because this method writes only the fields declared here.
-      if((object)instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.GC_DrawTaobaoRes)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_DrawTaobaoRes), instance.GetType());
+      if(instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.GC_DrawTaobaoRes)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_DrawTaobaoRes), instance.GetType());
 
       int num;
       // Zero is never written. The reader leaves an absent field as it is, so a zero round-trips
@@ -38,14 +38,14 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         // up the length prefix that the String wire type needs. A missing or extra call corrupts
         // the rest of the stream.
         global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoWriter.StartSubItem(prop0, dest);
-        Write((com.weldanix.corgi.protocol.PlayerDrawTaobaoActivityInfo)prop0, dest);
+        Write(prop0, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
       }
       com.weldanix.corgi.protocol.CostAndRewardAndSync prop1;
       if((prop1 = instance.costAndRewardAndSync) != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoWriter.StartSubItem(prop1, dest);
-        Write((com.weldanix.corgi.protocol.CostAndRewardAndSync)prop1, dest);
+        Write(prop1, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
       }
       if((num = instance.rewardIndex) != default(int)) {
@@ -119,7 +119,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
     }
 
     private static void Write(com.weldanix.corgi.protocol.CG_TaobaoAccumulatePickReq instance, global::ProtoBuf.ProtoWriter dest) {
-      if((object)instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.CG_TaobaoAccumulatePickReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_TaobaoAccumulatePickReq), instance.GetType());
+      if(instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.CG_TaobaoAccumulatePickReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_TaobaoAccumulatePickReq), instance.GetType());
 
       int num;
       if((num = instance.callback) != default(int)) {
@@ -160,7 +160,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
     }
 
     private static void Write(com.weldanix.corgi.protocol.GC_TaobaoAccumulatePickRes instance, global::ProtoBuf.ProtoWriter dest) {
-      if((object)instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.GC_TaobaoAccumulatePickRes)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_TaobaoAccumulatePickRes), instance.GetType());
+      if(instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.GC_TaobaoAccumulatePickRes)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_TaobaoAccumulatePickRes), instance.GetType());
 
       int num;
       if((num = instance.callback) != default(int)) {
@@ -175,7 +175,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
       if((prop = instance.costAndRewardAndSync) != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoWriter.StartSubItem(prop, dest);
-        Write((com.weldanix.corgi.protocol.CostAndRewardAndSync)prop, dest);
+        Write(prop, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
       }
       if((num = instance.pickId) != default(int)) {
@@ -228,7 +228,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
     /// Read still returns an instance.
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.CG_QueryContinueReq instance, global::ProtoBuf.ProtoWriter dest) {
-      if((object)instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.CG_QueryContinueReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_QueryContinueReq), instance.GetType());
+      if(instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.CG_QueryContinueReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_QueryContinueReq), instance.GetType());
 
       int num;
       if((num = instance.callback) != default(int)) {
@@ -259,7 +259,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
     }
 
     private static void Write(com.weldanix.corgi.protocol.GC_QueryContinueRes instance, global::ProtoBuf.ProtoWriter dest) {
-      if((object)instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.GC_QueryContinueRes)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_QueryContinueRes), instance.GetType());
+      if(instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.GC_QueryContinueRes)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_QueryContinueRes), instance.GetType());
 
       int num;
       if((num = instance.callback) != default(int)) {
@@ -284,7 +284,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
           // produces three separate 0x22 records.
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj, dest);
-          Write((com.weldanix.corgi.protocol.ContinueSingleLamp)obj, dest);
+          Write(obj, dest);
           global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
         }
       }
@@ -295,7 +295,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         foreach(var obj in arr1) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj, dest);
-          Write((com.weldanix.corgi.protocol.ContinueSingleLamp)obj, dest);
+          Write(obj, dest);
           global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
         }
       }
@@ -308,7 +308,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
           // Field 6 with the String wire type gives the header byte 0x32.
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj, dest);
-          Write((com.weldanix.corgi.protocol.LampGroup)obj, dest);
+          Write(obj, dest);
           global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
         }
       }
@@ -391,7 +391,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
     }
 
     private static void Write(com.weldanix.corgi.protocol.CG_DoContinueReq instance, global::ProtoBuf.ProtoWriter dest) {
-      if((object)instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.CG_DoContinueReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_DoContinueReq), instance.GetType());
+      if(instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.CG_DoContinueReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_DoContinueReq), instance.GetType());
 
       int num;
       if((num = instance.callback) != default(int)) {
@@ -432,7 +432,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
     }
 
     private static void Write(com.weldanix.corgi.protocol.GC_DoContinueRes instance, global::ProtoBuf.ProtoWriter dest) {
-      if((object)instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.GC_DoContinueRes)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_DoContinueRes), instance.GetType());
+      if(instance.GetType() != (object)typeof(com.weldanix.corgi.protocol.GC_DoContinueRes)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_DoContinueRes), instance.GetType());
 
       int num;
       if((num = instance.callback) != default(int)) {
@@ -453,7 +453,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
       if((prop = instance.costAndRewardAndSync) != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoWriter.StartSubItem(prop, dest);
-        Write((com.weldanix.corgi.protocol.CostAndRewardAndSync)prop, dest);
+        Write(prop, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

@@ -11,16 +11,16 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 	private static void Write(com.weldanix.corgi.protocol.Area obj, global::ProtoBuf.ProtoWriter writer) {
 		// Only the exact type is accepted, and a subclass throws. This writer knows only the
 		// members declared on Area, so it would otherwise drop any extra state without warning.
-		if(((object)obj).GetType() != typeof(com.weldanix.corgi.protocol.Area)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.Area), ((object)obj).GetType());
+		if(obj.GetType() != typeof(com.weldanix.corgi.protocol.Area)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.Area), obj.GetType());
 		int areaID;
 		string name;
 		// Fields 1, 3 and 5 are written even when zero, unlike fields 6 to 8, so the stream always
 		// carries an explicit areaID, status and port. For example, areaID 300 goes out as the
 		// header byte 0x08 (field 1 << 3 | varint type 0) followed by 0xAC 0x02.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-		areaID = ((com.weldanix.corgi.protocol.Area)obj).areaID;
+		areaID = obj.areaID;
 		global::ProtoBuf.ProtoWriter.WriteInt32(areaID, writer);
-		name = ((com.weldanix.corgi.protocol.Area)obj).name;
+		name = obj.name;
 		// Only null is skipped here. An empty name is still written as field 2 with length zero,
 		// whereas the string fields of SystemMessage and Notice also skip "".
 		if((object)name != null)
@@ -28,33 +28,33 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.ProtoWriter.WriteString(name, writer);
 		}
-		int status = ((com.weldanix.corgi.protocol.Area)obj).status;
+		int status = obj.status;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 		// A negative int32 is sign-extended to 64 bits before varint encoding, so a status of -1
 		// takes ten bytes on the wire instead of one.
 		global::ProtoBuf.ProtoWriter.WriteInt32(status, writer);
-		string interfaceServerIP = ((com.weldanix.corgi.protocol.Area)obj).interfaceServerIP;
+		string interfaceServerIP = obj.interfaceServerIP;
 		if((object)interfaceServerIP != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.ProtoWriter.WriteString(interfaceServerIP, writer);
 		}
-		int interfaceServerPort = ((com.weldanix.corgi.protocol.Area)obj).interfaceServerPort;
+		int interfaceServerPort = obj.interfaceServerPort;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(interfaceServerPort, writer);
-		int areaAvatarNumber = ((com.weldanix.corgi.protocol.Area)obj).areaAvatarNumber;
+		int areaAvatarNumber = obj.areaAvatarNumber;
 		if (areaAvatarNumber != default(int))
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(areaAvatarNumber, writer);
 		}
-		int selteNorAreaId = ((com.weldanix.corgi.protocol.Area)obj).selteNorAreaId;
+		int selteNorAreaId = obj.selteNorAreaId;
 		if (selteNorAreaId != default(int))
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(selteNorAreaId, writer);
 		}
-		int showAreaID = ((com.weldanix.corgi.protocol.Area)obj).showAreaID;
+		int showAreaID = obj.showAreaID;
 		if (showAreaID != default(int))
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
@@ -63,7 +63,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 		// Unknown fields captured during Read are appended after the known ones. This lets fields
 		// this client does not declare survive a read followed by a write. Known fields always
 		// come out in ascending number, but Read accepts them in any order.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// When obj is passed in, Read merges into it, and members whose fields are absent keep their
@@ -79,47 +79,47 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				// rather than discarded, so Write can emit it again.
 				default:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.Area(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.Area)newObj;}
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			case 1:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.Area(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.Area)newObj;}
 				int areaID = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.Area)obj).areaID = (int)areaID;
+                    obj.areaID = areaID;
 				break;
 			case 2:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.Area(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.Area)newObj;}
 				string name = reader.ReadString();
-				if(name != null) ((com.weldanix.corgi.protocol.Area)obj).name = (string)name;
+				if(name != null) obj.name = name;
 				break;
 			case 3:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.Area(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.Area)newObj;}
 				int status = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.Area)obj).status = (int)status;
+                    obj.status = status;
 				break;
 			case 4:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.Area(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.Area)newObj;}
 				string interfaceServerIP = reader.ReadString();
-				if(interfaceServerIP != null) ((com.weldanix.corgi.protocol.Area)obj).interfaceServerIP = (string)interfaceServerIP;
+				if(interfaceServerIP != null) obj.interfaceServerIP = interfaceServerIP;
 				break;
 			case 5:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.Area(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.Area)newObj;}
 				int interfaceServerPort = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.Area)obj).interfaceServerPort = (int)interfaceServerPort;
+                    obj.interfaceServerPort = interfaceServerPort;
 				break;
 			case 6:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.Area(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.Area)newObj;}
 				int areaAvatarNumber = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.Area)obj).areaAvatarNumber = (int)areaAvatarNumber;
+                    obj.areaAvatarNumber = areaAvatarNumber;
 				break;
 			case 7:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.Area(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.Area)newObj;}
 				int selteNorAreaId = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.Area)obj).selteNorAreaId = (int)selteNorAreaId;
+                    obj.selteNorAreaId = selteNorAreaId;
 				break;
 			case 8:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.Area(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.Area)newObj;}
 				int showAreaID = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.Area)obj).showAreaID = (int)showAreaID;
+                    obj.showAreaID = showAreaID;
 				break;
 			}
 		// An empty stream still yields a fresh Area with every member at its class default, so
@@ -128,8 +128,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 		return obj;
 	}
 	private static void Write(com.weldanix.corgi.protocol.SystemMessage obj, global::ProtoBuf.ProtoWriter writer) {
-		if(((object)obj).GetType() != typeof(com.weldanix.corgi.protocol.SystemMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.SystemMessage), ((object)obj).GetType());
-		int priviledge = ((com.weldanix.corgi.protocol.SystemMessage)obj).priviledge;
+		if(obj.GetType() != typeof(com.weldanix.corgi.protocol.SystemMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.SystemMessage), obj.GetType());
+		int priviledge = obj.priviledge;
 		// Zero is not written. When merging into an existing object, a missing field leaves the
 		// old value, so a priviledge of zero never overwrites a non-zero one on the receiving
 		// side.
@@ -138,7 +138,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(priviledge, writer);
 		}
-		string content = ((com.weldanix.corgi.protocol.SystemMessage)obj).content;
+		string content = obj.content;
 		// Both null and "" are skipped. An empty content therefore reads back as whatever value
 		// the receiving object already holds, not necessarily "".
 		if((object)content != null && content != "")
@@ -146,13 +146,13 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.ProtoWriter.WriteString(content, writer);
 		}
-		int areaID = ((com.weldanix.corgi.protocol.SystemMessage)obj).areaID;
+		int areaID = obj.areaID;
 		if (areaID != default(int))
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(areaID, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static com.weldanix.corgi.protocol.SystemMessage Read(com.weldanix.corgi.protocol.SystemMessage obj, global::ProtoBuf.ProtoReader reader) {
 		int field;
@@ -160,42 +160,42 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			{
 				default:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.SystemMessage(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.SystemMessage)newObj;}
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			case 1:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.SystemMessage(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.SystemMessage)newObj;}
 				int priviledge = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.SystemMessage)obj).priviledge = (int)priviledge;
+                    obj.priviledge = priviledge;
 				break;
 			case 2:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.SystemMessage(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.SystemMessage)newObj;}
 				string content = reader.ReadString();
-				if(content != null) ((com.weldanix.corgi.protocol.SystemMessage)obj).content = (string)content;
+				if(content != null) obj.content = content;
 				break;
 			case 3:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.SystemMessage(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.SystemMessage)newObj;}
 				int areaID = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.SystemMessage)obj).areaID = (int)areaID;
+                    obj.areaID = areaID;
 				break;
 			}
 		if(obj == null) { object newObj = new com.weldanix.corgi.protocol.SystemMessage(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.SystemMessage)newObj;}
 		return obj;
 	}
 	private static void Write(com.weldanix.corgi.protocol.Notice obj, global::ProtoBuf.ProtoWriter writer) {
-		if(((object)obj).GetType() != typeof(com.weldanix.corgi.protocol.Notice)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.Notice), ((object)obj).GetType());
-		int id = ((com.weldanix.corgi.protocol.Notice)obj).id;
+		if(obj.GetType() != typeof(com.weldanix.corgi.protocol.Notice)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.Notice), obj.GetType());
+		int id = obj.id;
 		if (id != default(int))
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
 		}
-		string title = ((com.weldanix.corgi.protocol.Notice)obj).title;
+		string title = obj.title;
 		if((object)title != null && title != "")
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.ProtoWriter.WriteString(title, writer);
 		}
-		int gotoUI = ((com.weldanix.corgi.protocol.Notice)obj).gotoUI;
+		int gotoUI = obj.gotoUI;
 		if (gotoUI != default(int))
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
@@ -203,25 +203,25 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 		}
 		// timeBegin and timeEnd are 64-bit varints. Zero is omitted, so a zero time cannot be told
 		// apart from an absent one.
-		long timeBegin = ((com.weldanix.corgi.protocol.Notice)obj).timeBegin;
+		long timeBegin = obj.timeBegin;
 		if (timeBegin != default(long))
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(timeBegin, writer);
 		}
-		long timeEnd = ((com.weldanix.corgi.protocol.Notice)obj).timeEnd;
+		long timeEnd = obj.timeEnd;
 		if (timeEnd != default(long))
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(timeEnd, writer);
 		}
-		string content = ((com.weldanix.corgi.protocol.Notice)obj).content;
+		string content = obj.content;
 		if((object)content != null && content != "")
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.ProtoWriter.WriteString(content, writer);
 		}
-		bool isActivity = ((com.weldanix.corgi.protocol.Notice)obj).isActivity;
+		bool isActivity = obj.isActivity;
 		// false is never written, and Read leaves isActivity untouched when field 7 is absent. A
 		// merge into an object holding true therefore keeps true.
 		if(isActivity)
@@ -229,13 +229,13 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(isActivity, writer);
 		}
-		string imgUrl = ((com.weldanix.corgi.protocol.Notice)obj).imgUrl;
+		string imgUrl = obj.imgUrl;
 		if((object)imgUrl != null && imgUrl != "")
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.ProtoWriter.WriteString(imgUrl, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static com.weldanix.corgi.protocol.Notice Read(com.weldanix.corgi.protocol.Notice obj, global::ProtoBuf.ProtoReader reader) {
 		int field;
@@ -243,47 +243,47 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			{
 				default:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.Notice(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.Notice)newObj;}
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			case 1:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.Notice(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.Notice)newObj;}
 				int id = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.Notice)obj).id = (int)id;
+                    obj.id = id;
 				break;
 			case 2:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.Notice(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.Notice)newObj;}
 				string title = reader.ReadString();
-				if(title != null) ((com.weldanix.corgi.protocol.Notice)obj).title = (string)title;
+				if(title != null) obj.title = title;
 				break;
 			case 3:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.Notice(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.Notice)newObj;}
 				int gotoUI = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.Notice)obj).gotoUI = (int)gotoUI;
+                    obj.gotoUI = gotoUI;
 				break;
 			case 4:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.Notice(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.Notice)newObj;}
 				long timeBegin = reader.ReadInt64();
-				((com.weldanix.corgi.protocol.Notice)obj).timeBegin = (long)timeBegin;
+                    obj.timeBegin = timeBegin;
 				break;
 			case 5:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.Notice(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.Notice)newObj;}
 				long timeEnd = reader.ReadInt64();
-				((com.weldanix.corgi.protocol.Notice)obj).timeEnd = (long)timeEnd;
+                    obj.timeEnd = timeEnd;
 				break;
 			case 6:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.Notice(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.Notice)newObj;}
 				string content = reader.ReadString();
-				if(content != null) ((com.weldanix.corgi.protocol.Notice)obj).content = (string)content;
+				if(content != null) obj.content = content;
 				break;
 			case 7:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.Notice(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.Notice)newObj;}
 				bool isActivity = reader.ReadBoolean();
-				((com.weldanix.corgi.protocol.Notice)obj).isActivity = (bool)isActivity;
+                    obj.isActivity = isActivity;
 				break;
 			case 8:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.Notice(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.Notice)newObj;}
 				string imgUrl = reader.ReadString();
-				if(imgUrl != null) ((com.weldanix.corgi.protocol.Notice)obj).imgUrl = (string)imgUrl;
+				if(imgUrl != null) obj.imgUrl = imgUrl;
 				break;
 			}
 		if(obj == null) { object newObj = new com.weldanix.corgi.protocol.Notice(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.Notice)newObj;}
@@ -294,8 +294,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 	/// maxLuckyPoint, and both pass through exactly as given.
 	/// </summary>
 	private static void Write(com.weldanix.corgi.protocol.TavernInfo obj, global::ProtoBuf.ProtoWriter writer) {
-		if(((object)obj).GetType() != typeof(com.weldanix.corgi.protocol.TavernInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.TavernInfo), ((object)obj).GetType());
-		int id = ((com.weldanix.corgi.protocol.TavernInfo)obj).id;
+		if(obj.GetType() != typeof(com.weldanix.corgi.protocol.TavernInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.TavernInfo), obj.GetType());
+		int id = obj.id;
 		if (id != default(int))
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -303,49 +303,49 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 		}
 		// The local name differs from the member free_LeftCount. Only field number 2 identifies it
 		// on the wire, so renaming either side changes nothing in the encoding.
-		int freeLeftCount = ((com.weldanix.corgi.protocol.TavernInfo)obj).free_LeftCount;
+		int freeLeftCount = obj.free_LeftCount;
 		if (freeLeftCount != default(int))
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(freeLeftCount, writer);
 		}
-		long freeLastStartTime = ((com.weldanix.corgi.protocol.TavernInfo)obj).free_LastStartTime;
+		long freeLastStartTime = obj.free_LastStartTime;
 		if (freeLastStartTime != default(long))
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(freeLastStartTime, writer);
 		}
-		int freeBuyCount = ((com.weldanix.corgi.protocol.TavernInfo)obj).free_BuyCount;
+		int freeBuyCount = obj.free_BuyCount;
 		if (freeBuyCount != default(int))
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(freeBuyCount, writer);
 		}
-		int notFreeBuyCount = ((com.weldanix.corgi.protocol.TavernInfo)obj).notFree_BuyCount;
+		int notFreeBuyCount = obj.notFree_BuyCount;
 		if (notFreeBuyCount != default(int))
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(notFreeBuyCount, writer);
 		}
-		bool needHide = ((com.weldanix.corgi.protocol.TavernInfo)obj).needHide;
+		bool needHide = obj.needHide;
 		if(needHide)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(needHide, writer);
 		}
-		int maxLuckyPoint = ((com.weldanix.corgi.protocol.TavernInfo)obj).maxLuckyPoint;
+		int maxLuckyPoint = obj.maxLuckyPoint;
 		if (maxLuckyPoint != default(int))
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(maxLuckyPoint, writer);
 		}
-		int currentLuckyPoint = ((com.weldanix.corgi.protocol.TavernInfo)obj).currentLuckyPoint;
+		int currentLuckyPoint = obj.currentLuckyPoint;
 		if (currentLuckyPoint != default(int))
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(currentLuckyPoint, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static com.weldanix.corgi.protocol.TavernInfo Read(com.weldanix.corgi.protocol.TavernInfo obj, global::ProtoBuf.ProtoReader reader) {
 		int field;
@@ -353,47 +353,47 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			{
 				default:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.TavernInfo(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.TavernInfo)newObj;}
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			case 1:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.TavernInfo(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.TavernInfo)newObj;}
 				int id = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.TavernInfo)obj).id = (int)id;
+                    obj.id = id;
 				break;
 			case 2:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.TavernInfo(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.TavernInfo)newObj;}
 				int freeLeftCount = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.TavernInfo)obj).free_LeftCount = (int)freeLeftCount;
+                    obj.free_LeftCount = freeLeftCount;
 				break;
 			case 3:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.TavernInfo(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.TavernInfo)newObj;}
 				long freeLastStartTime = reader.ReadInt64();
-				((com.weldanix.corgi.protocol.TavernInfo)obj).free_LastStartTime = (long)freeLastStartTime;
+                    obj.free_LastStartTime = freeLastStartTime;
 				break;
 			case 4:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.TavernInfo(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.TavernInfo)newObj;}
 				int freeBuyCount = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.TavernInfo)obj).free_BuyCount = (int)freeBuyCount;
+                    obj.free_BuyCount = freeBuyCount;
 				break;
 			case 5:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.TavernInfo(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.TavernInfo)newObj;}
 				int notFreeBuyCount = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.TavernInfo)obj).notFree_BuyCount = (int)notFreeBuyCount;
+                    obj.notFree_BuyCount = notFreeBuyCount;
 				break;
 			case 6:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.TavernInfo(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.TavernInfo)newObj;}
 				bool needHide = reader.ReadBoolean();
-				((com.weldanix.corgi.protocol.TavernInfo)obj).needHide = (bool)needHide;
+                    obj.needHide = needHide;
 				break;
 			case 7:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.TavernInfo(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.TavernInfo)newObj;}
 				int maxLuckyPoint = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.TavernInfo)obj).maxLuckyPoint = (int)maxLuckyPoint;
+                    obj.maxLuckyPoint = maxLuckyPoint;
 				break;
 			case 8:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.TavernInfo(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.TavernInfo)newObj;}
 				int currentLuckyPoint = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.TavernInfo)obj).currentLuckyPoint = (int)currentLuckyPoint;
+                    obj.currentLuckyPoint = currentLuckyPoint;
 				break;
 			}
 		if(obj == null) { object newObj = new com.weldanix.corgi.protocol.TavernInfo(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.TavernInfo)newObj;}
@@ -404,17 +404,17 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 	/// element, in list order.
 	/// </summary>
 	private static void Write(com.weldanix.corgi.protocol.TavernInfoList obj, global::ProtoBuf.ProtoWriter writer) {
-		if(((object)obj).GetType() != typeof(com.weldanix.corgi.protocol.TavernInfoList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.TavernInfoList), ((object)obj).GetType());
+		if(obj.GetType() != typeof(com.weldanix.corgi.protocol.TavernInfoList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.TavernInfoList), obj.GetType());
 		// A null list and an empty list both write nothing for field 1, so a reader cannot tell
 		// them apart.
-		if((object)((com.weldanix.corgi.protocol.TavernInfoList)obj).infos != null)
+		if(obj.infos != null)
 		{
-			System.Collections.Generic.List<com.weldanix.corgi.protocol.TavernInfo> list = ((com.weldanix.corgi.protocol.TavernInfoList)obj).infos;
+			System.Collections.Generic.List<com.weldanix.corgi.protocol.TavernInfo> list = obj.infos;
 			using (System.Collections.Generic.List<com.weldanix.corgi.protocol.TavernInfo>.Enumerator enumerator = list.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
-					com.weldanix.corgi.protocol.TavernInfo item = (com.weldanix.corgi.protocol.TavernInfo)enumerator.Current;
+					com.weldanix.corgi.protocol.TavernInfo item = enumerator.Current;
 					// Each element gets its own header byte 0x0A (field 1 << 3 | length-delimited
 					// type 2). StartSubItem and EndSubItem frame the nested TavernInfo with its
 					// byte length.
@@ -425,7 +425,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				}
 			}
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static com.weldanix.corgi.protocol.TavernInfoList Read(com.weldanix.corgi.protocol.TavernInfoList obj, global::ProtoBuf.ProtoReader reader) {
 		int field;
@@ -433,14 +433,14 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			{
 				default:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.TavernInfoList(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.TavernInfoList)newObj;}
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			case 1:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.TavernInfoList(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.TavernInfoList)newObj;}
 				// The field number is kept so the loop below can keep reading while consecutive
 				// headers repeat it.
 				int fieldNumber = reader.FieldNumber;
-				System.Collections.Generic.List<com.weldanix.corgi.protocol.TavernInfo> list = ((com.weldanix.corgi.protocol.TavernInfoList)obj).infos;
+				System.Collections.Generic.List<com.weldanix.corgi.protocol.TavernInfo> list = obj.infos;
 				if(list == null) list = new System.Collections.Generic.List<com.weldanix.corgi.protocol.TavernInfo>();
 				// Each element is read inside a bounded sub-item, so the nested Read stops at that
 				// element's end instead of consuming the rest of the message. Passing null makes
@@ -459,20 +459,20 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 	private static void Write(com.weldanix.corgi.protocol.LevelAttrib obj, global::ProtoBuf.ProtoWriter writer) {
 		// Both fields are omitted when zero. A LevelAttrib at level 0 with 0 experience and no
 		// extension data therefore encodes to zero bytes.
-		if(((object)obj).GetType() != typeof(com.weldanix.corgi.protocol.LevelAttrib)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.LevelAttrib), ((object)obj).GetType());
-		int level = ((com.weldanix.corgi.protocol.LevelAttrib)obj).level;
+		if(obj.GetType() != typeof(com.weldanix.corgi.protocol.LevelAttrib)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.LevelAttrib), obj.GetType());
+		int level = obj.level;
 		if (level != default(int))
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(level, writer);
 		}
-		int experience = ((com.weldanix.corgi.protocol.LevelAttrib)obj).experience;
+		int experience = obj.experience;
 		if (experience != default(int))
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(experience, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// Level and experience are read independently, and nothing here checks one against the other.
@@ -483,25 +483,25 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			{
 				default:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.LevelAttrib(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.LevelAttrib)newObj;}
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			case 1:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.LevelAttrib(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.LevelAttrib)newObj;}
 				int level = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.LevelAttrib)obj).level = (int)level;
+                    obj.level = level;
 				break;
 			case 2:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.LevelAttrib(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.LevelAttrib)newObj;}
 				int experience = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.LevelAttrib)obj).experience = (int)experience;
+                    obj.experience = experience;
 				break;
 			}
 		if(obj == null) { object newObj = new com.weldanix.corgi.protocol.LevelAttrib(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.LevelAttrib)newObj;}
 		return obj;
 	}
 	private static void Write(com.weldanix.corgi.protocol.Attribute obj, global::ProtoBuf.ProtoWriter writer) {
-		if(((object)obj).GetType() != typeof(com.weldanix.corgi.protocol.Attribute)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.Attribute), ((object)obj).GetType());
-		int type = ((com.weldanix.corgi.protocol.Attribute)obj).type;
+		if(obj.GetType() != typeof(com.weldanix.corgi.protocol.Attribute)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.Attribute), obj.GetType());
+		int type = obj.type;
 		if (type != default(int))
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -510,7 +510,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 		// Only +0.0 and -0.0 compare equal to default(double), so both are skipped and -0.0 reads
 		// back as whatever the receiving object already holds. NaN compares unequal to everything
 		// and is therefore written.
-		double attributeValue = ((com.weldanix.corgi.protocol.Attribute)obj).value;
+		double attributeValue = obj.value;
 		if (attributeValue != default(double))
 		{
 			// A double is sent as Fixed64: the header byte 0x11 (field 2 << 3 | type 1) followed
@@ -518,7 +518,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed64, writer);
 			global::ProtoBuf.ProtoWriter.WriteDouble(attributeValue, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// Because of the zero check in Write, an Attribute whose value is 0 arrives with field 2
@@ -530,17 +530,17 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			{
 				default:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.Attribute(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.Attribute)newObj;}
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			case 1:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.Attribute(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.Attribute)newObj;}
 				int type = reader.ReadInt32();
-				((com.weldanix.corgi.protocol.Attribute)obj).type = (int)type;
+                    obj.type = type;
 				break;
 			case 2:
 				if(obj == null) { object newObj = new com.weldanix.corgi.protocol.Attribute(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.Attribute)newObj;}
 				double attributeValue = reader.ReadDouble();
-				((com.weldanix.corgi.protocol.Attribute)obj).value = (double)attributeValue;
+                    obj.value = (double)attributeValue;
 				break;
 			}
 		if(obj == null) { object newObj = new com.weldanix.corgi.protocol.Attribute(); global::ProtoBuf.ProtoReader.NoteObject(newObj , reader); obj = (com.weldanix.corgi.protocol.Attribute)newObj;}

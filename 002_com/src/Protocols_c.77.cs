@@ -68,7 +68,7 @@ public sealed partial class Protocols_c : TypeModel {
 			float val1 = obj.delta;
 			// Zero is treated as the default and omitted. -0.0f also compares equal to 0 and is
 			// dropped, while NaN is written.
-			if(val1 != (float)0)
+			if(val1 != 0)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
 				ProtoWriter.WriteSingle(val1, writer);

@@ -7,7 +7,7 @@ public sealed partial class Protocols_c : TypeModel {
     private static void Write(global::com.weldanix.corgi.protocol.UcVipRewardPickState obj, ProtoWriter writer) {
         // The exact-type check rejects subclasses, because this writer emits only the fields
         // declared on this type and anything a subtype adds would be dropped without notice.
-        if ((object)obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.UcVipRewardPickState)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.UcVipRewardPickState), obj.GetType());
+        if (obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.UcVipRewardPickState)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.UcVipRewardPickState), obj.GetType());
         // A field equal to its default (0, false) is not written, so a zero value costs no bytes.
         // The reader then leaves that member at whatever the target object already holds.
         if(obj.type != default) {
@@ -64,7 +64,7 @@ public sealed partial class Protocols_c : TypeModel {
         return obj;
     }
     private static void Write(global::com.weldanix.corgi.protocol.MineOccupyData obj, ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.MineOccupyData)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.MineOccupyData), obj.GetType());
+        if (obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.MineOccupyData)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.MineOccupyData), obj.GetType());
         if(obj.mineOccupyCount != default) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Field 1 as a varint has header (1 << 3) | 0 = 0x08, so a count of 3 encodes as the
@@ -117,7 +117,7 @@ public sealed partial class Protocols_c : TypeModel {
         return obj;
     }
     private static void Write(global::com.weldanix.corgi.protocol.StartServerRewardInfo obj, ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.StartServerRewardInfo)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.StartServerRewardInfo), obj.GetType());
+        if (obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.StartServerRewardInfo)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.StartServerRewardInfo), obj.GetType());
         // A null list writes nothing, and so does an empty one. On the wire neither can be told
         // apart from a list that was never set.
         var tmp0 = obj?.unPickIds;
@@ -175,7 +175,7 @@ public sealed partial class Protocols_c : TypeModel {
         return obj;
     }
     private static void Write(global::com.weldanix.corgi.protocol.TavernQuick obj, ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.TavernQuick)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.TavernQuick), obj.GetType());
+        if (obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.TavernQuick)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.TavernQuick), obj.GetType());
         if(obj.sumTavernFreeCount != default) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.sumTavernFreeCount, writer);
@@ -215,7 +215,7 @@ public sealed partial class Protocols_c : TypeModel {
         return obj;
     }
     private static void Write(global::com.weldanix.corgi.protocol.ActivityData obj, ProtoWriter writer) {
-        if ((object)obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.ActivityData)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.ActivityData), obj.GetType());
+        if (obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.ActivityData)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.ActivityData), obj.GetType());
         // Each non-null sub-message is written as a length-delimited field. A null one is omitted
         // entirely, while an empty non-null one still costs a header plus a zero length.
         var tmp0 = obj.continueActivityInfo;

@@ -444,7 +444,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass would carry members this writer does not
         // know, so it throws instead of emitting a partial message.
-        if((object)instance.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.ContinueOptimizeMiniInfo))
+        if(instance.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.ContinueOptimizeMiniInfo))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.ContinueOptimizeMiniInfo), instance.GetType());
         int value = instance.activityId;
         // Zero is not written. On read, an absent field leaves the property unchanged, so 0
@@ -473,7 +473,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         }
         // Extension data goes after the known fields. Unknown fields collected by Read are
         // therefore re-emitted, though not necessarily in the position they had in the input.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads a ContinueOptimizeMiniInfo into instance, creating it on first use. The result is
@@ -549,7 +549,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::com.weldanix.corgi.protocol.ContinueSingleLamp instance, global::ProtoBuf.ProtoWriter dest)
     {
         // Same exact-type rule as for the other messages: a subclass throws.
-        if((object)instance.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.ContinueSingleLamp))
+        if(instance.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.ContinueSingleLamp))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.ContinueSingleLamp), instance.GetType());
         int value = instance.lampId;
         if(global::System.Int32.Equals(value, default(global::System.Int32)) == false)
@@ -561,7 +561,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         var tmp0 = instance.rewards;
         if (tmp0 != null)
         {
-            System.Collections.Generic.List<global::com.weldanix.corgi.protocol.Consumable> values = (System.Collections.Generic.List<global::com.weldanix.corgi.protocol.Consumable>)tmp0;
+            System.Collections.Generic.List<global::com.weldanix.corgi.protocol.Consumable> values = tmp0;
             {
                 foreach(var value0 in values)
                 {
@@ -580,7 +580,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         var tmp1 = instance.costs;
         if (tmp1 != null)
         {
-            System.Collections.Generic.List<global::com.weldanix.corgi.protocol.Cost> values = (System.Collections.Generic.List<global::com.weldanix.corgi.protocol.Cost>)tmp1;
+            System.Collections.Generic.List<global::com.weldanix.corgi.protocol.Cost> values = tmp1;
             {
                 foreach(var value1 in values)
                 {
@@ -607,7 +607,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(value3, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads a ContinueSingleLamp into instance, creating it on first use. Repeated message fields
@@ -739,7 +739,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.LampGroup instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.LampGroup))
+        if(instance.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.LampGroup))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.LampGroup), instance.GetType());
         int value = instance.groupId;
         if(global::System.Int32.Equals(value, default(global::System.Int32)) == false)
@@ -751,7 +751,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         // As with ContinueSingleLamp, a null or empty rewards list writes nothing.
         if (tmp0 != null)
         {
-            System.Collections.Generic.List<global::com.weldanix.corgi.protocol.Consumable> values = (System.Collections.Generic.List<global::com.weldanix.corgi.protocol.Consumable>)tmp0;
+            System.Collections.Generic.List<global::com.weldanix.corgi.protocol.Consumable> values = tmp0;
             {
                 foreach(var value0 in values)
                 {
@@ -771,6 +771,6 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt32(value1, dest);
         }
         // Extension data collected when the group was read is re-emitted after the known fields.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 }

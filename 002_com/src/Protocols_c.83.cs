@@ -10,8 +10,8 @@ public sealed partial class Protocols_c : TypeModel {
     private static void Write(com.weldanix.corgi.protocol.PlayerCostAccumulateActivityInfo a, ProtoWriter b) {
         // An exact type match is required because only the fields declared here are written. A
         // subclass would lose any member it adds, so a subtype throws instead.
-        if (((System.Object)((System.Object)a).GetType() != (System.Object)typeof(com.weldanix.corgi.protocol.PlayerCostAccumulateActivityInfo))) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PlayerCostAccumulateActivityInfo), ((System.Object)a).GetType());
+        if ((a.GetType() != (System.Object)typeof(com.weldanix.corgi.protocol.PlayerCostAccumulateActivityInfo))) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PlayerCostAccumulateActivityInfo), a.GetType());
         }
         int activityId = a.activityId;
         if (activityId != 0) {
@@ -35,7 +35,7 @@ public sealed partial class Protocols_c : TypeModel {
         }
         // Unknown fields captured by Read are appended after the known ones, so fields from a
         // newer schema survive the round trip. This call must stay last.
-        ProtoWriter.AppendExtensionData(((IExtensible)a), b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
     
     /// <summary>
@@ -52,7 +52,7 @@ public sealed partial class Protocols_c : TypeModel {
                 {
                     // The instance is created only when data arrives. NoteObject registers it with
                     // the reader before any of its fields are set.
-                    if (((System.Object)a == (System.Object)null)) {
+                    if ((a == null)) {
                         var __newinst = new com.weldanix.corgi.protocol.PlayerCostAccumulateActivityInfo();
                         ProtoReader.NoteObject(__newinst, b);
                         a = __newinst;
@@ -63,7 +63,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
             case 2:
                 {
-                    if (((System.Object)a == (System.Object)null)) {
+                    if ((a == null)) {
                         var __newinst = new com.weldanix.corgi.protocol.PlayerCostAccumulateActivityInfo();
                         ProtoReader.NoteObject(__newinst, b);
                         a = __newinst;
@@ -74,7 +74,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
             case 3:
                 {
-                    if (((System.Object)a == (System.Object)null)) {
+                    if ((a == null)) {
                         var __newinst = new com.weldanix.corgi.protocol.PlayerCostAccumulateActivityInfo();
                         ProtoReader.NoteObject(__newinst, b);
                         a = __newinst;
@@ -85,20 +85,20 @@ public sealed partial class Protocols_c : TypeModel {
                 }
             default:
                 {
-                    if (((System.Object)a == (System.Object)null)) {
+                    if ((a == null)) {
                         var __newinst = new com.weldanix.corgi.protocol.PlayerCostAccumulateActivityInfo();
                         ProtoReader.NoteObject(__newinst, b);
                         a = __newinst;
                     }
                     // Fields this type does not declare are stored as extension data instead of
                     // being dropped, and Write appends them back.
-                    b.AppendExtensionData(((IExtensible)a));
+                    b.AppendExtensionData(a);
                     break;
                 }
             }
         }
         // A message with no fields still yields a fresh instance, so Read never returns null.
-        if (((System.Object)a == (System.Object)null)) {
+        if ((a == null)) {
             var __newinst = new com.weldanix.corgi.protocol.PlayerCostAccumulateActivityInfo();
             ProtoReader.NoteObject(__newinst, b);
             a = __newinst;
@@ -111,8 +111,8 @@ public sealed partial class Protocols_c : TypeModel {
     /// wire types, and zero values omitted.
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.PlayerExchangeActivityInfo a, ProtoWriter b) {
-        if (((System.Object)((System.Object)a).GetType() != (System.Object)typeof(com.weldanix.corgi.protocol.PlayerExchangeActivityInfo))) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PlayerExchangeActivityInfo), ((System.Object)a).GetType());
+        if ((a.GetType() != (System.Object)typeof(com.weldanix.corgi.protocol.PlayerExchangeActivityInfo))) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PlayerExchangeActivityInfo), a.GetType());
         }
         int activityId = a.activityId;
         if (activityId != 0) {
@@ -129,7 +129,7 @@ public sealed partial class Protocols_c : TypeModel {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt64(openTime, b);
         }
-        ProtoWriter.AppendExtensionData(((IExtensible)a), b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
     
     private static com.weldanix.corgi.protocol.PlayerExchangeActivityInfo Read(com.weldanix.corgi.protocol.PlayerExchangeActivityInfo a, ProtoReader b) {
@@ -138,7 +138,7 @@ public sealed partial class Protocols_c : TypeModel {
             switch (fieldNumber) {
             case 1:
                 {
-                    if (((System.Object)a == (System.Object)null)) {
+                    if ((a == null)) {
                         var __newinst = new com.weldanix.corgi.protocol.PlayerExchangeActivityInfo();
                         ProtoReader.NoteObject(__newinst, b);
                         a = __newinst;
@@ -149,7 +149,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
             case 2:
                 {
-                    if (((System.Object)a == (System.Object)null)) {
+                    if ((a == null)) {
                         var __newinst = new com.weldanix.corgi.protocol.PlayerExchangeActivityInfo();
                         ProtoReader.NoteObject(__newinst, b);
                         a = __newinst;
@@ -160,7 +160,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
             case 3:
                 {
-                    if (((System.Object)a == (System.Object)null)) {
+                    if ((a == null)) {
                         var __newinst = new com.weldanix.corgi.protocol.PlayerExchangeActivityInfo();
                         ProtoReader.NoteObject(__newinst, b);
                         a = __newinst;
@@ -171,17 +171,17 @@ public sealed partial class Protocols_c : TypeModel {
                 }
             default:
                 {
-                    if (((System.Object)a == (System.Object)null)) {
+                    if ((a == null)) {
                         var __newinst = new com.weldanix.corgi.protocol.PlayerExchangeActivityInfo();
                         ProtoReader.NoteObject(__newinst, b);
                         a = __newinst;
                     }
-                    b.AppendExtensionData(((IExtensible)a));
+                    b.AppendExtensionData(a);
                     break;
                 }
             }
         }
-        if (((System.Object)a == (System.Object)null)) {
+        if ((a == null)) {
             var __newinst = new com.weldanix.corgi.protocol.PlayerExchangeActivityInfo();
             ProtoReader.NoteObject(__newinst, b);
             a = __newinst;
@@ -194,8 +194,8 @@ public sealed partial class Protocols_c : TypeModel {
     /// wire types, and zero values omitted.
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.PlayerActivityExchangeActivityInfo a, ProtoWriter b) {
-        if (((System.Object)((System.Object)a).GetType() != (System.Object)typeof(com.weldanix.corgi.protocol.PlayerActivityExchangeActivityInfo))) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PlayerActivityExchangeActivityInfo), ((System.Object)a).GetType());
+        if ((a.GetType() != (System.Object)typeof(com.weldanix.corgi.protocol.PlayerActivityExchangeActivityInfo))) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PlayerActivityExchangeActivityInfo), a.GetType());
         }
         int activityId = a.activityId;
         if (activityId != 0) {
@@ -212,7 +212,7 @@ public sealed partial class Protocols_c : TypeModel {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt64(openTime, b);
         }
-        ProtoWriter.AppendExtensionData(((IExtensible)a), b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
     
     private static com.weldanix.corgi.protocol.PlayerActivityExchangeActivityInfo Read(com.weldanix.corgi.protocol.PlayerActivityExchangeActivityInfo a, ProtoReader b) {
@@ -221,7 +221,7 @@ public sealed partial class Protocols_c : TypeModel {
             switch (fieldNumber) {
             case 1:
                 {
-                    if (((System.Object)a == (System.Object)null)) {
+                    if ((a == null)) {
                         var __newinst = new com.weldanix.corgi.protocol.PlayerActivityExchangeActivityInfo();
                         ProtoReader.NoteObject(__newinst, b);
                         a = __newinst;
@@ -232,7 +232,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
             case 2:
                 {
-                    if (((System.Object)a == (System.Object)null)) {
+                    if ((a == null)) {
                         var __newinst = new com.weldanix.corgi.protocol.PlayerActivityExchangeActivityInfo();
                         ProtoReader.NoteObject(__newinst, b);
                         a = __newinst;
@@ -243,7 +243,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
             case 3:
                 {
-                    if (((System.Object)a == (System.Object)null)) {
+                    if ((a == null)) {
                         var __newinst = new com.weldanix.corgi.protocol.PlayerActivityExchangeActivityInfo();
                         ProtoReader.NoteObject(__newinst, b);
                         a = __newinst;
@@ -254,17 +254,17 @@ public sealed partial class Protocols_c : TypeModel {
                 }
             default:
                 {
-                    if (((System.Object)a == (System.Object)null)) {
+                    if ((a == null)) {
                         var __newinst = new com.weldanix.corgi.protocol.PlayerActivityExchangeActivityInfo();
                         ProtoReader.NoteObject(__newinst, b);
                         a = __newinst;
                     }
-                    b.AppendExtensionData(((IExtensible)a));
+                    b.AppendExtensionData(a);
                     break;
                 }
             }
         }
-        if (((System.Object)a == (System.Object)null)) {
+        if ((a == null)) {
             var __newinst = new com.weldanix.corgi.protocol.PlayerActivityExchangeActivityInfo();
             ProtoReader.NoteObject(__newinst, b);
             a = __newinst;
@@ -276,8 +276,8 @@ public sealed partial class Protocols_c : TypeModel {
     /// Only fields 1 and 2 are written; this type carries no openTime.
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.PlayerFirstGetActivityInfo a, ProtoWriter b) {
-        if (((System.Object)((System.Object)a).GetType() != (System.Object)typeof(com.weldanix.corgi.protocol.PlayerFirstGetActivityInfo))) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PlayerFirstGetActivityInfo), ((System.Object)a).GetType());
+        if ((a.GetType() != (System.Object)typeof(com.weldanix.corgi.protocol.PlayerFirstGetActivityInfo))) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PlayerFirstGetActivityInfo), a.GetType());
         }
         int activityId = a.activityId;
         if (activityId != 0) {
@@ -289,7 +289,7 @@ public sealed partial class Protocols_c : TypeModel {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt64(closeTime, b);
         }
-        ProtoWriter.AppendExtensionData(((IExtensible)a), b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
     
     private static com.weldanix.corgi.protocol.PlayerFirstGetActivityInfo Read(com.weldanix.corgi.protocol.PlayerFirstGetActivityInfo a, ProtoReader b) {
@@ -298,7 +298,7 @@ public sealed partial class Protocols_c : TypeModel {
             switch (fieldNumber) {
             case 1:
                 {
-                    if (((System.Object)a == (System.Object)null)) {
+                    if ((a == null)) {
                         var __newinst = new com.weldanix.corgi.protocol.PlayerFirstGetActivityInfo();
                         ProtoReader.NoteObject(__newinst, b);
                         a = __newinst;
@@ -309,7 +309,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
             case 2:
                 {
-                    if (((System.Object)a == (System.Object)null)) {
+                    if ((a == null)) {
                         var __newinst = new com.weldanix.corgi.protocol.PlayerFirstGetActivityInfo();
                         ProtoReader.NoteObject(__newinst, b);
                         a = __newinst;
@@ -322,17 +322,17 @@ public sealed partial class Protocols_c : TypeModel {
             // as extension data and written back unchanged.
             default:
                 {
-                    if (((System.Object)a == (System.Object)null)) {
+                    if ((a == null)) {
                         var __newinst = new com.weldanix.corgi.protocol.PlayerFirstGetActivityInfo();
                         ProtoReader.NoteObject(__newinst, b);
                         a = __newinst;
                     }
-                    b.AppendExtensionData(((IExtensible)a));
+                    b.AppendExtensionData(a);
                     break;
                 }
             }
         }
-        if (((System.Object)a == (System.Object)null)) {
+        if ((a == null)) {
             var __newinst = new com.weldanix.corgi.protocol.PlayerFirstGetActivityInfo();
             ProtoReader.NoteObject(__newinst, b);
             a = __newinst;
@@ -341,8 +341,8 @@ public sealed partial class Protocols_c : TypeModel {
     }
     
     private static void Write(com.weldanix.corgi.protocol.PlayerDrawLotteryActivityInfo a, ProtoWriter b) {
-        if (((System.Object)((System.Object)a).GetType() != (System.Object)typeof(global::com.weldanix.corgi.protocol.PlayerDrawLotteryActivityInfo))) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.PlayerDrawLotteryActivityInfo), ((System.Object)a).GetType());
+        if ((a.GetType() != (System.Object)typeof(global::com.weldanix.corgi.protocol.PlayerDrawLotteryActivityInfo))) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.PlayerDrawLotteryActivityInfo), a.GetType());
         }
         int activityId = a.activityId;
         if (activityId != 0) {
@@ -390,7 +390,7 @@ public sealed partial class Protocols_c : TypeModel {
                 ProtoWriter.WriteInt32(item, b);
             }
         }
-        ProtoWriter.AppendExtensionData(((IExtensible)a), b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
     
     /// <summary>
@@ -402,7 +402,7 @@ public sealed partial class Protocols_c : TypeModel {
             switch (fieldNumber) {
             case 1:
                 {
-                    if (((System.Object)a == (System.Object)null)) {
+                    if ((a == null)) {
                         var __newinst = new com.weldanix.corgi.protocol.PlayerDrawLotteryActivityInfo();
                         ProtoReader.NoteObject(__newinst, b);
                         a = __newinst;
@@ -413,7 +413,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
             case 2:
                 {
-                    if (((System.Object)a == (System.Object)null)) {
+                    if ((a == null)) {
                         var __newinst = new com.weldanix.corgi.protocol.PlayerDrawLotteryActivityInfo();
                         ProtoReader.NoteObject(__newinst, b);
                         a = __newinst;
@@ -424,7 +424,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
             case 3:
                 {
-                    if (((System.Object)a == (System.Object)null)) {
+                    if ((a == null)) {
                         var __newinst = new com.weldanix.corgi.protocol.PlayerDrawLotteryActivityInfo();
                         ProtoReader.NoteObject(__newinst, b);
                         a = __newinst;
@@ -449,7 +449,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
             case 4:
                 {
-                    if (((System.Object)a == (System.Object)null)) {
+                    if ((a == null)) {
                         var __newinst = new com.weldanix.corgi.protocol.PlayerDrawLotteryActivityInfo();
                         ProtoReader.NoteObject(__newinst, b);
                         a = __newinst;
@@ -464,7 +464,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
             case 5:
                 {
-                    if (((System.Object)a == (System.Object)null)) {
+                    if ((a == null)) {
                         var __newinst = new com.weldanix.corgi.protocol.PlayerDrawLotteryActivityInfo();
                         ProtoReader.NoteObject(__newinst, b);
                         a = __newinst;
@@ -475,7 +475,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
             case 6:
                 {
-                    if (((System.Object)a == (System.Object)null)) {
+                    if ((a == null)) {
                         var __newinst = new com.weldanix.corgi.protocol.PlayerDrawLotteryActivityInfo();
                         ProtoReader.NoteObject(__newinst, b);
                         a = __newinst;
@@ -505,17 +505,17 @@ public sealed partial class Protocols_c : TypeModel {
                 }
             default:
                 {
-                    if (((System.Object)a == (System.Object)null)) {
+                    if ((a == null)) {
                         var __newinst = new com.weldanix.corgi.protocol.PlayerDrawLotteryActivityInfo();
                         ProtoReader.NoteObject(__newinst, b);
                         a = __newinst;
                     }
-                    b.AppendExtensionData(((IExtensible)a));
+                    b.AppendExtensionData(a);
                     break;
                 }
             }
         }
-        if (((System.Object)a == (System.Object)null)) {
+        if ((a == null)) {
             var __newinst = new com.weldanix.corgi.protocol.PlayerDrawLotteryActivityInfo();
             ProtoReader.NoteObject(__newinst, b);
             a = __newinst;
@@ -528,8 +528,8 @@ public sealed partial class Protocols_c : TypeModel {
     /// PlayerDrawTaobaoActivityInfo. A zero index or zero count is omitted.
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.LotteryTypeInfo a, ProtoWriter b) {
-        if (((System.Object)((System.Object)a).GetType() != (System.Object)typeof(com.weldanix.corgi.protocol.LotteryTypeInfo))) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.LotteryTypeInfo), ((System.Object)a).GetType());
+        if ((a.GetType() != (System.Object)typeof(com.weldanix.corgi.protocol.LotteryTypeInfo))) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.LotteryTypeInfo), a.GetType());
         }
         int lotteryIndex = a.lotteryIndex;
         if (lotteryIndex != 0) {
@@ -541,7 +541,7 @@ public sealed partial class Protocols_c : TypeModel {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt32(doneCount, b);
         }
-        ProtoWriter.AppendExtensionData(((IExtensible)a), b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
     
     /// <summary>
@@ -554,7 +554,7 @@ public sealed partial class Protocols_c : TypeModel {
             switch (fieldNumber) {
             case 1:
                 {
-                    if (((System.Object)a == (System.Object)null)) {
+                    if ((a == null)) {
                         var __newinst = new com.weldanix.corgi.protocol.LotteryTypeInfo();
                         ProtoReader.NoteObject(__newinst, b);
                         a = __newinst;
@@ -565,7 +565,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
             case 2:
                 {
-                    if (((System.Object)a == (System.Object)null)) {
+                    if ((a == null)) {
                         var __newinst = new com.weldanix.corgi.protocol.LotteryTypeInfo();
                         ProtoReader.NoteObject(__newinst, b);
                         a = __newinst;
@@ -576,17 +576,17 @@ public sealed partial class Protocols_c : TypeModel {
                 }
             default:
                 {
-                    if (((System.Object)a == (System.Object)null)) {
+                    if ((a == null)) {
                         var __newinst = new com.weldanix.corgi.protocol.LotteryTypeInfo();
                         ProtoReader.NoteObject(__newinst, b);
                         a = __newinst;
                     }
-                    b.AppendExtensionData(((IExtensible)a));
+                    b.AppendExtensionData(a);
                     break;
                 }
             }
         }
-        if (((System.Object)a == (System.Object)null)) {
+        if ((a == null)) {
             var __newinst = new com.weldanix.corgi.protocol.LotteryTypeInfo();
             ProtoReader.NoteObject(__newinst, b);
             a = __newinst;
@@ -599,8 +599,8 @@ public sealed partial class Protocols_c : TypeModel {
     /// unpacked field 6, so equal field values produce identical bytes.
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.PlayerDrawTaobaoActivityInfo a, ProtoWriter b) {
-        if (((System.Object)((System.Object)a).GetType() != (System.Object)typeof(com.weldanix.corgi.protocol.PlayerDrawTaobaoActivityInfo))) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PlayerDrawTaobaoActivityInfo), ((System.Object)a).GetType());
+        if ((a.GetType() != (System.Object)typeof(com.weldanix.corgi.protocol.PlayerDrawTaobaoActivityInfo))) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PlayerDrawTaobaoActivityInfo), a.GetType());
         }
         int activityId = a.activityId;
         if (activityId != 0) {
@@ -641,6 +641,6 @@ public sealed partial class Protocols_c : TypeModel {
                 ProtoWriter.WriteInt32(item, b);
             }
         }
-        ProtoWriter.AppendExtensionData(((IExtensible)a), b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 }

@@ -12,12 +12,12 @@ public sealed   partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 
 		// Only the exact type is accepted. A subclass could carry members this writer never emits,
 		// so it throws instead of dropping them without notice.
-		if((object) obj.GetType() != (object) typeof(global::com.weldanix.corgi.protocol.EmailGroup)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.EmailGroup), obj.GetType());
+		if(obj.GetType() != (object) typeof(global::com.weldanix.corgi.protocol.EmailGroup)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.EmailGroup), obj.GetType());
 		long __val_groupId = obj.groupId;
 		// Zero is never written. Read assigns only the fields it sees, so an omitted field keeps
 		// the value the new instance starts with. A zero round-trips only while that starting
 		// value is zero.
-		if(__val_groupId != (long) 0L)
+		if(__val_groupId != 0L)
 		{
 			// SignedVariant zigzag-encodes the value, so small negatives stay short: -1 becomes 1
 			// and -2 becomes 3, one byte each instead of ten. The Hint in case 1 of Read must name
@@ -27,7 +27,7 @@ public sealed   partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 		}
 
 		int __val_emailType = obj.emailType;
-		if(__val_emailType != (int) 0)
+		if(__val_emailType != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			// A negative int32 written as a plain varint is sign-extended to 64 bits. For example,
@@ -66,28 +66,28 @@ public sealed   partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 		}
 
 		int __val_senderPlayerId = obj.senderPlayerId;
-		if(__val_senderPlayerId != (int) 0)
+		if(__val_senderPlayerId != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__val_senderPlayerId, writer);
 		}
 
 		int __val_receiverPlayerId = obj.receiverPlayerId;
-		if(__val_receiverPlayerId != (int) 0)
+		if(__val_receiverPlayerId != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__val_receiverPlayerId, writer);
 		}
 
 		int __val_receiverLevelMin = obj.receiverLevelMin;
-		if(__val_receiverLevelMin != (int) 0)
+		if(__val_receiverLevelMin != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__val_receiverLevelMin, writer);
 		}
 
 		int __val_recieverLevelMax = obj.recieverLevelMax;
-		if(__val_recieverLevelMax != (int) 0)
+		if(__val_recieverLevelMax != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__val_recieverLevelMax, writer);
@@ -112,7 +112,7 @@ public sealed   partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 			if (list != null)
 			{
 				var __value = list;
-				foreach(var subValue in ((global::System.Collections.Generic.List<global::com.weldanix.corgi.protocol.Attachment>)__value))
+				foreach(var subValue in __value)
 				{
 					// Each attachment is written as its own length-delimited field 13. An empty
 					// list and a null list both write nothing, so the receiver cannot tell them
@@ -121,7 +121,7 @@ public sealed   partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 					// StartSubItem reserves the length prefix and EndSubItem fills it in. The
 					// header must come first, and the nested Write must sit between the two calls.
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subValue, writer);
-					Write((global::com.weldanix.corgi.protocol.Attachment)subValue, writer);
+					Write(subValue, writer);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
@@ -150,7 +150,7 @@ public sealed   partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 
 		// Unknown fields captured by Read are written back after the known ones. A message passed
 		// through this build therefore keeps the fields it does not recognise.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -431,37 +431,37 @@ public sealed   partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 	private static void Write(global::com.weldanix.corgi.protocol.Attachment obj, global::ProtoBuf.ProtoWriter writer){
 		
 
-		if((object) obj.GetType() != (object) typeof(global::com.weldanix.corgi.protocol.Attachment)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.Attachment), obj.GetType());
+		if(obj.GetType() != (object) typeof(global::com.weldanix.corgi.protocol.Attachment)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.Attachment), obj.GetType());
 		int __val_id = obj.id;
-		if(__val_id != (int) 0)
+		if(__val_id != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__val_id, writer);
 		}
 
 		int __val_data1 = obj.data1;
-		if(__val_data1 != (int) 0)
+		if(__val_data1 != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__val_data1, writer);
 		}
 
 		int __val_data2 = obj.data2;
-		if(__val_data2 != (int) 0)
+		if(__val_data2 != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__val_data2, writer);
 		}
 
 		int __val_data3 = obj.data3;
-		if(__val_data3 != (int) 0)
+		if(__val_data3 != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__val_data3, writer);
 		}
 
 		int __val_count = obj.count;
-		if(__val_count != (int) 0)
+		if(__val_count != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__val_count, writer);
@@ -474,7 +474,7 @@ public sealed   partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.ProtoWriter.WriteString(__val_expression, writer);
 		}
 
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -589,43 +589,43 @@ public sealed   partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 	private static void Write(global::com.weldanix.corgi.protocol.SignData obj, global::ProtoBuf.ProtoWriter writer){
 		
 
-		if((object) obj.GetType() != (object) typeof(global::com.weldanix.corgi.protocol.SignData)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.SignData), obj.GetType());
+		if(obj.GetType() != (object) typeof(global::com.weldanix.corgi.protocol.SignData)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.SignData), obj.GetType());
 		int __val_signDetails = obj.signDetails;
-		if(__val_signDetails != (int) 0)
+		if(__val_signDetails != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__val_signDetails, writer);
 		}
 
 		int __val_serverTime = obj.serverTime;
-		if(__val_serverTime != (int) 0)
+		if(__val_serverTime != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__val_serverTime, writer);
 		}
 
 		int __val_signCount = obj.signCount;
-		if(__val_signCount != (int) 0)
+		if(__val_signCount != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__val_signCount, writer);
 		}
 
 		int __val_freeSignCount = obj.freeSignCount;
-		if(__val_freeSignCount != (int) 0)
+		if(__val_freeSignCount != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__val_freeSignCount, writer);
 		}
 
 		int __val_remedySignCount = obj.remedySignCount;
-		if(__val_remedySignCount != (int) 0)
+		if(__val_remedySignCount != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__val_remedySignCount, writer);
 		}
 
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -727,9 +727,9 @@ public sealed   partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 	private static void Write(global::com.weldanix.corgi.protocol.Consignment obj, global::ProtoBuf.ProtoWriter writer){
 		
 
-		if((object) obj.GetType() != (object) typeof(global::com.weldanix.corgi.protocol.Consignment)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.Consignment), obj.GetType());
+		if(obj.GetType() != (object) typeof(global::com.weldanix.corgi.protocol.Consignment)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.Consignment), obj.GetType());
 		long __val_consignmentIdx = obj.consignmentIdx;
-		if(__val_consignmentIdx != (long) 0L)
+		if(__val_consignmentIdx != 0L)
 		{
 			// This is a plain varint, unlike groupId, so a negative value costs ten bytes. Case 1
 			// of the matching Read has no Hint, so changing this to SignedVariant needs a matching
@@ -739,14 +739,14 @@ public sealed   partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 		}
 
 		int __val_resourceId = obj.resourceId;
-		if(__val_resourceId != (int) 0)
+		if(__val_resourceId != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__val_resourceId, writer);
 		}
 
 		int __val_time = obj.time;
-		if(__val_time != (int) 0)
+		if(__val_time != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__val_time, writer);
@@ -757,14 +757,14 @@ public sealed   partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 			if (list != null)
 			{
 				var __value = list;
-				foreach(var subValue in ((global::System.Collections.Generic.List<global::com.weldanix.corgi.protocol.Cost>)__value))
+				foreach(var subValue in __value)
 				{
 					// Each cost is written as its own length-delimited field 4, using the same
 					// header, StartSubItem, Write, EndSubItem order as attachments. A null or
 					// empty list writes nothing.
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subValue, writer);
-					Write((global::com.weldanix.corgi.protocol.Cost)subValue, writer);
+					Write(subValue, writer);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
@@ -777,7 +777,7 @@ public sealed   partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.ProtoWriter.WriteString(__val_guid, writer);
 		}
 
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -894,29 +894,29 @@ public sealed   partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 	private static void Write(global::com.weldanix.corgi.protocol.ActivityConfig obj, global::ProtoBuf.ProtoWriter writer){
 		
 
-		if((object) obj.GetType() != (object) typeof(global::com.weldanix.corgi.protocol.ActivityConfig)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.ActivityConfig), obj.GetType());
+		if(obj.GetType() != (object) typeof(global::com.weldanix.corgi.protocol.ActivityConfig)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.ActivityConfig), obj.GetType());
 		int __val_activityId = obj.activityId;
-		if(__val_activityId != (int) 0)
+		if(__val_activityId != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__val_activityId, writer);
 		}
 
 		int __val_enterMinLevel = obj.enterMinLevel;
-		if(__val_enterMinLevel != (int) 0)
+		if(__val_enterMinLevel != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__val_enterMinLevel, writer);
 		}
 
 		int __val_enterMaxLevel = obj.enterMaxLevel;
-		if(__val_enterMaxLevel != (int) 0)
+		if(__val_enterMaxLevel != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(__val_enterMaxLevel, writer);
 		}
 
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>

@@ -63,7 +63,7 @@ public sealed partial class Protocols_c : TypeModel
         // Entries are not packed. Every Cost gets its own header followed by a length-prefixed
         // body.
         ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) obj1, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(obj1, dest);
         global::Protocols_c.Write(obj1, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -83,7 +83,7 @@ public sealed partial class Protocols_c : TypeModel
       foreach (global::com.weldanix.corgi.protocol.CostAsset obj2 in obj.costAssets)
       {
         ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) obj2, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(obj2, dest);
         global::Protocols_c.Write(obj2, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -105,7 +105,7 @@ public sealed partial class Protocols_c : TypeModel
     }
     // Fields kept from an earlier read under unknown numbers are written after all known fields.
     // This lets a message pass through without losing fields this model does not know.
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   /// <summary>
@@ -129,7 +129,7 @@ public sealed partial class Protocols_c : TypeModel
           {
             global::com.weldanix.corgi.protocol.Exchange exchange = new global::com.weldanix.corgi.protocol.Exchange();
             // The new instance is registered with the reader before any field is set on it.
-            ProtoReader.NoteObject((object) exchange, source);
+            ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
           int num2 = source.ReadInt32();
@@ -139,7 +139,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.Exchange exchange = new global::com.weldanix.corgi.protocol.Exchange();
-            ProtoReader.NoteObject((object) exchange, source);
+            ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
           int num3 = source.ReadInt32();
@@ -149,7 +149,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.Exchange exchange = new global::com.weldanix.corgi.protocol.Exchange();
-            ProtoReader.NoteObject((object) exchange, source);
+            ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
           int num4 = source.ReadInt32();
@@ -159,7 +159,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.Exchange exchange = new global::com.weldanix.corgi.protocol.Exchange();
-            ProtoReader.NoteObject((object) exchange, source);
+            ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
           int num5 = source.ReadInt32();
@@ -169,7 +169,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.Exchange exchange = new global::com.weldanix.corgi.protocol.Exchange();
-            ProtoReader.NoteObject((object) exchange, source);
+            ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
           long num6 = source.ReadInt64();
@@ -179,7 +179,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.Exchange exchange = new global::com.weldanix.corgi.protocol.Exchange();
-            ProtoReader.NoteObject((object) exchange, source);
+            ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
           long num7 = source.ReadInt64();
@@ -189,7 +189,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.Exchange exchange = new global::com.weldanix.corgi.protocol.Exchange();
-            ProtoReader.NoteObject((object) exchange, source);
+            ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
           long num8 = source.ReadInt64();
@@ -199,7 +199,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.Exchange exchange = new global::com.weldanix.corgi.protocol.Exchange();
-            ProtoReader.NoteObject((object) exchange, source);
+            ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
           List<Cost> costList = obj.costs;
@@ -217,7 +217,7 @@ public sealed partial class Protocols_c : TypeModel
             // where the entry's bytes end, so the reader resumes at the next field rather than
             // inside or past this one.
             SubItemToken token = ProtoReader.StartSubItem(source);
-            global::com.weldanix.corgi.protocol.Cost serializableObj = (global::com.weldanix.corgi.protocol.Cost) null;
+            global::com.weldanix.corgi.protocol.Cost serializableObj = null;
             // Passing null makes the nested Read build a fresh Cost for every entry, so entries
             // never share an instance.
             global::com.weldanix.corgi.protocol.Cost cost = global::Protocols_c.Read(serializableObj, source);
@@ -230,7 +230,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.Exchange exchange = new global::com.weldanix.corgi.protocol.Exchange();
-            ProtoReader.NoteObject((object) exchange, source);
+            ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
           int num9 = source.ReadInt32();
@@ -240,7 +240,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.Exchange exchange = new global::com.weldanix.corgi.protocol.Exchange();
-            ProtoReader.NoteObject((object) exchange, source);
+            ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
           int num10 = source.ReadInt32();
@@ -250,7 +250,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.Exchange exchange = new global::com.weldanix.corgi.protocol.Exchange();
-            ProtoReader.NoteObject((object) exchange, source);
+            ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
           List<CostAsset> costAssetList = obj.costAssets;
@@ -261,7 +261,7 @@ public sealed partial class Protocols_c : TypeModel
           {
             List<CostAsset> list = costAssetList;
             SubItemToken token = ProtoReader.StartSubItem(source);
-            global::com.weldanix.corgi.protocol.CostAsset serializableObj = (global::com.weldanix.corgi.protocol.CostAsset) null;
+            global::com.weldanix.corgi.protocol.CostAsset serializableObj = null;
             global::com.weldanix.corgi.protocol.CostAsset costAsset = global::Protocols_c.Read(serializableObj, source);
             ProtoReader.EndSubItem(token, source);
             list.Add(costAsset);
@@ -272,7 +272,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.Exchange exchange = new global::com.weldanix.corgi.protocol.Exchange();
-            ProtoReader.NoteObject((object) exchange, source);
+            ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
           int num11 = source.ReadInt32();
@@ -282,7 +282,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.Exchange exchange = new global::com.weldanix.corgi.protocol.Exchange();
-            ProtoReader.NoteObject((object) exchange, source);
+            ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
           int num12 = source.ReadInt32();
@@ -292,7 +292,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.Exchange exchange = new global::com.weldanix.corgi.protocol.Exchange();
-            ProtoReader.NoteObject((object) exchange, source);
+            ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
           long num13 = source.ReadInt64();
@@ -304,10 +304,10 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.Exchange exchange = new global::com.weldanix.corgi.protocol.Exchange();
-            ProtoReader.NoteObject((object) exchange, source);
+            ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
@@ -315,7 +315,7 @@ public sealed partial class Protocols_c : TypeModel
     if (obj == null)
     {
       global::com.weldanix.corgi.protocol.Exchange exchange = new global::com.weldanix.corgi.protocol.Exchange();
-      ProtoReader.NoteObject((object) exchange, source);
+      ProtoReader.NoteObject(exchange, source);
       obj = exchange;
     }
     return obj;
@@ -354,7 +354,7 @@ public sealed partial class Protocols_c : TypeModel
       ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteInt32(obj.count, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   /// <summary>
@@ -372,7 +372,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.CostAsset costAsset = new global::com.weldanix.corgi.protocol.CostAsset();
-            ProtoReader.NoteObject((object) costAsset, source);
+            ProtoReader.NoteObject(costAsset, source);
             obj = costAsset;
           }
           int num2 = source.ReadInt32();
@@ -382,7 +382,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.CostAsset costAsset = new global::com.weldanix.corgi.protocol.CostAsset();
-            ProtoReader.NoteObject((object) costAsset, source);
+            ProtoReader.NoteObject(costAsset, source);
             obj = costAsset;
           }
           int num3 = source.ReadInt32();
@@ -392,7 +392,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.CostAsset costAsset = new global::com.weldanix.corgi.protocol.CostAsset();
-            ProtoReader.NoteObject((object) costAsset, source);
+            ProtoReader.NoteObject(costAsset, source);
             obj = costAsset;
           }
           int num4 = source.ReadInt32();
@@ -402,7 +402,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.CostAsset costAsset = new global::com.weldanix.corgi.protocol.CostAsset();
-            ProtoReader.NoteObject((object) costAsset, source);
+            ProtoReader.NoteObject(costAsset, source);
             obj = costAsset;
           }
           int num5 = source.ReadInt32();
@@ -412,7 +412,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.CostAsset costAsset = new global::com.weldanix.corgi.protocol.CostAsset();
-            ProtoReader.NoteObject((object) costAsset, source);
+            ProtoReader.NoteObject(costAsset, source);
             obj = costAsset;
           }
           int num6 = source.ReadInt32();
@@ -422,17 +422,17 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.CostAsset costAsset = new global::com.weldanix.corgi.protocol.CostAsset();
-            ProtoReader.NoteObject((object) costAsset, source);
+            ProtoReader.NoteObject(costAsset, source);
             obj = costAsset;
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
     {
       global::com.weldanix.corgi.protocol.CostAsset costAsset = new global::com.weldanix.corgi.protocol.CostAsset();
-      ProtoReader.NoteObject((object) costAsset, source);
+      ProtoReader.NoteObject(costAsset, source);
       obj = costAsset;
     }
     return obj;
@@ -487,7 +487,7 @@ public sealed partial class Protocols_c : TypeModel
       ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(obj.isMeetRequirement, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   /// <summary>
@@ -504,7 +504,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.FirstGet firstGet = new global::com.weldanix.corgi.protocol.FirstGet();
-            ProtoReader.NoteObject((object) firstGet, source);
+            ProtoReader.NoteObject(firstGet, source);
             obj = firstGet;
           }
           int num2 = source.ReadInt32();
@@ -514,7 +514,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.FirstGet firstGet = new global::com.weldanix.corgi.protocol.FirstGet();
-            ProtoReader.NoteObject((object) firstGet, source);
+            ProtoReader.NoteObject(firstGet, source);
             obj = firstGet;
           }
           long num3 = source.ReadInt64();
@@ -524,7 +524,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.FirstGet firstGet = new global::com.weldanix.corgi.protocol.FirstGet();
-            ProtoReader.NoteObject((object) firstGet, source);
+            ProtoReader.NoteObject(firstGet, source);
             obj = firstGet;
           }
           long num4 = source.ReadInt64();
@@ -534,7 +534,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.FirstGet firstGet = new global::com.weldanix.corgi.protocol.FirstGet();
-            ProtoReader.NoteObject((object) firstGet, source);
+            ProtoReader.NoteObject(firstGet, source);
             obj = firstGet;
           }
           long num5 = source.ReadInt64();
@@ -544,7 +544,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.FirstGet firstGet = new global::com.weldanix.corgi.protocol.FirstGet();
-            ProtoReader.NoteObject((object) firstGet, source);
+            ProtoReader.NoteObject(firstGet, source);
             obj = firstGet;
           }
           int num6 = source.ReadInt32();
@@ -554,7 +554,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.FirstGet firstGet = new global::com.weldanix.corgi.protocol.FirstGet();
-            ProtoReader.NoteObject((object) firstGet, source);
+            ProtoReader.NoteObject(firstGet, source);
             obj = firstGet;
           }
           int num7 = source.ReadInt32();
@@ -564,7 +564,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.FirstGet firstGet = new global::com.weldanix.corgi.protocol.FirstGet();
-            ProtoReader.NoteObject((object) firstGet, source);
+            ProtoReader.NoteObject(firstGet, source);
             obj = firstGet;
           }
           // ReadBoolean turns the varint into a bool. The detour through an int keeps the same
@@ -576,7 +576,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.FirstGet firstGet = new global::com.weldanix.corgi.protocol.FirstGet();
-            ProtoReader.NoteObject((object) firstGet, source);
+            ProtoReader.NoteObject(firstGet, source);
             obj = firstGet;
           }
           int num9 = source.ReadBoolean() ? 1 : 0;
@@ -586,17 +586,17 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.FirstGet firstGet = new global::com.weldanix.corgi.protocol.FirstGet();
-            ProtoReader.NoteObject((object) firstGet, source);
+            ProtoReader.NoteObject(firstGet, source);
             obj = firstGet;
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
     {
       global::com.weldanix.corgi.protocol.FirstGet firstGet = new global::com.weldanix.corgi.protocol.FirstGet();
-      ProtoReader.NoteObject((object) firstGet, source);
+      ProtoReader.NoteObject(firstGet, source);
       obj = firstGet;
     }
     return obj;
@@ -620,12 +620,12 @@ public sealed partial class Protocols_c : TypeModel
       foreach (global::com.weldanix.corgi.protocol.Cost obj1 in obj.costs)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) obj1, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(obj1, dest);
         global::Protocols_c.Write(obj1, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   /// <summary>
@@ -643,7 +643,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.Excitation excitation = new global::com.weldanix.corgi.protocol.Excitation();
-            ProtoReader.NoteObject((object) excitation, source);
+            ProtoReader.NoteObject(excitation, source);
             obj = excitation;
           }
           int num2 = source.ReadInt32();
@@ -653,7 +653,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.Excitation excitation = new global::com.weldanix.corgi.protocol.Excitation();
-            ProtoReader.NoteObject((object) excitation, source);
+            ProtoReader.NoteObject(excitation, source);
             obj = excitation;
           }
           List<Cost> costList = obj.costs;
@@ -666,7 +666,7 @@ public sealed partial class Protocols_c : TypeModel
           {
             List<Cost> list = costList;
             SubItemToken token = ProtoReader.StartSubItem(source);
-            global::com.weldanix.corgi.protocol.Cost serializableObj = (global::com.weldanix.corgi.protocol.Cost) null;
+            global::com.weldanix.corgi.protocol.Cost serializableObj = null;
             global::com.weldanix.corgi.protocol.Cost cost = global::Protocols_c.Read(serializableObj, source);
             ProtoReader.EndSubItem(token, source);
             list.Add(cost);
@@ -677,17 +677,17 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.Excitation excitation = new global::com.weldanix.corgi.protocol.Excitation();
-            ProtoReader.NoteObject((object) excitation, source);
+            ProtoReader.NoteObject(excitation, source);
             obj = excitation;
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
     {
       global::com.weldanix.corgi.protocol.Excitation excitation = new global::com.weldanix.corgi.protocol.Excitation();
-      ProtoReader.NoteObject((object) excitation, source);
+      ProtoReader.NoteObject(excitation, source);
       obj = excitation;
     }
     return obj;
@@ -721,12 +721,12 @@ public sealed partial class Protocols_c : TypeModel
       foreach (global::com.weldanix.corgi.protocol.Reward obj1 in obj.rewards)
       {
         ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) obj1, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(obj1, dest);
         global::Protocols_c.Write(obj1, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   /// <summary>
@@ -744,7 +744,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.Accumulate accumulate = new global::com.weldanix.corgi.protocol.Accumulate();
-            ProtoReader.NoteObject((object) accumulate, source);
+            ProtoReader.NoteObject(accumulate, source);
             obj = accumulate;
           }
           int num2 = source.ReadInt32();
@@ -754,7 +754,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.Accumulate accumulate = new global::com.weldanix.corgi.protocol.Accumulate();
-            ProtoReader.NoteObject((object) accumulate, source);
+            ProtoReader.NoteObject(accumulate, source);
             obj = accumulate;
           }
           int num3 = source.ReadInt32();
@@ -764,7 +764,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.Accumulate accumulate = new global::com.weldanix.corgi.protocol.Accumulate();
-            ProtoReader.NoteObject((object) accumulate, source);
+            ProtoReader.NoteObject(accumulate, source);
             obj = accumulate;
           }
           int num4 = source.ReadInt32();
@@ -774,7 +774,7 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.Accumulate accumulate = new global::com.weldanix.corgi.protocol.Accumulate();
-            ProtoReader.NoteObject((object) accumulate, source);
+            ProtoReader.NoteObject(accumulate, source);
             obj = accumulate;
           }
           List<Reward> rewardList = obj.rewards;
@@ -787,7 +787,7 @@ public sealed partial class Protocols_c : TypeModel
           {
             List<Reward> list = rewardList;
             SubItemToken token = ProtoReader.StartSubItem(source);
-            global::com.weldanix.corgi.protocol.Reward serializableObj = (global::com.weldanix.corgi.protocol.Reward) null;
+            global::com.weldanix.corgi.protocol.Reward serializableObj = null;
             // Passing null builds a fresh Reward for every entry.
             global::com.weldanix.corgi.protocol.Reward reward = global::Protocols_c.Read(serializableObj, source);
             ProtoReader.EndSubItem(token, source);
@@ -799,17 +799,17 @@ public sealed partial class Protocols_c : TypeModel
           if (obj == null)
           {
             global::com.weldanix.corgi.protocol.Accumulate accumulate = new global::com.weldanix.corgi.protocol.Accumulate();
-            ProtoReader.NoteObject((object) accumulate, source);
+            ProtoReader.NoteObject(accumulate, source);
             obj = accumulate;
           }
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
     {
       global::com.weldanix.corgi.protocol.Accumulate accumulate = new global::com.weldanix.corgi.protocol.Accumulate();
-      ProtoReader.NoteObject((object) accumulate, source);
+      ProtoReader.NoteObject(accumulate, source);
       obj = accumulate;
     }
     return obj;

@@ -4,7 +4,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 	{
 		// Exact type match only. The writer emits just this type's fields, so a subclass would
 		// lose its own data, and it is rejected.
-		if ((object)obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.PropertyModifier))
+		if (obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.PropertyModifier))
 		{
 			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PropertyModifier), obj.GetType());
 		}
@@ -121,7 +121,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 	}
 	private static void Write(com.weldanix.corgi.protocol.Question obj, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.Question))
+		if (obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.Question))
 		{
 			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.Question), obj.GetType());
 		}
@@ -224,7 +224,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 	}
 	private static void Write(com.weldanix.corgi.protocol.KongMingInfo obj, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.KongMingInfo))
+		if (obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.KongMingInfo))
 		{
 			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.KongMingInfo), obj.GetType());
 		}
@@ -375,7 +375,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 	}
 	private static void Write(com.weldanix.corgi.protocol.PlayerKongMingLampActivityInfo obj, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.PlayerKongMingLampActivityInfo))
+		if (obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.PlayerKongMingLampActivityInfo))
 		{
 			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PlayerKongMingLampActivityInfo), obj.GetType());
 		}
@@ -456,7 +456,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 	}
 	private static void Write(com.weldanix.corgi.protocol.MiniKongMingInfo obj, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.MiniKongMingInfo))
+		if (obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.MiniKongMingInfo))
 		{
 			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.MiniKongMingInfo), obj.GetType());
 		}
@@ -552,7 +552,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 	}
 	private static void Write(com.weldanix.corgi.protocol.PlayerCycleActivityInfo obj, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.PlayerCycleActivityInfo))
+		if (obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.PlayerCycleActivityInfo))
 		{
 			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PlayerCycleActivityInfo), obj.GetType());
 		}
@@ -632,7 +632,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 	}
 	private static void Write(com.weldanix.corgi.protocol.MiniCycleInfo obj, ProtoBuf.ProtoWriter writer)
 	{
-		if ((object)obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.MiniCycleInfo))
+		if (obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.MiniCycleInfo))
 		{
 			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.MiniCycleInfo), obj.GetType());
 		}

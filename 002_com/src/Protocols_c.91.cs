@@ -13,7 +13,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     {
         // Only the exact declared type is encoded. A subclass instance throws here instead of
         // being written without its extra members.
-        if ((object)((object)a).GetType() != (object)typeof(com.weldanix.corgi.protocol.CycleInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CycleInfo), ((object)a).GetType());
+        if (a.GetType() != (object)typeof(com.weldanix.corgi.protocol.CycleInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CycleInfo), a.GetType());
         int t = a.currentCycle;
         // Zero is never written, so on read an absent field leaves the target's current value
         // untouched. Merging into an existing object can never reset a field to zero this way.
@@ -119,7 +119,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     // The instance is created lazily on the first field. It is registered with the
                     // reader through NoteObject as soon as it exists, before any field is set on
                     // it.
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.CycleInfo cycleInfo = new com.weldanix.corgi.protocol.CycleInfo();
                         ProtoBuf.ProtoReader.NoteObject(cycleInfo, b);
@@ -130,7 +130,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     a.currentCycle = num2;
                     break;
                 case 2:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.CycleInfo cycleInfo = new com.weldanix.corgi.protocol.CycleInfo();
                         ProtoBuf.ProtoReader.NoteObject(cycleInfo, b);
@@ -141,7 +141,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     a.currentPos = num2;
                     break;
                 case 3:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.CycleInfo cycleInfo = new com.weldanix.corgi.protocol.CycleInfo();
                         ProtoBuf.ProtoReader.NoteObject(cycleInfo, b);
@@ -152,7 +152,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     a.notFreeTimes = num2;
                     break;
                 case 4:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.CycleInfo cycleInfo = new com.weldanix.corgi.protocol.CycleInfo();
                         ProtoBuf.ProtoReader.NoteObject(cycleInfo, b);
@@ -202,7 +202,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 
                     break;
                 case 5:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.CycleInfo cycleInfo = new com.weldanix.corgi.protocol.CycleInfo();
                         ProtoBuf.ProtoReader.NoteObject(cycleInfo, b);
@@ -234,7 +234,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 
                     break;
                 case 6:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.CycleInfo cycleInfo = new com.weldanix.corgi.protocol.CycleInfo();
                         ProtoBuf.ProtoReader.NoteObject(cycleInfo, b);
@@ -245,7 +245,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     a.buff = num2;
                     break;
                 case 7:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.CycleInfo cycleInfo = new com.weldanix.corgi.protocol.CycleInfo();
                         ProtoBuf.ProtoReader.NoteObject(cycleInfo, b);
@@ -256,7 +256,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     a.lastTime = num3;
                     break;
                 default:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.CycleInfo cycleInfo = new com.weldanix.corgi.protocol.CycleInfo();
                         ProtoBuf.ProtoReader.NoteObject(cycleInfo, b);
@@ -272,7 +272,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 
         // An empty message or empty sub-item has no fields, so the loop never created the object;
         // it is created here instead. Because of this step, Read never returns null.
-        if ((object)a == null)
+        if (a == null)
         {
             com.weldanix.corgi.protocol.CycleInfo cycleInfo = new com.weldanix.corgi.protocol.CycleInfo();
             ProtoBuf.ProtoReader.NoteObject(cycleInfo, b);
@@ -288,7 +288,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.AvatarPosInfo a, ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(com.weldanix.corgi.protocol.AvatarPosInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.AvatarPosInfo), ((object)a).GetType());
+        if (a.GetType() != (object)typeof(com.weldanix.corgi.protocol.AvatarPosInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.AvatarPosInfo), a.GetType());
         string guid = a.guid;
 
         // Null and an empty string are both left out. After a round trip, an empty guid reads back
@@ -327,7 +327,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.AvatarPosInfo avatarPosInfo = new com.weldanix.corgi.protocol.AvatarPosInfo();
                         ProtoBuf.ProtoReader.NoteObject(avatarPosInfo, b);
@@ -344,7 +344,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 
                     break;
                 case 2:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.AvatarPosInfo avatarPosInfo = new com.weldanix.corgi.protocol.AvatarPosInfo();
                         ProtoBuf.ProtoReader.NoteObject(avatarPosInfo, b);
@@ -355,7 +355,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     a.posType = num2;
                     break;
                 case 3:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.AvatarPosInfo avatarPosInfo = new com.weldanix.corgi.protocol.AvatarPosInfo();
                         ProtoBuf.ProtoReader.NoteObject(avatarPosInfo, b);
@@ -366,7 +366,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     a.pos = num2;
                     break;
                 default:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.AvatarPosInfo avatarPosInfo = new com.weldanix.corgi.protocol.AvatarPosInfo();
                         ProtoBuf.ProtoReader.NoteObject(avatarPosInfo, b);
@@ -378,7 +378,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             }
         }
 
-        if ((object)a == null)
+        if (a == null)
         {
             com.weldanix.corgi.protocol.AvatarPosInfo avatarPosInfo = new com.weldanix.corgi.protocol.AvatarPosInfo();
             ProtoBuf.ProtoReader.NoteObject(avatarPosInfo, b);
@@ -394,7 +394,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.MysteryShopInfo a, ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(com.weldanix.corgi.protocol.MysteryShopInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.MysteryShopInfo), ((object)a).GetType());
+        if (a.GetType() != (object)typeof(com.weldanix.corgi.protocol.MysteryShopInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.MysteryShopInfo), a.GetType());
         List<com.weldanix.corgi.protocol.MysteryGoodInfo> collection = a.goods;
 
         if (collection != null)
@@ -454,7 +454,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.MysteryShopInfo mysteryShopInfo = new com.weldanix.corgi.protocol.MysteryShopInfo();
                         ProtoBuf.ProtoReader.NoteObject(mysteryShopInfo, b);
@@ -484,7 +484,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 
                     break;
                 case 2:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.MysteryShopInfo mysteryShopInfo = new com.weldanix.corgi.protocol.MysteryShopInfo();
                         ProtoBuf.ProtoReader.NoteObject(mysteryShopInfo, b);
@@ -495,7 +495,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     a.nextChangeTime = num3;
                     break;
                 case 3:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.MysteryShopInfo mysteryShopInfo = new com.weldanix.corgi.protocol.MysteryShopInfo();
                         ProtoBuf.ProtoReader.NoteObject(mysteryShopInfo, b);
@@ -506,7 +506,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     a.freeTimes = num2;
                     break;
                 case 4:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.MysteryShopInfo mysteryShopInfo = new com.weldanix.corgi.protocol.MysteryShopInfo();
                         ProtoBuf.ProtoReader.NoteObject(mysteryShopInfo, b);
@@ -517,7 +517,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     a.notFreeTimes = num2;
                     break;
                 case 5:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.MysteryShopInfo mysteryShopInfo = new com.weldanix.corgi.protocol.MysteryShopInfo();
                         ProtoBuf.ProtoReader.NoteObject(mysteryShopInfo, b);
@@ -528,7 +528,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     a.type = num2;
                     break;
                 default:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.MysteryShopInfo mysteryShopInfo = new com.weldanix.corgi.protocol.MysteryShopInfo();
                         ProtoBuf.ProtoReader.NoteObject(mysteryShopInfo, b);
@@ -540,7 +540,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             }
         }
 
-        if ((object)a == null)
+        if (a == null)
         {
             com.weldanix.corgi.protocol.MysteryShopInfo mysteryShopInfo = new com.weldanix.corgi.protocol.MysteryShopInfo();
             ProtoBuf.ProtoReader.NoteObject(mysteryShopInfo, b);
@@ -552,7 +552,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 
     private static void Write(com.weldanix.corgi.protocol.MysteryGoodInfo a, ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(com.weldanix.corgi.protocol.MysteryGoodInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.MysteryGoodInfo), ((object)a).GetType());
+        if (a.GetType() != (object)typeof(com.weldanix.corgi.protocol.MysteryGoodInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.MysteryGoodInfo), a.GetType());
         int t = a.goodId;
         if (t != default(int))
         {
@@ -582,7 +582,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.MysteryGoodInfo mysteryGoodInfo = new com.weldanix.corgi.protocol.MysteryGoodInfo();
                         ProtoBuf.ProtoReader.NoteObject(mysteryGoodInfo, b);
@@ -593,7 +593,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     a.goodId = num2;
                     break;
                 case 2:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.MysteryGoodInfo mysteryGoodInfo = new com.weldanix.corgi.protocol.MysteryGoodInfo();
                         ProtoBuf.ProtoReader.NoteObject(mysteryGoodInfo, b);
@@ -605,7 +605,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     a.buyOrNot = flag;
                     break;
                 default:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.MysteryGoodInfo mysteryGoodInfo = new com.weldanix.corgi.protocol.MysteryGoodInfo();
                         ProtoBuf.ProtoReader.NoteObject(mysteryGoodInfo, b);
@@ -617,7 +617,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             }
         }
 
-        if ((object)a == null)
+        if (a == null)
         {
             com.weldanix.corgi.protocol.MysteryGoodInfo mysteryGoodInfo = new com.weldanix.corgi.protocol.MysteryGoodInfo();
             ProtoBuf.ProtoReader.NoteObject(mysteryGoodInfo, b);
@@ -633,7 +633,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.MineInfo a, ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(com.weldanix.corgi.protocol.MineInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.MineInfo), ((object)a).GetType());
+        if (a.GetType() != (object)typeof(com.weldanix.corgi.protocol.MineInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.MineInfo), a.GetType());
         int num = a.mineId;
         if (num != default(int))
         {
@@ -698,7 +698,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.MineInfo mineInfo = new com.weldanix.corgi.protocol.MineInfo();
                         ProtoBuf.ProtoReader.NoteObject(mineInfo, b);
@@ -709,7 +709,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     a.mineId = num2;
                     break;
                 case 2:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.MineInfo mineInfo = new com.weldanix.corgi.protocol.MineInfo();
                         ProtoBuf.ProtoReader.NoteObject(mineInfo, b);
@@ -731,7 +731,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 
                     break;
                 case 3:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.MineInfo mineInfo = new com.weldanix.corgi.protocol.MineInfo();
                         ProtoBuf.ProtoReader.NoteObject(mineInfo, b);
@@ -742,7 +742,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     a.lastOccupyTime = num3;
                     break;
                 case 4:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.MineInfo mineInfo = new com.weldanix.corgi.protocol.MineInfo();
                         ProtoBuf.ProtoReader.NoteObject(mineInfo, b);
@@ -753,7 +753,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     a.fetchedMoney = num2;
                     break;
                 case 5:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.MineInfo mineInfo = new com.weldanix.corgi.protocol.MineInfo();
                         ProtoBuf.ProtoReader.NoteObject(mineInfo, b);
@@ -783,7 +783,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 
                     break;
                 default:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.MineInfo mineInfo = new com.weldanix.corgi.protocol.MineInfo();
                         ProtoBuf.ProtoReader.NoteObject(mineInfo, b);
@@ -795,7 +795,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             }
         }
 
-        if ((object)a == null)
+        if (a == null)
         {
             com.weldanix.corgi.protocol.MineInfo mineInfo = new com.weldanix.corgi.protocol.MineInfo();
             ProtoBuf.ProtoReader.NoteObject(mineInfo, b);
@@ -811,7 +811,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo a, ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo), ((object)a).GetType());
+        if (a.GetType() != (object)typeof(com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo), a.GetType());
         int num = a.activityId;
         if (num != default(int))
         {
@@ -851,7 +851,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo playerSixDoorsActivityInfo = new com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo();
                         ProtoBuf.ProtoReader.NoteObject(playerSixDoorsActivityInfo, b);
@@ -862,7 +862,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     a.activityId = num2;
                     break;
                 case 2:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo playerSixDoorsActivityInfo = new com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo();
                         ProtoBuf.ProtoReader.NoteObject(playerSixDoorsActivityInfo, b);
@@ -883,7 +883,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 
                     break;
                 case 3:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo playerSixDoorsActivityInfo = new com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo();
                         ProtoBuf.ProtoReader.NoteObject(playerSixDoorsActivityInfo, b);
@@ -904,7 +904,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 
                     break;
                 default:
-                    if ((object)a == null)
+                    if (a == null)
                     {
                         com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo playerSixDoorsActivityInfo = new com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo();
                         ProtoBuf.ProtoReader.NoteObject(playerSixDoorsActivityInfo, b);
@@ -916,7 +916,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             }
         }
 
-        if ((object)a == null)
+        if (a == null)
         {
             com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo playerSixDoorsActivityInfo = new com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo();
             ProtoBuf.ProtoReader.NoteObject(playerSixDoorsActivityInfo, b);

@@ -56,7 +56,7 @@ public sealed partial class Protocols_c : TypeModel {
         // the same scalar field appears twice, the later value overwrites the earlier one.
         while((argumentTmp = reader.ReadFieldHeader()) > 0) switch(argumentTmp) {
             case 1:
-                if((object) instance == null) {
+                if(instance == null) {
                     SixDoorsTimes newObject = new SixDoorsTimes();
                     // The new object is registered with the reader as soon as it exists, before
                     // any field is assigned to it.
@@ -69,7 +69,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 2:
-                if((object) instance == null) {
+                if(instance == null) {
                     SixDoorsTimes newObject = new SixDoorsTimes();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -80,7 +80,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 3:
-                if((object) instance == null) {
+                if(instance == null) {
                     SixDoorsTimes newObject = new SixDoorsTimes();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -91,7 +91,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             default:
-                if((object) instance == null) {
+                if(instance == null) {
                     SixDoorsTimes newObject = new SixDoorsTimes();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -103,7 +103,7 @@ public sealed partial class Protocols_c : TypeModel {
         }
         // An empty message, or one that ends before any field, still yields a new object and never
         // null.
-        if((object) instance == null) {
+        if(instance == null) {
             SixDoorsTimes newObject = new SixDoorsTimes();
             ProtoReader.NoteObject(newObject, reader);
             instance = newObject;
@@ -154,7 +154,7 @@ public sealed partial class Protocols_c : TypeModel {
         int argumentTmp;
         while((argumentTmp = reader.ReadFieldHeader()) > 0) switch(argumentTmp) {
             case 1:
-                if((object) instance == null) {
+                if(instance == null) {
                     SixDoorsInfo newObject = new SixDoorsInfo();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -165,7 +165,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 2:
-                if((object) instance == null) {
+                if(instance == null) {
                     SixDoorsInfo newObject = new SixDoorsInfo();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -195,7 +195,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             default:
-                if((object) instance == null) {
+                if(instance == null) {
                     SixDoorsInfo newObject = new SixDoorsInfo();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -203,7 +203,7 @@ public sealed partial class Protocols_c : TypeModel {
                 reader.AppendExtensionData(instance);
                 continue;
         }
-        if((object) instance == null) {
+        if(instance == null) {
             SixDoorsInfo newObject = new SixDoorsInfo();
             ProtoReader.NoteObject(newObject, reader);
             instance = newObject;
@@ -254,7 +254,7 @@ public sealed partial class Protocols_c : TypeModel {
         int argumentTmp;
         while((argumentTmp = reader.ReadFieldHeader()) > 0) switch(argumentTmp) {
             case 1:
-                if((object) instance == null) {
+                if(instance == null) {
                     DoorInfo newObject = new DoorInfo();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -265,7 +265,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 2:
-                if((object) instance == null) {
+                if(instance == null) {
                     DoorInfo newObject = new DoorInfo();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -276,7 +276,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 3:
-                if((object) instance == null) {
+                if(instance == null) {
                     DoorInfo newObject = new DoorInfo();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -287,7 +287,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 4:
-                if((object) instance == null) {
+                if(instance == null) {
                     DoorInfo newObject = new DoorInfo();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -298,7 +298,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             default:
-                if((object) instance == null) {
+                if(instance == null) {
                     DoorInfo newObject = new DoorInfo();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -306,7 +306,7 @@ public sealed partial class Protocols_c : TypeModel {
                 reader.AppendExtensionData(instance);
                 continue;
         }
-        if((object) instance == null) {
+        if(instance == null) {
             DoorInfo newObject = new DoorInfo();
             ProtoReader.NoteObject(newObject, reader);
             instance = newObject;
@@ -372,7 +372,7 @@ public sealed partial class Protocols_c : TypeModel {
         int argumentTmp;
         while((argumentTmp = reader.ReadFieldHeader()) > 0) switch(argumentTmp) {
             case 1:
-                if((object) instance == null) {
+                if(instance == null) {
                     SinglePurchaseInfo newObject = new SinglePurchaseInfo();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -383,7 +383,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 2:
-                if((object) instance == null) {
+                if(instance == null) {
                     SinglePurchaseInfo newObject = new SinglePurchaseInfo();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -394,7 +394,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 3:
-                if((object) instance == null) {
+                if(instance == null) {
                     SinglePurchaseInfo newObject = new SinglePurchaseInfo();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -405,7 +405,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 4:
-                if((object) instance == null) {
+                if(instance == null) {
                     SinglePurchaseInfo newObject = new SinglePurchaseInfo();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -416,7 +416,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 5:
-                if((object) instance == null) {
+                if(instance == null) {
                     SinglePurchaseInfo newObject = new SinglePurchaseInfo();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -438,7 +438,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             default:
-                if((object) instance == null) {
+                if(instance == null) {
                     SinglePurchaseInfo newObject = new SinglePurchaseInfo();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -446,7 +446,7 @@ public sealed partial class Protocols_c : TypeModel {
                 reader.AppendExtensionData(instance);
                 continue;
         }
-        if((object) instance == null) {
+        if(instance == null) {
             SinglePurchaseInfo newObject = new SinglePurchaseInfo();
             ProtoReader.NoteObject(newObject, reader);
             instance = newObject;
@@ -504,7 +504,7 @@ public sealed partial class Protocols_c : TypeModel {
         int argumentTmp;
         while((argumentTmp = reader.ReadFieldHeader()) > 0) switch(argumentTmp) {
             case 1:
-                if((object) instance == null) {
+                if(instance == null) {
                     PlayerSinglePurchaseActivityInfo newObject = new PlayerSinglePurchaseActivityInfo();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -515,7 +515,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 2:
-                if((object) instance == null) {
+                if(instance == null) {
                     PlayerSinglePurchaseActivityInfo newObject = new PlayerSinglePurchaseActivityInfo();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -526,7 +526,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 3:
-                if((object) instance == null) {
+                if(instance == null) {
                     PlayerSinglePurchaseActivityInfo newObject = new PlayerSinglePurchaseActivityInfo();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -539,7 +539,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 4:
-                if((object) instance == null) {
+                if(instance == null) {
                     PlayerSinglePurchaseActivityInfo newObject = new PlayerSinglePurchaseActivityInfo();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -550,7 +550,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             default:
-                if((object) instance == null) {
+                if(instance == null) {
                     PlayerSinglePurchaseActivityInfo newObject = new PlayerSinglePurchaseActivityInfo();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -558,7 +558,7 @@ public sealed partial class Protocols_c : TypeModel {
                 reader.AppendExtensionData(instance);
                 continue;
         }
-        if((object) instance == null) {
+        if(instance == null) {
             PlayerSinglePurchaseActivityInfo newObject = new PlayerSinglePurchaseActivityInfo();
             ProtoReader.NoteObject(newObject, reader);
             instance = newObject;
@@ -689,7 +689,7 @@ public sealed partial class Protocols_c : TypeModel {
         int argumentTmp;
         while((argumentTmp = reader.ReadFieldHeader()) > 0) switch(argumentTmp) {
             case 1:
-                if((object) instance == null) {
+                if(instance == null) {
                     Function newObject = new Function();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -700,7 +700,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 2:
-                if((object) instance == null) {
+                if(instance == null) {
                     Function newObject = new Function();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -711,7 +711,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 3:
-                if((object) instance == null) {
+                if(instance == null) {
                     Function newObject = new Function();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -722,7 +722,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 4:
-                if((object) instance == null) {
+                if(instance == null) {
                     Function newObject = new Function();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -733,7 +733,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 5:
-                if((object) instance == null) {
+                if(instance == null) {
                     Function newObject = new Function();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -744,7 +744,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 6:
-                if((object) instance == null) {
+                if(instance == null) {
                     Function newObject = new Function();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -755,7 +755,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 7:
-                if((object) instance == null) {
+                if(instance == null) {
                     Function newObject = new Function();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -766,7 +766,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 8:
-                if((object) instance == null) {
+                if(instance == null) {
                     Function newObject = new Function();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -777,7 +777,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 9:
-                if((object) instance == null) {
+                if(instance == null) {
                     Function newObject = new Function();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -788,7 +788,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 10:
-                if((object) instance == null) {
+                if(instance == null) {
                     Function newObject = new Function();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -799,7 +799,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 11:
-                if((object) instance == null) {
+                if(instance == null) {
                     Function newObject = new Function();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -810,7 +810,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 12:
-                if((object) instance == null) {
+                if(instance == null) {
                     Function newObject = new Function();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -821,7 +821,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 13:
-                if((object) instance == null) {
+                if(instance == null) {
                     Function newObject = new Function();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -832,7 +832,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 14:
-                if((object) instance == null) {
+                if(instance == null) {
                     Function newObject = new Function();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -843,7 +843,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             case 15:
-                if((object) instance == null) {
+                if(instance == null) {
                     Function newObject = new Function();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -854,7 +854,7 @@ public sealed partial class Protocols_c : TypeModel {
                 }
                 continue;
             default:
-                if((object) instance == null) {
+                if(instance == null) {
                     Function newObject = new Function();
                     ProtoReader.NoteObject(newObject, reader);
                     instance = newObject;
@@ -862,7 +862,7 @@ public sealed partial class Protocols_c : TypeModel {
                 reader.AppendExtensionData(instance);
                 continue;
         }
-        if((object) instance == null) {
+        if(instance == null) {
             Function newObject = new Function();
             ProtoReader.NoteObject(newObject, reader);
             instance = newObject;

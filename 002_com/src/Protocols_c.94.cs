@@ -67,7 +67,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                                                 // Every field number outside 1 to 21 lands here. It
                                                 // is stored as extension data so that fields from a
                                                 // newer message survive being read and written back.
-                                                if ((object)instance == null)
+                                                if (instance == null)
                                                 {
                                                   // The instance is created only when the first field
                                                   // arrives and is registered through NoteObject
@@ -76,11 +76,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                                                   // first.
                                                   ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildInfo(), source);
                                                 }
-                                                source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                                                source.AppendExtensionData(instance);
                                               }
                                               else
                                               {
-                                                if ((object)instance == null)
+                                                if (instance == null)
                                                 {
                                                   ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildInfo(), source);
                                                 }
@@ -90,7 +90,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                                             }
                                             else
                                             {
-                                              if ((object)instance == null)
+                                              if (instance == null)
                                               {
                                                 ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildInfo(), source);
                                               }
@@ -109,7 +109,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                                               // result replaces the stored reference.
                                               global::com.weldanix.corgi.protocol.GuildKickMasterInfo value = Read(current, source);
                                               ProtoBuf.ProtoReader.EndSubItem(token, source);
-                                              if ((object)value != null)
+                                              if (value != null)
                                               {
                                                 instance.guildKickMasterInfo = value;
                                               }
@@ -117,7 +117,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                                           }
                                           else
                                           {
-                                            if ((object)instance == null)
+                                            if (instance == null)
                                             {
                                               ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildInfo(), source);
                                             }
@@ -127,7 +127,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                                             // the same way.
                                             global::com.weldanix.corgi.protocol.GuildCombatData guildCombatData = Read(current, source);
                                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                                            if ((object)guildCombatData != null)
+                                            if (guildCombatData != null)
                                             {
                                               instance.guildCombatData = guildCombatData;
                                             }
@@ -135,7 +135,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                                         }
                                         else
                                         {
-                                          if ((object)instance == null)
+                                          if (instance == null)
                                           {
                                             ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildInfo(), source);
                                           }
@@ -165,7 +165,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                                       }
                                       else
                                       {
-                                        if ((object)instance == null)
+                                        if (instance == null)
                                         {
                                           ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildInfo(), source);
                                         }
@@ -175,7 +175,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                                     }
                                     else
                                     {
-                                      if ((object)instance == null)
+                                      if (instance == null)
                                       {
                                         ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildInfo(), source);
                                       }
@@ -185,7 +185,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                                   }
                                   else
                                   {
-                                    if ((object)instance == null)
+                                    if (instance == null)
                                     {
                                       ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildInfo(), source);
                                     }
@@ -195,7 +195,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                                 }
                                 else
                                 {
-                                  if ((object)instance == null)
+                                  if (instance == null)
                                   {
                                     ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildInfo(), source);
                                   }
@@ -205,7 +205,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                               }
                               else
                               {
-                                if ((object)instance == null)
+                                if (instance == null)
                                 {
                                   ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildInfo(), source);
                                 }
@@ -215,7 +215,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                             }
                             else
                             {
-                              if ((object)instance == null)
+                              if (instance == null)
                               {
                                 ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildInfo(), source);
                               }
@@ -237,7 +237,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                           }
                           else
                           {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                               ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildInfo(), source);
                             }
@@ -247,7 +247,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         }
                         else
                         {
-                          if ((object)instance == null)
+                          if (instance == null)
                           {
                             ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildInfo(), source);
                           }
@@ -257,7 +257,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                       }
                       else
                       {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                           ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildInfo(), source);
                         }
@@ -267,7 +267,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     else
                     {
-                      if ((object)instance == null)
+                      if (instance == null)
                       {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildInfo(), source);
                       }
@@ -282,7 +282,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                   }
                   else
                   {
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                       ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildInfo(), source);
                     }
@@ -295,7 +295,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 }
                 else
                 {
-                  if ((object)instance == null)
+                  if (instance == null)
                   {
                     ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildInfo(), source);
                   }
@@ -304,7 +304,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                   // Field 6 merges into an existing guildLeader rather than replacing it.
                   global::com.weldanix.corgi.protocol.PlayerRecord guildLeader = Read(current, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  if ((object)guildLeader != null)
+                  if (guildLeader != null)
                   {
                     instance.guildLeader = guildLeader;
                   }
@@ -312,7 +312,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
               }
               else
               {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                   ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildInfo(), source);
                 }
@@ -322,7 +322,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             }
             else
             {
-              if ((object)instance == null)
+              if (instance == null)
               {
                 ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildInfo(), source);
               }
@@ -332,7 +332,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           }
           else
           {
-            if ((object)instance == null)
+            if (instance == null)
             {
               ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildInfo(), source);
             }
@@ -342,7 +342,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         }
         else
         {
-          if ((object)instance == null)
+          if (instance == null)
           {
             ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildInfo(), source);
           }
@@ -355,7 +355,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
       }
       else
       {
-        if ((object)instance == null)
+        if (instance == null)
         {
           ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildInfo(), source);
         }
@@ -365,7 +365,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     }
     // A message with no fields still yields a new GuildInfo, so passing null as the instance never
     // returns null.
-    if ((object)instance == null)
+    if (instance == null)
     {
       ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildInfo(), source);
     }
@@ -430,7 +430,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     }
     // Unknown fields captured during reading are written after the known ones, so a newer peer
     // gets them back unchanged.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
   /// <summary>
   /// 帮会踢会长信息
@@ -454,15 +454,15 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
               {
                 if (field != 6)
                 {
-                  if ((object)instance == null)
+                  if (instance == null)
                   {
                     ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildKickMasterInfo(), source);
                   }
-                  source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                  source.AppendExtensionData(instance);
                 }
                 else
                 {
-                  if ((object)instance == null)
+                  if (instance == null)
                   {
                     ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildKickMasterInfo(), source);
                   }
@@ -472,7 +472,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
               }
               else
               {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                   ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildKickMasterInfo(), source);
                 }
@@ -482,7 +482,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             }
             else
             {
-              if ((object)instance == null)
+              if (instance == null)
               {
                 ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildKickMasterInfo(), source);
               }
@@ -492,7 +492,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           }
           else
           {
-            if ((object)instance == null)
+            if (instance == null)
             {
               ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildKickMasterInfo(), source);
             }
@@ -505,7 +505,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         }
         else
         {
-          if ((object)instance == null)
+          if (instance == null)
           {
             ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildKickMasterInfo(), source);
           }
@@ -518,7 +518,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
       }
       else
       {
-        if ((object)instance == null)
+        if (instance == null)
         {
           ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildKickMasterInfo(), source);
         }
@@ -528,7 +528,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     }
     // An empty sub-message still produces an object. This lets the caller in GuildInfo store a
     // non-null guildKickMasterInfo even when every field was zero.
-    if ((object)instance == null)
+    if (instance == null)
     {
       ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildKickMasterInfo(), source);
     }
@@ -565,7 +565,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(applyTime, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
   /// <summary>
   /// 帮会申请信息
@@ -579,15 +579,15 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
       {
         if (field != 2)
         {
-          if ((object)instance == null)
+          if (instance == null)
           {
             ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildApply(), source);
           }
-          source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+          source.AppendExtensionData(instance);
         }
         else
         {
-          if ((object)instance == null)
+          if (instance == null)
           {
             ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildApply(), source);
           }
@@ -597,7 +597,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
       }
       else
       {
-        if ((object)instance == null)
+        if (instance == null)
         {
           ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildApply(), source);
         }
@@ -606,7 +606,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
         global::com.weldanix.corgi.protocol.PlayerRecord value = Read(current, source);
         ProtoBuf.ProtoReader.EndSubItem(token, source);
-        if ((object)value != null)
+        if (value != null)
         {
           instance.playerRecord = value;
         }
@@ -614,7 +614,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     }
     // With no fields read, an empty GuildApply is returned and its playerRecord is left at its
     // default.
-    if ((object)instance == null)
+    if (instance == null)
     {
       ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildApply(), source);
     }
@@ -703,7 +703,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(lastRevengeeTime, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
   /// <summary>
   /// 帮会列表信息
@@ -740,15 +740,15 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                           {
                             // Numbers above 11 are kept as extension data and written back by the
                             // GuildRecord writer.
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                               ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildRecord(), source);
                             }
-                            source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                            source.AppendExtensionData(instance);
                           }
                           else
                           {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                               ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildRecord(), source);
                             }
@@ -758,7 +758,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         }
                         else
                         {
-                          if ((object)instance == null)
+                          if (instance == null)
                           {
                             ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildRecord(), source);
                           }
@@ -768,7 +768,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                       }
                       else
                       {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                           ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildRecord(), source);
                         }
@@ -778,7 +778,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     else
                     {
-                      if ((object)instance == null)
+                      if (instance == null)
                       {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildRecord(), source);
                       }
@@ -791,7 +791,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                   }
                   else
                   {
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                       ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildRecord(), source);
                     }
@@ -800,7 +800,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     // A repeated field 7 merges into the existing guildLeader.
                     global::com.weldanix.corgi.protocol.PlayerRecord value = Read(current, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if ((object)value != null)
+                    if (value != null)
                     {
                       instance.guildLeader = value;
                     }
@@ -808,7 +808,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 }
                 else
                 {
-                  if ((object)instance == null)
+                  if (instance == null)
                   {
                     ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildRecord(), source);
                   }
@@ -818,7 +818,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
               }
               else
               {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                   ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildRecord(), source);
                 }
@@ -828,7 +828,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             }
             else
             {
-              if ((object)instance == null)
+              if (instance == null)
               {
                 ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildRecord(), source);
               }
@@ -838,7 +838,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           }
           else
           {
-            if ((object)instance == null)
+            if (instance == null)
             {
               ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildRecord(), source);
             }
@@ -848,7 +848,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         }
         else
         {
-          if ((object)instance == null)
+          if (instance == null)
           {
             ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildRecord(), source);
           }
@@ -861,7 +861,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
       }
       else
       {
-        if ((object)instance == null)
+        if (instance == null)
         {
           ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildRecord(), source);
         }
@@ -870,7 +870,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
       }
     }
     // An empty message still returns a new GuildRecord, never null.
-    if ((object)instance == null)
+    if (instance == null)
     {
       ProtoBuf.ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.GuildRecord(), source);
     }
@@ -924,6 +924,6 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     }
     // Extension data follows the repeated rewardIds entries, keeping unknown fields after every
     // known one.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 }

@@ -25,7 +25,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.GuildTask();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				int taskId = source.ReadInt32();
 				instance.taskId = taskId;
@@ -36,7 +36,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.GuildTask();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				int completTaskCount = source.ReadInt32();
 				instance.completTaskCount = completTaskCount;
@@ -47,7 +47,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.GuildTask();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				long lastCompletTime = source.ReadInt64();
 				instance.lastCompletTime = lastCompletTime;
@@ -58,7 +58,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.GuildTask();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				List<int> rewardIds = instance.rewardIds;
 				if (rewardIds == null)
@@ -101,7 +101,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			if (instance == null)
 			{
 				instance = new global::com.weldanix.corgi.protocol.GuildTask();
-				global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+				global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
 			source.AppendExtensionData(instance);
 		}
@@ -109,7 +109,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 		if (instance == null)
 		{
 			instance = new global::com.weldanix.corgi.protocol.GuildTask();
-			global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+			global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -202,7 +202,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.GuildCombatData();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				long invinceTimeEnd = source.ReadInt64();
 				instance.invinceTimeEnd = invinceTimeEnd;
@@ -213,7 +213,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.GuildCombatData();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				long currentInvinceTimeEnd = source.ReadInt64();
 				instance.currentInvinceTimeEnd = currentInvinceTimeEnd;
@@ -224,7 +224,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.GuildCombatData();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				int combatCount = source.ReadInt32();
 				instance.combatCount = combatCount;
@@ -235,7 +235,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.GuildCombatData();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				long lastCombatCountResetTime = source.ReadInt64();
 				instance.lastCombatCountResetTime = lastCombatCountResetTime;
@@ -246,7 +246,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.GuildCombatData();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				long combatEndTime = source.ReadInt64();
 				instance.combatEndTime = combatEndTime;
@@ -257,7 +257,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.GuildCombatData();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				long yesterdayInvinceTimeEnd = source.ReadInt64();
 				instance.yesterdayInvinceTimeEnd = yesterdayInvinceTimeEnd;
@@ -268,7 +268,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.GuildCombatData();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				long todayInvinceTimeEnd = source.ReadInt64();
 				instance.todayInvinceTimeEnd = todayInvinceTimeEnd;
@@ -279,7 +279,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.GuildCombatData();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				long tomorrowInvinceTimeEnd = source.ReadInt64();
 				instance.tomorrowInvinceTimeEnd = tomorrowInvinceTimeEnd;
@@ -290,7 +290,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.GuildCombatData();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				long combatStartTime = source.ReadInt64();
 				instance.combatStartTime = combatStartTime;
@@ -300,14 +300,14 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			if (instance == null)
 			{
 				instance = new global::com.weldanix.corgi.protocol.GuildCombatData();
-				global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+				global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
 			source.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
 			instance = new global::com.weldanix.corgi.protocol.GuildCombatData();
-			global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+			global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -336,7 +336,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			// StartSubItem and EndSubItem surround the nested write so the reader can find where
 			// the record ends. Every StartSubItem needs its matching EndSubItem, or the rest of
 			// the output is misframed.
-			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)defenderRecord, dest);
+			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(defenderRecord, dest);
 			Write(defenderRecord, dest);
 			global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
@@ -344,7 +344,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 		if (conquerRecord != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-			global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem((object)conquerRecord, dest);
+			global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(conquerRecord, dest);
 			Write(conquerRecord, dest);
 			global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
 		}
@@ -365,7 +365,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.GuildDefendPositionInfo();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				int posId = source.ReadInt32();
 				instance.posId = posId;
@@ -376,7 +376,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.GuildDefendPositionInfo();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				// The existing defenderRecord is passed to Read, so a second field 2 in the stream
 				// merges into the same record instead of replacing it.
@@ -398,7 +398,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.GuildDefendPositionInfo();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				// Same merging rule as field 2, applied to conquerRecord.
 				global::com.weldanix.corgi.protocol.PlayerRecord playerRecord3 = instance.conquerRecord;
@@ -416,14 +416,14 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			if (instance == null)
 			{
 				instance = new global::com.weldanix.corgi.protocol.GuildDefendPositionInfo();
-				global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+				global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
 			source.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
 			instance = new global::com.weldanix.corgi.protocol.GuildDefendPositionInfo();
-			global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+			global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -476,7 +476,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.GuildNews();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				int guildId = source.ReadInt32();
 				instance.guildId = guildId;
@@ -487,7 +487,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.GuildNews();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				long newsTime = source.ReadInt64();
 				instance.newsTime = newsTime;
@@ -498,7 +498,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.GuildNews();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				string text = source.ReadString();
 				// A string is stored only when ReadString returned one, so a prior value is never
@@ -514,7 +514,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.GuildNews();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				int type = source.ReadInt32();
 				instance.type = type;
@@ -524,14 +524,14 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			if (instance == null)
 			{
 				instance = new global::com.weldanix.corgi.protocol.GuildNews();
-				global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+				global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
 			source.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
 			instance = new global::com.weldanix.corgi.protocol.GuildNews();
-			global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+			global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -569,7 +569,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 					// Header byte (3 << 3) | 2 = 26 is repeated before each element, and each
 					// element gets its own length prefix.
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)current, dest);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
 					Write(current, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
@@ -598,7 +598,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.JiangHuWelfareInfo();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				int claimGoodId = source.ReadInt32();
 				instance.claimGoodId = claimGoodId;
@@ -609,7 +609,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.JiangHuWelfareInfo();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				long closeTime = source.ReadInt64();
 				instance.closeTime = closeTime;
@@ -620,7 +620,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.JiangHuWelfareInfo();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				List<global::com.weldanix.corgi.protocol.Consumable> consumables = instance.consumables;
 				if (consumables == null)
@@ -647,7 +647,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.JiangHuWelfareInfo();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -660,14 +660,14 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			if (instance == null)
 			{
 				instance = new global::com.weldanix.corgi.protocol.JiangHuWelfareInfo();
-				global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+				global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
 			source.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
 			instance = new global::com.weldanix.corgi.protocol.JiangHuWelfareInfo();
-			global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+			global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -740,7 +740,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.JiangHuWelfareMiniInfo();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				int activityId = source.ReadInt32();
 				instance.activityId = activityId;
@@ -751,7 +751,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.JiangHuWelfareMiniInfo();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				long openTime = source.ReadInt64();
 				instance.openTime = openTime;
@@ -762,7 +762,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.JiangHuWelfareMiniInfo();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				long closeTime = source.ReadInt64();
 				instance.closeTime = closeTime;
@@ -773,7 +773,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.JiangHuWelfareMiniInfo();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				long refreshTime = source.ReadInt64();
 				instance.refreshTime = refreshTime;
@@ -784,7 +784,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.JiangHuWelfareMiniInfo();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				int minLevel = source.ReadInt32();
 				instance.minLevel = minLevel;
@@ -795,7 +795,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.JiangHuWelfareMiniInfo();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				int minVipLevel = source.ReadInt32();
 				instance.minVipLevel = minVipLevel;
@@ -806,7 +806,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					instance = new global::com.weldanix.corgi.protocol.JiangHuWelfareMiniInfo();
-					global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				long lastPickTime = source.ReadInt64();
 				instance.lastPickTime = lastPickTime;
@@ -816,14 +816,14 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			if (instance == null)
 			{
 				instance = new global::com.weldanix.corgi.protocol.JiangHuWelfareMiniInfo();
-				global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+				global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
 			source.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
 			instance = new global::com.weldanix.corgi.protocol.JiangHuWelfareMiniInfo();
-			global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+			global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}

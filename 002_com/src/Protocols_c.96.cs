@@ -36,7 +36,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             }
             // If field 1 appears more than once, the later value overwrites the earlier one.
             int val1 = source.ReadInt32();
-            instance.playerId = (int)val1; 
+            instance.playerId = val1; 
             break;
         case 2:
             if(instance == null)
@@ -44,7 +44,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.GuildIdPlayerIdInfo(), source);
             }
             int val2 = source.ReadInt32();
-            instance.guildId = (int)val2; 
+            instance.guildId = val2; 
             break;
         }
         // Reached when the message had no fields at all, for example a zero-length payload, so the
@@ -76,7 +76,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     // Varint length grows with the value: 300 takes two bytes, 0xAC 0x02, while a
                     // negative int such as -1 is sign-extended and takes ten.
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)val1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
                 }
     
             global::System.Int32 val2 = instance.isPicked;
@@ -84,7 +84,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)val2, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
                 }
     
             global::System.Int32 val3 = instance.pickedResourceId;
@@ -92,7 +92,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)val3, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
                 }
     
                 // Unknown fields kept by Read go after the known ones. Field order on the wire
@@ -123,7 +123,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.IntegrationWelfareInfo(), source);
             }
             int val1 = source.ReadInt32();
-            instance.id = (int)val1; 
+            instance.id = val1; 
             break;
         case 2:
             if(instance == null)
@@ -131,7 +131,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.IntegrationWelfareInfo(), source);
             }
             int val2 = source.ReadInt32();
-            instance.isPicked = (int)val2; 
+            instance.isPicked = val2; 
             break;
         case 3:
             if(instance == null)
@@ -139,7 +139,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.IntegrationWelfareInfo(), source);
             }
             int val3 = source.ReadInt32();
-            instance.pickedResourceId = (int)val3; 
+            instance.pickedResourceId = val3; 
             break;
         }
         if (instance == null)
@@ -160,7 +160,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             if (instance.infos != null)
             {
                 global::System.Collections.Generic.List<com.weldanix.corgi.protocol.IntegrationWelfareInfo> val1 = instance.infos;
-                foreach (var val2 in (global::System.Collections.Generic.List<com.weldanix.corgi.protocol.IntegrationWelfareInfo>)val1)
+                foreach (var val2 in val1)
                 {
                     // Each element gets its own field 1 header (0x0A) and is not packed; the
                     // reader gathers the repeats into one list.
@@ -246,7 +246,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)val1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
                 }
     
                 ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -271,7 +271,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.FeedBackMiniInfo(), source);
             }
             int val1 = source.ReadInt32();
-            instance.feedBackDidSee = (int)val1; 
+            instance.feedBackDidSee = val1; 
             break;
         }
         if (instance == null)
@@ -292,7 +292,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)val1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
                 }
     
             // Each chat message is its own length-prefixed field 2, header 0x12. A null or empty
@@ -300,7 +300,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             if (instance.messages != null)
             {
                 global::System.Collections.Generic.List<com.weldanix.corgi.protocol.ChatMessage> val2 = instance.messages;
-                foreach (var val3 in (global::System.Collections.Generic.List<com.weldanix.corgi.protocol.ChatMessage>)val2)
+                foreach (var val3 in val2)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                     
@@ -336,7 +336,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.FeedBackInfo(), source);
             }
             int val1 = source.ReadInt32();
-            instance.feedBackType = (int)val1; 
+            instance.feedBackType = val1; 
             break;
         case 2:
             if(instance == null)
@@ -380,7 +380,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)val1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
                 }
     
             if (instance.name != null)
@@ -388,11 +388,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 global::System.String val2 = instance.name;
                     // Both null and the empty string are skipped, so an empty name reaches the
                     // reader as an unsent field.
-                    if (val2 != default(global::System.String) && val2 != (global::System.String)(""))
+                    if (val2 != default(global::System.String) && val2 != "")
                         {
                         
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                        ProtoBuf.ProtoWriter.WriteString((global::System.String)val2, dest);
+                        ProtoBuf.ProtoWriter.WriteString(val2, dest);
                     }
                     }
 
@@ -422,7 +422,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.AvatarIdName(), source);
             }
             int val1 = source.ReadInt32();
-            instance.resourceId = (int)val1; 
+            instance.resourceId = val1; 
             break;
         case 2:
             if(instance == null)
@@ -456,7 +456,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)val1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
                 }
     
             // Written with WriteInt64, so values beyond the int range survive. A value below 2^35
@@ -466,7 +466,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt64((global::System.Int64)val2, dest);
+                    ProtoBuf.ProtoWriter.WriteInt64(val2, dest);
                 }
     
             global::System.Int32 val3 = instance.notCompleteActivityQuestsCount;
@@ -474,7 +474,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)val3, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
                 }
     
                 ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -502,7 +502,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.PlayerRageActivityInfo(), source);
             }
             int val1 = source.ReadInt32();
-            instance.activityId = (int)val1; 
+            instance.activityId = val1; 
             break;
         case 2:
             if(instance == null)
@@ -511,7 +511,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             }
             // Read as Int64 to match the writer; reading it as Int32 would drop the high bits.
             long val2 = source.ReadInt64();
-            instance.closeTime = (long)val2; 
+            instance.closeTime = val2; 
             break;
         case 3:
             if(instance == null)
@@ -519,7 +519,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.PlayerRageActivityInfo(), source);
             }
             int val3 = source.ReadInt32();
-            instance.notCompleteActivityQuestsCount = (int)val3; 
+            instance.notCompleteActivityQuestsCount = val3; 
             break;
         }
         if (instance == null)
@@ -540,17 +540,17 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)val1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
                 }
     
             if (instance.npcName != null)
             {
                 global::System.String val2 = instance.npcName;
-                    if (val2 != default(global::System.String) && val2 != (global::System.String)(""))
+                    if (val2 != default(global::System.String) && val2 != "")
                         {
                         
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                        ProtoBuf.ProtoWriter.WriteString((global::System.String)val2, dest);
+                        ProtoBuf.ProtoWriter.WriteString(val2, dest);
                     }
                     }
 
@@ -560,7 +560,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 
             // The header for field 3 as a varint is (3 << 3) | 0 = 0x18.
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)val3, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
                 }
     
             global::System.Int32 val4 = instance.level;
@@ -568,7 +568,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)val4, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
                 }
     
             global::System.Int32 val5 = instance.breakthroughLevel;
@@ -576,7 +576,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)val5, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
                 }
     
             global::System.Int32 val6 = instance.battleRow;
@@ -584,7 +584,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)val6, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
                 }
     
             global::System.Int32 val7 = instance.battleColumn;
@@ -592,7 +592,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)val7, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
                 }
     
             global::System.Int32 val8 = instance.totalHP;
@@ -600,7 +600,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)val8, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(val8, dest);
                 }
     
             global::System.Int32 val9 = instance.currentHP;
@@ -608,7 +608,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)val9, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(val9, dest);
                 }
     
             global::System.Int32 val10 = instance.stage;
@@ -618,7 +618,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             // Field 10 as a varint has header (10 << 3) | 0 = 80, still one byte. Numbers up to 15
             // keep a one-byte header.
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)val10, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(val10, dest);
                 }
     
                 ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -647,7 +647,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.NpcInfo(), source);
             }
             int val1 = source.ReadInt32();
-            instance.npcId = (int)val1; 
+            instance.npcId = val1; 
             break;
         case 2:
             if(instance == null)
@@ -666,7 +666,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.NpcInfo(), source);
             }
             int val3 = source.ReadInt32();
-            instance.type = (int)val3; 
+            instance.type = val3; 
             break;
         case 4:
             if(instance == null)
@@ -674,7 +674,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.NpcInfo(), source);
             }
             int val4 = source.ReadInt32();
-            instance.level = (int)val4; 
+            instance.level = val4; 
             break;
         case 5:
             if(instance == null)
@@ -682,7 +682,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.NpcInfo(), source);
             }
             int val5 = source.ReadInt32();
-            instance.breakthroughLevel = (int)val5; 
+            instance.breakthroughLevel = val5; 
             break;
         case 6:
             if(instance == null)
@@ -690,7 +690,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.NpcInfo(), source);
             }
             int val6 = source.ReadInt32();
-            instance.battleRow = (int)val6; 
+            instance.battleRow = val6; 
             break;
         case 7:
             if(instance == null)
@@ -698,7 +698,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.NpcInfo(), source);
             }
             int val7 = source.ReadInt32();
-            instance.battleColumn = (int)val7; 
+            instance.battleColumn = val7; 
             break;
         case 8:
             if(instance == null)
@@ -706,7 +706,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.NpcInfo(), source);
             }
             int val8 = source.ReadInt32();
-            instance.totalHP = (int)val8; 
+            instance.totalHP = val8; 
             break;
         case 9:
             if(instance == null)
@@ -714,7 +714,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.NpcInfo(), source);
             }
             int val9 = source.ReadInt32();
-            instance.currentHP = (int)val9; 
+            instance.currentHP = val9; 
             break;
         case 10:
             if(instance == null)
@@ -722,7 +722,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.NpcInfo(), source);
             }
             int val10 = source.ReadInt32();
-            instance.stage = (int)val10; 
+            instance.stage = val10; 
             break;
         }
         if (instance == null)
@@ -744,7 +744,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)val1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
                 }
     
             global::System.Int32 val2 = instance.currentPoint;
@@ -752,7 +752,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)val2, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
                 }
     
             global::System.Int32 val3 = instance.challengeFailsCount;
@@ -760,7 +760,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)val3, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
                 }
     
             global::System.Int32 val4 = instance.maxPassLayer;
@@ -768,7 +768,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)val4, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
                 }
     
             // Same 64-bit encoding as closeTime, so the same byte counts apply.
@@ -777,7 +777,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt64((global::System.Int64)val5, dest);
+                    ProtoBuf.ProtoWriter.WriteInt64(val5, dest);
                 }
     
             // A null miniInfo writes nothing. A non-null one with every field zero still writes
@@ -799,7 +799,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32((global::System.Int32)val7, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
                 }
     
                 ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

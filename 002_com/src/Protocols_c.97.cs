@@ -68,7 +68,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         var tmpToken10 = Read(tmp, source);
                         ProtoBuf.ProtoReader.EndSubItem(tokenToken10, source);
 
-                        var newObj = tmpToken10 as com.weldanix.corgi.protocol.TowerMiniInfo;
+                        var newObj = tmpToken10;
                         if (newObj != null) instance.miniInfo = newObj;
                         break;
                     }
@@ -469,7 +469,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         // A null list is skipped. The cast requires the value to be a List of ScoreFetchStat.
         if (obj.scoreFetchStat != null)
         {
-            var tmp87 = (System.Collections.Generic.List<com.weldanix.corgi.protocol.MultiCombatPlayer.ScoreFetchStat>)obj.scoreFetchStat;
+            var tmp87 = obj.scoreFetchStat;
             foreach (var subItem91 in tmp87)
             {
                 // Each list item gets its own header. With field 13 and WireType.String, which is

@@ -99,7 +99,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
     /// playerName is 2 and score is 3. The two layouts cannot be read as each other.
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.MultiCombatRank obj, ProtoBuf.ProtoWriter dest) {
-        var type = ((object) obj).GetType();
+        var type = obj.GetType();
         // A subclass is rejected outright, so members that exist only on a subclass are never
         // silently dropped from the output.
         if (type != typeof (global::com.weldanix.corgi.protocol.MultiCombatRank)) {
@@ -198,7 +198,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
     /// skipped when it holds its default value.
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.MultiCombatEnemy obj, ProtoBuf.ProtoWriter dest) {
-        var type = ((object) obj).GetType();
+        var type = obj.GetType();
         if (type != typeof (global::com.weldanix.corgi.protocol.MultiCombatEnemy)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.weldanix.corgi.protocol.MultiCombatEnemy), type);
         }
@@ -370,7 +370,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
     /// Writes a MultiCombatResult. idx and battleTime are 64-bit, while activeScore stays 32-bit.
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.MultiCombatResult obj, ProtoBuf.ProtoWriter dest) {
-        var type = ((object) obj).GetType();
+        var type = obj.GetType();
         if (type != typeof (global::com.weldanix.corgi.protocol.MultiCombatResult)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.weldanix.corgi.protocol.MultiCombatResult), type);
         }
@@ -510,7 +510,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
     /// A null list writes nothing, and so does an empty one.
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.SimpleRankList obj, ProtoBuf.ProtoWriter dest) {
-        var type = ((object) obj).GetType();
+        var type = obj.GetType();
         if (type != typeof (global::com.weldanix.corgi.protocol.SimpleRankList)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.weldanix.corgi.protocol.SimpleRankList), type);
         }
@@ -635,7 +635,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
     /// zero, so an all-zero object encodes to no bytes beyond any extension data.
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.SimpleMultiCombatData obj, ProtoBuf.ProtoWriter dest) {
-        var type = ((object) obj).GetType();
+        var type = obj.GetType();
         if (type != typeof (global::com.weldanix.corgi.protocol.SimpleMultiCombatData)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.weldanix.corgi.protocol.SimpleMultiCombatData), type);
         }
@@ -749,7 +749,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
     /// reset time and the depot size.
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.GuildCampionInfo obj, ProtoBuf.ProtoWriter dest) {
-        var type = ((object) obj).GetType();
+        var type = obj.GetType();
         if (type != typeof (global::com.weldanix.corgi.protocol.GuildCampionInfo)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.weldanix.corgi.protocol.GuildCampionInfo), type);
         }

@@ -13,8 +13,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 
 		// Zero is the wire default and is omitted. A fresh object reads back 0, but an existing
 		// object passed to Read keeps its old value for any field absent on the wire.
-		if(obj.resetCount != (int)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.resetCount, writer); }
-		if(obj.combatCount != (int)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.combatCount, writer); }
+		if(obj.resetCount != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.resetCount, writer); }
+		if(obj.combatCount != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.combatCount, writer); }
 		com.weldanix.corgi.protocol.GuildBloodElement tmp2 = obj.zoneInfo;
 		// Nested messages use the length-delimited wire type. The sub-item token supplies the
 		// length once the child is written.
@@ -56,7 +56,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue1 = (int)reader.ReadInt32();
+				var typedValue1 = reader.ReadInt32();
 						
 				obj.resetCount = typedValue1;
 				continue;
@@ -67,7 +67,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue2 = (int)reader.ReadInt32();
+				var typedValue2 = reader.ReadInt32();
 						
 				obj.combatCount = typedValue2;
 				continue;
@@ -105,14 +105,14 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 	private static void Write(com.weldanix.corgi.protocol.GuildBloodElement obj, ProtoBuf.ProtoWriter writer) {
 		if(obj.GetType() != typeof(com.weldanix.corgi.protocol.GuildBloodElement)) ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GuildBloodElement), obj.GetType());
 		// A negative int goes out as a sign-extended varint, so -1 costs 10 bytes while 1 costs 1.
-		if(obj.id != (int)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.id, writer); }
-		if(obj.stat != (int)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.stat, writer); }
+		if(obj.id != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.id, writer); }
+		if(obj.stat != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.stat, writer); }
 		// In C#, -0.0 compares equal to 0, so negative zero is not written and reads back as 0.
 		// NaN compares unequal, so it is written as its 8 bytes.
-		if(obj.totalHP != (double)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed64, writer); ProtoBuf.ProtoWriter.WriteDouble(obj.totalHP, writer); }
+		if(obj.totalHP != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed64, writer); ProtoBuf.ProtoWriter.WriteDouble(obj.totalHP, writer); }
 		// Both HP values are Fixed64, so each costs 8 bytes plus its header whenever it is
 		// nonzero.
-		if(obj.currentHP != (double)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed64, writer); ProtoBuf.ProtoWriter.WriteDouble(obj.currentHP, writer); }
+		if(obj.currentHP != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed64, writer); ProtoBuf.ProtoWriter.WriteDouble(obj.currentHP, writer); }
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static com.weldanix.corgi.protocol.GuildBloodElement Read(com.weldanix.corgi.protocol.GuildBloodElement obj, ProtoBuf.ProtoReader reader) {
@@ -125,7 +125,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue1 = (int)reader.ReadInt32();
+				var typedValue1 = reader.ReadInt32();
 						
 				obj.id = typedValue1;
 				continue;
@@ -136,7 +136,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue2 = (int)reader.ReadInt32();
+				var typedValue2 = reader.ReadInt32();
 						
 				obj.stat = typedValue2;
 				continue;
@@ -182,12 +182,12 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 		if(obj.GetType() != typeof(com.weldanix.corgi.protocol.GuildItem)) ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GuildItem), obj.GetType());
 		// The field numbers and wire types here must match the peer's schema. Changing either
 		// makes existing data land in the wrong member or fail to parse.
-		if(obj.uid != (long)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(obj.uid, writer); }
-		if(obj.id != (int)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.id, writer); }
-		if(obj.count != (int)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.count, writer); }
-		if(obj.level != (int)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.level, writer); }
-		if(obj.breakLevel != (int)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.breakLevel, writer); }
-		if(obj.zoneId != (int)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.zoneId, writer); }
+		if(obj.uid != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(obj.uid, writer); }
+		if(obj.id != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.id, writer); }
+		if(obj.count != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.count, writer); }
+		if(obj.level != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.level, writer); }
+		if(obj.breakLevel != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.breakLevel, writer); }
+		if(obj.zoneId != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.zoneId, writer); }
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static com.weldanix.corgi.protocol.GuildItem Read(com.weldanix.corgi.protocol.GuildItem obj, ProtoBuf.ProtoReader reader) {
@@ -200,7 +200,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue1 = (long)reader.ReadInt64();
+				var typedValue1 = reader.ReadInt64();
 						
 				obj.uid = typedValue1;
 				continue;
@@ -211,7 +211,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue2 = (int)reader.ReadInt32();
+				var typedValue2 = reader.ReadInt32();
 						
 				obj.id = typedValue2;
 				continue;
@@ -222,7 +222,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue3 = (int)reader.ReadInt32();
+				var typedValue3 = reader.ReadInt32();
 						
 				obj.count = typedValue3;
 				continue;
@@ -233,7 +233,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue4 = (int)reader.ReadInt32();
+				var typedValue4 = reader.ReadInt32();
 						
 				obj.level = typedValue4;
 				continue;
@@ -244,7 +244,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue5 = (int)reader.ReadInt32();
+				var typedValue5 = reader.ReadInt32();
 						
 				obj.breakLevel = typedValue5;
 				continue;
@@ -255,7 +255,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue6 = (int)reader.ReadInt32();
+				var typedValue6 = reader.ReadInt32();
 						
 				obj.zoneId = typedValue6;
 				continue;
@@ -277,18 +277,18 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 	
 	private static void Write(com.weldanix.corgi.protocol.GuildDepotRecord obj, ProtoBuf.ProtoWriter writer) {
 		if(obj.GetType() != typeof(com.weldanix.corgi.protocol.GuildDepotRecord)) ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GuildDepotRecord), obj.GetType());
-		if(obj.roleId != (int)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.roleId, writer); }
+		if(obj.roleId != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.roleId, writer); }
 		string tmp = obj.activeName;
 		// Null and empty strings are both omitted. Neither case touches activeName on read, so the
 		// wire does not tell them apart.
 		if (tmp != null && tmp != "") { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer); ProtoBuf.ProtoWriter.WriteString(tmp, writer); }
 		string tmp2 = obj.passiveName;
 		if (tmp2 != null && tmp2 != "") { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer); ProtoBuf.ProtoWriter.WriteString(tmp2, writer); }
-		if(obj.itemId != (int)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.itemId, writer); }
-		if(obj.count != (int)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.count, writer); }
+		if(obj.itemId != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.itemId, writer); }
+		if(obj.count != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.count, writer); }
 		// The time value is a 64-bit varint, so values beyond the int range survive where the int
 		// fields would not carry them.
-		if(obj.time != (long)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(obj.time, writer); }
+		if(obj.time != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(obj.time, writer); }
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static com.weldanix.corgi.protocol.GuildDepotRecord Read(com.weldanix.corgi.protocol.GuildDepotRecord obj, ProtoBuf.ProtoReader reader) {
@@ -301,7 +301,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue1 = (int)reader.ReadInt32();
+				var typedValue1 = reader.ReadInt32();
 						
 				obj.roleId = typedValue1;
 				continue;
@@ -312,7 +312,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue2 = (string)reader.ReadString();
+				var typedValue2 = reader.ReadString();
 						
 				// A null result leaves the name already on the object in place.
 				if (typedValue2 != null)
@@ -328,7 +328,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue3 = (string)reader.ReadString();
+				var typedValue3 = reader.ReadString();
 						
 				if (typedValue3 != null)
 				{
@@ -343,7 +343,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue4 = (int)reader.ReadInt32();
+				var typedValue4 = reader.ReadInt32();
 						
 				obj.itemId = typedValue4;
 				continue;
@@ -354,7 +354,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue5 = (int)reader.ReadInt32();
+				var typedValue5 = reader.ReadInt32();
 						
 				obj.count = typedValue5;
 				continue;
@@ -365,7 +365,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue6 = (long)reader.ReadInt64();
+				var typedValue6 = reader.ReadInt64();
 						
 				obj.time = typedValue6;
 				continue;
@@ -469,11 +469,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static void Write(com.weldanix.corgi.protocol.AreasState obj, ProtoBuf.ProtoWriter writer) {
 		if(obj.GetType() != typeof(com.weldanix.corgi.protocol.AreasState)) ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.AreasState), obj.GetType());
-		if(obj.managerState != (int)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.managerState, writer); }
-		if(obj.gmState != (int)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.gmState, writer); }
-		if(obj.proxyState != (int)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.proxyState, writer); }
-		if(obj.authState != (int)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.authState, writer); }
-		if(obj.multiState != (int)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.multiState, writer); }
+		if(obj.managerState != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.managerState, writer); }
+		if(obj.gmState != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.gmState, writer); }
+		if(obj.proxyState != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.proxyState, writer); }
+		if(obj.authState != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.authState, writer); }
+		if(obj.multiState != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.multiState, writer); }
 		// Area entries follow the scalar fields as repeated field 6. A null list and an empty list
 		// both write nothing.
 		if (obj.areaStates != null) { foreach(com.weldanix.corgi.protocol.SingleAreaState tmp in obj.areaStates) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp, writer); Write(tmp, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }

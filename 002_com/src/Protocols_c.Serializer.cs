@@ -184,7 +184,7 @@ public sealed partial class Protocols_c : TypeModel {
                 ProtoReader.EndSubItem(token4, reader);
                 // Read always returns a non-null set in the code shown, so this assignment takes
                 // place whenever field 4 appears.
-                if ((object)unsigned4 != null) instance.modifierSetFront = unsigned4;
+                if (unsigned4 != null) instance.modifierSetFront = unsigned4;
                 continue;
             case 5:
                 if (instance == null) { ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.PVE_LevelRecord(), reader); }
@@ -192,7 +192,7 @@ public sealed partial class Protocols_c : TypeModel {
                 SubItemToken token5 = ProtoReader.StartSubItem(reader);
                 global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet unsigned5 = Read(object5, reader);
                 ProtoReader.EndSubItem(token5, reader);
-                if ((object)unsigned5 != null) instance.modifierSetBack = unsigned5;
+                if (unsigned5 != null) instance.modifierSetBack = unsigned5;
                 continue;
             case 6:
                 if (instance == null) { ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.PVE_LevelRecord(), reader); }
@@ -208,7 +208,7 @@ public sealed partial class Protocols_c : TypeModel {
                 SubItemToken token8 = ProtoReader.StartSubItem(reader);
                 global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet unsigned8 = Read(object8, reader);
                 ProtoReader.EndSubItem(token8, reader);
-                if ((object)unsigned8 != null) instance.modifierSetFront_BattleCount = unsigned8;
+                if (unsigned8 != null) instance.modifierSetFront_BattleCount = unsigned8;
                 continue;
             case 9:
                 if (instance == null) { ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.PVE_LevelRecord(), reader); }
@@ -216,7 +216,7 @@ public sealed partial class Protocols_c : TypeModel {
                 SubItemToken token9 = ProtoReader.StartSubItem(reader);
                 global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet unsigned9 = Read(object9, reader);
                 ProtoReader.EndSubItem(token9, reader);
-                if ((object)unsigned9 != null) instance.modifierSetBack_BattleCount = unsigned9;
+                if (unsigned9 != null) instance.modifierSetBack_BattleCount = unsigned9;
                 continue;
             case 10:
                 if (instance == null) { ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.PVE_LevelRecord(), reader); }
@@ -224,7 +224,7 @@ public sealed partial class Protocols_c : TypeModel {
                 SubItemToken token10 = ProtoReader.StartSubItem(reader);
                 global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet unsigned10 = Read(object10, reader);
                 ProtoReader.EndSubItem(token10, reader);
-                if ((object)unsigned10 != null) instance.modifierSetFront_RandomBuff = unsigned10;
+                if (unsigned10 != null) instance.modifierSetFront_RandomBuff = unsigned10;
                 continue;
             case 11:
                 if (instance == null) { ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.PVE_LevelRecord(), reader); }
@@ -232,7 +232,7 @@ public sealed partial class Protocols_c : TypeModel {
                 SubItemToken token11 = ProtoReader.StartSubItem(reader);
                 global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet unsigned11 = Read(object11, reader);
                 ProtoReader.EndSubItem(token11, reader);
-                if ((object)unsigned11 != null) instance.modifierSetBack_RandomBuff = unsigned11;
+                if (unsigned11 != null) instance.modifierSetBack_RandomBuff = unsigned11;
                 continue;
             default:
                 if (instance == null) { ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.PVE_LevelRecord(), reader); }

@@ -110,7 +110,7 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
             // Fields that this side did not recognise when reading are written back out after the
             // known fields. An object can then pass through this code without losing data added by
             // a peer with a newer message layout.
-            proto::ProtoWriter.AppendExtensionData((proto::IExtensible)obj, writer); 
+            proto::ProtoWriter.AppendExtensionData(obj, writer); 
         } 
         
         /// <summary>
@@ -230,7 +230,7 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
                         }
                         // Unknown field numbers are kept on the object as extension data instead
                         // of being dropped. The Write method re-emits them.
-                        reader.AppendExtensionData((proto::IExtensible) obj); 
+                        reader.AppendExtensionData(obj); 
                         break; 
                 } 
             // An empty message never enters the switch, so the object is created here. Read
@@ -258,7 +258,7 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
                 proto::ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
-            proto::ProtoWriter.AppendExtensionData((proto::IExtensible)obj, writer); 
+            proto::ProtoWriter.AppendExtensionData(obj, writer); 
         } 
         
         /// <summary>
@@ -285,7 +285,7 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
                         if (obj == null) {
                             obj = new global::com.weldanix.corgi.protocol.GoodRecord(); proto::ProtoReader.NoteObject(obj, reader);
                         }
-                        reader.AppendExtensionData((proto::IExtensible) obj); 
+                        reader.AppendExtensionData(obj); 
                         break; 
                 } 
             if (obj == null) {
@@ -339,7 +339,7 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
                 proto::ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
-            proto::ProtoWriter.AppendExtensionData((proto::IExtensible)obj, writer); 
+            proto::ProtoWriter.AppendExtensionData(obj, writer); 
         } 
         
         /// <summary>
@@ -389,7 +389,7 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
                         if (obj == null) {
                             obj = new global::com.weldanix.corgi.protocol.ActivityZone(); proto::ProtoReader.NoteObject(obj, reader);
                         }
-                        reader.AppendExtensionData((proto::IExtensible) obj); 
+                        reader.AppendExtensionData(obj); 
                         break; 
                 } 
             if (obj == null) {
@@ -432,7 +432,7 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
                 proto::ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
-            proto::ProtoWriter.AppendExtensionData((proto::IExtensible)obj, writer); 
+            proto::ProtoWriter.AppendExtensionData(obj, writer); 
         } 
         
         /// <summary>
@@ -477,7 +477,7 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
                         if (obj == null) {
                             obj = new global::com.weldanix.corgi.protocol.Zone(); proto::ProtoReader.NoteObject(obj, reader);
                         }
-                        reader.AppendExtensionData((proto::IExtensible) obj); 
+                        reader.AppendExtensionData(obj); 
                         break; 
                 } 
             if (obj == null) {
@@ -524,7 +524,7 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
                 proto::ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
-            proto::ProtoWriter.AppendExtensionData((proto::IExtensible)obj, writer); 
+            proto::ProtoWriter.AppendExtensionData(obj, writer); 
         } 
         
         private static global::com.weldanix.corgi.protocol.DungeonDifficulty Read(global::com.weldanix.corgi.protocol.DungeonDifficulty obj, global::ProtoBuf.ProtoReader reader){ 
@@ -567,7 +567,7 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
                         if (obj == null) {
                             obj = new global::com.weldanix.corgi.protocol.DungeonDifficulty(); proto::ProtoReader.NoteObject(obj, reader);
                         }
-                        reader.AppendExtensionData((proto::IExtensible) obj); 
+                        reader.AppendExtensionData(obj); 
                         break; 
                 } 
             if (obj == null) {
@@ -615,6 +615,6 @@ public sealed partial class Protocols_c: proto::Meta.TypeModel{
             }
             // Extension data comes last, so any unknown fields follow the known ones when the
             // message is written back out.
-            proto::ProtoWriter.AppendExtensionData((proto::IExtensible)obj, writer); 
+            proto::ProtoWriter.AppendExtensionData(obj, writer); 
         } 
     }

@@ -18,19 +18,19 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
                 // field may come first.
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.FC_GuildQueryPlayerListRes()),
+                       instance = new com.weldanix.corgi.protocol.FC_GuildQueryPlayerListRes(),
                       source);
                 instance.callback = source.ReadInt32();
             } else if (fieldNumber == 2) {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.FC_GuildQueryPlayerListRes()),
+                       instance = new com.weldanix.corgi.protocol.FC_GuildQueryPlayerListRes(),
                       source);
                 instance.result = source.ReadInt32();
             } else if (fieldNumber == 3) {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.FC_GuildQueryPlayerListRes()),
+                       instance = new com.weldanix.corgi.protocol.FC_GuildQueryPlayerListRes(),
                       source);
                 List<com.weldanix.corgi.protocol.PlayerRecord> playerRecords = instance.playerRecords;
                 if (playerRecords == null)
@@ -56,11 +56,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
             } else {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.FC_GuildQueryPlayerListRes()),
+                       instance = new com.weldanix.corgi.protocol.FC_GuildQueryPlayerListRes(),
                       source);
                 // An unknown field number is kept as raw data on the instance through IExtensible.
                 // The matching Write can then emit it again instead of dropping it.
-                source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                source.AppendExtensionData(instance);
             }
         }
 
@@ -68,7 +68,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
         // stays as the constructor leaves it.
         if (instance == null)
             ProtoBuf.ProtoReader.NoteObject(
-              (object) (instance = new com.weldanix.corgi.protocol.FC_GuildQueryPlayerListRes()), source);
+               instance = new com.weldanix.corgi.protocol.FC_GuildQueryPlayerListRes(), source);
         return instance;
     }
 
@@ -77,10 +77,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter dest) {
         // This is an exact type check, so a subclass throws. Only this type's fields would be
         // written, and the reader always constructs this exact type.
-        if (((object) instance).GetType() !=
+        if (instance.GetType() !=
             typeof(com.weldanix.corgi.protocol.CF_GuildQueryTaskListReq))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_GuildQueryTaskListReq),
-                                                           ((object) instance).GetType());
+                                                           instance.GetType());
         // A callback of 0 is not written. The reader leaves an absent field at 0, so zero
         // round-trips with no bytes. For example, callback 150 becomes 08 96 01: header 1<<3|0 =
         // 8, then 150 as the varint 96 01. A negative value takes a 10-byte varint.
@@ -92,7 +92,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 
         // Unknown fields captured on read are written after the known ones. A message passed
         // through therefore keeps fields this schema does not define.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -107,21 +107,21 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
             if (fieldNumber == 1) {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.CF_GuildQueryTaskListReq()),
+                       instance = new com.weldanix.corgi.protocol.CF_GuildQueryTaskListReq(),
                       source);
                 instance.callback = source.ReadInt32();
             } else {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.CF_GuildQueryTaskListReq()),
+                       instance = new com.weldanix.corgi.protocol.CF_GuildQueryTaskListReq(),
                       source);
-                source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                source.AppendExtensionData(instance);
             }
         }
 
         if (instance == null)
             ProtoBuf.ProtoReader.NoteObject(
-              (object) (instance = new com.weldanix.corgi.protocol.CF_GuildQueryTaskListReq()), source);
+               instance = new com.weldanix.corgi.protocol.CF_GuildQueryTaskListReq(), source);
         return instance;
     }
 
@@ -131,10 +131,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
     private static void Write(
       com.weldanix.corgi.protocol.FC_GuildQueryTaskListRes instance,
       ProtoBuf.ProtoWriter dest) {
-        if (((object) instance).GetType() !=
+        if (instance.GetType() !=
             typeof(com.weldanix.corgi.protocol.FC_GuildQueryTaskListRes))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildQueryTaskListRes),
-                                                           ((object) instance).GetType());
+                                                           instance.GetType());
         int num1 = instance.callback;
         if (num1 != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -156,13 +156,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
                 // StartSubItem/EndSubItem bracket the nested Write so the length prefix covers
                 // exactly what it emits.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) instance1, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance1, dest);
                 Write(instance1, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -177,17 +177,17 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
             if (fieldNumber == 1) {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.FC_GuildQueryTaskListRes()), source);
+                       instance = new com.weldanix.corgi.protocol.FC_GuildQueryTaskListRes(), source);
                 instance.callback = source.ReadInt32();
             } else if (fieldNumber == 2) {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.FC_GuildQueryTaskListRes()), source);
+                       instance = new com.weldanix.corgi.protocol.FC_GuildQueryTaskListRes(), source);
                 instance.result = source.ReadInt32();
             } else if (fieldNumber == 3) {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.FC_GuildQueryTaskListRes()), source);
+                       instance = new com.weldanix.corgi.protocol.FC_GuildQueryTaskListRes(), source);
                 List<com.weldanix.corgi.protocol.GuildTask> guildTasks = instance.guildTasks;
                 if (guildTasks == null)
                     guildTasks = new List<com.weldanix.corgi.protocol.GuildTask>();
@@ -205,14 +205,14 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
             } else {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.FC_GuildQueryTaskListRes()), source);
-                source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                       instance = new com.weldanix.corgi.protocol.FC_GuildQueryTaskListRes(), source);
+                source.AppendExtensionData(instance);
             }
         }
 
         if (instance == null)
             ProtoBuf.ProtoReader.NoteObject(
-              (object) (instance = new com.weldanix.corgi.protocol.FC_GuildQueryTaskListRes()), source);
+               instance = new com.weldanix.corgi.protocol.FC_GuildQueryTaskListRes(), source);
         return instance;
     }
 
@@ -222,17 +222,17 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
     private static void Write(
       com.weldanix.corgi.protocol.CF_GuildRefreshTaskReq instance,
       ProtoBuf.ProtoWriter dest) {
-        if (((object) instance).GetType() !=
+        if (instance.GetType() !=
             typeof(com.weldanix.corgi.protocol.CF_GuildRefreshTaskReq))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_GuildRefreshTaskReq),
-                                                           ((object) instance).GetType());
+                                                           instance.GetType());
         int num = instance.callback;
         if (num != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static com.weldanix.corgi.protocol.CF_GuildRefreshTaskReq Read(
@@ -243,19 +243,19 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
             if (fieldNumber == 1) {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.CF_GuildRefreshTaskReq()), source);
+                       instance = new com.weldanix.corgi.protocol.CF_GuildRefreshTaskReq(), source);
                 instance.callback = source.ReadInt32();
             } else {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.CF_GuildRefreshTaskReq()), source);
-                source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                       instance = new com.weldanix.corgi.protocol.CF_GuildRefreshTaskReq(), source);
+                source.AppendExtensionData(instance);
             }
         }
 
         if (instance == null)
             ProtoBuf.ProtoReader.NoteObject(
-              (object) (instance = new com.weldanix.corgi.protocol.CF_GuildRefreshTaskReq()), source);
+               instance = new com.weldanix.corgi.protocol.CF_GuildRefreshTaskReq(), source);
         return instance;
     }
 
@@ -266,10 +266,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
     private static void Write(
       com.weldanix.corgi.protocol.FC_GuildRefreshTaskRes instance,
       ProtoBuf.ProtoWriter dest) {
-        if (((object) instance).GetType() !=
+        if (instance.GetType() !=
             typeof(com.weldanix.corgi.protocol.FC_GuildRefreshTaskRes))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildRefreshTaskRes),
-                                                           ((object) instance).GetType());
+                                                           instance.GetType());
         int num = instance.callback;
         if (num != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -288,7 +288,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
           instance.costAndRewardAndSync;
         if (costAndRewardAndSync != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) costAndRewardAndSync, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(costAndRewardAndSync, dest);
             Write(costAndRewardAndSync, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
@@ -301,7 +301,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteInt32(refreshTaskCount, dest);
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -316,17 +316,17 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
             if (fieldNumber == 1) {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.FC_GuildRefreshTaskRes()), source);
+                       instance = new com.weldanix.corgi.protocol.FC_GuildRefreshTaskRes(), source);
                 instance.callback = source.ReadInt32();
             } else if (fieldNumber == 2) {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.FC_GuildRefreshTaskRes()), source);
+                       instance = new com.weldanix.corgi.protocol.FC_GuildRefreshTaskRes(), source);
                 instance.result = source.ReadInt32();
             } else if (fieldNumber == 3) {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.FC_GuildRefreshTaskRes()), source);
+                       instance = new com.weldanix.corgi.protocol.FC_GuildRefreshTaskRes(), source);
                 // The existing costAndRewardAndSync is handed to Read, so a second field 3 in the
                 // same message updates that object rather than starting a new one.
                 com.weldanix.corgi.protocol.CostAndRewardAndSync andSyncInstance =
@@ -343,36 +343,36 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
             } else if (fieldNumber == 4) {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.FC_GuildRefreshTaskRes()), source);
+                       instance = new com.weldanix.corgi.protocol.FC_GuildRefreshTaskRes(), source);
                 instance.refreshTaskCount = source.ReadInt32();
             } else {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.FC_GuildRefreshTaskRes()), source);
-                source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                       instance = new com.weldanix.corgi.protocol.FC_GuildRefreshTaskRes(), source);
+                source.AppendExtensionData(instance);
             }
         }
 
         if (instance == null)
             ProtoBuf.ProtoReader.NoteObject(
-              (object) (instance = new com.weldanix.corgi.protocol.FC_GuildRefreshTaskRes()), source);
+               instance = new com.weldanix.corgi.protocol.FC_GuildRefreshTaskRes(), source);
         return instance;
     }
 
     private static void Write(
       com.weldanix.corgi.protocol.CF_GuildGetTaskRefreshReq instance,
       ProtoBuf.ProtoWriter dest) {
-        if (((object) instance).GetType() !=
+        if (instance.GetType() !=
             typeof(com.weldanix.corgi.protocol.CF_GuildGetTaskRefreshReq))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_GuildGetTaskRefreshReq),
-                                                           ((object) instance).GetType());
+                                                           instance.GetType());
         int num = instance.callback;
         if (num != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static com.weldanix.corgi.protocol.CF_GuildGetTaskRefreshReq Read(
@@ -383,31 +383,31 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
             if (fieldNumber == 1) {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.CF_GuildGetTaskRefreshReq()),
+                       instance = new com.weldanix.corgi.protocol.CF_GuildGetTaskRefreshReq(),
                       source);
                 instance.callback = source.ReadInt32();
             } else {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.CF_GuildGetTaskRefreshReq()),
+                       instance = new com.weldanix.corgi.protocol.CF_GuildGetTaskRefreshReq(),
                       source);
-                source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                source.AppendExtensionData(instance);
             }
         }
 
         if (instance == null)
             ProtoBuf.ProtoReader.NoteObject(
-              (object) (instance = new com.weldanix.corgi.protocol.CF_GuildGetTaskRefreshReq()), source);
+               instance = new com.weldanix.corgi.protocol.CF_GuildGetTaskRefreshReq(), source);
         return instance;
     }
 
     private static void Write(
       com.weldanix.corgi.protocol.FC_GuildGetTaskRefreshRes instance,
       ProtoBuf.ProtoWriter dest) {
-        if (((object) instance).GetType() !=
+        if (instance.GetType() !=
             typeof(com.weldanix.corgi.protocol.FC_GuildGetTaskRefreshRes))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildGetTaskRefreshRes),
-                                                           ((object) instance).GetType());
+                                                           instance.GetType());
         int num = instance.callback;
         if (num != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -425,12 +425,12 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
         com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo = instance.guildMiniInfo;
         if (guildMiniInfo != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) guildMiniInfo, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(guildMiniInfo, dest);
             Write(guildMiniInfo, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -445,19 +445,19 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
             if (fieldNumber == 1) {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.FC_GuildGetTaskRefreshRes()),
+                       instance = new com.weldanix.corgi.protocol.FC_GuildGetTaskRefreshRes(),
                       source);
                 instance.callback = source.ReadInt32();
             } else if (fieldNumber == 2) {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.FC_GuildGetTaskRefreshRes()),
+                       instance = new com.weldanix.corgi.protocol.FC_GuildGetTaskRefreshRes(),
                       source);
                 instance.result = source.ReadInt32();
             } else if (fieldNumber == 3) {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.FC_GuildGetTaskRefreshRes()),
+                       instance = new com.weldanix.corgi.protocol.FC_GuildGetTaskRefreshRes(),
                       source);
                 // Same merge rule as costAndRewardAndSync: a repeated field 3 is read into the
                 // guildMiniInfo already on the instance.
@@ -472,9 +472,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
             } else {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.FC_GuildGetTaskRefreshRes()),
+                       instance = new com.weldanix.corgi.protocol.FC_GuildGetTaskRefreshRes(),
                       source);
-                source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                source.AppendExtensionData(instance);
             }
         }
 
@@ -482,7 +482,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
         // constructor leaves it.
         if (instance == null)
             ProtoBuf.ProtoReader.NoteObject(
-              (object) (instance = new com.weldanix.corgi.protocol.FC_GuildGetTaskRefreshRes()),
+               instance = new com.weldanix.corgi.protocol.FC_GuildGetTaskRefreshRes(),
               source);
         return instance;
     }
@@ -490,17 +490,17 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
     private static void Write(
       com.weldanix.corgi.protocol.CF_GuildQueryRoleCountReq instance,
       ProtoBuf.ProtoWriter dest) {
-        if (((object) instance).GetType() !=
+        if (instance.GetType() !=
             typeof(com.weldanix.corgi.protocol.CF_GuildQueryRoleCountReq))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_GuildQueryRoleCountReq),
-                                                           ((object) instance).GetType());
+                                                           instance.GetType());
         int num = instance.callback;
         if (num != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static com.weldanix.corgi.protocol.CF_GuildQueryRoleCountReq Read(
@@ -511,29 +511,29 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
             if (fieldNumber == 1) {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.CF_GuildQueryRoleCountReq()), source);
+                       instance = new com.weldanix.corgi.protocol.CF_GuildQueryRoleCountReq(), source);
                 instance.callback = source.ReadInt32();
             } else {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.CF_GuildQueryRoleCountReq()), source);
-                source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                       instance = new com.weldanix.corgi.protocol.CF_GuildQueryRoleCountReq(), source);
+                source.AppendExtensionData(instance);
             }
         }
 
         if (instance == null)
             ProtoBuf.ProtoReader.NoteObject(
-              (object) (instance = new com.weldanix.corgi.protocol.CF_GuildQueryRoleCountReq()), source);
+               instance = new com.weldanix.corgi.protocol.CF_GuildQueryRoleCountReq(), source);
         return instance;
     }
 
     private static void Write(
       com.weldanix.corgi.protocol.FC_GuildQueryRoleCountRes instance,
       ProtoBuf.ProtoWriter dest) {
-        if (((object) instance).GetType() !=
+        if (instance.GetType() !=
             typeof(com.weldanix.corgi.protocol.FC_GuildQueryRoleCountRes))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildQueryRoleCountRes),
-                                                           ((object) instance).GetType());
+                                                           instance.GetType());
         int num1 = instance.callback;
         if (num1 != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -566,7 +566,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
             }
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -581,17 +581,17 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
             if (fieldNumber == 1) {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.FC_GuildQueryRoleCountRes()), source);
+                       instance = new com.weldanix.corgi.protocol.FC_GuildQueryRoleCountRes(), source);
                 instance.callback = source.ReadInt32();
             } else if (fieldNumber == 2) {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.FC_GuildQueryRoleCountRes()), source);
+                       instance = new com.weldanix.corgi.protocol.FC_GuildQueryRoleCountRes(), source);
                 instance.result = source.ReadInt32();
             } else if (fieldNumber == 3) {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.FC_GuildQueryRoleCountRes()), source);
+                       instance = new com.weldanix.corgi.protocol.FC_GuildQueryRoleCountRes(), source);
                 List<int> roles = instance.roles;
                 if (roles == null)
                     roles = new List<int>();
@@ -616,7 +616,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
             } else if (fieldNumber == 4) {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.FC_GuildQueryRoleCountRes()), source);
+                       instance = new com.weldanix.corgi.protocol.FC_GuildQueryRoleCountRes(), source);
                 List<int> counts = instance.counts;
                 if (counts == null)
                     counts = new List<int>();
@@ -636,8 +636,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
             } else {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
-                      (object) (instance = new com.weldanix.corgi.protocol.FC_GuildQueryRoleCountRes()), source);
-                source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                       instance = new com.weldanix.corgi.protocol.FC_GuildQueryRoleCountRes(), source);
+                source.AppendExtensionData(instance);
             }
         }
 
@@ -645,7 +645,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
         // them.
         if (instance == null)
             ProtoBuf.ProtoReader.NoteObject(
-              (object) (instance = new com.weldanix.corgi.protocol.FC_GuildQueryRoleCountRes()), source);
+               instance = new com.weldanix.corgi.protocol.FC_GuildQueryRoleCountRes(), source);
         return instance;
     }
 }

@@ -12,7 +12,7 @@
             // Only the exact declared type is accepted. A subclass throws here because this writer
             // knows only the fields listed below, and it would drop any others without notice. A
             // null message fails even earlier, since GetType is called on it.
-            if ((object)((object)message).GetType() != typeof(com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes), ((object)message).GetType());
+            if ((object)message.GetType() != typeof(com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes), message.GetType());
             int callback = message.callback;
             // Zero is never written, so the receiver sees no field 1 and keeps whatever its
             // instance already holds. A deliberate 0 therefore cannot be told apart from an absent
@@ -114,7 +114,7 @@
                             // The instance is created lazily and passed to NoteObject before any
                             // field is assigned to it. This keeps the reader's record of created
                             // objects in step with the order in which the payload builds them.
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes created = new com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -125,7 +125,7 @@
                         }
                     case 1:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes created = new com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -138,7 +138,7 @@
                         }
                     case 2:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes created = new com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -150,7 +150,7 @@
                         }
                     case 3:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes created = new com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -168,7 +168,7 @@
                         }
                     case 4:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes created = new com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -180,7 +180,7 @@
                         }
                     case 5:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes created = new com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -192,7 +192,7 @@
                         }
                     case 6:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes created = new com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -204,7 +204,7 @@
                         }
                     case 7:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes created = new com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -234,7 +234,7 @@
                         }
                     case 8:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes created = new com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -246,7 +246,7 @@
                         }
                     case 9:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes created = new com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -258,7 +258,7 @@
                         }
                     case 10:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes created = new com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -272,7 +272,7 @@
             }
             // An empty payload, or one containing only an end marker, reaches here with message
             // still null. Creating the instance here means Read never returns null.
-            if ((object)message == null)
+            if (message == null)
             {
                 com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes created = new com.weldanix.corgi.protocol.GC_BreakthoughtAvatarRes();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -289,7 +289,7 @@
         {
             // Exact-type check, as for every message here; a subclass throws, and a null message
             // fails on GetType.
-            if ((object)((object)message).GetType() != typeof(com.weldanix.corgi.protocol.CG_AvatarChangeReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_AvatarChangeReq), ((object)message).GetType());
+            if ((object)message.GetType() != typeof(com.weldanix.corgi.protocol.CG_AvatarChangeReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_AvatarChangeReq), message.GetType());
             int callback = message.callback;
             if (callback != default(int))
             {
@@ -334,7 +334,7 @@
                 {
                     default:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.CG_AvatarChangeReq created = new com.weldanix.corgi.protocol.CG_AvatarChangeReq();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -347,7 +347,7 @@
                         }
                     case 1:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.CG_AvatarChangeReq created = new com.weldanix.corgi.protocol.CG_AvatarChangeReq();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -359,7 +359,7 @@
                         }
                     case 2:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.CG_AvatarChangeReq created = new com.weldanix.corgi.protocol.CG_AvatarChangeReq();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -371,7 +371,7 @@
                         }
                     case 3:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.CG_AvatarChangeReq created = new com.weldanix.corgi.protocol.CG_AvatarChangeReq();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -386,7 +386,7 @@
                         }
                     case 4:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.CG_AvatarChangeReq created = new com.weldanix.corgi.protocol.CG_AvatarChangeReq();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -401,7 +401,7 @@
                         }
                 }
             }
-            if ((object)message == null)
+            if (message == null)
             {
                 com.weldanix.corgi.protocol.CG_AvatarChangeReq created = new com.weldanix.corgi.protocol.CG_AvatarChangeReq();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -417,7 +417,7 @@
         /// </summary>
         private static void Write(com.weldanix.corgi.protocol.GC_AvatarChangeRes message, global::ProtoBuf.ProtoWriter writer)
         {
-            if ((object)((object)message).GetType() != typeof(com.weldanix.corgi.protocol.GC_AvatarChangeRes)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_AvatarChangeRes), ((object)message).GetType());
+            if ((object)message.GetType() != typeof(com.weldanix.corgi.protocol.GC_AvatarChangeRes)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_AvatarChangeRes), message.GetType());
             int callback = message.callback;
             if (callback != default(int))
             {
@@ -466,7 +466,7 @@
                 {
                     default:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.GC_AvatarChangeRes created = new com.weldanix.corgi.protocol.GC_AvatarChangeRes();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -477,7 +477,7 @@
                         }
                     case 1:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.GC_AvatarChangeRes created = new com.weldanix.corgi.protocol.GC_AvatarChangeRes();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -489,7 +489,7 @@
                         }
                     case 2:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.GC_AvatarChangeRes created = new com.weldanix.corgi.protocol.GC_AvatarChangeRes();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -501,7 +501,7 @@
                         }
                     case 3:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.GC_AvatarChangeRes created = new com.weldanix.corgi.protocol.GC_AvatarChangeRes();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -513,7 +513,7 @@
                         }
                     case 4:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.GC_AvatarChangeRes created = new com.weldanix.corgi.protocol.GC_AvatarChangeRes();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -528,7 +528,7 @@
                         }
                     case 5:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.GC_AvatarChangeRes created = new com.weldanix.corgi.protocol.GC_AvatarChangeRes();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -544,7 +544,7 @@
                 }
             }
             // As in every Read here, an empty payload still yields a non-null instance.
-            if ((object)message == null)
+            if (message == null)
             {
                 com.weldanix.corgi.protocol.GC_AvatarChangeRes created = new com.weldanix.corgi.protocol.GC_AvatarChangeRes();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -559,7 +559,7 @@
         /// </summary>
         private static void Write(com.weldanix.corgi.protocol.CG_AvatarChangeSkillAndEquipReq message, global::ProtoBuf.ProtoWriter writer)
         {
-            if ((object)((object)message).GetType() != typeof(com.weldanix.corgi.protocol.CG_AvatarChangeSkillAndEquipReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_AvatarChangeSkillAndEquipReq), ((object)message).GetType());
+            if ((object)message.GetType() != typeof(com.weldanix.corgi.protocol.CG_AvatarChangeSkillAndEquipReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_AvatarChangeSkillAndEquipReq), message.GetType());
             int callback = message.callback;
             if (callback != default(int))
             {
@@ -594,7 +594,7 @@
                 {
                     default:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.CG_AvatarChangeSkillAndEquipReq created = new com.weldanix.corgi.protocol.CG_AvatarChangeSkillAndEquipReq();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -605,7 +605,7 @@
                         }
                     case 1:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.CG_AvatarChangeSkillAndEquipReq created = new com.weldanix.corgi.protocol.CG_AvatarChangeSkillAndEquipReq();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -617,7 +617,7 @@
                         }
                     case 2:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.CG_AvatarChangeSkillAndEquipReq created = new com.weldanix.corgi.protocol.CG_AvatarChangeSkillAndEquipReq();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -632,7 +632,7 @@
                         }
                     case 3:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.CG_AvatarChangeSkillAndEquipReq created = new com.weldanix.corgi.protocol.CG_AvatarChangeSkillAndEquipReq();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -647,7 +647,7 @@
                         }
                 }
             }
-            if ((object)message == null)
+            if (message == null)
             {
                 com.weldanix.corgi.protocol.CG_AvatarChangeSkillAndEquipReq created = new com.weldanix.corgi.protocol.CG_AvatarChangeSkillAndEquipReq();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -662,7 +662,7 @@
         /// </summary>
         private static void Write(com.weldanix.corgi.protocol.GC_AvatarChangeSkillAndEquipRes message, global::ProtoBuf.ProtoWriter writer)
         {
-            if ((object)((object)message).GetType() != typeof(com.weldanix.corgi.protocol.GC_AvatarChangeSkillAndEquipRes)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_AvatarChangeSkillAndEquipRes), ((object)message).GetType());
+            if ((object)message.GetType() != typeof(com.weldanix.corgi.protocol.GC_AvatarChangeSkillAndEquipRes)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_AvatarChangeSkillAndEquipRes), message.GetType());
             int callback = message.callback;
             if (callback != default(int))
             {
@@ -704,7 +704,7 @@
                 {
                     default:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.GC_AvatarChangeSkillAndEquipRes created = new com.weldanix.corgi.protocol.GC_AvatarChangeSkillAndEquipRes();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -715,7 +715,7 @@
                         }
                     case 1:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.GC_AvatarChangeSkillAndEquipRes created = new com.weldanix.corgi.protocol.GC_AvatarChangeSkillAndEquipRes();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -727,7 +727,7 @@
                         }
                     case 2:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.GC_AvatarChangeSkillAndEquipRes created = new com.weldanix.corgi.protocol.GC_AvatarChangeSkillAndEquipRes();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -739,7 +739,7 @@
                         }
                     case 3:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.GC_AvatarChangeSkillAndEquipRes created = new com.weldanix.corgi.protocol.GC_AvatarChangeSkillAndEquipRes();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -754,7 +754,7 @@
                         }
                     case 4:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.GC_AvatarChangeSkillAndEquipRes created = new com.weldanix.corgi.protocol.GC_AvatarChangeSkillAndEquipRes();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -769,7 +769,7 @@
                         }
                 }
             }
-            if ((object)message == null)
+            if (message == null)
             {
                 com.weldanix.corgi.protocol.GC_AvatarChangeSkillAndEquipRes created = new com.weldanix.corgi.protocol.GC_AvatarChangeSkillAndEquipRes();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -784,7 +784,7 @@
         /// </summary>
         private static void Write(com.weldanix.corgi.protocol.CG_CheerAvatarChangeReq message, global::ProtoBuf.ProtoWriter writer)
         {
-            if ((object)((object)message).GetType() != typeof(com.weldanix.corgi.protocol.CG_CheerAvatarChangeReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_CheerAvatarChangeReq), ((object)message).GetType());
+            if ((object)message.GetType() != typeof(com.weldanix.corgi.protocol.CG_CheerAvatarChangeReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_CheerAvatarChangeReq), message.GetType());
             int callback = message.callback;
             if (callback != default(int))
             {
@@ -829,7 +829,7 @@
                 {
                     default:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.CG_CheerAvatarChangeReq created = new com.weldanix.corgi.protocol.CG_CheerAvatarChangeReq();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -840,7 +840,7 @@
                         }
                     case 1:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.CG_CheerAvatarChangeReq created = new com.weldanix.corgi.protocol.CG_CheerAvatarChangeReq();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -852,7 +852,7 @@
                         }
                     case 2:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.CG_CheerAvatarChangeReq created = new com.weldanix.corgi.protocol.CG_CheerAvatarChangeReq();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -864,7 +864,7 @@
                         }
                     case 3:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.CG_CheerAvatarChangeReq created = new com.weldanix.corgi.protocol.CG_CheerAvatarChangeReq();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -879,7 +879,7 @@
                         }
                     case 4:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 com.weldanix.corgi.protocol.CG_CheerAvatarChangeReq created = new com.weldanix.corgi.protocol.CG_CheerAvatarChangeReq();
                                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -895,7 +895,7 @@
                 }
             }
             // Always returns a non-null instance, even when the payload holds no fields.
-            if ((object)message == null)
+            if (message == null)
             {
                 com.weldanix.corgi.protocol.CG_CheerAvatarChangeReq created = new com.weldanix.corgi.protocol.CG_CheerAvatarChangeReq();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);

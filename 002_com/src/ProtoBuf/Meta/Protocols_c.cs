@@ -42,13 +42,13 @@ using ProtoBuf.Meta;
 					case 1: {
 						 // The instance is created only when the first field arrives and is
 						 // registered with the reader before its fields are filled.
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_QueryStatisticRewardReq(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_QueryStatisticRewardReq(), source);
 						global::System.Int32 xVal = source.ReadInt32();
 						obj.callback = xVal;
 						continue;
 					}
 					case 2: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_QueryStatisticRewardReq(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_QueryStatisticRewardReq(), source);
 						global::System.Int32 yVal = source.ReadInt32();
 						obj.type = yVal;
 						continue;
@@ -56,14 +56,14 @@ using ProtoBuf.Meta;
 					// Field numbers this type does not know go into extension data, so a later
 					// Write sends them on unchanged.
 					default: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_QueryStatisticRewardReq(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_QueryStatisticRewardReq(), source);
 						source.AppendExtensionData(obj);
 						continue;
 					}
 				}
 			}
 			// An empty message still yields a new instance, so this method never returns null.
-			if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_QueryStatisticRewardReq(), source);
+			if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_QueryStatisticRewardReq(), source);
 			return obj;
 		}
 		/// <summary>
@@ -116,41 +116,41 @@ using ProtoBuf.Meta;
 			while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 				switch (fieldNumber) {
 					case 1: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_QueryStatisticRewardRes(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_QueryStatisticRewardRes(), source);
 						global::System.Int32 callback = source.ReadInt32();
 						obj.callback = callback;
 						continue;
 					}
 					case 2: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_QueryStatisticRewardRes(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_QueryStatisticRewardRes(), source);
 						global::System.Int32 result = source.ReadInt32();
 						obj.result = result;
 						continue;
 					}
 					case 3: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_QueryStatisticRewardRes(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_QueryStatisticRewardRes(), source);
 						global::System.Int32 type = source.ReadInt32();
 						obj.type = type;
 						continue;
 					}
 					case 4: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_QueryStatisticRewardRes(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_QueryStatisticRewardRes(), source);
 						global::System.Int64 endTime = source.ReadInt64();
 						obj.endTime = endTime;
 						continue;
 					}
 					case 5: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_QueryStatisticRewardRes(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_QueryStatisticRewardRes(), source);
 						global::System.Int32 money = source.ReadInt32();
 						obj.money = money;
 						continue;
 					}
 					case 6: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_QueryStatisticRewardRes(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_QueryStatisticRewardRes(), source);
 						// When obj already holds a list, new elements are added to that list and
 						// do not replace it.
 						global::System.Collections.Generic.List<global::com.weldanix.corgi.protocol.Accumulate> val = obj.accumulates;
-						if ((((object)(val)) == null)) val = new global::System.Collections.Generic.List<global::com.weldanix.corgi.protocol.Accumulate>();
+						if ((val == null)) val = new global::System.Collections.Generic.List<global::com.weldanix.corgi.protocol.Accumulate>();
 						global::com.weldanix.corgi.protocol.Accumulate newItem;
 						// The loop takes all consecutive field 6 entries in one pass. A field 6
 						// that shows up again after a different field re-enters this case.
@@ -167,13 +167,13 @@ using ProtoBuf.Meta;
 						continue;
 					}
 					default: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_QueryStatisticRewardRes(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_QueryStatisticRewardRes(), source);
 						source.AppendExtensionData(obj);
 						continue;
 					}
 				}
 			}
-			if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_QueryStatisticRewardRes(), source);
+			if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_QueryStatisticRewardRes(), source);
 			return obj;
 		}
 		/// <summary>
@@ -201,31 +201,31 @@ using ProtoBuf.Meta;
 			while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 				switch (fieldNumber) {
 					case 1: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_GetStatisticRewardReq(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_GetStatisticRewardReq(), source);
 						global::System.Int32 xVal = source.ReadInt32();
 						obj.callback = xVal;
 						continue;
 					}
 					case 2: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_GetStatisticRewardReq(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_GetStatisticRewardReq(), source);
 						global::System.Int32 yVal = source.ReadInt32();
 						obj.type = yVal;
 						continue;
 					}
 					case 3: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_GetStatisticRewardReq(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_GetStatisticRewardReq(), source);
 						global::System.Int32 zVal = source.ReadInt32();
 						obj.id = zVal;
 						continue;
 					}
 					default: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_GetStatisticRewardReq(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_GetStatisticRewardReq(), source);
 						source.AppendExtensionData(obj);
 						continue;
 					}
 				}
 			}
-			if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_GetStatisticRewardReq(), source);
+			if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_GetStatisticRewardReq(), source);
 			return obj;
 		}
 		private static void Write(global::com.weldanix.corgi.protocol.FC_GetStatisticRewardRes obj, ProtoWriter dest) {
@@ -262,50 +262,50 @@ using ProtoBuf.Meta;
 			while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 				switch (fieldNumber) {
 					case 1: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_GetStatisticRewardRes(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_GetStatisticRewardRes(), source);
 						global::System.Int32 callback = source.ReadInt32();
 						obj.callback = callback;
 						continue;
 					}
 					case 2: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_GetStatisticRewardRes(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_GetStatisticRewardRes(), source);
 						global::System.Int32 result = source.ReadInt32();
 						obj.result = result;
 						continue;
 					}
 					case 3: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_GetStatisticRewardRes(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_GetStatisticRewardRes(), source);
 						global::System.Int32 type = source.ReadInt32();
 						obj.type = type;
 						continue;
 					}
 					case 4: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_GetStatisticRewardRes(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_GetStatisticRewardRes(), source);
 						global::System.Int32 id = source.ReadInt32();
 						obj.id = id;
 						continue;
 					}
 					case 5: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_GetStatisticRewardRes(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_GetStatisticRewardRes(), source);
 						// The existing nested object is passed in, so a repeated field 5 merges
 						// into it and does not replace it.
 						global::com.weldanix.corgi.protocol.CostAndRewardAndSync tmp = obj.costAndRewardAndSync;
 						SubItemToken token = ProtoReader.StartSubItem(source);
-						global::com.weldanix.corgi.protocol.CostAndRewardAndSync readValue = Read(((global::com.weldanix.corgi.protocol.CostAndRewardAndSync)(tmp)), source);
+						global::com.weldanix.corgi.protocol.CostAndRewardAndSync readValue = Read(tmp, source);
 						ProtoReader.EndSubItem(token, source);
 						global::com.weldanix.corgi.protocol.CostAndRewardAndSync xVal = readValue;
 						// A null read result leaves the previous value in place.
-						if ((((object)(xVal)) != null)) obj.costAndRewardAndSync = xVal;
+						if ((xVal != null)) obj.costAndRewardAndSync = xVal;
 						continue;
 					}
 					default: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_GetStatisticRewardRes(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_GetStatisticRewardRes(), source);
 						source.AppendExtensionData(obj);
 						continue;
 					}
 				}
 			}
-			if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_GetStatisticRewardRes(), source);
+			if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_GetStatisticRewardRes(), source);
 			return obj;
 		}
 		/// <summary>
@@ -334,25 +334,25 @@ using ProtoBuf.Meta;
 			while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 				switch (fieldNumber) {
 					case 1: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_CombatTestReq(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_CombatTestReq(), source);
 						global::System.Int32 xVal = source.ReadInt32();
 						obj.callback = xVal;
 						continue;
 					}
 					case 2: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_CombatTestReq(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_CombatTestReq(), source);
 						global::System.Int32 yVal = source.ReadInt32();
 						obj.fightPlayerId = yVal;
 						continue;
 					}
 					default: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_CombatTestReq(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_CombatTestReq(), source);
 						source.AppendExtensionData(obj);
 						continue;
 					}
 				}
 			}
-			if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_CombatTestReq(), source);
+			if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_CombatTestReq(), source);
 			return obj;
 		}
 		/// <summary>
@@ -378,25 +378,25 @@ using ProtoBuf.Meta;
 			while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 				switch (fieldNumber) {
 					case 1: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_CombatTestRes(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_CombatTestRes(), source);
 						global::System.Int32 xVal = source.ReadInt32();
 						obj.callback = xVal;
 						continue;
 					}
 					case 2: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_CombatTestRes(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_CombatTestRes(), source);
 						global::System.Int32 yVal = source.ReadInt32();
 						obj.result = yVal;
 						continue;
 					}
 					default: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_CombatTestRes(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_CombatTestRes(), source);
 						source.AppendExtensionData(obj);
 						continue;
 					}
 				}
 			}
-			if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_CombatTestRes(), source);
+			if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_CombatTestRes(), source);
 			return obj;
 		}
 		/// <summary>
@@ -421,25 +421,25 @@ using ProtoBuf.Meta;
 			while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 				switch (fieldNumber) {
 					case 1: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_MineQueryReq(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_MineQueryReq(), source);
 						global::System.Int32 xVal = source.ReadInt32();
 						obj.callback = xVal;
 						continue;
 					}
 					case 2: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_MineQueryReq(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_MineQueryReq(), source);
 						global::System.Int32 yVal = source.ReadInt32();
 						obj.level = yVal;
 						continue;
 					}
 					default: {
-						 if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_MineQueryReq(), source);
+						 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_MineQueryReq(), source);
 						source.AppendExtensionData(obj);
 						continue;
 					}
 				}
 			}
-			if (((object)(obj)) == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_MineQueryReq(), source);
+			if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CF_MineQueryReq(), source);
 			return obj;
 		}
 		/// <summary>

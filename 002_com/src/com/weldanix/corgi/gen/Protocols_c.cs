@@ -28,7 +28,7 @@ using ProtoBuf.Meta;
                             // assigned.
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.CG_EquipOffReq __newObj = new global::com.weldanix.corgi.protocol.CG_EquipOffReq();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             int __value1111 = reader.ReadInt32();
@@ -38,7 +38,7 @@ using ProtoBuf.Meta;
                     case 2: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.CG_EquipOffReq __newObj = new global::com.weldanix.corgi.protocol.CG_EquipOffReq();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             string __value1112 = reader.ReadString();
@@ -49,7 +49,7 @@ using ProtoBuf.Meta;
                     case 3: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.CG_EquipOffReq __newObj = new global::com.weldanix.corgi.protocol.CG_EquipOffReq();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             string __value1113 = reader.ReadString();
@@ -59,14 +59,14 @@ using ProtoBuf.Meta;
                     default: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.CG_EquipOffReq __newObj = new global::com.weldanix.corgi.protocol.CG_EquipOffReq();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             // Field numbers with no case here are stored as extension data on the
                             // object. That requires the message type to implement IExtensible, and
                             // the cast throws if it does not. The Write methods append these bytes
                             // again, so unknown fields survive a read followed by a write.
-                            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                            reader.AppendExtensionData(obj);
                             break;
                         }
                 }
@@ -75,7 +75,7 @@ using ProtoBuf.Meta;
             // never returns null, even for zero bytes of input.
             if (obj == null) {
                 global::com.weldanix.corgi.protocol.CG_EquipOffReq __newObj = new global::com.weldanix.corgi.protocol.CG_EquipOffReq();
-                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                 obj = __newObj;
             }
             return obj;
@@ -83,8 +83,8 @@ using ProtoBuf.Meta;
         private static void Write(global::com.weldanix.corgi.protocol.GC_EquipOffRes obj, ProtoBuf.ProtoWriter writer) {
             // Only this exact type's fields are written. A derived instance is rejected here
             // rather than having its extra members dropped without notice.
-            if (((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_EquipOffRes)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_EquipOffRes), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_EquipOffRes)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_EquipOffRes), obj.GetType());
             }
             int __callback1115 = obj.callback;
             // A zero callback is omitted here. The reader then keeps whatever the target already
@@ -120,7 +120,7 @@ using ProtoBuf.Meta;
             }
             // Extension data goes last, after every known field. Unknown field numbers captured by
             // an earlier Read are written back byte for byte.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Reads GC_EquipOffRes with 1 callback, 2 result, 3 avatarOffGUID and 4 equipOffGUID. A
@@ -133,7 +133,7 @@ using ProtoBuf.Meta;
                     case 1: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.GC_EquipOffRes __newObj = new global::com.weldanix.corgi.protocol.GC_EquipOffRes();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             int __value1117 = reader.ReadInt32();
@@ -143,7 +143,7 @@ using ProtoBuf.Meta;
                     case 2: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.GC_EquipOffRes __newObj = new global::com.weldanix.corgi.protocol.GC_EquipOffRes();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             int __value1118 = reader.ReadInt32();
@@ -153,7 +153,7 @@ using ProtoBuf.Meta;
                     case 3: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.GC_EquipOffRes __newObj = new global::com.weldanix.corgi.protocol.GC_EquipOffRes();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             string __value1119 = reader.ReadString();
@@ -163,7 +163,7 @@ using ProtoBuf.Meta;
                     case 4: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.GC_EquipOffRes __newObj = new global::com.weldanix.corgi.protocol.GC_EquipOffRes();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             string __value11110 = reader.ReadString();
@@ -173,17 +173,17 @@ using ProtoBuf.Meta;
                     default: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.GC_EquipOffRes __newObj = new global::com.weldanix.corgi.protocol.GC_EquipOffRes();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
-                            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                            reader.AppendExtensionData(obj);
                             break;
                         }
                 }
             }
             if (obj == null) {
                 global::com.weldanix.corgi.protocol.GC_EquipOffRes __newObj = new global::com.weldanix.corgi.protocol.GC_EquipOffRes();
-                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                 obj = __newObj;
             }
             return obj;
@@ -193,8 +193,8 @@ using ProtoBuf.Meta;
         /// then one field-3 entry per destroyskillGUIDs element, then extension data.
         /// </summary>
         private static void Write(global::com.weldanix.corgi.protocol.CG_SkillEatReq obj, ProtoBuf.ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_SkillEatReq)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_SkillEatReq), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_SkillEatReq)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_SkillEatReq), obj.GetType());
             }
             int __callback1121 = obj.callback;
             // callback is always written, including 0. Example: callback 7 encodes as 0x08 0x07,
@@ -223,7 +223,7 @@ using ProtoBuf.Meta;
                     }
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Reads CG_SkillEatReq. destroyskillGUIDs entries may arrive in several runs of field 3,
@@ -236,7 +236,7 @@ using ProtoBuf.Meta;
                     case 1: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.CG_SkillEatReq __newObj = new global::com.weldanix.corgi.protocol.CG_SkillEatReq();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             int __value1123 = reader.ReadInt32();
@@ -246,7 +246,7 @@ using ProtoBuf.Meta;
                     case 2: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.CG_SkillEatReq __newObj = new global::com.weldanix.corgi.protocol.CG_SkillEatReq();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             string __value1124 = reader.ReadString();
@@ -256,7 +256,7 @@ using ProtoBuf.Meta;
                     case 3: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.CG_SkillEatReq __newObj = new global::com.weldanix.corgi.protocol.CG_SkillEatReq();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             List<string> __destroyskillGUIDs1124 = obj.destroyskillGUIDs;
@@ -273,17 +273,17 @@ using ProtoBuf.Meta;
                     default: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.CG_SkillEatReq __newObj = new global::com.weldanix.corgi.protocol.CG_SkillEatReq();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
-                            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                            reader.AppendExtensionData(obj);
                             break;
                         }
                 }
             }
             if (obj == null) {
                 global::com.weldanix.corgi.protocol.CG_SkillEatReq __newObj = new global::com.weldanix.corgi.protocol.CG_SkillEatReq();
-                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                 obj = __newObj;
             }
             return obj;
@@ -293,8 +293,8 @@ using ProtoBuf.Meta;
         /// destroySkillGUIDs entry as field 4, and levelAttrib as a nested message in field 5.
         /// </summary>
         private static void Write(global::com.weldanix.corgi.protocol.GC_SkillEatRes obj, ProtoBuf.ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_SkillEatRes)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_SkillEatRes), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_SkillEatRes)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_SkillEatRes), obj.GetType());
             }
             int __callback1127 = obj.callback;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -336,7 +336,7 @@ using ProtoBuf.Meta;
                 Write(__levelAttrib1127, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(__token_levelAttrib1127, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Reads GC_SkillEatRes. Field 5 is parsed as a nested message merged into the existing
@@ -349,7 +349,7 @@ using ProtoBuf.Meta;
                     case 1: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.GC_SkillEatRes __newObj = new global::com.weldanix.corgi.protocol.GC_SkillEatRes();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             int __value1129 = reader.ReadInt32();
@@ -359,7 +359,7 @@ using ProtoBuf.Meta;
                     case 2: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.GC_SkillEatRes __newObj = new global::com.weldanix.corgi.protocol.GC_SkillEatRes();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             int __value1130 = reader.ReadInt32();
@@ -369,7 +369,7 @@ using ProtoBuf.Meta;
                     case 3: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.GC_SkillEatRes __newObj = new global::com.weldanix.corgi.protocol.GC_SkillEatRes();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             string __value1131 = reader.ReadString();
@@ -379,7 +379,7 @@ using ProtoBuf.Meta;
                     case 4: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.GC_SkillEatRes __newObj = new global::com.weldanix.corgi.protocol.GC_SkillEatRes();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             List<string> __destroySkillGUIDs1131 = obj.destroySkillGUIDs;
@@ -394,7 +394,7 @@ using ProtoBuf.Meta;
                     case 5: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.GC_SkillEatRes __newObj = new global::com.weldanix.corgi.protocol.GC_SkillEatRes();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             global::com.weldanix.corgi.protocol.LevelAttrib __field1131 = obj.levelAttrib;
@@ -410,23 +410,23 @@ using ProtoBuf.Meta;
                             global::com.weldanix.corgi.protocol.LevelAttrib __value1131 = __newItem;
                             // Only a non-null result replaces the field, so this case never clears
                             // an existing levelAttrib.
-                            if (!object.ReferenceEquals((object)__value1131, (object)null)) obj.levelAttrib = __value1131;
+                            if (!object.ReferenceEquals(__value1131, null)) obj.levelAttrib = __value1131;
                             break;
                         }
                     default: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.GC_SkillEatRes __newObj = new global::com.weldanix.corgi.protocol.GC_SkillEatRes();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
-                            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                            reader.AppendExtensionData(obj);
                             break;
                         }
                 }
             }
             if (obj == null) {
                 global::com.weldanix.corgi.protocol.GC_SkillEatRes __newObj = new global::com.weldanix.corgi.protocol.GC_SkillEatRes();
-                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                 obj = __newObj;
             }
             return obj;
@@ -436,8 +436,8 @@ using ProtoBuf.Meta;
         /// when non-empty, and skillType at field 5 only when non-zero.
         /// </summary>
         private static void Write(global::com.weldanix.corgi.protocol.CG_SkillChangeReq obj, ProtoBuf.ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_SkillChangeReq)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_SkillChangeReq), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_SkillChangeReq)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_SkillChangeReq), obj.GetType());
             }
             int __callback1134 = obj.callback;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -469,7 +469,7 @@ using ProtoBuf.Meta;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(__skillType1134, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Reads CG_SkillChangeReq with the same field numbers the Write above uses. Fields absent
@@ -482,7 +482,7 @@ using ProtoBuf.Meta;
                     case 1: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.CG_SkillChangeReq __newObj = new global::com.weldanix.corgi.protocol.CG_SkillChangeReq();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             int __value1136 = reader.ReadInt32();
@@ -492,7 +492,7 @@ using ProtoBuf.Meta;
                     case 2: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.CG_SkillChangeReq __newObj = new global::com.weldanix.corgi.protocol.CG_SkillChangeReq();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             string __value1137 = reader.ReadString();
@@ -502,7 +502,7 @@ using ProtoBuf.Meta;
                     case 3: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.CG_SkillChangeReq __newObj = new global::com.weldanix.corgi.protocol.CG_SkillChangeReq();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             string __value1138 = reader.ReadString();
@@ -512,7 +512,7 @@ using ProtoBuf.Meta;
                     case 4: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.CG_SkillChangeReq __newObj = new global::com.weldanix.corgi.protocol.CG_SkillChangeReq();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             string __value1139 = reader.ReadString();
@@ -522,7 +522,7 @@ using ProtoBuf.Meta;
                     case 5: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.CG_SkillChangeReq __newObj = new global::com.weldanix.corgi.protocol.CG_SkillChangeReq();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             int __value11310 = reader.ReadInt32();
@@ -532,17 +532,17 @@ using ProtoBuf.Meta;
                     default: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.CG_SkillChangeReq __newObj = new global::com.weldanix.corgi.protocol.CG_SkillChangeReq();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
-                            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                            reader.AppendExtensionData(obj);
                             break;
                         }
                 }
             }
             if (obj == null) {
                 global::com.weldanix.corgi.protocol.CG_SkillChangeReq __newObj = new global::com.weldanix.corgi.protocol.CG_SkillChangeReq();
-                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                 obj = __newObj;
             }
             return obj;
@@ -552,8 +552,8 @@ using ProtoBuf.Meta;
         /// strings.
         /// </summary>
         private static void Write(global::com.weldanix.corgi.protocol.GC_SkillChangeRes obj, ProtoBuf.ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_SkillChangeRes)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_SkillChangeRes), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_SkillChangeRes)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_SkillChangeRes), obj.GetType());
             }
             int __callback1140 = obj.callback;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -606,7 +606,7 @@ using ProtoBuf.Meta;
                     ProtoBuf.ProtoWriter.WriteString(__skillOnGUID31140, writer);
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Reads GC_SkillChangeRes. Cases 3 to 8 map to the same members as the field map in the
@@ -619,7 +619,7 @@ using ProtoBuf.Meta;
                     case 1: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.GC_SkillChangeRes __newObj = new global::com.weldanix.corgi.protocol.GC_SkillChangeRes();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             int __value1142 = reader.ReadInt32();
@@ -629,7 +629,7 @@ using ProtoBuf.Meta;
                     case 2: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.GC_SkillChangeRes __newObj = new global::com.weldanix.corgi.protocol.GC_SkillChangeRes();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             int __value1143 = reader.ReadInt32();
@@ -639,7 +639,7 @@ using ProtoBuf.Meta;
                     case 3: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.GC_SkillChangeRes __newObj = new global::com.weldanix.corgi.protocol.GC_SkillChangeRes();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             string __value1144 = reader.ReadString();
@@ -649,7 +649,7 @@ using ProtoBuf.Meta;
                     case 4: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.GC_SkillChangeRes __newObj = new global::com.weldanix.corgi.protocol.GC_SkillChangeRes();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             string __value1145 = reader.ReadString();
@@ -659,7 +659,7 @@ using ProtoBuf.Meta;
                     case 5: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.GC_SkillChangeRes __newObj = new global::com.weldanix.corgi.protocol.GC_SkillChangeRes();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             string __value1146 = reader.ReadString();
@@ -669,7 +669,7 @@ using ProtoBuf.Meta;
                     case 6: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.GC_SkillChangeRes __newObj = new global::com.weldanix.corgi.protocol.GC_SkillChangeRes();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             string __value1147 = reader.ReadString();
@@ -679,7 +679,7 @@ using ProtoBuf.Meta;
                     case 7: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.GC_SkillChangeRes __newObj = new global::com.weldanix.corgi.protocol.GC_SkillChangeRes();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             string __value1148 = reader.ReadString();
@@ -689,7 +689,7 @@ using ProtoBuf.Meta;
                     case 8: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.GC_SkillChangeRes __newObj = new global::com.weldanix.corgi.protocol.GC_SkillChangeRes();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             string __value1149 = reader.ReadString();
@@ -699,17 +699,17 @@ using ProtoBuf.Meta;
                     default: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.GC_SkillChangeRes __newObj = new global::com.weldanix.corgi.protocol.GC_SkillChangeRes();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
-                            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                            reader.AppendExtensionData(obj);
                             break;
                         }
                 }
             }
             if (obj == null) {
                 global::com.weldanix.corgi.protocol.GC_SkillChangeRes __newObj = new global::com.weldanix.corgi.protocol.GC_SkillChangeRes();
-                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                 obj = __newObj;
             }
             return obj;
@@ -718,15 +718,15 @@ using ProtoBuf.Meta;
         /// Writes CG_QueryGoodsListReq, which carries only callback and extension data.
         /// </summary>
         private static void Write(global::com.weldanix.corgi.protocol.CG_QueryGoodsListReq obj, ProtoBuf.ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_QueryGoodsListReq)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_QueryGoodsListReq), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_QueryGoodsListReq)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_QueryGoodsListReq), obj.GetType());
             }
             // callback is the only known field and is always sent. A query with callback 0 is
             // therefore the two bytes 0x08 0x00, plus any extension data.
             int __callback1150 = obj.callback;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(__callback1150, writer);
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Reads CG_QueryGoodsListReq. Any field other than 1 is kept as extension data.
@@ -738,7 +738,7 @@ using ProtoBuf.Meta;
                     case 1: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.CG_QueryGoodsListReq __newObj = new global::com.weldanix.corgi.protocol.CG_QueryGoodsListReq();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
                             int __value1152 = reader.ReadInt32();
@@ -748,17 +748,17 @@ using ProtoBuf.Meta;
                     default: {
                             if (obj == null) {
                                 global::com.weldanix.corgi.protocol.CG_QueryGoodsListReq __newObj = new global::com.weldanix.corgi.protocol.CG_QueryGoodsListReq();
-                                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                                 obj = __newObj;
                             }
-                            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                            reader.AppendExtensionData(obj);
                             break;
                         }
                 }
             }
             if (obj == null) {
                 global::com.weldanix.corgi.protocol.CG_QueryGoodsListReq __newObj = new global::com.weldanix.corgi.protocol.CG_QueryGoodsListReq();
-                if (!object.ReferenceEquals((object)__newObj, (object)null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                if (!object.ReferenceEquals(__newObj, null)) ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
                 obj = __newObj;
             }
             return obj;
@@ -768,8 +768,8 @@ using ProtoBuf.Meta;
         /// the two refresh times when non-zero.
         /// </summary>
         private static void Write(global::com.weldanix.corgi.protocol.GC_QueryGoodsListRes obj, ProtoBuf.ProtoWriter writer) {
-            if (((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_QueryGoodsListRes)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_QueryGoodsListRes), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_QueryGoodsListRes)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_QueryGoodsListRes), obj.GetType());
             }
             int __callback1154 = obj.callback;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -810,6 +810,6 @@ using ProtoBuf.Meta;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(__countNextRefreshTime1154, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }

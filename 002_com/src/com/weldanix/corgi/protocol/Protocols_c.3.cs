@@ -6,7 +6,7 @@ using System;
     private static void Write(global::com.weldanix.corgi.protocol.CG_LevelRewardGetRewardReq obj, ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted. A subclass would lose any extra members, since this
         // layout knows only fields 1 and 2, so it throws instead.
-        if (((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_LevelRewardGetRewardReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_LevelRewardGetRewardReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_LevelRewardGetRewardReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_LevelRewardGetRewardReq), obj.GetType());
 
         {
             int tmp = obj.callback;
@@ -74,7 +74,7 @@ using System;
     /// Fields 1 and 2 are omitted when 0. The nested field 3 is omitted when null.
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.GC_LevelRewardGetRewardRes obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_LevelRewardGetRewardRes)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_LevelRewardGetRewardRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_LevelRewardGetRewardRes)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_LevelRewardGetRewardRes), obj.GetType());
 
         {
             int tmp = obj.callback;
@@ -158,7 +158,7 @@ using System;
     /// body is valid and reads back as all zeros.
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.CG_BuyAndUseReq obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_BuyAndUseReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_BuyAndUseReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_BuyAndUseReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_BuyAndUseReq), obj.GetType());
 
         {
             int tmp = obj.callback;
@@ -227,7 +227,7 @@ using System;
         return obj;
     }
     private static void Write(global::com.weldanix.corgi.protocol.GC_BuyAndUseRes obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_BuyAndUseRes)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_BuyAndUseRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_BuyAndUseRes)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_BuyAndUseRes), obj.GetType());
 
         {
             // Unlike the other messages here, callback and result are written even when 0, so this
@@ -327,7 +327,7 @@ using System;
     /// field-number order, not grouped by type.
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.CG_GetTutorialAvatarAndSetPlayerNameReq obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_GetTutorialAvatarAndSetPlayerNameReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_GetTutorialAvatarAndSetPlayerNameReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_GetTutorialAvatarAndSetPlayerNameReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_GetTutorialAvatarAndSetPlayerNameReq), obj.GetType());
 
         {
             int tmp = obj.callback;
@@ -424,7 +424,7 @@ using System;
         return obj;
     }
     private static void Write(global::com.weldanix.corgi.protocol.GC_GetTutorialAvatarAndSetPlayerNameRes obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_GetTutorialAvatarAndSetPlayerNameRes)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_GetTutorialAvatarAndSetPlayerNameRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_GetTutorialAvatarAndSetPlayerNameRes)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_GetTutorialAvatarAndSetPlayerNameRes), obj.GetType());
 
         {
             int tmp = obj.callback;
@@ -492,7 +492,7 @@ using System;
     /// empty body reads back as both 0.
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.CG_CompleteTutorialReq obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_CompleteTutorialReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_CompleteTutorialReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_CompleteTutorialReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_CompleteTutorialReq), obj.GetType());
 
         {
             int tmp = obj.callback;
@@ -539,7 +539,7 @@ using System;
     /// GC_BuyAndUseRes.
     /// </summary>
     private static void Write(global::com.weldanix.corgi.protocol.GC_CompleteTutorialRes obj, ProtoBuf.ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_CompleteTutorialRes)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_CompleteTutorialRes), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_CompleteTutorialRes)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_CompleteTutorialRes), obj.GetType());
 
         {
             int tmp = obj.callback;

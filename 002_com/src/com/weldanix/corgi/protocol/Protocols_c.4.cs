@@ -79,8 +79,8 @@ using com.weldanix.corgi.protocol;
     
     private static void Write(global::com.weldanix.corgi.protocol.CG_UcVipPickRewardReq obj, global::ProtoBuf.ProtoWriter dest)
     {
-      if(((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_UcVipPickRewardReq))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_UcVipPickRewardReq), ((object)obj).GetType());
+      if(obj.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_UcVipPickRewardReq))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_UcVipPickRewardReq), obj.GetType());
       {
         int value = obj.callback;
         if(value != 0)
@@ -148,8 +148,8 @@ using com.weldanix.corgi.protocol;
     
     private static void Write(global::com.weldanix.corgi.protocol.GC_UcVipPickRewardRes obj, global::ProtoBuf.ProtoWriter dest)
     {
-      if(((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_UcVipPickRewardRes))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_UcVipPickRewardRes), ((object)obj).GetType());
+      if(obj.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_UcVipPickRewardRes))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_UcVipPickRewardRes), obj.GetType());
       {
         int value = obj.callback;
         if(value != 0)
@@ -263,8 +263,8 @@ using com.weldanix.corgi.protocol;
     
     private static void Write(global::com.weldanix.corgi.protocol.CG_MultiCombatBattleReq obj, global::ProtoBuf.ProtoWriter dest)
     {
-      if(((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_MultiCombatBattleReq))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_MultiCombatBattleReq), ((object)obj).GetType());
+      if(obj.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_MultiCombatBattleReq))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_MultiCombatBattleReq), obj.GetType());
       {
         int value = obj.callback;
         if(value != 0)
@@ -372,8 +372,8 @@ using com.weldanix.corgi.protocol;
     
     private static void Write(global::com.weldanix.corgi.protocol.GC_MultiCombatBattleRes obj, global::ProtoBuf.ProtoWriter dest)
     {
-      if(((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_MultiCombatBattleRes))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_MultiCombatBattleRes), ((object)obj).GetType());
+      if(obj.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_MultiCombatBattleRes))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_MultiCombatBattleRes), obj.GetType());
       {
         int value = obj.callback;
         if(value != 0)
@@ -507,8 +507,8 @@ using com.weldanix.corgi.protocol;
     
     private static void Write(global::com.weldanix.corgi.protocol.CG_SpiritChangeReq obj, global::ProtoBuf.ProtoWriter dest)
     {
-      if(((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.CG_SpiritChangeReq))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_SpiritChangeReq), ((object)obj).GetType());
+      if(obj.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_SpiritChangeReq))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_SpiritChangeReq), obj.GetType());
       {
         int value = obj.callback;
         if(value != 0)
@@ -651,8 +651,8 @@ using com.weldanix.corgi.protocol;
     
     private static void Write(global::com.weldanix.corgi.protocol.GC_SpiritChangeRes obj, global::ProtoBuf.ProtoWriter dest)
     {
-      if(((object)obj).GetType() != typeof(global::com.weldanix.corgi.protocol.GC_SpiritChangeRes))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_SpiritChangeRes), ((object)obj).GetType());
+      if(obj.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_SpiritChangeRes))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_SpiritChangeRes), obj.GetType());
       {
         int value = obj.callback;
         if(value != 0)
