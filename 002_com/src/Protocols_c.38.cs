@@ -71,26 +71,26 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         // default, so a reader cannot tell zero from absent for those.
         int num = obj.callback;
         // Wire type 0 is varint. The header byte for field 1 is (1 << 3) | 0 = 0x08.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, 0, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         int num0 = obj.resourceVersion;
         // resourceVersion, version and channelID are not written when 0, so a receiver cannot tell
         // 0 from a missing value.
         if (num0 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, 0, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num0, writer);
         }
         int num1 = obj.version;
         if (num1 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, 0, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
         }
         int num2 = obj.channelID;
         if (num2 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, 0, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         }
         com.weldanix.corgi.protocol.DeviceInfo devinfo = obj.deviceInfo;
@@ -103,7 +103,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             // Field 5 is length-delimited (wire type 2), so its header byte is (5 << 3) | 2 =
             // 0x2A. The nested message's length is settled when EndSubItem closes the token from
             // StartSubItem, and the two calls must pair.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoWriter.StartSubItem(devinfo, writer);
             Write(devinfo, writer);
             ProtoBuf.ProtoWriter.EndSubItem(subtoken, writer);
@@ -211,17 +211,17 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.AC_QueryManifestRes), obj.GetType());
         }
         int num = obj.callback;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, 0, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         int num0 = obj.result;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, 0, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num0, writer);
         // WriteInt32 encodes a varint after the header. For example, appVersion 300 becomes the
         // two bytes 0xAC 0x02.
         int num1 = obj.appVersion;
         if (num1 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, 0, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
         }
         // null and "" are treated alike. Neither is written, so the reader sees both as an absent
@@ -232,7 +232,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         }
         else if (!(str == ""))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(str, writer);
         }
         string str0 = obj.appUpdateDesc;
@@ -241,7 +241,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         }
         else if (!(str0 == ""))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(str0, writer);
         }
         string str1 = obj.baseResourceUpdateURL;
@@ -250,7 +250,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         }
         else if (!(str1 == ""))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(str1, writer);
         }
         string str2 = obj.gameConfigName;
@@ -259,13 +259,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         }
         else if (!(str2 == ""))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(str2, writer);
         }
         int num2 = obj.gameConfigSize;
         if (num2 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, 0, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         }
         // A negative timeZone is sign-extended by WriteInt32 and takes ten bytes on the wire. Zero
@@ -273,7 +273,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         int num3 = obj.timeZone;
         if (num3 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, 0, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
         }
         string str3 = obj.maintainNotice;
@@ -282,13 +282,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         }
         else if (!(str3 == ""))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(str3, writer);
         }
         int num4 = obj.gameConfigUncompressedSize;
         if (num4 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, 0, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
         }
         // Only true is written, and false sends no bytes. The header for field 12 as a varint is
@@ -296,7 +296,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         bool flag = obj.isForcedUpdate;
         if (flag)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, 0, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -495,7 +495,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_ResetPasswordReq), obj.GetType());
         }
         int num = obj.callback;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, 0, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq lcl = obj.localResetPasswordReq;
         if (lcl == null)
@@ -503,7 +503,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         }
         else
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoWriter.StartSubItem(lcl, writer);
             Write(lcl, writer);
             ProtoBuf.ProtoWriter.EndSubItem(subtoken, writer);
@@ -582,7 +582,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         }
         else if (!(str == ""))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(str, writer);
         }
         string str0 = obj.oldPassword;
@@ -591,7 +591,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         }
         else if (!(str0 == ""))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(str0, writer);
         }
         string str1 = obj.newPassword;
@@ -600,7 +600,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         }
         else if (!(str1 == ""))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(str1, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -689,10 +689,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.AC_ResetPasswordRes), obj.GetType());
         }
         int num = obj.result;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, 0, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         int num0 = obj.callback;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, 0, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num0, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -756,7 +756,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_BindAccountReq), obj.GetType());
         }
         int num = obj.callback;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, 0, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         com.weldanix.corgi.protocol.CA_BindAccountReq.LocalBindAccountReq lcl = obj.localBindAccountReq;
         if (lcl == null)
@@ -764,7 +764,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         }
         else
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoWriter.StartSubItem(lcl, writer);
             Write(lcl, writer);
             ProtoBuf.ProtoWriter.EndSubItem(subtoken, writer);
@@ -776,7 +776,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         }
         else
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)2, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoWriter.StartSubItem(knl, writer);
             Write(knl, writer);
             ProtoBuf.ProtoWriter.EndSubItem(subtoken, writer);
