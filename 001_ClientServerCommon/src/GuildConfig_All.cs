@@ -270,9 +270,9 @@ namespace ClientServerCommon
         public class QuitGuildControl : IExtensible
         {
             IExtension extensionObject = null;
-            private int _fromQuitCount = (int)0;
-            private long _minStayTime = (long)0L;
-            private long _pubishmentTime = (long)0L;
+            private int _fromQuitCount = 0;
+            private long _minStayTime = 0L;
+            private long _pubishmentTime = 0L;
 
             [ProtoMember(1, IsRequired = false, Name = @"fromQuitCount", DataFormat = DataFormat.TwosComplement)]
             [DefaultValue(default(int))]
