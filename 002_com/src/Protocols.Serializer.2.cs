@@ -14,11 +14,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         }
         // Callback is written even when it is zero, so field 1 is always present. The Reset,
         // LevelUp, exception and achievement messages below skip zeros instead.
-        global::System.Int32 val1 = obj.callback;
+        global::System.Int32 callback = obj.callback;
         // The header for field 1 as a varint is (1 << 3) | 0 = 0x08. A callback of 300 then
         // follows as 0xAC 0x02, and any negative value takes ten bytes.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(callback, dest);
         // Unknown fields that Read captured are written after the known ones. A message passed
         // through this code therefore keeps fields it does not understand.
         if(obj != null)
@@ -83,12 +83,12 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         if(obj.GetType() != typeof(GC_NoviceCombatRes)) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GC_NoviceCombatRes), obj.GetType());
         }
-        global::System.Int32 val1 = obj.callback;
+        global::System.Int32 callback = obj.callback;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
-        global::System.Int32 val2 = obj.result;
+        global::ProtoBuf.ProtoWriter.WriteInt32(callback, dest);
+        global::System.Int32 result = obj.result;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(result, dest);
         // A null nested message is left out entirely. When reading, the target object then keeps
         // whatever combatResultAndReward it already holds.
         if (obj.combatResultAndReward != null)
@@ -99,17 +99,17 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           
           // StartSubItem reserves the length prefix and EndSubItem fills it in. The token must
           // reach the matching EndSubItem, with only this sub-message written in between.
-          global::ProtoBuf.SubItemToken val3 = global::ProtoBuf.ProtoWriter.StartSubItem(obj.combatResultAndReward, dest);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.combatResultAndReward, dest);
           Write(obj.combatResultAndReward, dest);
-          global::ProtoBuf.ProtoWriter.EndSubItem(val3, dest);
+          global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if (obj.costAndRewardAndSync != null)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
           
-          global::ProtoBuf.SubItemToken val4 = global::ProtoBuf.ProtoWriter.StartSubItem(obj.costAndRewardAndSync, dest);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.costAndRewardAndSync, dest);
           Write(obj.costAndRewardAndSync, dest);
-          global::ProtoBuf.ProtoWriter.EndSubItem(val4, dest);
+          global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if(obj != null)
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -156,12 +156,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           CombatResultAndReward val = obj.combatResultAndReward;
           // StartSubItem reads the length prefix and limits the nested Read to that many bytes.
           // EndSubItem returns the reader to the outer message before the loop continues.
-          global::ProtoBuf.SubItemToken val1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          CombatResultAndReward val2 = Read(val, source);
-          global::ProtoBuf.ProtoReader.EndSubItem(val1, source);
-          CombatResultAndReward val3 = val2;
-          if (val3 != null)
-            obj.combatResultAndReward = val3;
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          CombatResultAndReward combatResultAndReward = Read(val, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          if (combatResultAndReward != null)
+            obj.combatResultAndReward = combatResultAndReward;
         }
         else if (num == 4)
         {
@@ -173,12 +172,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           }
           // The existing costAndRewardAndSync is reused for merging, the same way as field 3.
           CostAndRewardAndSync val = obj.costAndRewardAndSync;
-          global::ProtoBuf.SubItemToken val1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          CostAndRewardAndSync val2 = Read(val, source);
-          global::ProtoBuf.ProtoReader.EndSubItem(val1, source);
-          CostAndRewardAndSync val3 = val2;
-          if (val3 != null)
-            obj.costAndRewardAndSync = val3;
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          CostAndRewardAndSync costAndRewardAndSync = Read(val, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          if (costAndRewardAndSync != null)
+            obj.costAndRewardAndSync = costAndRewardAndSync;
         }
         else
         {
@@ -204,25 +202,25 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         if(obj.GetType() != typeof(CG_ResetDungeonCompleteTimesReq)) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CG_ResetDungeonCompleteTimesReq), obj.GetType());
         }
-        global::System.Int32 val1 = obj.callback;
+        global::System.Int32 callback = obj.callback;
         // From this message on, zero values are not written at all. If the field is absent, the
         // reader leaves whatever the constructor set, so a written 0 reads back as that default.
-        if (val1 != 0)
+        if (callback != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(callback, dest);
         }
-        global::System.Int32 val2 = obj.dungeonId;
-        if (val2 != 0)
+        global::System.Int32 dungeonId = obj.dungeonId;
+        if (dungeonId != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(dungeonId, dest);
         }
-        global::System.Int32 val3 = obj.zoneId;
-        if (val3 != 0)
+        global::System.Int32 zoneId = obj.zoneId;
+        if (zoneId != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(zoneId, dest);
         }
         if(obj != null)
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -289,29 +287,29 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         if(obj.GetType() != typeof(GC_ResetDungeonCompleteTimesRes)) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GC_ResetDungeonCompleteTimesRes), obj.GetType());
         }
-        global::System.Int32 val1 = obj.callback;
-        if (val1 != 0)
+        global::System.Int32 callback = obj.callback;
+        if (callback != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(callback, dest);
         }
-        global::System.Int32 val2 = obj.result;
-        if (val2 != 0)
+        global::System.Int32 result = obj.result;
+        if (result != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(result, dest);
         }
-        global::System.Int32 val3 = obj.dungeonId;
-        if (val3 != 0)
+        global::System.Int32 dungeonId = obj.dungeonId;
+        if (dungeonId != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(dungeonId, dest);
         }
-        global::System.Int32 val4 = obj.zoneId;
-        if (val4 != 0)
+        global::System.Int32 zoneId = obj.zoneId;
+        if (zoneId != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(zoneId, dest);
         }
         // Field 5 is nested and is skipped when null. The scalar field 6 comes after it so that
         // fields stay in ascending number order.
@@ -319,17 +317,17 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
           
-          global::ProtoBuf.SubItemToken val5 = global::ProtoBuf.ProtoWriter.StartSubItem(obj.costAndRewardAndSync, dest);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.costAndRewardAndSync, dest);
           Write(obj.costAndRewardAndSync, dest);
-          global::ProtoBuf.ProtoWriter.EndSubItem(val5, dest);
+          global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // The order of fields only affects the exact bytes produced, because Read dispatches on
         // each header no matter where it appears.
-        global::System.Int32 val6 = obj.todayCompleteTimes;
-        if (val6 != 0)
+        global::System.Int32 todayCompleteTimes = obj.todayCompleteTimes;
+        if (todayCompleteTimes != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(todayCompleteTimes, dest);
         }
         if(obj != null)
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -390,12 +388,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           // The existing costAndRewardAndSync is passed in, so repeated occurrences of field 5
           // merge into one object.
           CostAndRewardAndSync val = obj.costAndRewardAndSync;
-          global::ProtoBuf.SubItemToken val1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          CostAndRewardAndSync val2 = Read(val, source);
-          global::ProtoBuf.ProtoReader.EndSubItem(val1, source);
-          CostAndRewardAndSync val3 = val2;
-          if (val3 != null)
-            obj.costAndRewardAndSync = val3;
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          CostAndRewardAndSync costAndRewardAndSync = Read(val, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          if (costAndRewardAndSync != null)
+            obj.costAndRewardAndSync = costAndRewardAndSync;
         }
         else if (num == 6)
         {
@@ -433,18 +430,18 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         if(obj.GetType() != typeof(CG_GetLevelUpRewardReq)) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CG_GetLevelUpRewardReq), obj.GetType());
         }
-        global::System.Int32 val1 = obj.callback;
-        if (val1 != 0)
+        global::System.Int32 callback = obj.callback;
+        if (callback != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(callback, dest);
         }
         // On the wire, an explicit wantPickLevel of 0 cannot be told apart from an unset one.
-        global::System.Int32 val2 = obj.wantPickLevel;
-        if (val2 != 0)
+        global::System.Int32 wantPickLevel = obj.wantPickLevel;
+        if (wantPickLevel != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(wantPickLevel, dest);
         }
         if(obj != null)
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -498,23 +495,23 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         if(obj.GetType() != typeof(GC_GetLevelUpRewardRes)) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GC_GetLevelUpRewardRes), obj.GetType());
         }
-        global::System.Int32 val1 = obj.callback;
-        if (val1 != 0)
+        global::System.Int32 callback = obj.callback;
+        if (callback != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(callback, dest);
         }
-        global::System.Int32 val2 = obj.result;
-        if (val2 != 0)
+        global::System.Int32 result = obj.result;
+        if (result != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(result, dest);
         }
-        global::System.Int32 val3 = obj.curPickedLevel;
-        if (val3 != 0)
+        global::System.Int32 curPickedLevel = obj.curPickedLevel;
+        if (curPickedLevel != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(curPickedLevel, dest);
         }
         // Field 4 is written only when levelAttri is set. Its nested length is counted by the
         // sub-item token, the same as for the other nested fields.
@@ -522,17 +519,17 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
           
-          global::ProtoBuf.SubItemToken val4 = global::ProtoBuf.ProtoWriter.StartSubItem(obj.levelAttri, dest);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.levelAttri, dest);
           Write(obj.levelAttri, dest);
-          global::ProtoBuf.ProtoWriter.EndSubItem(val4, dest);
+          global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if (obj.costAndRewardAndSync != null)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
           
-          global::ProtoBuf.SubItemToken val5 = global::ProtoBuf.ProtoWriter.StartSubItem(obj.costAndRewardAndSync, dest);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.costAndRewardAndSync, dest);
           Write(obj.costAndRewardAndSync, dest);
-          global::ProtoBuf.ProtoWriter.EndSubItem(val5, dest);
+          global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if(obj != null)
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -583,12 +580,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           // The existing levelAttri is handed to the nested Read, so a repeated field 4 merges
           // into one object.
           LevelAttrib val = obj.levelAttri;
-          global::ProtoBuf.SubItemToken val1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          LevelAttrib val2 = Read(val, source);
-          global::ProtoBuf.ProtoReader.EndSubItem(val1, source);
-          LevelAttrib val3 = val2;
-          if (val3 != null)
-            obj.levelAttri = val3;
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          LevelAttrib levelAttri = Read(val, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          if (levelAttri != null)
+            obj.levelAttri = levelAttri;
         }
         else if (num == 5)
         {
@@ -600,12 +596,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
           }
           // Field 5 is read with the same merge-in-place rule as field 4.
           CostAndRewardAndSync val = obj.costAndRewardAndSync;
-          global::ProtoBuf.SubItemToken val1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          CostAndRewardAndSync val2 = Read(val, source);
-          global::ProtoBuf.ProtoReader.EndSubItem(val1, source);
-          CostAndRewardAndSync val3 = val2;
-          if (val3 != null)
-            obj.costAndRewardAndSync = val3;
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          CostAndRewardAndSync costAndRewardAndSync = Read(val, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          if (costAndRewardAndSync != null)
+            obj.costAndRewardAndSync = costAndRewardAndSync;
         }
         else
         {
@@ -633,17 +628,17 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         }
         // exceptionCallback occupies field 1, the slot other messages use for callback. Like them,
         // it is omitted when zero.
-        global::System.Int32 val1 = obj.exceptionCallback;
-        if (val1 != 0)
+        global::System.Int32 exceptionCallback = obj.exceptionCallback;
+        if (exceptionCallback != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(exceptionCallback, dest);
         }
-        global::System.Int32 val2 = obj.result;
-        if (val2 != 0)
+        global::System.Int32 result = obj.result;
+        if (result != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(result, dest);
         }
         if(obj != null)
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -705,11 +700,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         if(obj.GetType() != typeof(CG_QueryRageAchievementInfoReq)) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CG_QueryRageAchievementInfoReq), obj.GetType());
         }
-        global::System.Int32 val1 = obj.callback;
-        if (val1 != 0)
+        global::System.Int32 callback = obj.callback;
+        if (callback != 0)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(callback, dest);
         }
         if(obj != null)
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

@@ -83,11 +83,11 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
-		int num3 = obj.areaId;
-		if(num3!=default(int))
+		int areaId = obj.areaId;
+		if(areaId!=default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(areaId, dest);
 		}
 		// Extension data always goes last, after every known field.
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -134,11 +134,11 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
-		int num3 = obj.result;
-		if(num3!=default(int))
+		int result = obj.result;
+		if(result!=default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(result, dest);
 		}
 		// A null list and an empty list both write nothing, so they cannot be told apart after a
 		// round trip.
@@ -190,9 +190,9 @@ public sealed partial class Protocols_c : TypeModel
 					// Remembers the field number so the loop keeps reading while the next header
 					// repeats it. TryReadFieldHeader leaves a different header unread for the
 					// outer loop.
-					int num2 = source.FieldNumber;
+					int serversFieldNumber = source.FieldNumber;
 					do serversList.Add(source.ReadString());
-					while(source.TryReadFieldHeader(num2));
+					while(source.TryReadFieldHeader(serversFieldNumber));
 				}
 				break;
 				default:
@@ -216,11 +216,11 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
-		int num3 = obj.areaId;
-		if(num3!=default(int))
+		int areaId = obj.areaId;
+		if(areaId!=default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(areaId, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -265,11 +265,11 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
-		int num3 = obj.result;
-		if(num3!=default(int))
+		int result = obj.result;
+		if(result!=default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(result, dest);
 		}
 		List<MultiCombatRank> groupRecordsList = obj.groupRecords;
 		if(groupRecordsList != null)
@@ -326,23 +326,23 @@ public sealed partial class Protocols_c : TypeModel
 		}
 		// The rank numbers come after the three lists on the wire. Read accepts fields in any
 		// order, so this order is not relied on when reading.
-		int num6 = obj.groupRank;
-		if(num6!=default(int))
+		int groupRank = obj.groupRank;
+		if(groupRank!=default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(groupRank, dest);
 		}
-		int num7 = obj.areaRank;
-		if(num7!=default(int))
+		int areaRank = obj.areaRank;
+		if(areaRank!=default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(areaRank, dest);
 		}
-		int num8 = obj.levelRank;
-		if(num8!=default(int))
+		int levelRank = obj.levelRank;
+		if(levelRank!=default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num8, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(levelRank, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -371,7 +371,7 @@ public sealed partial class Protocols_c : TypeModel
 					if(instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new MC_MultiCombatQueryRankListRes(), source);
 					List<MultiCombatRank> groupRecordsList = instance.groupRecords;
 					if(groupRecordsList == null) groupRecordsList = new List<MultiCombatRank>();
-					int num2 = source.FieldNumber;
+					int groupRecordsFieldNumber = source.FieldNumber;
 					do { SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					// Passing null makes the nested reader create a fresh MultiCombatRank for
 					// every element, so elements never merge into one object.
@@ -379,7 +379,7 @@ public sealed partial class Protocols_c : TypeModel
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
 					groupRecordsList.Add(item);
 					}
-					while(source.TryReadFieldHeader(num2));
+					while(source.TryReadFieldHeader(groupRecordsFieldNumber));
 				}
 				break;
 				case 4:
@@ -387,13 +387,13 @@ public sealed partial class Protocols_c : TypeModel
 					if(instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new MC_MultiCombatQueryRankListRes(), source);
 					List<MultiCombatRank> areaRecordsList = instance.areaRecords;
 					if(areaRecordsList == null) areaRecordsList = new List<MultiCombatRank>();
-					int num2 = source.FieldNumber;
+					int areaRecordsFieldNumber = source.FieldNumber;
 					do { SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					MultiCombatRank item = Read((MultiCombatRank)null,source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
 					areaRecordsList.Add(item);
 					}
-					while(source.TryReadFieldHeader(num2));
+					while(source.TryReadFieldHeader(areaRecordsFieldNumber));
 				}
 				break;
 				case 5:
@@ -401,13 +401,13 @@ public sealed partial class Protocols_c : TypeModel
 					if(instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new MC_MultiCombatQueryRankListRes(), source);
 					List<MultiCombatRank> levelRecordsList = instance.levelRecords;
 					if(levelRecordsList == null) levelRecordsList = new List<MultiCombatRank>();
-					int num2 = source.FieldNumber;
+					int levelRecordsFieldNumber = source.FieldNumber;
 					do { SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					MultiCombatRank item = Read((MultiCombatRank)null,source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
 					levelRecordsList.Add(item);
 					}
-					while(source.TryReadFieldHeader(num2));
+					while(source.TryReadFieldHeader(levelRecordsFieldNumber));
 				}
 				break;
 				case 6:
@@ -449,19 +449,19 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
-		int num3 = obj.areaId;
-		if(num3!=default(int))
+		int areaId = obj.areaId;
+		if(areaId!=default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(areaId, dest);
 		}
 		// As with the other ints, a fetchId of 0 is not written, so a reader sees it as absent and
 		// gets 0 back.
-		int num4 = obj.fetchId;
-		if(num4!=default(int))
+		int fetchId = obj.fetchId;
+		if(fetchId!=default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(fetchId, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -512,11 +512,11 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
-		int num3 = obj.result;
-		if(num3!=default(int))
+		int result = obj.result;
+		if(result!=default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(result, dest);
 		}
 		CostAndRewardAndSync costAndRewardAndSync = obj.costAndRewardAndSync;
 		if(costAndRewardAndSync != null)
@@ -583,11 +583,11 @@ public sealed partial class Protocols_c : TypeModel
 		}
 		// The areId member is written as field 2 under the same zero-skip rule as the other
 		// requests.
-		int num3 = obj.areId;
-		if(num3!=default(int))
+		int areId = obj.areId;
+		if(areId!=default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(areId, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}

@@ -33,19 +33,19 @@ public sealed partial class Protocols_c : TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        FC_ReceiveRefuseFriendRes fcreceiveRefuseFriendRe1 = new FC_ReceiveRefuseFriendRes();
-                        ProtoReader.NoteObject(fcreceiveRefuseFriendRe1, reader);
-                        obj = fcreceiveRefuseFriendRe1;
+                        FC_ReceiveRefuseFriendRes fcReceiveRefuseFriendRes = new FC_ReceiveRefuseFriendRes();
+                        ProtoReader.NoteObject(fcReceiveRefuseFriendRes, reader);
+                        obj = fcReceiveRefuseFriendRes;
                     }
-                    int num1 = reader.ReadInt32();
-                    obj.passivePlayerId = num1;
+                    int passivePlayerId = reader.ReadInt32();
+                    obj.passivePlayerId = passivePlayerId;
                     break;
                 case 2:
                     if (obj == null)
                     {
-                        FC_ReceiveRefuseFriendRes fcreceiveRefuseFriendRe2 = new FC_ReceiveRefuseFriendRes();
-                        ProtoReader.NoteObject(fcreceiveRefuseFriendRe2, reader);
-                        obj = fcreceiveRefuseFriendRe2;
+                        FC_ReceiveRefuseFriendRes fcReceiveRefuseFriendRes = new FC_ReceiveRefuseFriendRes();
+                        ProtoReader.NoteObject(fcReceiveRefuseFriendRes, reader);
+                        obj = fcReceiveRefuseFriendRes;
                     }
                     // Only a non-null string replaces the member. A missing field 2 leaves the
                     // current name as it is.
@@ -59,12 +59,12 @@ public sealed partial class Protocols_c : TypeModel
                 case 3:
                     if (obj == null)
                     {
-                        FC_ReceiveRefuseFriendRes fcreceiveRefuseFriendRe3 = new FC_ReceiveRefuseFriendRes();
-                        ProtoReader.NoteObject(fcreceiveRefuseFriendRe3, reader);
-                        obj = fcreceiveRefuseFriendRe3;
+                        FC_ReceiveRefuseFriendRes fcReceiveRefuseFriendRes = new FC_ReceiveRefuseFriendRes();
+                        ProtoReader.NoteObject(fcReceiveRefuseFriendRes, reader);
+                        obj = fcReceiveRefuseFriendRes;
                     }
-                    long num2 = reader.ReadInt64();
-                    obj.activeEmailId = num2;
+                    long activeEmailId = reader.ReadInt64();
+                    obj.activeEmailId = activeEmailId;
                     break;
             }
         }
@@ -73,9 +73,9 @@ public sealed partial class Protocols_c : TypeModel
         // null.
         if (obj == null)
         {
-            FC_ReceiveRefuseFriendRes fcreceiveRefuseFriendRe4 = new FC_ReceiveRefuseFriendRes();
-            ProtoReader.NoteObject(fcreceiveRefuseFriendRe4, reader);
-            obj = fcreceiveRefuseFriendRe4;
+            FC_ReceiveRefuseFriendRes fcReceiveRefuseFriendRes = new FC_ReceiveRefuseFriendRes();
+            ProtoReader.NoteObject(fcReceiveRefuseFriendRes, reader);
+            obj = fcReceiveRefuseFriendRes;
         }
         return obj;
     }
@@ -102,11 +102,11 @@ public sealed partial class Protocols_c : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
-        int num1 = obj.activePlayerId;
-        if (num1 != 0)
+        int activePlayerId = obj.activePlayerId;
+        if (activePlayerId != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num1, writer);
+            ProtoWriter.WriteInt32(activePlayerId, writer);
         }
         string str = obj.activePlayerName;
         if (str != null && str != "")
@@ -116,19 +116,19 @@ public sealed partial class Protocols_c : TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
             ProtoWriter.WriteString(str, writer);
         }
-        long num2 = obj.passiveEmailId;
-        if (num2 != 0)
+        long passiveEmailId = obj.passiveEmailId;
+        if (passiveEmailId != 0)
         {
             // For the long, the tag is (4 << 3) | 0 = 0x20. Values that fit in 32 bits encode
             // exactly like an int32, so only very large ids cost more bytes.
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num2, writer);
+            ProtoWriter.WriteInt64(passiveEmailId, writer);
         }
-        int num3 = obj.isYes;
-        if (num3 != 0)
+        int isYes = obj.isYes;
+        if (isYes != 0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num3, writer);
+            ProtoWriter.WriteInt32(isYes, writer);
         }
         // Unknown fields captured by Read are appended after the known ones. The reader switches
         // on field number, so the order on the wire does not affect decoding.
@@ -158,29 +158,29 @@ public sealed partial class Protocols_c : TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        CF_AnswerFriendReq cfAnswerFriendReq1 = new CF_AnswerFriendReq();
-                        ProtoReader.NoteObject(cfAnswerFriendReq1, reader);
-                        obj = cfAnswerFriendReq1;
+                        CF_AnswerFriendReq cfAnswerFriendReq = new CF_AnswerFriendReq();
+                        ProtoReader.NoteObject(cfAnswerFriendReq, reader);
+                        obj = cfAnswerFriendReq;
                     }
-                    int num1 = reader.ReadInt32();
-                    obj.callback = num1;
+                    int callback = reader.ReadInt32();
+                    obj.callback = callback;
                     break;
                 case 2:
                     if (obj == null)
                     {
-                        CF_AnswerFriendReq cfAnswerFriendReq2 = new CF_AnswerFriendReq();
-                        ProtoReader.NoteObject(cfAnswerFriendReq2, reader);
-                        obj = cfAnswerFriendReq2;
+                        CF_AnswerFriendReq cfAnswerFriendReq = new CF_AnswerFriendReq();
+                        ProtoReader.NoteObject(cfAnswerFriendReq, reader);
+                        obj = cfAnswerFriendReq;
                     }
-                    int num2 = reader.ReadInt32();
-                    obj.activePlayerId = num2;
+                    int activePlayerId = reader.ReadInt32();
+                    obj.activePlayerId = activePlayerId;
                     break;
                 case 3:
                     if (obj == null)
                     {
-                        CF_AnswerFriendReq cfAnswerFriendReq3 = new CF_AnswerFriendReq();
-                        ProtoReader.NoteObject(cfAnswerFriendReq3, reader);
-                        obj = cfAnswerFriendReq3;
+                        CF_AnswerFriendReq cfAnswerFriendReq = new CF_AnswerFriendReq();
+                        ProtoReader.NoteObject(cfAnswerFriendReq, reader);
+                        obj = cfAnswerFriendReq;
                     }
                     string str = reader.ReadString();
                     if (str == null)
@@ -192,30 +192,30 @@ public sealed partial class Protocols_c : TypeModel
                 case 4:
                     if (obj == null)
                     {
-                        CF_AnswerFriendReq cfAnswerFriendReq4 = new CF_AnswerFriendReq();
-                        ProtoReader.NoteObject(cfAnswerFriendReq4, reader);
-                        obj = cfAnswerFriendReq4;
+                        CF_AnswerFriendReq cfAnswerFriendReq = new CF_AnswerFriendReq();
+                        ProtoReader.NoteObject(cfAnswerFriendReq, reader);
+                        obj = cfAnswerFriendReq;
                     }
-                    long num3 = reader.ReadInt64();
-                    obj.passiveEmailId = num3;
+                    long passiveEmailId = reader.ReadInt64();
+                    obj.passiveEmailId = passiveEmailId;
                     break;
                 case 5:
                     if (obj == null)
                     {
-                        CF_AnswerFriendReq cfAnswerFriendReq5 = new CF_AnswerFriendReq();
-                        ProtoReader.NoteObject(cfAnswerFriendReq5, reader);
-                        obj = cfAnswerFriendReq5;
+                        CF_AnswerFriendReq cfAnswerFriendReq = new CF_AnswerFriendReq();
+                        ProtoReader.NoteObject(cfAnswerFriendReq, reader);
+                        obj = cfAnswerFriendReq;
                     }
-                    int num4 = reader.ReadInt32();
-                    obj.isYes = num4;
+                    int isYes = reader.ReadInt32();
+                    obj.isYes = isYes;
                     break;
             }
         }
         if (obj == null)
         {
-            CF_AnswerFriendReq cfAnswerFriendReq6 = new CF_AnswerFriendReq();
-            ProtoReader.NoteObject(cfAnswerFriendReq6, reader);
-            obj = cfAnswerFriendReq6;
+            CF_AnswerFriendReq cfAnswerFriendReq = new CF_AnswerFriendReq();
+            ProtoReader.NoteObject(cfAnswerFriendReq, reader);
+            obj = cfAnswerFriendReq;
         }
         return obj;
     }
@@ -238,17 +238,17 @@ public sealed partial class Protocols_c : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
-        int num1 = obj.result;
-        if (num1 != 0)
+        int result = obj.result;
+        if (result != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num1, writer);
+            ProtoWriter.WriteInt32(result, writer);
         }
-        int num2 = obj.activePlayerId;
-        if (num2 != 0)
+        int activePlayerId = obj.activePlayerId;
+        if (activePlayerId != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num2, writer);
+            ProtoWriter.WriteInt32(activePlayerId, writer);
         }
         string str = obj.activePlayerName;
         if (str != null && str != "")
@@ -256,17 +256,17 @@ public sealed partial class Protocols_c : TypeModel
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
             ProtoWriter.WriteString(str, writer);
         }
-        long num3 = obj.passiveEmailId;
-        if (num3 != 0)
+        long passiveEmailId = obj.passiveEmailId;
+        if (passiveEmailId != 0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num3, writer);
+            ProtoWriter.WriteInt64(passiveEmailId, writer);
         }
-        int num4 = obj.isYes;
-        if (num4 != 0)
+        int isYes = obj.isYes;
+        if (isYes != 0)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num4, writer);
+            ProtoWriter.WriteInt32(isYes, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -290,39 +290,39 @@ public sealed partial class Protocols_c : TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        FC_AnswerFriendRes fcAnswerFriendRe1 = new FC_AnswerFriendRes();
-                        ProtoReader.NoteObject(fcAnswerFriendRe1, reader);
-                        obj = fcAnswerFriendRe1;
+                        FC_AnswerFriendRes fcAnswerFriendRes = new FC_AnswerFriendRes();
+                        ProtoReader.NoteObject(fcAnswerFriendRes, reader);
+                        obj = fcAnswerFriendRes;
                     }
-                    int num1 = reader.ReadInt32();
-                    obj.callback = num1;
+                    int callback = reader.ReadInt32();
+                    obj.callback = callback;
                     break;
                 case 2:
                     if (obj == null)
                     {
-                        FC_AnswerFriendRes fcAnswerFriendRe2 = new FC_AnswerFriendRes();
-                        ProtoReader.NoteObject(fcAnswerFriendRe2, reader);
-                        obj = fcAnswerFriendRe2;
+                        FC_AnswerFriendRes fcAnswerFriendRes = new FC_AnswerFriendRes();
+                        ProtoReader.NoteObject(fcAnswerFriendRes, reader);
+                        obj = fcAnswerFriendRes;
                     }
-                    int num2 = reader.ReadInt32();
-                    obj.result = num2;
+                    int result = reader.ReadInt32();
+                    obj.result = result;
                     break;
                 case 3:
                     if (obj == null)
                     {
-                        FC_AnswerFriendRes fcAnswerFriendRe3 = new FC_AnswerFriendRes();
-                        ProtoReader.NoteObject(fcAnswerFriendRe3, reader);
-                        obj = fcAnswerFriendRe3;
+                        FC_AnswerFriendRes fcAnswerFriendRes = new FC_AnswerFriendRes();
+                        ProtoReader.NoteObject(fcAnswerFriendRes, reader);
+                        obj = fcAnswerFriendRes;
                     }
-                    int num3 = reader.ReadInt32();
-                    obj.activePlayerId = num3;
+                    int activePlayerId = reader.ReadInt32();
+                    obj.activePlayerId = activePlayerId;
                     break;
                 case 4:
                     if (obj == null)
                     {
-                        FC_AnswerFriendRes fcAnswerFriendRe4 = new FC_AnswerFriendRes();
-                        ProtoReader.NoteObject(fcAnswerFriendRe4, reader);
-                        obj = fcAnswerFriendRe4;
+                        FC_AnswerFriendRes fcAnswerFriendRes = new FC_AnswerFriendRes();
+                        ProtoReader.NoteObject(fcAnswerFriendRes, reader);
+                        obj = fcAnswerFriendRes;
                     }
                     string str = reader.ReadString();
                     if (str == null)
@@ -334,30 +334,30 @@ public sealed partial class Protocols_c : TypeModel
                 case 5:
                     if (obj == null)
                     {
-                        FC_AnswerFriendRes fcAnswerFriendRe5 = new FC_AnswerFriendRes();
-                        ProtoReader.NoteObject(fcAnswerFriendRe5, reader);
-                        obj = fcAnswerFriendRe5;
+                        FC_AnswerFriendRes fcAnswerFriendRes = new FC_AnswerFriendRes();
+                        ProtoReader.NoteObject(fcAnswerFriendRes, reader);
+                        obj = fcAnswerFriendRes;
                     }
-                    long num4 = reader.ReadInt64();
-                    obj.passiveEmailId = num4;
+                    long passiveEmailId = reader.ReadInt64();
+                    obj.passiveEmailId = passiveEmailId;
                     break;
                 case 6:
                     if (obj == null)
                     {
-                        FC_AnswerFriendRes fcAnswerFriendRe6 = new FC_AnswerFriendRes();
-                        ProtoReader.NoteObject(fcAnswerFriendRe6, reader);
-                        obj = fcAnswerFriendRe6;
+                        FC_AnswerFriendRes fcAnswerFriendRes = new FC_AnswerFriendRes();
+                        ProtoReader.NoteObject(fcAnswerFriendRes, reader);
+                        obj = fcAnswerFriendRes;
                     }
-                    int num5 = reader.ReadInt32();
-                    obj.isYes = num5;
+                    int isYes = reader.ReadInt32();
+                    obj.isYes = isYes;
                     break;
             }
         }
         if (obj == null)
         {
-            FC_AnswerFriendRes fcAnswerFriendRe7 = new FC_AnswerFriendRes();
-            ProtoReader.NoteObject(fcAnswerFriendRe7, reader);
-            obj = fcAnswerFriendRe7;
+            FC_AnswerFriendRes fcAnswerFriendRes = new FC_AnswerFriendRes();
+            ProtoReader.NoteObject(fcAnswerFriendRes, reader);
+            obj = fcAnswerFriendRes;
         }
         return obj;
     }
@@ -405,31 +405,30 @@ public sealed partial class Protocols_c : TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        FC_AddFriendRes fcAddFriendRe1 = new FC_AddFriendRes();
-                        ProtoReader.NoteObject(fcAddFriendRe1, reader);
-                        obj = fcAddFriendRe1;
+                        FC_AddFriendRes fcAddFriendRes = new FC_AddFriendRes();
+                        ProtoReader.NoteObject(fcAddFriendRes, reader);
+                        obj = fcAddFriendRes;
                     }
                     // The existing record is passed in, so a second field 1 in the same message
                     // merges into that PlayerRecord instead of replacing it.
                     PlayerRecord playerRecord = obj.playerRecord;
                     SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-                    PlayerRecord playerRecord1 = Protocols_c.Read(playerRecord, reader);
+                    PlayerRecord readPlayerRecord = Protocols_c.Read(playerRecord, reader);
                     ProtoReader.EndSubItem(subItemToken, reader);
-                    PlayerRecord playerRecord2 = playerRecord1;
                     // A null from the nested Read leaves whatever record obj already holds.
-                    if (playerRecord2 == null)
+                    if (readPlayerRecord == null)
                     {
                         break;
                     }
-                    obj.playerRecord = playerRecord2;
+                    obj.playerRecord = readPlayerRecord;
                     break;
             }
         }
         if (obj == null)
         {
-            FC_AddFriendRes fcAddFriendRe2 = new FC_AddFriendRes();
-            ProtoReader.NoteObject(fcAddFriendRe2, reader);
-            obj = fcAddFriendRe2;
+            FC_AddFriendRes fcAddFriendRes = new FC_AddFriendRes();
+            ProtoReader.NoteObject(fcAddFriendRes, reader);
+            obj = fcAddFriendRes;
         }
         return obj;
     }
@@ -448,11 +447,11 @@ public sealed partial class Protocols_c : TypeModel
         }
         // A removePlayerId of 0 is not sent, so on the receiving side it reads the same as a
         // missing id.
-        int num1 = obj.removePlayerId;
-        if (num1 != 0)
+        int removePlayerId = obj.removePlayerId;
+        if (removePlayerId != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num1, writer);
+            ProtoWriter.WriteInt32(removePlayerId, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -476,30 +475,30 @@ public sealed partial class Protocols_c : TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        CF_RemoveFriendReq cfRemoveFriendReq1 = new CF_RemoveFriendReq();
-                        ProtoReader.NoteObject(cfRemoveFriendReq1, reader);
-                        obj = cfRemoveFriendReq1;
+                        CF_RemoveFriendReq cfRemoveFriendReq = new CF_RemoveFriendReq();
+                        ProtoReader.NoteObject(cfRemoveFriendReq, reader);
+                        obj = cfRemoveFriendReq;
                     }
-                    int num1 = reader.ReadInt32();
-                    obj.callback = num1;
+                    int callback = reader.ReadInt32();
+                    obj.callback = callback;
                     break;
                 case 2:
                     if (obj == null)
                     {
-                        CF_RemoveFriendReq cfRemoveFriendReq2 = new CF_RemoveFriendReq();
-                        ProtoReader.NoteObject(cfRemoveFriendReq2, reader);
-                        obj = cfRemoveFriendReq2;
+                        CF_RemoveFriendReq cfRemoveFriendReq = new CF_RemoveFriendReq();
+                        ProtoReader.NoteObject(cfRemoveFriendReq, reader);
+                        obj = cfRemoveFriendReq;
                     }
-                    int num2 = reader.ReadInt32();
-                    obj.removePlayerId = num2;
+                    int removePlayerId = reader.ReadInt32();
+                    obj.removePlayerId = removePlayerId;
                     break;
             }
         }
         if (obj == null)
         {
-            CF_RemoveFriendReq cfRemoveFriendReq3 = new CF_RemoveFriendReq();
-            ProtoReader.NoteObject(cfRemoveFriendReq3, reader);
-            obj = cfRemoveFriendReq3;
+            CF_RemoveFriendReq cfRemoveFriendReq = new CF_RemoveFriendReq();
+            ProtoReader.NoteObject(cfRemoveFriendReq, reader);
+            obj = cfRemoveFriendReq;
         }
         return obj;
     }
@@ -517,11 +516,11 @@ public sealed partial class Protocols_c : TypeModel
             ProtoWriter.WriteInt32(num, writer);
         }
         // A result of 0 is not sent, so a zero result and a missing one decode to the same value.
-        int num1 = obj.result;
-        if (num1 != 0)
+        int result = obj.result;
+        if (result != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num1, writer);
+            ProtoWriter.WriteInt32(result, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -545,30 +544,30 @@ public sealed partial class Protocols_c : TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        FC_RemoveFriendRes fcRemoveFriendRe1 = new FC_RemoveFriendRes();
-                        ProtoReader.NoteObject(fcRemoveFriendRe1, reader);
-                        obj = fcRemoveFriendRe1;
+                        FC_RemoveFriendRes fcRemoveFriendRes = new FC_RemoveFriendRes();
+                        ProtoReader.NoteObject(fcRemoveFriendRes, reader);
+                        obj = fcRemoveFriendRes;
                     }
-                    int num1 = reader.ReadInt32();
-                    obj.callback = num1;
+                    int callback = reader.ReadInt32();
+                    obj.callback = callback;
                     break;
                 case 2:
                     if (obj == null)
                     {
-                        FC_RemoveFriendRes fcRemoveFriendRe2 = new FC_RemoveFriendRes();
-                        ProtoReader.NoteObject(fcRemoveFriendRe2, reader);
-                        obj = fcRemoveFriendRe2;
+                        FC_RemoveFriendRes fcRemoveFriendRes = new FC_RemoveFriendRes();
+                        ProtoReader.NoteObject(fcRemoveFriendRes, reader);
+                        obj = fcRemoveFriendRes;
                     }
-                    int num2 = reader.ReadInt32();
-                    obj.result = num2;
+                    int result = reader.ReadInt32();
+                    obj.result = result;
                     break;
             }
         }
         if (obj == null)
         {
-            FC_RemoveFriendRes fcRemoveFriendRe3 = new FC_RemoveFriendRes();
-            ProtoReader.NoteObject(fcRemoveFriendRe3, reader);
-            obj = fcRemoveFriendRe3;
+            FC_RemoveFriendRes fcRemoveFriendRes = new FC_RemoveFriendRes();
+            ProtoReader.NoteObject(fcRemoveFriendRes, reader);
+            obj = fcRemoveFriendRes;
         }
         return obj;
     }
@@ -613,20 +612,20 @@ public sealed partial class Protocols_c : TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        FC_DelFriendRes fcDelFriendRe1 = new FC_DelFriendRes();
-                        ProtoReader.NoteObject(fcDelFriendRe1, reader);
-                        obj = fcDelFriendRe1;
+                        FC_DelFriendRes fcDelFriendRes = new FC_DelFriendRes();
+                        ProtoReader.NoteObject(fcDelFriendRes, reader);
+                        obj = fcDelFriendRes;
                     }
-                    int num1 = reader.ReadInt32();
-                    obj.delPlayerId = num1;
+                    int delPlayerId = reader.ReadInt32();
+                    obj.delPlayerId = delPlayerId;
                     break;
             }
         }
         if (obj == null)
         {
-            FC_DelFriendRes fcDelFriendRe2 = new FC_DelFriendRes();
-            ProtoReader.NoteObject(fcDelFriendRe2, reader);
-            obj = fcDelFriendRe2;
+            FC_DelFriendRes fcDelFriendRes = new FC_DelFriendRes();
+            ProtoReader.NoteObject(fcDelFriendRes, reader);
+            obj = fcDelFriendRes;
         }
         return obj;
     }
@@ -670,19 +669,19 @@ public sealed partial class Protocols_c : TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        CF_QueryPlayerNameReq cfQueryPlayerNameReq1 = new CF_QueryPlayerNameReq();
-                        ProtoReader.NoteObject(cfQueryPlayerNameReq1, reader);
-                        obj = cfQueryPlayerNameReq1;
+                        CF_QueryPlayerNameReq cfQueryPlayerNameReq = new CF_QueryPlayerNameReq();
+                        ProtoReader.NoteObject(cfQueryPlayerNameReq, reader);
+                        obj = cfQueryPlayerNameReq;
                     }
-                    int num1 = reader.ReadInt32();
-                    obj.callback = num1;
+                    int callback = reader.ReadInt32();
+                    obj.callback = callback;
                     break;
                 case 2:
                     if (obj == null)
                     {
-                        CF_QueryPlayerNameReq cfQueryPlayerNameReq2 = new CF_QueryPlayerNameReq();
-                        ProtoReader.NoteObject(cfQueryPlayerNameReq2, reader);
-                        obj = cfQueryPlayerNameReq2;
+                        CF_QueryPlayerNameReq cfQueryPlayerNameReq = new CF_QueryPlayerNameReq();
+                        ProtoReader.NoteObject(cfQueryPlayerNameReq, reader);
+                        obj = cfQueryPlayerNameReq;
                     }
                     string str = reader.ReadString();
                     if (str == null)
@@ -695,9 +694,9 @@ public sealed partial class Protocols_c : TypeModel
         }
         if (obj == null)
         {
-            CF_QueryPlayerNameReq cfQueryPlayerNameReq3 = new CF_QueryPlayerNameReq();
-            ProtoReader.NoteObject(cfQueryPlayerNameReq3, reader);
-            obj = cfQueryPlayerNameReq3;
+            CF_QueryPlayerNameReq cfQueryPlayerNameReq = new CF_QueryPlayerNameReq();
+            ProtoReader.NoteObject(cfQueryPlayerNameReq, reader);
+            obj = cfQueryPlayerNameReq;
         }
         return obj;
     }
@@ -713,9 +712,9 @@ public sealed partial class Protocols_c : TypeModel
         int num = obj.callback;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
-        int num1 = obj.result;
+        int result = obj.result;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num1, writer);
+        ProtoWriter.WriteInt32(result, writer);
         // Each record gets its own field-3 header and length prefix, with no packing. A null list
         // and an empty list both write nothing, so the reader cannot tell them apart.
         List<PlayerRecord> playerRecords = obj.playerRecords;
@@ -755,29 +754,29 @@ public sealed partial class Protocols_c : TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        FC_QueryPlayerNameRes fcQueryPlayerNameRe1 = new FC_QueryPlayerNameRes();
-                        ProtoReader.NoteObject(fcQueryPlayerNameRe1, reader);
-                        obj = fcQueryPlayerNameRe1;
+                        FC_QueryPlayerNameRes fcQueryPlayerNameRes = new FC_QueryPlayerNameRes();
+                        ProtoReader.NoteObject(fcQueryPlayerNameRes, reader);
+                        obj = fcQueryPlayerNameRes;
                     }
-                    int num1 = reader.ReadInt32();
-                    obj.callback = num1;
+                    int callback = reader.ReadInt32();
+                    obj.callback = callback;
                     break;
                 case 2:
                     if (obj == null)
                     {
-                        FC_QueryPlayerNameRes fcQueryPlayerNameRe2 = new FC_QueryPlayerNameRes();
-                        ProtoReader.NoteObject(fcQueryPlayerNameRe2, reader);
-                        obj = fcQueryPlayerNameRe2;
+                        FC_QueryPlayerNameRes fcQueryPlayerNameRes = new FC_QueryPlayerNameRes();
+                        ProtoReader.NoteObject(fcQueryPlayerNameRes, reader);
+                        obj = fcQueryPlayerNameRes;
                     }
-                    int num2 = reader.ReadInt32();
-                    obj.result = num2;
+                    int result = reader.ReadInt32();
+                    obj.result = result;
                     break;
                 case 3:
                     if (obj == null)
                     {
-                        FC_QueryPlayerNameRes fcQueryPlayerNameRe3 = new FC_QueryPlayerNameRes();
-                        ProtoReader.NoteObject(fcQueryPlayerNameRe3, reader);
-                        obj = fcQueryPlayerNameRe3;
+                        FC_QueryPlayerNameRes fcQueryPlayerNameRes = new FC_QueryPlayerNameRes();
+                        ProtoReader.NoteObject(fcQueryPlayerNameRes, reader);
+                        obj = fcQueryPlayerNameRes;
                     }
                     // The list is looked up once per run of entries. New records are appended to
                     // the list held in playerRecords, after any records already there.
@@ -792,13 +791,12 @@ public sealed partial class Protocols_c : TypeModel
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
-                        List<PlayerRecord> playerRecords1 = playerRecords;
                         SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
                         // Each element starts from null rather than from an existing record, so
                         // every field-3 entry becomes its own PlayerRecord and none are merged.
                         PlayerRecord playerRecord = Protocols_c.Read((PlayerRecord)null, reader);
                         ProtoReader.EndSubItem(subItemToken, reader);
-                        playerRecords1.Add(playerRecord);
+                        playerRecords.Add(playerRecord);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
                     break;
@@ -806,9 +804,9 @@ public sealed partial class Protocols_c : TypeModel
         }
         if (obj == null)
         {
-            FC_QueryPlayerNameRes fcQueryPlayerNameRe4 = new FC_QueryPlayerNameRes();
-            ProtoReader.NoteObject(fcQueryPlayerNameRe4, reader);
-            obj = fcQueryPlayerNameRe4;
+            FC_QueryPlayerNameRes fcQueryPlayerNameRes = new FC_QueryPlayerNameRes();
+            ProtoReader.NoteObject(fcQueryPlayerNameRes, reader);
+            obj = fcQueryPlayerNameRes;
         }
         return obj;
     }
@@ -824,11 +822,11 @@ public sealed partial class Protocols_c : TypeModel
         int num = obj.callback;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
-        int num1 = obj.playerId;
-        if (num1 != 0)
+        int playerId = obj.playerId;
+        if (playerId != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num1, writer);
+            ProtoWriter.WriteInt32(playerId, writer);
         }
         string str = obj.playerName;
         if (str != null && str != "")

@@ -158,7 +158,7 @@ ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
             // consumes the next header only when it has the same number, so any other field ends
             // the loop untouched. A later field 3 that is not adjacent comes back through this
             // branch.
-            int num2 = source.FieldNumber;
+            int consignmentsFieldNumber = source.FieldNumber;
             do
             {
                 List<com.weldanix.corgi.protocol.Consignment> items = tmpVal;
@@ -169,7 +169,7 @@ ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                 ProtoReader.EndSubItem(token, source);
                 items.Add(key);
             }
-            while (source.TryReadFieldHeader(num2));
+            while (source.TryReadFieldHeader(consignmentsFieldNumber));
          continue;}
 
 
@@ -378,7 +378,7 @@ ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
            }
 
             // Same draining rule as field 3 in FC_QuerySelfConsignmentRes, here for field 4.
-            int num2 = source.FieldNumber;
+            int consignmentsFieldNumber = source.FieldNumber;
             do
             {
                 List<com.weldanix.corgi.protocol.Consignment> items = tmpVal;
@@ -387,7 +387,7 @@ ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
                 ProtoReader.EndSubItem(token, source);
                 items.Add(key);
             }
-            while (source.TryReadFieldHeader(num2));
+            while (source.TryReadFieldHeader(consignmentsFieldNumber));
          continue;}
 
 
@@ -555,12 +555,12 @@ ProtoWriter.WriteInt32(num, dest);}}
       // 2 5 7 for the same [5, 7], where 34 is (4 << 3) | 2 and 2 is the byte length of the
       // values.
       if(source.WireType != WireType.String){
-        int num2 = source.FieldNumber;
+        int resourceIdsFieldNumber = source.FieldNumber;
         do
         {
             tmpVal.Add(source.ReadInt32());
             }
-        while(source.TryReadFieldHeader(num2));
+        while(source.TryReadFieldHeader(resourceIdsFieldNumber));
       }
       else
       {

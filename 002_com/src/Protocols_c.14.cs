@@ -64,11 +64,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
-        int num1 = instance.result;
-        if (num1 != 0)
+        int result = instance.result;
+        if (result != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(result, dest);
         }
         // Repeated fields are written unpacked, with one header per element. A null list and an
         // empty list both write nothing, so the two read back the same.
@@ -106,23 +106,23 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             Write(instance.selfRankRecord, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        int num2 = instance.selfLevelRank;
-        if (num2 != 0)
+        int selfLevelRank = instance.selfLevelRank;
+        if (selfLevelRank != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(selfLevelRank, dest);
         }
-        int num3 = instance.selfPlayerValueRank;
-        if (num3 != 0)
+        int selfPlayerValueRank = instance.selfPlayerValueRank;
+        if (selfPlayerValueRank != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(selfPlayerValueRank, dest);
         }
-        int num4 = instance.selfSupermanRank;
-        if (num4 != 0)
+        int selfSupermanRank = instance.selfSupermanRank;
+        if (selfSupermanRank != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(selfSupermanRank, dest);
         }
         // Extension data is appended after all known fields, so unknown fields keep their bytes
         // but not their original position.
@@ -166,7 +166,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 if (levelRank == null) levelRank = new System.Collections.Generic.List<com.weldanix.corgi.protocol.PlayerRecord>();
                 // The current field number is saved so the loop below keeps reading only while the
                 // next header repeats it.
-                int fieldNumber_3 = source.FieldNumber;
+                int levelRankFieldNumber = source.FieldNumber;
                 // The header for the first element has already been read, so a do-while always
                 // takes at least one element. A header that arrives later and not adjacent comes
                 // back through this case.
@@ -181,7 +181,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     // Elements are appended after whatever the list already holds, so reading into
                     // an existing instance extends its entries rather than replacing them.
                     levelRank.Add(record);
-                } while (source.TryReadFieldHeader(fieldNumber_3));
+                } while (source.TryReadFieldHeader(levelRankFieldNumber));
                 break;
             case 4:
                 if(instance == null)
@@ -191,13 +191,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 }
                 System.Collections.Generic.List<com.weldanix.corgi.protocol.PlayerRecord> playerValueRank = instance.playerValueRank;
                 if (playerValueRank == null) playerValueRank = new System.Collections.Generic.List<com.weldanix.corgi.protocol.PlayerRecord>();
-                int fieldNumber_4 = source.FieldNumber;
+                int playerValueRankFieldNumber = source.FieldNumber;
                 do{
                     ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(source);
                     com.weldanix.corgi.protocol.PlayerRecord record = Read((com.weldanix.corgi.protocol.PlayerRecord)null, source);
                     ProtoBuf.ProtoReader.EndSubItem(itemToken, source);
                     playerValueRank.Add(record);
-                } while (source.TryReadFieldHeader(fieldNumber_4));
+                } while (source.TryReadFieldHeader(playerValueRankFieldNumber));
                 break;
             case 5:
                 if(instance == null)
@@ -207,13 +207,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 }
                 System.Collections.Generic.List<com.weldanix.corgi.protocol.PlayerRecord> supermanRank = instance.SupermanRank;
                 if (supermanRank == null) supermanRank = new System.Collections.Generic.List<com.weldanix.corgi.protocol.PlayerRecord>();
-                int fieldNumber_5 = source.FieldNumber;
+                int supermanRankFieldNumber = source.FieldNumber;
                 do{
                     ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(source);
                     com.weldanix.corgi.protocol.PlayerRecord record = Read((com.weldanix.corgi.protocol.PlayerRecord)null, source);
                     ProtoBuf.ProtoReader.EndSubItem(itemToken, source);
                     supermanRank.Add(record);
-                } while (source.TryReadFieldHeader(fieldNumber_5));
+                } while (source.TryReadFieldHeader(supermanRankFieldNumber));
                 break;
             case 6:
                 if(instance == null)
@@ -338,11 +338,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
-        int num1 = instance.result;
-        if (num1 != 0)
+        int result = instance.result;
+        if (result != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(result, dest);
         }
         // The activity info is nested as length-delimited field 3 and is omitted when null.
         if (instance.treasureInfo != null)
@@ -412,10 +412,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 }
                 System.Collections.Generic.List<string> messageList = instance.messageList;
                 if (messageList == null) messageList = new System.Collections.Generic.List<string>();
-                int fieldNumber_4 = source.FieldNumber;
+                int messageListFieldNumber = source.FieldNumber;
                 // Strings are appended in wire order after any entries already in the list.
                 do{ messageList.Add(source.ReadString());
-                } while (source.TryReadFieldHeader(fieldNumber_4));
+                } while (source.TryReadFieldHeader(messageListFieldNumber));
                 break;
             default:
                     if(instance == null)
@@ -494,11 +494,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
-        int num1 = instance.result;
-        if (num1 != 0)
+        int result = instance.result;
+        if (result != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(result, dest);
         }
         if (instance.treasureInfo != null)
         {
@@ -573,12 +573,12 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 // use.
                 token = ProtoBuf.ProtoReader.StartSubItem(source);
                 // This uses a different name from val for the same shared-scope reason.
-                com.weldanix.corgi.protocol.CostAndRewardAndSync val_4 = Read(instance_costAndRewardAndSync, source);
+                com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = Read(instance_costAndRewardAndSync, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                 // The field is set only when the nested read returned an object, so an existing
                 // value is never cleared.
-                if (val_4 != null)
-                instance.costAndRewardAndSync = val_4;
+                if (costAndRewardAndSync != null)
+                instance.costAndRewardAndSync = costAndRewardAndSync;
                 
                 break;
             default:

@@ -111,9 +111,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					FC_WorldBoss_ExcitationRes fC_WorldBoss_ExcitationRes2 = new FC_WorldBoss_ExcitationRes();
-					ProtoReader.NoteObject(fC_WorldBoss_ExcitationRes2, source);
-					obj = fC_WorldBoss_ExcitationRes2;
+					FC_WorldBoss_ExcitationRes fC_WorldBoss_ExcitationRes = new FC_WorldBoss_ExcitationRes();
+					ProtoReader.NoteObject(fC_WorldBoss_ExcitationRes, source);
+					obj = fC_WorldBoss_ExcitationRes;
 				}
 				int result = source.ReadInt32();
 				obj.result = result;
@@ -123,9 +123,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					FC_WorldBoss_ExcitationRes fC_WorldBoss_ExcitationRes3 = new FC_WorldBoss_ExcitationRes();
-					ProtoReader.NoteObject(fC_WorldBoss_ExcitationRes3, source);
-					obj = fC_WorldBoss_ExcitationRes3;
+					FC_WorldBoss_ExcitationRes fC_WorldBoss_ExcitationRes = new FC_WorldBoss_ExcitationRes();
+					ProtoReader.NoteObject(fC_WorldBoss_ExcitationRes, source);
+					obj = fC_WorldBoss_ExcitationRes;
 				}
 				int type = source.ReadInt32();
 				obj.type = type;
@@ -135,21 +135,20 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					FC_WorldBoss_ExcitationRes fC_WorldBoss_ExcitationRes4 = new FC_WorldBoss_ExcitationRes();
-					ProtoReader.NoteObject(fC_WorldBoss_ExcitationRes4, source);
-					obj = fC_WorldBoss_ExcitationRes4;
+					FC_WorldBoss_ExcitationRes fC_WorldBoss_ExcitationRes = new FC_WorldBoss_ExcitationRes();
+					ProtoReader.NoteObject(fC_WorldBoss_ExcitationRes, source);
+					obj = fC_WorldBoss_ExcitationRes;
 				}
 				// The current sub-object is passed in, so a second occurrence of field 4 merges
 				// into it instead of replacing it. The member is only assigned when the nested
 				// read returns an instance.
 				WorldBoss_PropertyModifierSet worldBoss_PropertyModifierSet = obj.worldBoss_PropertyModifierSet;
 				SubItemToken token = ProtoReader.StartSubItem(source);
-				WorldBoss_PropertyModifierSet worldBoss_PropertyModifierSet2 = Read(worldBoss_PropertyModifierSet, source);
+				WorldBoss_PropertyModifierSet readWorldBoss_PropertyModifierSet = Read(worldBoss_PropertyModifierSet, source);
 				ProtoReader.EndSubItem(token, source);
-				WorldBoss_PropertyModifierSet worldBoss_PropertyModifierSet3 = worldBoss_PropertyModifierSet2;
-				if (worldBoss_PropertyModifierSet3 != null)
+				if (readWorldBoss_PropertyModifierSet != null)
 				{
-					obj.worldBoss_PropertyModifierSet = worldBoss_PropertyModifierSet3;
+					obj.worldBoss_PropertyModifierSet = readWorldBoss_PropertyModifierSet;
 				}
 				continue;
 			}
@@ -157,18 +156,17 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					FC_WorldBoss_ExcitationRes fC_WorldBoss_ExcitationRes5 = new FC_WorldBoss_ExcitationRes();
-					ProtoReader.NoteObject(fC_WorldBoss_ExcitationRes5, source);
-					obj = fC_WorldBoss_ExcitationRes5;
+					FC_WorldBoss_ExcitationRes fC_WorldBoss_ExcitationRes = new FC_WorldBoss_ExcitationRes();
+					ProtoReader.NoteObject(fC_WorldBoss_ExcitationRes, source);
+					obj = fC_WorldBoss_ExcitationRes;
 				}
 				CostAndRewardAndSync costAndRewardAndSync = obj.costAndRewardAndSync;
 				SubItemToken token = ProtoReader.StartSubItem(source);
-				CostAndRewardAndSync costAndRewardAndSync2 = Read(costAndRewardAndSync, source);
+				CostAndRewardAndSync readCostAndRewardAndSync = Read(costAndRewardAndSync, source);
 				ProtoReader.EndSubItem(token, source);
-				CostAndRewardAndSync costAndRewardAndSync3 = costAndRewardAndSync2;
-				if (costAndRewardAndSync3 != null)
+				if (readCostAndRewardAndSync != null)
 				{
-					obj.costAndRewardAndSync = costAndRewardAndSync3;
+					obj.costAndRewardAndSync = readCostAndRewardAndSync;
 				}
 				continue;
 			}
@@ -176,20 +174,19 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					FC_WorldBoss_ExcitationRes fC_WorldBoss_ExcitationRes6 = new FC_WorldBoss_ExcitationRes();
-					ProtoReader.NoteObject(fC_WorldBoss_ExcitationRes6, source);
-					obj = fC_WorldBoss_ExcitationRes6;
+					FC_WorldBoss_ExcitationRes fC_WorldBoss_ExcitationRes = new FC_WorldBoss_ExcitationRes();
+					ProtoReader.NoteObject(fC_WorldBoss_ExcitationRes, source);
+					obj = fC_WorldBoss_ExcitationRes;
 				}
 				// Fields 6 and 7 share the Excitation type. Only the field number decides whether
 				// the value lands in normalExcitation or extremeExcitation.
 				Excitation excitation = obj.normalExcitation;
 				SubItemToken token = ProtoReader.StartSubItem(source);
-				Excitation excitation2 = Read(excitation, source);
+				Excitation readNormalExcitation = Read(excitation, source);
 				ProtoReader.EndSubItem(token, source);
-				Excitation excitation3 = excitation2;
-				if (excitation3 != null)
+				if (readNormalExcitation != null)
 				{
-					obj.normalExcitation = excitation3;
+					obj.normalExcitation = readNormalExcitation;
 				}
 				continue;
 			}
@@ -197,18 +194,17 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					FC_WorldBoss_ExcitationRes fC_WorldBoss_ExcitationRes7 = new FC_WorldBoss_ExcitationRes();
-					ProtoReader.NoteObject(fC_WorldBoss_ExcitationRes7, source);
-					obj = fC_WorldBoss_ExcitationRes7;
+					FC_WorldBoss_ExcitationRes fC_WorldBoss_ExcitationRes = new FC_WorldBoss_ExcitationRes();
+					ProtoReader.NoteObject(fC_WorldBoss_ExcitationRes, source);
+					obj = fC_WorldBoss_ExcitationRes;
 				}
-				Excitation excitation4 = obj.extremeExcitation;
+				Excitation extremeExcitation = obj.extremeExcitation;
 				SubItemToken token = ProtoReader.StartSubItem(source);
-				Excitation excitation5 = Read(excitation4, source);
+				Excitation readExtremeExcitation = Read(extremeExcitation, source);
 				ProtoReader.EndSubItem(token, source);
-				Excitation excitation6 = excitation5;
-				if (excitation6 != null)
+				if (readExtremeExcitation != null)
 				{
-					obj.extremeExcitation = excitation6;
+					obj.extremeExcitation = readExtremeExcitation;
 				}
 				continue;
 			}
@@ -216,9 +212,9 @@ public sealed partial class Protocols_c : TypeModel
 			// extension data on the object rather than being dropped.
 			if (obj == null)
 			{
-				FC_WorldBoss_ExcitationRes fC_WorldBoss_ExcitationRes8 = new FC_WorldBoss_ExcitationRes();
-				ProtoReader.NoteObject(fC_WorldBoss_ExcitationRes8, source);
-				obj = fC_WorldBoss_ExcitationRes8;
+				FC_WorldBoss_ExcitationRes fC_WorldBoss_ExcitationRes = new FC_WorldBoss_ExcitationRes();
+				ProtoReader.NoteObject(fC_WorldBoss_ExcitationRes, source);
+				obj = fC_WorldBoss_ExcitationRes;
 			}
 			source.AppendExtensionData(obj);
 		}
@@ -226,9 +222,9 @@ public sealed partial class Protocols_c : TypeModel
 		// callers never get null back.
 		if (obj == null)
 		{
-			FC_WorldBoss_ExcitationRes fC_WorldBoss_ExcitationRes9 = new FC_WorldBoss_ExcitationRes();
-			ProtoReader.NoteObject(fC_WorldBoss_ExcitationRes9, source);
-			obj = fC_WorldBoss_ExcitationRes9;
+			FC_WorldBoss_ExcitationRes fC_WorldBoss_ExcitationRes = new FC_WorldBoss_ExcitationRes();
+			ProtoReader.NoteObject(fC_WorldBoss_ExcitationRes, source);
+			obj = fC_WorldBoss_ExcitationRes;
 		}
 		return obj;
 	}
@@ -274,18 +270,18 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					CF_WorldBoss_BattleReq cF_WorldBoss_BattleReq2 = new CF_WorldBoss_BattleReq();
-					ProtoReader.NoteObject(cF_WorldBoss_BattleReq2, source);
-					obj = cF_WorldBoss_BattleReq2;
+					CF_WorldBoss_BattleReq cF_WorldBoss_BattleReq = new CF_WorldBoss_BattleReq();
+					ProtoReader.NoteObject(cF_WorldBoss_BattleReq, source);
+					obj = cF_WorldBoss_BattleReq;
 				}
 				source.AppendExtensionData(obj);
 			}
 		}
 		if (obj == null)
 		{
-			CF_WorldBoss_BattleReq cF_WorldBoss_BattleReq3 = new CF_WorldBoss_BattleReq();
-			ProtoReader.NoteObject(cF_WorldBoss_BattleReq3, source);
-			obj = cF_WorldBoss_BattleReq3;
+			CF_WorldBoss_BattleReq cF_WorldBoss_BattleReq = new CF_WorldBoss_BattleReq();
+			ProtoReader.NoteObject(cF_WorldBoss_BattleReq, source);
+			obj = cF_WorldBoss_BattleReq;
 		}
 		return obj;
 	}
@@ -362,9 +358,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					FC_WorldBoss_BattleRes fC_WorldBoss_BattleRes2 = new FC_WorldBoss_BattleRes();
-					ProtoReader.NoteObject(fC_WorldBoss_BattleRes2, source);
-					obj = fC_WorldBoss_BattleRes2;
+					FC_WorldBoss_BattleRes fC_WorldBoss_BattleRes = new FC_WorldBoss_BattleRes();
+					ProtoReader.NoteObject(fC_WorldBoss_BattleRes, source);
+					obj = fC_WorldBoss_BattleRes;
 				}
 				int result = source.ReadInt32();
 				obj.result = result;
@@ -374,9 +370,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					FC_WorldBoss_BattleRes fC_WorldBoss_BattleRes3 = new FC_WorldBoss_BattleRes();
-					ProtoReader.NoteObject(fC_WorldBoss_BattleRes3, source);
-					obj = fC_WorldBoss_BattleRes3;
+					FC_WorldBoss_BattleRes fC_WorldBoss_BattleRes = new FC_WorldBoss_BattleRes();
+					ProtoReader.NoteObject(fC_WorldBoss_BattleRes, source);
+					obj = fC_WorldBoss_BattleRes;
 				}
 				int selfRank = source.ReadInt32();
 				obj.selfRank = selfRank;
@@ -386,9 +382,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					FC_WorldBoss_BattleRes fC_WorldBoss_BattleRes4 = new FC_WorldBoss_BattleRes();
-					ProtoReader.NoteObject(fC_WorldBoss_BattleRes4, source);
-					obj = fC_WorldBoss_BattleRes4;
+					FC_WorldBoss_BattleRes fC_WorldBoss_BattleRes = new FC_WorldBoss_BattleRes();
+					ProtoReader.NoteObject(fC_WorldBoss_BattleRes, source);
+					obj = fC_WorldBoss_BattleRes;
 				}
 				int lastDamage = source.ReadInt32();
 				obj.lastDamage = lastDamage;
@@ -398,9 +394,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					FC_WorldBoss_BattleRes fC_WorldBoss_BattleRes5 = new FC_WorldBoss_BattleRes();
-					ProtoReader.NoteObject(fC_WorldBoss_BattleRes5, source);
-					obj = fC_WorldBoss_BattleRes5;
+					FC_WorldBoss_BattleRes fC_WorldBoss_BattleRes = new FC_WorldBoss_BattleRes();
+					ProtoReader.NoteObject(fC_WorldBoss_BattleRes, source);
+					obj = fC_WorldBoss_BattleRes;
 				}
 				int totalDamage = source.ReadInt32();
 				obj.totalDamage = totalDamage;
@@ -410,36 +406,35 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					FC_WorldBoss_BattleRes fC_WorldBoss_BattleRes6 = new FC_WorldBoss_BattleRes();
-					ProtoReader.NoteObject(fC_WorldBoss_BattleRes6, source);
-					obj = fC_WorldBoss_BattleRes6;
+					FC_WorldBoss_BattleRes fC_WorldBoss_BattleRes = new FC_WorldBoss_BattleRes();
+					ProtoReader.NoteObject(fC_WorldBoss_BattleRes, source);
+					obj = fC_WorldBoss_BattleRes;
 				}
 				// An existing record is read into rather than replaced, matching the merge rule
 				// used for every nested field in this file.
 				BattleRecord battleRecord = obj.record;
 				SubItemToken token = ProtoReader.StartSubItem(source);
-				BattleRecord battleRecord2 = Read(battleRecord, source);
+				BattleRecord readRecord = Read(battleRecord, source);
 				ProtoReader.EndSubItem(token, source);
-				BattleRecord battleRecord3 = battleRecord2;
-				if (battleRecord3 != null)
+				if (readRecord != null)
 				{
-					obj.record = battleRecord3;
+					obj.record = readRecord;
 				}
 				continue;
 			}
 			if (obj == null)
 			{
-				FC_WorldBoss_BattleRes fC_WorldBoss_BattleRes7 = new FC_WorldBoss_BattleRes();
-				ProtoReader.NoteObject(fC_WorldBoss_BattleRes7, source);
-				obj = fC_WorldBoss_BattleRes7;
+				FC_WorldBoss_BattleRes fC_WorldBoss_BattleRes = new FC_WorldBoss_BattleRes();
+				ProtoReader.NoteObject(fC_WorldBoss_BattleRes, source);
+				obj = fC_WorldBoss_BattleRes;
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			FC_WorldBoss_BattleRes fC_WorldBoss_BattleRes8 = new FC_WorldBoss_BattleRes();
-			ProtoReader.NoteObject(fC_WorldBoss_BattleRes8, source);
-			obj = fC_WorldBoss_BattleRes8;
+			FC_WorldBoss_BattleRes fC_WorldBoss_BattleRes = new FC_WorldBoss_BattleRes();
+			ProtoReader.NoteObject(fC_WorldBoss_BattleRes, source);
+			obj = fC_WorldBoss_BattleRes;
 		}
 		return obj;
 	}
@@ -482,30 +477,29 @@ public sealed partial class Protocols_c : TypeModel
 				// set value is not cleared.
 				WorldBoss_ActiveState_ViewResult worldBoss_ActiveState_ViewResult = obj.viewResult;
 				SubItemToken token = ProtoReader.StartSubItem(source);
-				WorldBoss_ActiveState_ViewResult worldBoss_ActiveState_ViewResult2 = Read(worldBoss_ActiveState_ViewResult, source);
+				WorldBoss_ActiveState_ViewResult readViewResult = Read(worldBoss_ActiveState_ViewResult, source);
 				ProtoReader.EndSubItem(token, source);
-				WorldBoss_ActiveState_ViewResult worldBoss_ActiveState_ViewResult3 = worldBoss_ActiveState_ViewResult2;
-				if (worldBoss_ActiveState_ViewResult3 != null)
+				if (readViewResult != null)
 				{
-					obj.viewResult = worldBoss_ActiveState_ViewResult3;
+					obj.viewResult = readViewResult;
 				}
 			}
 			else
 			{
 				if (obj == null)
 				{
-					FC_WorldBoss_BattleResultNotify fC_WorldBoss_BattleResultNotify2 = new FC_WorldBoss_BattleResultNotify();
-					ProtoReader.NoteObject(fC_WorldBoss_BattleResultNotify2, source);
-					obj = fC_WorldBoss_BattleResultNotify2;
+					FC_WorldBoss_BattleResultNotify fC_WorldBoss_BattleResultNotify = new FC_WorldBoss_BattleResultNotify();
+					ProtoReader.NoteObject(fC_WorldBoss_BattleResultNotify, source);
+					obj = fC_WorldBoss_BattleResultNotify;
 				}
 				source.AppendExtensionData(obj);
 			}
 		}
 		if (obj == null)
 		{
-			FC_WorldBoss_BattleResultNotify fC_WorldBoss_BattleResultNotify3 = new FC_WorldBoss_BattleResultNotify();
-			ProtoReader.NoteObject(fC_WorldBoss_BattleResultNotify3, source);
-			obj = fC_WorldBoss_BattleResultNotify3;
+			FC_WorldBoss_BattleResultNotify fC_WorldBoss_BattleResultNotify = new FC_WorldBoss_BattleResultNotify();
+			ProtoReader.NoteObject(fC_WorldBoss_BattleResultNotify, source);
+			obj = fC_WorldBoss_BattleResultNotify;
 		}
 		return obj;
 	}
@@ -549,18 +543,18 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					CF_WorldBoss_RespawnReq cF_WorldBoss_RespawnReq2 = new CF_WorldBoss_RespawnReq();
-					ProtoReader.NoteObject(cF_WorldBoss_RespawnReq2, source);
-					obj = cF_WorldBoss_RespawnReq2;
+					CF_WorldBoss_RespawnReq cF_WorldBoss_RespawnReq = new CF_WorldBoss_RespawnReq();
+					ProtoReader.NoteObject(cF_WorldBoss_RespawnReq, source);
+					obj = cF_WorldBoss_RespawnReq;
 				}
 				source.AppendExtensionData(obj);
 			}
 		}
 		if (obj == null)
 		{
-			CF_WorldBoss_RespawnReq cF_WorldBoss_RespawnReq3 = new CF_WorldBoss_RespawnReq();
-			ProtoReader.NoteObject(cF_WorldBoss_RespawnReq3, source);
-			obj = cF_WorldBoss_RespawnReq3;
+			CF_WorldBoss_RespawnReq cF_WorldBoss_RespawnReq = new CF_WorldBoss_RespawnReq();
+			ProtoReader.NoteObject(cF_WorldBoss_RespawnReq, source);
+			obj = cF_WorldBoss_RespawnReq;
 		}
 		return obj;
 	}
@@ -625,9 +619,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					FC_WorldBoss_RespawnRes fC_WorldBoss_RespawnRes2 = new FC_WorldBoss_RespawnRes();
-					ProtoReader.NoteObject(fC_WorldBoss_RespawnRes2, source);
-					obj = fC_WorldBoss_RespawnRes2;
+					FC_WorldBoss_RespawnRes fC_WorldBoss_RespawnRes = new FC_WorldBoss_RespawnRes();
+					ProtoReader.NoteObject(fC_WorldBoss_RespawnRes, source);
+					obj = fC_WorldBoss_RespawnRes;
 				}
 				int result = source.ReadInt32();
 				obj.result = result;
@@ -637,18 +631,17 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					FC_WorldBoss_RespawnRes fC_WorldBoss_RespawnRes3 = new FC_WorldBoss_RespawnRes();
-					ProtoReader.NoteObject(fC_WorldBoss_RespawnRes3, source);
-					obj = fC_WorldBoss_RespawnRes3;
+					FC_WorldBoss_RespawnRes fC_WorldBoss_RespawnRes = new FC_WorldBoss_RespawnRes();
+					ProtoReader.NoteObject(fC_WorldBoss_RespawnRes, source);
+					obj = fC_WorldBoss_RespawnRes;
 				}
 				WorldBoss_Data worldBoss_Data = obj.worldBoss_Data;
 				SubItemToken token = ProtoReader.StartSubItem(source);
-				WorldBoss_Data worldBoss_Data2 = Read(worldBoss_Data, source);
+				WorldBoss_Data readWorldBoss_Data = Read(worldBoss_Data, source);
 				ProtoReader.EndSubItem(token, source);
-				WorldBoss_Data worldBoss_Data3 = worldBoss_Data2;
-				if (worldBoss_Data3 != null)
+				if (readWorldBoss_Data != null)
 				{
-					obj.worldBoss_Data = worldBoss_Data3;
+					obj.worldBoss_Data = readWorldBoss_Data;
 				}
 				continue;
 			}
@@ -656,34 +649,33 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					FC_WorldBoss_RespawnRes fC_WorldBoss_RespawnRes4 = new FC_WorldBoss_RespawnRes();
-					ProtoReader.NoteObject(fC_WorldBoss_RespawnRes4, source);
-					obj = fC_WorldBoss_RespawnRes4;
+					FC_WorldBoss_RespawnRes fC_WorldBoss_RespawnRes = new FC_WorldBoss_RespawnRes();
+					ProtoReader.NoteObject(fC_WorldBoss_RespawnRes, source);
+					obj = fC_WorldBoss_RespawnRes;
 				}
 				CostAndRewardAndSync costAndRewardAndSync = obj.costAndRewardAndSync;
 				SubItemToken token = ProtoReader.StartSubItem(source);
-				CostAndRewardAndSync costAndRewardAndSync2 = Read(costAndRewardAndSync, source);
+				CostAndRewardAndSync readCostAndRewardAndSync = Read(costAndRewardAndSync, source);
 				ProtoReader.EndSubItem(token, source);
-				CostAndRewardAndSync costAndRewardAndSync3 = costAndRewardAndSync2;
-				if (costAndRewardAndSync3 != null)
+				if (readCostAndRewardAndSync != null)
 				{
-					obj.costAndRewardAndSync = costAndRewardAndSync3;
+					obj.costAndRewardAndSync = readCostAndRewardAndSync;
 				}
 				continue;
 			}
 			if (obj == null)
 			{
-				FC_WorldBoss_RespawnRes fC_WorldBoss_RespawnRes5 = new FC_WorldBoss_RespawnRes();
-				ProtoReader.NoteObject(fC_WorldBoss_RespawnRes5, source);
-				obj = fC_WorldBoss_RespawnRes5;
+				FC_WorldBoss_RespawnRes fC_WorldBoss_RespawnRes = new FC_WorldBoss_RespawnRes();
+				ProtoReader.NoteObject(fC_WorldBoss_RespawnRes, source);
+				obj = fC_WorldBoss_RespawnRes;
 			}
 			source.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			FC_WorldBoss_RespawnRes fC_WorldBoss_RespawnRes6 = new FC_WorldBoss_RespawnRes();
-			ProtoReader.NoteObject(fC_WorldBoss_RespawnRes6, source);
-			obj = fC_WorldBoss_RespawnRes6;
+			FC_WorldBoss_RespawnRes fC_WorldBoss_RespawnRes = new FC_WorldBoss_RespawnRes();
+			ProtoReader.NoteObject(fC_WorldBoss_RespawnRes, source);
+			obj = fC_WorldBoss_RespawnRes;
 		}
 		return obj;
 	}
@@ -746,9 +738,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					FC_WorldBoss_ActivityNotify fC_WorldBoss_ActivityNotify2 = new FC_WorldBoss_ActivityNotify();
-					ProtoReader.NoteObject(fC_WorldBoss_ActivityNotify2, source);
-					obj = fC_WorldBoss_ActivityNotify2;
+					FC_WorldBoss_ActivityNotify fC_WorldBoss_ActivityNotify = new FC_WorldBoss_ActivityNotify();
+					ProtoReader.NoteObject(fC_WorldBoss_ActivityNotify, source);
+					obj = fC_WorldBoss_ActivityNotify;
 				}
 				int bossState = source.ReadInt32();
 				obj.bossState = bossState;
@@ -758,9 +750,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					FC_WorldBoss_ActivityNotify fC_WorldBoss_ActivityNotify3 = new FC_WorldBoss_ActivityNotify();
-					ProtoReader.NoteObject(fC_WorldBoss_ActivityNotify3, source);
-					obj = fC_WorldBoss_ActivityNotify3;
+					FC_WorldBoss_ActivityNotify fC_WorldBoss_ActivityNotify = new FC_WorldBoss_ActivityNotify();
+					ProtoReader.NoteObject(fC_WorldBoss_ActivityNotify, source);
+					obj = fC_WorldBoss_ActivityNotify;
 				}
 				// Field 3 must be read as Int64 to match WriteInt64. Reading it as Int32 would
 				// fail on values outside the 32-bit range.
@@ -772,9 +764,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					FC_WorldBoss_ActivityNotify fC_WorldBoss_ActivityNotify4 = new FC_WorldBoss_ActivityNotify();
-					ProtoReader.NoteObject(fC_WorldBoss_ActivityNotify4, source);
-					obj = fC_WorldBoss_ActivityNotify4;
+					FC_WorldBoss_ActivityNotify fC_WorldBoss_ActivityNotify = new FC_WorldBoss_ActivityNotify();
+					ProtoReader.NoteObject(fC_WorldBoss_ActivityNotify, source);
+					obj = fC_WorldBoss_ActivityNotify;
 				}
 				long intervalTimeSeconds = source.ReadInt64();
 				obj.intervalTimeSeconds = intervalTimeSeconds;
@@ -782,9 +774,9 @@ public sealed partial class Protocols_c : TypeModel
 			}
 			if (obj == null)
 			{
-				FC_WorldBoss_ActivityNotify fC_WorldBoss_ActivityNotify5 = new FC_WorldBoss_ActivityNotify();
-				ProtoReader.NoteObject(fC_WorldBoss_ActivityNotify5, source);
-				obj = fC_WorldBoss_ActivityNotify5;
+				FC_WorldBoss_ActivityNotify fC_WorldBoss_ActivityNotify = new FC_WorldBoss_ActivityNotify();
+				ProtoReader.NoteObject(fC_WorldBoss_ActivityNotify, source);
+				obj = fC_WorldBoss_ActivityNotify;
 			}
 			source.AppendExtensionData(obj);
 		}
@@ -792,9 +784,9 @@ public sealed partial class Protocols_c : TypeModel
 		// intervalTimeSeconds all 0.
 		if (obj == null)
 		{
-			FC_WorldBoss_ActivityNotify fC_WorldBoss_ActivityNotify6 = new FC_WorldBoss_ActivityNotify();
-			ProtoReader.NoteObject(fC_WorldBoss_ActivityNotify6, source);
-			obj = fC_WorldBoss_ActivityNotify6;
+			FC_WorldBoss_ActivityNotify fC_WorldBoss_ActivityNotify = new FC_WorldBoss_ActivityNotify();
+			ProtoReader.NoteObject(fC_WorldBoss_ActivityNotify, source);
+			obj = fC_WorldBoss_ActivityNotify;
 		}
 		return obj;
 	}

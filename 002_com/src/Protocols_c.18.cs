@@ -59,16 +59,16 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                                 // another header. TryReadFieldHeader consumes the next header only
                                 // when it carries this same field number. Otherwise it leaves that
                                 // header for the outer loop.
-                                int tag6 = reader.FieldNumber;
+                                int assistIdsFieldNumber = reader.FieldNumber;
                                 do
                                 {
                                     assistIds.Add(reader.ReadInt32());
                                 }
-                                while (reader.TryReadFieldHeader(tag6));
+                                while (reader.TryReadFieldHeader(assistIdsFieldNumber));
                             }
                             else
                             {
-                                global::ProtoBuf.SubItemToken token8 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // Reads varints until the length from the packed prefix is used
                                 // up. A zero-length block adds nothing.
                                 while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
@@ -78,7 +78,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                                 // Must stay paired with the StartSubItem above, so the reader
                                 // resumes the enclosing message at the byte after the packed
                                 // block.
-                                global::ProtoBuf.ProtoReader.EndSubItem(token8, reader);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             }
                         }
                     }
@@ -90,7 +90,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
                         List<global::com.weldanix.corgi.protocol.MineInfo> mineInfos = instance.mineInfos;
-                        global::ProtoBuf.SubItemToken token7;
+                        global::ProtoBuf.SubItemToken token;
                         if (instance.mineInfos == null)
                         {
                             mineInfos = new List<global::com.weldanix.corgi.protocol.MineInfo>();
@@ -98,19 +98,19 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                         // Only a run of consecutive field-3 entries is read here. Entries
                         // separated by other fields come back through the outer loop and keep
                         // appending in arrival order.
-                        int tag5 = reader.FieldNumber;
+                        int mineInfosFieldNumber = reader.FieldNumber;
                         do
                         {
                             List<global::com.weldanix.corgi.protocol.MineInfo> list = mineInfos;
-                            token7 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Passing null gives each element a fresh MineInfo, so repeated
                             // entries never merge into one another. Message elements are never
                             // packed: every element carries its own header and length prefix.
                             global::com.weldanix.corgi.protocol.MineInfo item = Read((global::com.weldanix.corgi.protocol.MineInfo)null, reader);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token7, reader);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             list.Add(item);
                         }
-                        while (reader.TryReadFieldHeader(tag5));
+                        while (reader.TryReadFieldHeader(mineInfosFieldNumber));
                     }
                 }
                 else
@@ -155,32 +155,32 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
         // so it is rejected with an exception rather than written in part.
         if(instance.GetType() != typeof(global::com.weldanix.corgi.protocol.CF_MineRobReq))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_MineRobReq), instance.GetType());
-        int tmp1 = instance.callback;
+        int callback = instance.callback;
         // Zero is the default and is left off the wire, so a reader cannot tell zero from absent.
         // Nonzero values are varints: 1 takes one byte, 300 takes two, and any negative int32
         // takes ten because it is sign-extended to 64 bits.
-        if(tmp1 != 0)
+        if(callback != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(callback, writer);
         }
         else
         {
         }
-        int tmp3 = instance.oldOwnerId;
-        if(tmp3 != 0)
+        int oldOwnerId = instance.oldOwnerId;
+        if(oldOwnerId != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(oldOwnerId, writer);
         }
         else
         {
         }
-        int tmp5 = instance.mineId;
-        if(tmp5 != 0)
+        int mineId = instance.mineId;
+        if(mineId != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp5, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(mineId, writer);
         }
         else
         {
@@ -255,57 +255,57 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::com.weldanix.corgi.protocol.FC_MineRobRes instance, global::ProtoBuf.ProtoWriter writer) {
         if(instance.GetType() != typeof(global::com.weldanix.corgi.protocol.FC_MineRobRes))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_MineRobRes), instance.GetType());
-        int tmp1 = instance.callback;
-        if(tmp1 != 0)
+        int callback = instance.callback;
+        if(callback != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(callback, writer);
         }
         else
         {
         }
-        int tmp3 = instance.result;
-        if(tmp3 != 0)
+        int result = instance.result;
+        if(result != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(result, writer);
         }
         else
         {
         }
-        global::com.weldanix.corgi.protocol.CostAndRewardAndSync tmp5 = instance.costRob;
+        global::com.weldanix.corgi.protocol.CostAndRewardAndSync costRob = instance.costRob;
         // A null sub-message is left out entirely, so on read the field stays as it was.
-        if(tmp5 != null)
+        if(costRob != null)
         {
             // A nested message is written length-delimited. StartSubItem reserves room for the
             // length, and EndSubItem fills it in once the body is written. The two must stay
             // paired around the nested Write.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp5, writer);
-            Write(tmp5, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token5, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(costRob, writer);
+            Write(costRob, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         else
         {
         }
-        global::com.weldanix.corgi.protocol.MineInfo tmp8 = instance.mineInfo;
-        if(tmp8 != null)
+        global::com.weldanix.corgi.protocol.MineInfo mineInfo = instance.mineInfo;
+        if(mineInfo != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token8 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp8, writer);
-            Write(tmp8, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token8, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(mineInfo, writer);
+            Write(mineInfo, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         else
         {
         }
-        global::com.weldanix.corgi.protocol.CombatResultAndReward tmp11 = instance.combatResultAndReward;
-        if(tmp11 != null)
+        global::com.weldanix.corgi.protocol.CombatResultAndReward combatResultAndReward = instance.combatResultAndReward;
+        if(combatResultAndReward != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token11 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp11, writer);
-            Write(tmp11, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token11, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(combatResultAndReward, writer);
+            Write(combatResultAndReward, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         else
         {
@@ -324,16 +324,16 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
             {
                 if (num != 2)
                 {
-                    global::ProtoBuf.SubItemToken token4;
-                    global::com.weldanix.corgi.protocol.CostAndRewardAndSync item3;
+                    global::ProtoBuf.SubItemToken costRobToken;
+                    global::com.weldanix.corgi.protocol.CostAndRewardAndSync costRob;
                     if (num != 3)
                     {
-                        global::ProtoBuf.SubItemToken token5;
-                        global::com.weldanix.corgi.protocol.MineInfo item4;
+                        global::ProtoBuf.SubItemToken mineInfoToken;
+                        global::com.weldanix.corgi.protocol.MineInfo mineInfo;
                         if (num != 4)
                         {
-                            global::ProtoBuf.SubItemToken token6;
-                            global::com.weldanix.corgi.protocol.CombatResultAndReward item5;
+                            global::ProtoBuf.SubItemToken combatResultAndRewardToken;
+                            global::com.weldanix.corgi.protocol.CombatResultAndReward combatResultAndReward;
                             if (num != 5)
                             {
                                 if (instance == null)
@@ -354,14 +354,14 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                                 // merges into it rather than replacing it. This follows
                                 // protocol-buffer merge rules for embedded messages.
                                 global::com.weldanix.corgi.protocol.CombatResultAndReward oldCombatResultAndReward = instance.combatResultAndReward;
-                                token6 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                                item5 = Read(oldCombatResultAndReward, reader);
-                                global::ProtoBuf.ProtoReader.EndSubItem(token6, reader);
+                                combatResultAndRewardToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                                combatResultAndReward = Read(oldCombatResultAndReward, reader);
+                                global::ProtoBuf.ProtoReader.EndSubItem(combatResultAndRewardToken, reader);
                                 // Assignment happens only for a non-null result, so a sub-object
                                 // that is already set is never cleared here.
-                                if (item5 != null)
+                                if (combatResultAndReward != null)
                                 {
-                                    instance.combatResultAndReward = item5;
+                                    instance.combatResultAndReward = combatResultAndReward;
                                 }
                             }
                         }
@@ -374,12 +374,12 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                             }
                             // Same merge-into-existing rule as for field 5.
                             global::com.weldanix.corgi.protocol.MineInfo oldMineInfo = instance.mineInfo;
-                            token5 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            item4 = Read(oldMineInfo, reader);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token5, reader);
-                            if (item4 != null)
+                            mineInfoToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            mineInfo = Read(oldMineInfo, reader);
+                            global::ProtoBuf.ProtoReader.EndSubItem(mineInfoToken, reader);
+                            if (mineInfo != null)
                             {
-                                instance.mineInfo = item4;
+                                instance.mineInfo = mineInfo;
                             }
                         }
                     }
@@ -392,12 +392,12 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                         }
                         // Same merge-into-existing rule as for field 5.
                         global::com.weldanix.corgi.protocol.CostAndRewardAndSync oldCostRob = instance.costRob;
-                        token4 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        item3 = Read(oldCostRob, reader);
-                        global::ProtoBuf.ProtoReader.EndSubItem(token4, reader);
-                        if (item3 != null)
+                        costRobToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        costRob = Read(oldCostRob, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(costRobToken, reader);
+                        if (costRob != null)
                         {
-                            instance.costRob = item3;
+                            instance.costRob = costRob;
                         }
                     }
                 }
@@ -436,29 +436,29 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::com.weldanix.corgi.protocol.CF_MineChangeAssistFriendReq instance, global::ProtoBuf.ProtoWriter writer) {
         if(instance.GetType() != typeof(global::com.weldanix.corgi.protocol.CF_MineChangeAssistFriendReq))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_MineChangeAssistFriendReq), instance.GetType());
-        int tmp1 = instance.callback;
-        if(tmp1 != 0)
+        int callback = instance.callback;
+        if(callback != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(callback, writer);
         }
         else
         {
         }
-        int tmp3 = instance.oldAssistId;
-        if(tmp3 != 0)
+        int oldAssistId = instance.oldAssistId;
+        if(oldAssistId != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(oldAssistId, writer);
         }
         else
         {
         }
-        int tmp5 = instance.newAssistId;
-        if(tmp5 != 0)
+        int newAssistId = instance.newAssistId;
+        if(newAssistId != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp5, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(newAssistId, writer);
         }
         else
         {
@@ -531,20 +531,20 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::com.weldanix.corgi.protocol.FC_MineChangeAssistFriendRes instance, global::ProtoBuf.ProtoWriter writer) {
         if(instance.GetType() != typeof(global::com.weldanix.corgi.protocol.FC_MineChangeAssistFriendRes))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_MineChangeAssistFriendRes), instance.GetType());
-        int tmp1 = instance.callback;
-        if(tmp1 != 0)
+        int callback = instance.callback;
+        if(callback != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(callback, writer);
         }
         else
         {
         }
-        int tmp3 = instance.result;
-        if(tmp3 != 0)
+        int result = instance.result;
+        if(result != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(result, writer);
         }
         else
         {
@@ -604,11 +604,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::com.weldanix.corgi.protocol.CF_MineFetchGameMoneyReq instance, global::ProtoBuf.ProtoWriter writer) {
         if(instance.GetType() != typeof(global::com.weldanix.corgi.protocol.CF_MineFetchGameMoneyReq))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_MineFetchGameMoneyReq), instance.GetType());
-        int tmp1 = instance.callback;
-        if(tmp1 != 0)
+        int callback = instance.callback;
+        if(callback != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(callback, writer);
         }
         else
         {
@@ -656,42 +656,42 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::com.weldanix.corgi.protocol.FC_MineFetchGameMoneyRes instance, global::ProtoBuf.ProtoWriter writer) {
         if(instance.GetType() != typeof(global::com.weldanix.corgi.protocol.FC_MineFetchGameMoneyRes))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_MineFetchGameMoneyRes), instance.GetType());
-        int tmp1 = instance.callback;
-        if(tmp1 != 0)
+        int callback = instance.callback;
+        if(callback != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(callback, writer);
         }
         else
         {
         }
-        int tmp3 = instance.result;
-        if(tmp3 != 0)
+        int result = instance.result;
+        if(result != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(result, writer);
         }
         else
         {
         }
-        global::com.weldanix.corgi.protocol.CostAndRewardAndSync tmp5 = instance.moneyReward;
-        if(tmp5 != null)
+        global::com.weldanix.corgi.protocol.CostAndRewardAndSync moneyReward = instance.moneyReward;
+        if(moneyReward != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp5, writer);
-            Write(tmp5, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token5, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(moneyReward, writer);
+            Write(moneyReward, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         else
         {
         }
-        global::com.weldanix.corgi.protocol.MineInfo tmp8 = instance.mineInfo;
-        if(tmp8 != null)
+        global::com.weldanix.corgi.protocol.MineInfo mineInfo = instance.mineInfo;
+        if(mineInfo != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token8 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp8, writer);
-            Write(tmp8, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token8, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(mineInfo, writer);
+            Write(mineInfo, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         else
         {
@@ -709,12 +709,12 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
             {
                 if (num != 2)
                 {
-                    global::ProtoBuf.SubItemToken token4;
-                    global::com.weldanix.corgi.protocol.CostAndRewardAndSync item3;
+                    global::ProtoBuf.SubItemToken moneyRewardToken;
+                    global::com.weldanix.corgi.protocol.CostAndRewardAndSync moneyReward;
                     if (num != 3)
                     {
-                        global::ProtoBuf.SubItemToken token5;
-                        global::com.weldanix.corgi.protocol.MineInfo item4;
+                        global::ProtoBuf.SubItemToken mineInfoToken;
+                        global::com.weldanix.corgi.protocol.MineInfo mineInfo;
                         if (num != 4)
                         {
                             if (instance == null)
@@ -732,12 +732,12 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
                             global::com.weldanix.corgi.protocol.MineInfo oldMineInfo = instance.mineInfo;
-                            token5 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            item4 = Read(oldMineInfo, reader);
-                            global::ProtoBuf.ProtoReader.EndSubItem(token5, reader);
-                            if (item4 != null)
+                            mineInfoToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            mineInfo = Read(oldMineInfo, reader);
+                            global::ProtoBuf.ProtoReader.EndSubItem(mineInfoToken, reader);
+                            if (mineInfo != null)
                             {
-                                instance.mineInfo = item4;
+                                instance.mineInfo = mineInfo;
                             }
                         }
                     }
@@ -751,12 +751,12 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
                         // The existing reward object is passed in, so a repeated field 3 merges
                         // into it instead of replacing it.
                         global::com.weldanix.corgi.protocol.CostAndRewardAndSync oldMoneyReward = instance.moneyReward;
-                        token4 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        item3 = Read(oldMoneyReward, reader);
-                        global::ProtoBuf.ProtoReader.EndSubItem(token4, reader);
-                        if (item3 != null)
+                        moneyRewardToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        moneyReward = Read(oldMoneyReward, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(moneyRewardToken, reader);
+                        if (moneyReward != null)
                         {
-                            instance.moneyReward = item3;
+                            instance.moneyReward = moneyReward;
                         }
                     }
                 }
@@ -795,11 +795,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::com.weldanix.corgi.protocol.CF_SixDoorsQueryReq instance, global::ProtoBuf.ProtoWriter writer) {
         if(instance.GetType() != typeof(global::com.weldanix.corgi.protocol.CF_SixDoorsQueryReq))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CF_SixDoorsQueryReq), instance.GetType());
-        int tmp1 = instance.callback;
-        if(tmp1 != 0)
+        int callback = instance.callback;
+        if(callback != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(callback, writer);
         }
         else
         {
@@ -847,31 +847,31 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::com.weldanix.corgi.protocol.FC_SixDoorsQueryRes instance, global::ProtoBuf.ProtoWriter writer) {
         if(instance.GetType() != typeof(global::com.weldanix.corgi.protocol.FC_SixDoorsQueryRes))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.FC_SixDoorsQueryRes), instance.GetType());
-        int tmp1 = instance.callback;
-        if(tmp1 != 0)
+        int callback = instance.callback;
+        if(callback != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(callback, writer);
         }
         else
         {
         }
-        int tmp3 = instance.result;
-        if(tmp3 != 0)
+        int result = instance.result;
+        if(result != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(result, writer);
         }
         else
         {
         }
-        global::com.weldanix.corgi.protocol.SixDoorsInfo tmp5 = instance.sixDoorsInfo;
-        if(tmp5 != null)
+        global::com.weldanix.corgi.protocol.SixDoorsInfo sixDoorsInfo = instance.sixDoorsInfo;
+        if(sixDoorsInfo != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp5, writer);
-            Write(tmp5, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token5, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(sixDoorsInfo, writer);
+            Write(sixDoorsInfo, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         else
         {

@@ -37,8 +37,8 @@ public sealed partial class Protocols_c : TypeModel
                     // Passing the existing sixDoorsInfo makes a repeated field 3 merge into the
                     // object already read, as protobuf does for embedded messages. The property is
                     // assigned only when Read returns a SixDoorsInfo.
-                    if(Read(var_sixDoorsInfo, source) is global::com.weldanix.corgi.protocol.SixDoorsInfo var_sixDoorsInfo_2)
-                        instance.sixDoorsInfo = var_sixDoorsInfo_2;
+                    if(Read(var_sixDoorsInfo, source) is global::com.weldanix.corgi.protocol.SixDoorsInfo readSixDoorsInfo)
+                        instance.sixDoorsInfo = readSixDoorsInfo;
                     ProtoReader.EndSubItem(token_sixDoorsInfo, source);
                     continue;
                 // Unknown field numbers are kept as extension data, not dropped. A message from a
@@ -167,8 +167,8 @@ public sealed partial class Protocols_c : TypeModel
                     global::com.weldanix.corgi.protocol.CostAndRewardAndSync var_costAndRewardAndSync = instance.costAndRewardAndSync;
                     // As with SixDoorsInfo, a repeated field 3 merges into the
                     // CostAndRewardAndSync already present.
-                    if(Read(var_costAndRewardAndSync, source) is global::com.weldanix.corgi.protocol.CostAndRewardAndSync var_costAndRewardAndSync_2)
-                        instance.costAndRewardAndSync = var_costAndRewardAndSync_2;
+                    if(Read(var_costAndRewardAndSync, source) is global::com.weldanix.corgi.protocol.CostAndRewardAndSync readCostAndRewardAndSync)
+                        instance.costAndRewardAndSync = readCostAndRewardAndSync;
                     ProtoReader.EndSubItem(token_costAndRewardAndSync, source);
                     continue;
                 default:
@@ -280,7 +280,7 @@ public sealed partial class Protocols_c : TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            int num2;
+            int fieldNumber;
             switch (num)
             {
                 case 1:
@@ -299,7 +299,7 @@ public sealed partial class Protocols_c : TypeModel
                     // header only if it has the same field number, so consecutive records are
                     // added here. A field 3 that arrives later, after another field, enters this
                     // case again.
-                    num2 = source.FieldNumber;
+                    fieldNumber = source.FieldNumber;
                     do
                     {
                         SubItemToken token_item = ProtoReader.StartSubItem(source);
@@ -308,7 +308,7 @@ public sealed partial class Protocols_c : TypeModel
                         global::com.weldanix.corgi.protocol.PlayerRecord var_item = Read((global::com.weldanix.corgi.protocol.PlayerRecord)null, source);
                         ProtoReader.EndSubItem(token_item, source);
                         var_playerRecord.Add(var_item);
-                    } while (source.TryReadFieldHeader(num2));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     continue;
                 case 4:
                     if (instance == null) { instance = new global::com.weldanix.corgi.protocol.FC_SixDoorsQueryRankRes(); ProtoReader.NoteObject(instance, source); }
@@ -316,8 +316,8 @@ public sealed partial class Protocols_c : TypeModel
                     global::com.weldanix.corgi.protocol.PlayerRecord var_selfPlayerRecord = instance.selfPlayerRecord;
                     // The single selfPlayerRecord merges into the existing object, unlike the list
                     // entries under field 3.
-                    if(Read(var_selfPlayerRecord, source) is global::com.weldanix.corgi.protocol.PlayerRecord var_selfPlayerRecord_2)
-                        instance.selfPlayerRecord = var_selfPlayerRecord_2;
+                    if(Read(var_selfPlayerRecord, source) is global::com.weldanix.corgi.protocol.PlayerRecord readSelfPlayerRecord)
+                        instance.selfPlayerRecord = readSelfPlayerRecord;
                     ProtoReader.EndSubItem(token_selfPlayerRecord, source);
                     continue;
                 case 5:
@@ -453,8 +453,8 @@ public sealed partial class Protocols_c : TypeModel
                     if (instance == null) { instance = new global::com.weldanix.corgi.protocol.FC_SixDoorsSyncRes(); ProtoReader.NoteObject(instance, source); }
                     SubItemToken token_sixDoorsInfo = ProtoReader.StartSubItem(source);
                     global::com.weldanix.corgi.protocol.SixDoorsInfo var_sixDoorsInfo = instance.sixDoorsInfo;
-                    if(Read(var_sixDoorsInfo, source) is global::com.weldanix.corgi.protocol.SixDoorsInfo var_sixDoorsInfo_2)
-                        instance.sixDoorsInfo = var_sixDoorsInfo_2;
+                    if(Read(var_sixDoorsInfo, source) is global::com.weldanix.corgi.protocol.SixDoorsInfo readSixDoorsInfo)
+                        instance.sixDoorsInfo = readSixDoorsInfo;
                     ProtoReader.EndSubItem(token_sixDoorsInfo, source);
                     continue;
                 default:
@@ -496,8 +496,8 @@ public sealed partial class Protocols_c : TypeModel
                     if (instance == null) { instance = new global::com.weldanix.corgi.protocol.FC_SixDoorsTimesSyncRes(); ProtoReader.NoteObject(instance, source); }
                     SubItemToken token_sixDoorsTimes = ProtoReader.StartSubItem(source);
                     global::com.weldanix.corgi.protocol.SixDoorsTimes var_sixDoorsTimes = instance.sixDoorsTimes;
-                    if(Read(var_sixDoorsTimes, source) is global::com.weldanix.corgi.protocol.SixDoorsTimes var_sixDoorsTimes_2)
-                        instance.sixDoorsTimes = var_sixDoorsTimes_2;
+                    if(Read(var_sixDoorsTimes, source) is global::com.weldanix.corgi.protocol.SixDoorsTimes readSixDoorsTimes)
+                        instance.sixDoorsTimes = readSixDoorsTimes;
                     ProtoReader.EndSubItem(token_sixDoorsTimes, source);
                     continue;
                 default:

@@ -162,11 +162,11 @@ public sealed partial class Protocols_c : TypeModel {
 						var token = ProtoReader.StartSubItem(source);
 						// Passing null makes each element a fresh object instead of merging into
 						// an earlier one.
-						var tmp2 = Read((global::com.weldanix.corgi.protocol.MultiCombatEnemy) null, source);
+						var multiCombatEnemy = Read((global::com.weldanix.corgi.protocol.MultiCombatEnemy) null, source);
 						// EndSubItem checks that the element consumed exactly its length prefix
 						// before the next header is read.
 						ProtoReader.EndSubItem(token, source);
-						tmp.Add(tmp2);
+						tmp.Add(multiCombatEnemy);
 					} while (source.TryReadFieldHeader(fieldNumber));
 					continue;
 				}
@@ -178,10 +178,9 @@ public sealed partial class Protocols_c : TypeModel {
 					// into the first object rather than replacing it.
 					var tmp = Read(prop, source);
 					ProtoReader.EndSubItem(tok, source);
-					var tmp2 = tmp;
 					// The member is replaced only when the nested read returned an object, so an
 					// existing value is never set to null here.
-					if (tmp2 != null) instance.costAndRewardAndSync = tmp2;
+					if (tmp != null) instance.costAndRewardAndSync = tmp;
 					continue;
 				}
 				case 8: {
@@ -321,8 +320,7 @@ public sealed partial class Protocols_c : TypeModel {
 					var tok = ProtoReader.StartSubItem(source);
 					var tmp = Read(prop, source);
 					ProtoReader.EndSubItem(tok, source);
-					var tmp2 = tmp;
-					if (tmp2 != null) instance.combatResultAndReward = tmp2;
+					if (tmp != null) instance.combatResultAndReward = tmp;
 					continue;
 				}
 				case 4: {
@@ -467,9 +465,9 @@ public sealed partial class Protocols_c : TypeModel {
 					do {
 						var tmp = list;
 						var token = ProtoReader.StartSubItem(source);
-						var tmp2 = Read((global::com.weldanix.corgi.protocol.MultiCombatResult) null, source);
+						var multiCombatResult = Read((global::com.weldanix.corgi.protocol.MultiCombatResult) null, source);
 						ProtoReader.EndSubItem(token, source);
-						tmp.Add(tmp2);
+						tmp.Add(multiCombatResult);
 					} while (source.TryReadFieldHeader(fieldNumber));
 					continue;
 				}
@@ -483,9 +481,9 @@ public sealed partial class Protocols_c : TypeModel {
 					do {
 						var tmp = list;
 						var token = ProtoReader.StartSubItem(source);
-						var tmp2 = Read((global::com.weldanix.corgi.protocol.MultiCombatResult) null, source);
+						var multiCombatResult = Read((global::com.weldanix.corgi.protocol.MultiCombatResult) null, source);
 						ProtoReader.EndSubItem(token, source);
-						tmp.Add(tmp2);
+						tmp.Add(multiCombatResult);
 					} while (source.TryReadFieldHeader(fieldNumber));
 					continue;
 				}

@@ -171,12 +171,11 @@ public sealed partial class Protocols_c : TypeModel
 					// non-null result is stored back, so an earlier child is never cleared here.
 					com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = obj.costAndRewardAndSync;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync2 = Read(costAndRewardAndSync, reader);
+					com.weldanix.corgi.protocol.CostAndRewardAndSync readCostAndRewardAndSync = Read(costAndRewardAndSync, reader);
 					ProtoReader.EndSubItem(token, reader);
-					com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync3 = costAndRewardAndSync2;
-					if (costAndRewardAndSync3 != null)
+					if (readCostAndRewardAndSync != null)
 					{
-                        obj.costAndRewardAndSync = costAndRewardAndSync3;
+                        obj.costAndRewardAndSync = readCostAndRewardAndSync;
 					}
 					continue;
 				}
@@ -578,12 +577,11 @@ public sealed partial class Protocols_c : TypeModel
 					// leaves the field as it was.
 					com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo = obj.guildMiniInfo;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo2 = Read(guildMiniInfo, reader);
+					com.weldanix.corgi.protocol.GuildMiniInfo readGuildMiniInfo = Read(guildMiniInfo, reader);
 					ProtoReader.EndSubItem(token, reader);
-					com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo3 = guildMiniInfo2;
-					if (guildMiniInfo3 != null)
+					if (readGuildMiniInfo != null)
 					{
-                        obj.guildMiniInfo = guildMiniInfo3;
+                        obj.guildMiniInfo = readGuildMiniInfo;
 					}
 					continue;
 				}

@@ -44,10 +44,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         // that length, and EndSubItem with the same token returns the reader to
                         // the outer message. Without EndSubItem the reader would stay bound to the
                         // sub-item.
-                        ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        com.weldanix.corgi.protocol.GuildBuildingInfo tmp2 = Read(tmp, source);
-                        ProtoBuf.ProtoReader.EndSubItem(token1, source);
-                        com.weldanix.corgi.protocol.GuildBuildingInfo diskVal = tmp2;
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        com.weldanix.corgi.protocol.GuildBuildingInfo guildBuildingInfo = Read(tmp, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        com.weldanix.corgi.protocol.GuildBuildingInfo diskVal = guildBuildingInfo;
                         // A null result leaves the existing reference as it was.
                         if (diskVal != null) value.guildBuildingInfo = diskVal;
                     }
@@ -94,21 +94,21 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             // takes ten.
             ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
         }
-        string diskVal2 = value.insideAnnouncement;
+        string insideAnnouncement = value.insideAnnouncement;
         // Null and empty strings are both skipped, so the reader cannot tell them apart. Neither
         // one overwrites what the receiving object already holds.
-        if (diskVal2 != null && diskVal2 != "")
+        if (insideAnnouncement != null && insideAnnouncement != "")
         {
             // WireType.String is the length-delimited wire type: a byte count followed by the
             // UTF-8 text.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, source);
-            ProtoBuf.ProtoWriter.WriteString(diskVal2, source);
+            ProtoBuf.ProtoWriter.WriteString(insideAnnouncement, source);
         }
-        string diskVal3 = value.outsideAnnouncement;
-        if (diskVal3 != null && diskVal3 != "")
+        string outsideAnnouncement = value.outsideAnnouncement;
+        if (outsideAnnouncement != null && outsideAnnouncement != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, source);
-            ProtoBuf.ProtoWriter.WriteString(diskVal3, source);
+            ProtoBuf.ProtoWriter.WriteString(outsideAnnouncement, source);
         }
         // Sends unknown fields captured by the reader after the known ones. This keeps a
         // passed-through message whole.
@@ -168,23 +168,23 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
         }
-        Int32 diskVal2 = value.result;
-        if (diskVal2 != default(Int32))
+        Int32 result = value.result;
+        if (result != default(Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(diskVal2, source);
+            ProtoBuf.ProtoWriter.WriteInt32(result, source);
         }
-        string diskVal3 = value.insideAnnouncement;
-        if (diskVal3 != null && diskVal3 != "")
+        string insideAnnouncement = value.insideAnnouncement;
+        if (insideAnnouncement != null && insideAnnouncement != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, source);
-            ProtoBuf.ProtoWriter.WriteString(diskVal3, source);
+            ProtoBuf.ProtoWriter.WriteString(insideAnnouncement, source);
         }
-        string diskVal4 = value.outsideAnnouncement;
-        if (diskVal4 != null && diskVal4 != "")
+        string outsideAnnouncement = value.outsideAnnouncement;
+        if (outsideAnnouncement != null && outsideAnnouncement != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, source);
-            ProtoBuf.ProtoWriter.WriteString(diskVal4, source);
+            ProtoBuf.ProtoWriter.WriteString(outsideAnnouncement, source);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, source);
     }
@@ -283,19 +283,19 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
         }
-        Int32 diskVal2 = value.result;
-        if (diskVal2 != default(Int32))
+        Int32 result = value.result;
+        if (result != default(Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(diskVal2, source);
+            ProtoBuf.ProtoWriter.WriteInt32(result, source);
         }
         // This is a 64-bit varint. Zero is skipped like the Int32 fields, so a time of 0 cannot be
         // told apart from an unset one.
-        Int64 diskVal3 = value.lastViewInsideAnnouncementTime;
-        if (diskVal3 != default(Int64))
+        Int64 lastViewInsideAnnouncementTime = value.lastViewInsideAnnouncementTime;
+        if (lastViewInsideAnnouncementTime != default(Int64))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(diskVal3, source);
+            ProtoBuf.ProtoWriter.WriteInt64(lastViewInsideAnnouncementTime, source);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, source);
     }
@@ -389,29 +389,29 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
         }
-        Int32 diskVal2 = value.result;
-        if (diskVal2 != default(Int32))
+        Int32 result = value.result;
+        if (result != default(Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(diskVal2, source);
+            ProtoBuf.ProtoWriter.WriteInt32(result, source);
         }
-        List<com.weldanix.corgi.protocol.GuildApply> diskVal3 = value.guildApplys;
-        if (diskVal3 != null)
+        List<com.weldanix.corgi.protocol.GuildApply> guildApplys = value.guildApplys;
+        if (guildApplys != null)
         {
             // Each entry is written as its own field-3 record with a length prefix, not in packed
             // form. An empty list and a null list both write nothing, so the reader sees no
             // entries either way.
-            using (List<com.weldanix.corgi.protocol.GuildApply>.Enumerator enumerator4 = (diskVal3).GetEnumerator())
+            using (List<com.weldanix.corgi.protocol.GuildApply>.Enumerator enumerator = (guildApplys).GetEnumerator())
             {
-                com.weldanix.corgi.protocol.GuildApply obj5;
-                while (enumerator4.MoveNext())
+                com.weldanix.corgi.protocol.GuildApply item;
+                while (enumerator.MoveNext())
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, source);
                     // StartSubItem holds the place of the entry's length, and EndSubItem fills it
                     // in once the size is known. The two calls must pair with the same token.
-                    ProtoBuf.SubItemToken token7 = ProtoBuf.ProtoWriter.StartSubItem((obj5 = enumerator4.Current), source);
-                    Write(obj5, source);
-                    ProtoBuf.ProtoWriter.EndSubItem(token7, source);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((item = enumerator.Current), source);
+                    Write(item, source);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, source);
                 }
             }
         }
@@ -450,12 +450,12 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         do
                         {
                             List<com.weldanix.corgi.protocol.GuildApply> tmp = diskVal;
-                            ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each entry is read into a fresh object because null is passed in, so
                             // entries are never merged with one another.
-                            com.weldanix.corgi.protocol.GuildApply tmp2 = Read((com.weldanix.corgi.protocol.GuildApply)null, source);
-                            ProtoBuf.ProtoReader.EndSubItem(token1, source);
-                            (tmp).Add(tmp2);
+                            com.weldanix.corgi.protocol.GuildApply guildApply = Read((com.weldanix.corgi.protocol.GuildApply)null, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            (tmp).Add(guildApply);
                         } while (source.TryReadFieldHeader(num));
                     }
                     break;
@@ -484,11 +484,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
         }
-        Int32 diskVal2 = value.defendPositionId;
-        if (diskVal2 != default(Int32))
+        Int32 defendPositionId = value.defendPositionId;
+        if (defendPositionId != default(Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(diskVal2, source);
+            ProtoBuf.ProtoWriter.WriteInt32(defendPositionId, source);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, source);
     }
@@ -537,26 +537,26 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
             ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
         }
-        Int32 diskVal2 = value.result;
-        if (diskVal2 != default(Int32))
+        Int32 result = value.result;
+        if (result != default(Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(diskVal2, source);
+            ProtoBuf.ProtoWriter.WriteInt32(result, source);
         }
-        List<com.weldanix.corgi.protocol.PlayerRecord> diskVal3 = value.playerRecords;
-        if (diskVal3 != null)
+        List<com.weldanix.corgi.protocol.PlayerRecord> playerRecords = value.playerRecords;
+        if (playerRecords != null)
         {
-            using (List<com.weldanix.corgi.protocol.PlayerRecord>.Enumerator enumerator4 = (diskVal3).GetEnumerator())
+            using (List<com.weldanix.corgi.protocol.PlayerRecord>.Enumerator enumerator = (playerRecords).GetEnumerator())
             {
-                com.weldanix.corgi.protocol.PlayerRecord obj5;
-                while (enumerator4.MoveNext())
+                com.weldanix.corgi.protocol.PlayerRecord item;
+                while (enumerator.MoveNext())
                 {
                     // The field number and wire type must match what the reading side expects for
                     // field 3. A different wire type there would cause the entries to be misread.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, source);
-                    ProtoBuf.SubItemToken token7 = ProtoBuf.ProtoWriter.StartSubItem((obj5 = enumerator4.Current), source);
-                    Write(obj5, source);
-                    ProtoBuf.ProtoWriter.EndSubItem(token7, source);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((item = enumerator.Current), source);
+                    Write(item, source);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, source);
                 }
             }
         }

@@ -192,11 +192,11 @@ public sealed partial class Protocols_c : TypeModel
                     // lastDistributeTime is the only 64-bit field here. It is written with
                     // WriteInt64 and read with ReadInt64, and the two must stay paired. Reading it
                     // as Int32 would fail or lose the high bits for values above int.MaxValue.
-                    long i64 = obj.lastDistributeTime;
-                    if(i64 != default(long))
+                    long lastDistributeTime = obj.lastDistributeTime;
+                    if(lastDistributeTime != default(long))
                     {
                         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-                        ProtoWriter.WriteInt64(i64, dest);
+                        ProtoWriter.WriteInt64(lastDistributeTime, dest);
                     }
                 }
 
@@ -231,8 +231,8 @@ public sealed partial class Protocols_c : TypeModel
                             continue;
                         case 4:
                             if(obj == null) ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.FC_GuildDistributeGuildMoneyRes(), source);
-                            long i64 = source.ReadInt64();
-                            obj.lastDistributeTime = i64;
+                            long lastDistributeTime = source.ReadInt64();
+                            obj.lastDistributeTime = lastDistributeTime;
                             continue;
                         default:
                             if(obj == null) ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.FC_GuildDistributeGuildMoneyRes(), source);
@@ -395,8 +395,8 @@ public sealed partial class Protocols_c : TypeModel
                 {
                 // The existing member is passed in, so a repeated field 3 merges into the same
                 // object instead of replacing it.
-                var t = obj.costAndRewardAndSync;SubItemToken token = ProtoReader.StartSubItem(source);
-                var tmp = Read(t, source);
+                var costAndRewardAndSync = obj.costAndRewardAndSync;SubItemToken token = ProtoReader.StartSubItem(source);
+                var tmp = Read(costAndRewardAndSync, source);
                 // EndSubItem checks that the nested read consumed exactly the declared length.
                 // Skipping it would leave the outer reader out of step with the stream.
                 ProtoReader.EndSubItem(token, source);
@@ -407,8 +407,8 @@ public sealed partial class Protocols_c : TypeModel
                             if(obj == null) ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.FC_GuildDoTaskRes(), source);
                             
                 {
-                var t = obj.guildTask;SubItemToken token = ProtoReader.StartSubItem(source);
-                var tmp = Read(t, source);
+                var guildTask = obj.guildTask;SubItemToken token = ProtoReader.StartSubItem(source);
+                var tmp = Read(guildTask, source);
                 ProtoReader.EndSubItem(token, source);
                 if(tmp != null) obj.guildTask = tmp;
                 }continue;
@@ -669,8 +669,8 @@ public sealed partial class Protocols_c : TypeModel
                 {
                 // The length prefix bounds the nested Read. It stops at the end of the record, and
                 // reading of the outer message goes on afterwards.
-                var t = obj.guildRecord;SubItemToken token = ProtoReader.StartSubItem(source);
-                var tmp = Read(t, source);
+                var guildRecord = obj.guildRecord;SubItemToken token = ProtoReader.StartSubItem(source);
+                var tmp = Read(guildRecord, source);
                 ProtoReader.EndSubItem(token, source);
                 if(tmp != null) obj.guildRecord = tmp;
                 }continue;

@@ -34,10 +34,10 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 					// bytes. EndSubItem with the same token must follow, or the outer loop would
 					// go on reading inside the nested bytes.
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					com.weldanix.corgi.protocol.GuildBuildingInfo value2 = Read(value, source);
+					com.weldanix.corgi.protocol.GuildBuildingInfo readGuildBuildingInfo = Read(value, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					// A null result keeps the previous value instead of clearing it.
-					if (value2 != null) instance.guildBuildingInfo = value2;
+					if (readGuildBuildingInfo != null) instance.guildBuildingInfo = readGuildBuildingInfo;
 					break;
 				case 2:
 					if (instance == null)
@@ -66,9 +66,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 		}
 		// An empty payload still yields a new, registered object, never null.
 		if (instance != null) return instance;
-		com.weldanix.corgi.protocol.FC_GuildBuildingLevelUpNotify obj2;
-		global::ProtoBuf.ProtoReader.NoteObject(obj2 = new com.weldanix.corgi.protocol.FC_GuildBuildingLevelUpNotify(), source);
-		return obj2;
+		com.weldanix.corgi.protocol.FC_GuildBuildingLevelUpNotify fcGuildBuildingLevelUpNotify;
+		global::ProtoBuf.ProtoReader.NoteObject(fcGuildBuildingLevelUpNotify = new com.weldanix.corgi.protocol.FC_GuildBuildingLevelUpNotify(), source);
+		return fcGuildBuildingLevelUpNotify;
 	}
 
 	/// <summary>
@@ -145,9 +145,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 					com.weldanix.corgi.protocol.PlayerRecord value = instance.refreshPlayer;
 
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					com.weldanix.corgi.protocol.PlayerRecord value2 = Read(value, source);
+					com.weldanix.corgi.protocol.PlayerRecord readRefreshPlayer = Read(value, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-					if (value2 != null) instance.refreshPlayer = value2;
+					if (readRefreshPlayer != null) instance.refreshPlayer = readRefreshPlayer;
 					break;
 				case 3:
 					if (instance == null)
@@ -157,8 +157,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 						instance = obj;
 					}
 
-					long innerValue3 = source.ReadInt64();
-					instance.lastRefreshTaskCountResetTime = innerValue3;
+					long lastRefreshTaskCountResetTime = source.ReadInt64();
+					instance.lastRefreshTaskCountResetTime = lastRefreshTaskCountResetTime;
 					break;
 				case 4:
 					if (instance == null)
@@ -168,8 +168,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 						instance = obj;
 					}
 
-					int innerValue4 = source.ReadInt32();
-					instance.id = innerValue4;
+					int id = source.ReadInt32();
+					instance.id = id;
 					break;
 				default:
 					if (instance == null)
@@ -184,9 +184,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			}
 		}
 		if (instance != null) return instance;
-		com.weldanix.corgi.protocol.FC_GuildTaskRefreshNotify obj2;
-		global::ProtoBuf.ProtoReader.NoteObject(obj2 = new com.weldanix.corgi.protocol.FC_GuildTaskRefreshNotify(), source);
-		return obj2;
+		com.weldanix.corgi.protocol.FC_GuildTaskRefreshNotify fcGuildTaskRefreshNotify;
+		global::ProtoBuf.ProtoReader.NoteObject(fcGuildTaskRefreshNotify = new com.weldanix.corgi.protocol.FC_GuildTaskRefreshNotify(), source);
+		return fcGuildTaskRefreshNotify;
 	}
 
 	private static void Write(com.weldanix.corgi.protocol.FC_GuildWarResultNotify instance, global::ProtoBuf.ProtoWriter dest)
@@ -250,8 +250,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 						instance = obj;
 					}
 
-					int innerValue2 = source.ReadInt32();
-					instance.robGuildMoney = innerValue2;
+					int robGuildMoney = source.ReadInt32();
+					instance.robGuildMoney = robGuildMoney;
 					break;
 				case 3:
 					if (instance == null)
@@ -261,8 +261,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 						instance = obj;
 					}
 
-					int innerValue3 = source.ReadInt32();
-					instance.id = innerValue3;
+					int id = source.ReadInt32();
+					instance.id = id;
 					break;
 				case 4:
 					if (instance == null)
@@ -272,8 +272,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 						instance = obj;
 					}
 
-					long innerValue4 = source.ReadInt64();
-					instance.combatEndTime = innerValue4;
+					long combatEndTime = source.ReadInt64();
+					instance.combatEndTime = combatEndTime;
 					break;
 				case 5:
 					if (instance == null)
@@ -301,9 +301,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			}
 		}
 		if (instance != null) return instance;
-		com.weldanix.corgi.protocol.FC_GuildWarResultNotify obj2;
-		global::ProtoBuf.ProtoReader.NoteObject(obj2 = new com.weldanix.corgi.protocol.FC_GuildWarResultNotify(), source);
-		return obj2;
+		com.weldanix.corgi.protocol.FC_GuildWarResultNotify fcGuildWarResultNotify;
+		global::ProtoBuf.ProtoReader.NoteObject(fcGuildWarResultNotify = new com.weldanix.corgi.protocol.FC_GuildWarResultNotify(), source);
+		return fcGuildWarResultNotify;
 	}
 
 	private static void Write(com.weldanix.corgi.protocol.CF_GuildQueryCombatListReq instance, global::ProtoBuf.ProtoWriter dest)
@@ -351,8 +351,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 						instance = obj;
 					}
 
-					int innerValue2 = source.ReadInt32();
-					instance.type = innerValue2;
+					int type = source.ReadInt32();
+					instance.type = type;
 					break;
 				default:
 					if (instance == null)
@@ -367,9 +367,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			}
 		}
 		if (instance != null) return instance;
-		com.weldanix.corgi.protocol.CF_GuildQueryCombatListReq obj2;
-		global::ProtoBuf.ProtoReader.NoteObject(obj2 = new com.weldanix.corgi.protocol.CF_GuildQueryCombatListReq(), source);
-		return obj2;
+		com.weldanix.corgi.protocol.CF_GuildQueryCombatListReq cfGuildQueryCombatListReq;
+		global::ProtoBuf.ProtoReader.NoteObject(cfGuildQueryCombatListReq = new com.weldanix.corgi.protocol.CF_GuildQueryCombatListReq(), source);
+		return cfGuildQueryCombatListReq;
 	}
 
 	/// <summary>
@@ -431,8 +431,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 						instance = obj;
 					}
 
-					int innerValue2 = source.ReadInt32();
-					instance.result = innerValue2;
+					int result = source.ReadInt32();
+					instance.result = result;
 					break;
 				case 3:
 					if (instance == null)
@@ -456,9 +456,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						// Each element is read into a fresh object, not merged. The cast selects
 						// the GuildRecord overload of Read for the null argument.
-						com.weldanix.corgi.protocol.GuildRecord value2 = Read((com.weldanix.corgi.protocol.GuildRecord)null, source);
+						com.weldanix.corgi.protocol.GuildRecord guildRecord = Read((com.weldanix.corgi.protocol.GuildRecord)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						value.Add(value2);
+						value.Add(guildRecord);
 					}
 					while (source.TryReadFieldHeader(field));
 					break;
@@ -475,9 +475,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			}
 		}
 		if (instance != null) return instance;
-		com.weldanix.corgi.protocol.FC_GuildQueryCombatListRes obj2;
-		global::ProtoBuf.ProtoReader.NoteObject(obj2 = new com.weldanix.corgi.protocol.FC_GuildQueryCombatListRes(), source);
-		return obj2;
+		com.weldanix.corgi.protocol.FC_GuildQueryCombatListRes fcGuildQueryCombatListRes;
+		global::ProtoBuf.ProtoReader.NoteObject(fcGuildQueryCombatListRes = new com.weldanix.corgi.protocol.FC_GuildQueryCombatListRes(), source);
+		return fcGuildQueryCombatListRes;
 	}
 
 	private static void Write(com.weldanix.corgi.protocol.CF_GuildRaiseAttackReq instance, global::ProtoBuf.ProtoWriter dest)
@@ -529,8 +529,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 						instance = obj;
 					}
 
-					int innerValue2 = source.ReadInt32();
-					instance.guildId = innerValue2;
+					int guildId = source.ReadInt32();
+					instance.guildId = guildId;
 					break;
 				case 3:
 					if (instance == null)
@@ -540,8 +540,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 						instance = obj;
 					}
 
-					int innerValue3 = source.ReadInt32();
-					instance.selfGuildId = innerValue3;
+					int selfGuildId = source.ReadInt32();
+					instance.selfGuildId = selfGuildId;
 					break;
 				default:
 					if (instance == null)
@@ -556,9 +556,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			}
 		}
 		if (instance != null) return instance;
-		com.weldanix.corgi.protocol.CF_GuildRaiseAttackReq obj2;
-		global::ProtoBuf.ProtoReader.NoteObject(obj2 = new com.weldanix.corgi.protocol.CF_GuildRaiseAttackReq(), source);
-		return obj2;
+		com.weldanix.corgi.protocol.CF_GuildRaiseAttackReq cfGuildRaiseAttackReq;
+		global::ProtoBuf.ProtoReader.NoteObject(cfGuildRaiseAttackReq = new com.weldanix.corgi.protocol.CF_GuildRaiseAttackReq(), source);
+		return cfGuildRaiseAttackReq;
 	}
 
 	/// <summary>
@@ -590,10 +590,10 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 		if (instance.guildCombatData != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-			com.weldanix.corgi.protocol.GuildCombatData __typedRecord2 = instance.guildCombatData;
-			global::ProtoBuf.SubItemToken subToken2 = global::ProtoBuf.ProtoWriter.StartSubItem(__typedRecord2, dest);
-			Write(__typedRecord2, dest);
-			global::ProtoBuf.ProtoWriter.EndSubItem(subToken2, dest);
+			com.weldanix.corgi.protocol.GuildCombatData guildCombatData = instance.guildCombatData;
+			global::ProtoBuf.SubItemToken subToken = global::ProtoBuf.ProtoWriter.StartSubItem(guildCombatData, dest);
+			Write(guildCombatData, dest);
+			global::ProtoBuf.ProtoWriter.EndSubItem(subToken, dest);
 		}
 		if (instance.guildDefendPositionInfos != null)
 		{
@@ -611,10 +611,10 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 		if (instance.guildRecord != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-			com.weldanix.corgi.protocol.GuildRecord __typedRecord3 = instance.guildRecord;
-			global::ProtoBuf.SubItemToken subToken3 = global::ProtoBuf.ProtoWriter.StartSubItem(__typedRecord3, dest);
-			Write(__typedRecord3, dest);
-			global::ProtoBuf.ProtoWriter.EndSubItem(subToken3, dest);
+			com.weldanix.corgi.protocol.GuildRecord guildRecord = instance.guildRecord;
+			global::ProtoBuf.SubItemToken subToken = global::ProtoBuf.ProtoWriter.StartSubItem(guildRecord, dest);
+			Write(guildRecord, dest);
+			global::ProtoBuf.ProtoWriter.EndSubItem(subToken, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -645,8 +645,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 						instance = obj;
 					}
 
-					int innerValue2 = source.ReadInt32();
-					instance.result = innerValue2;
+					int result = source.ReadInt32();
+					instance.result = result;
 					break;
 				case 3:
 					if (instance == null)
@@ -661,9 +661,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 					com.weldanix.corgi.protocol.CostAndRewardAndSync value = instance.costAndRewardAndSync;
 
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					com.weldanix.corgi.protocol.CostAndRewardAndSync value2 = Read(value, source);
+					com.weldanix.corgi.protocol.CostAndRewardAndSync readCostAndRewardAndSync = Read(value, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-					if (value2 != null) instance.costAndRewardAndSync = value2;
+					if (readCostAndRewardAndSync != null) instance.costAndRewardAndSync = readCostAndRewardAndSync;
 					break;
 				case 4:
 					if (instance == null)
@@ -673,12 +673,12 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 						instance = obj;
 					}
 
-					com.weldanix.corgi.protocol.GuildCombatData value3 = instance.guildCombatData;
+					com.weldanix.corgi.protocol.GuildCombatData guildCombatData = instance.guildCombatData;
 
-					global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					com.weldanix.corgi.protocol.GuildCombatData value4 = Read(value3, source);
-					global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-					if (value4 != null) instance.guildCombatData = value4;
+					global::ProtoBuf.SubItemToken guildCombatDataToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					com.weldanix.corgi.protocol.GuildCombatData readGuildCombatData = Read(guildCombatData, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(guildCombatDataToken, source);
+					if (readGuildCombatData != null) instance.guildCombatData = readGuildCombatData;
 					break;
 				case 5:
 					if (instance == null)
@@ -688,20 +688,20 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 						instance = obj;
 					}
 
-					global::System.Collections.Generic.List<com.weldanix.corgi.protocol.GuildDefendPositionInfo> value5 = instance.guildDefendPositionInfos;
-					if (value5 == null)
-						value5 = new global::System.Collections.Generic.List<com.weldanix.corgi.protocol.GuildDefendPositionInfo>();
+					global::System.Collections.Generic.List<com.weldanix.corgi.protocol.GuildDefendPositionInfo> guildDefendPositionInfos = instance.guildDefendPositionInfos;
+					if (guildDefendPositionInfos == null)
+						guildDefendPositionInfos = new global::System.Collections.Generic.List<com.weldanix.corgi.protocol.GuildDefendPositionInfo>();
 					// Consecutive field-5 entries are read in this one pass, as for the repeated
 					// field of the query reply.
 					int field = source.FieldNumber;
 					do
 					{
-						global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						global::ProtoBuf.SubItemToken guildDefendPositionInfosToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						// Each defend-position element starts from a new object. The null cast
 						// selects the matching Read overload.
-						com.weldanix.corgi.protocol.GuildDefendPositionInfo value6 = Read((com.weldanix.corgi.protocol.GuildDefendPositionInfo)null, source);
-						global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
-						value5.Add(value6);
+						com.weldanix.corgi.protocol.GuildDefendPositionInfo guildDefendPositionInfo = Read((com.weldanix.corgi.protocol.GuildDefendPositionInfo)null, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(guildDefendPositionInfosToken, source);
+						guildDefendPositionInfos.Add(guildDefendPositionInfo);
 					}
 					while (source.TryReadFieldHeader(field));
 					break;
@@ -713,12 +713,12 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 						instance = obj;
 					}
 
-					com.weldanix.corgi.protocol.GuildRecord value7 = instance.guildRecord;
+					com.weldanix.corgi.protocol.GuildRecord guildRecord = instance.guildRecord;
 
-					global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					com.weldanix.corgi.protocol.GuildRecord value8 = Read(value7, source);
-					global::ProtoBuf.ProtoReader.EndSubItem(token4, source);
-					if (value8 != null) instance.guildRecord = value8;
+					global::ProtoBuf.SubItemToken guildRecordToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					com.weldanix.corgi.protocol.GuildRecord readGuildRecord = Read(guildRecord, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(guildRecordToken, source);
+					if (readGuildRecord != null) instance.guildRecord = readGuildRecord;
 					break;
 				default:
 					if (instance == null)
@@ -733,8 +733,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			}
 		}
 		if (instance != null) return instance;
-		com.weldanix.corgi.protocol.FC_GuildRaiseAttackRes obj2;
-		global::ProtoBuf.ProtoReader.NoteObject(obj2 = new com.weldanix.corgi.protocol.FC_GuildRaiseAttackRes(), source);
-		return obj2;
+		com.weldanix.corgi.protocol.FC_GuildRaiseAttackRes fcGuildRaiseAttackRes;
+		global::ProtoBuf.ProtoReader.NoteObject(fcGuildRaiseAttackRes = new com.weldanix.corgi.protocol.FC_GuildRaiseAttackRes(), source);
+		return fcGuildRaiseAttackRes;
 	}
 }

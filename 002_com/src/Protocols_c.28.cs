@@ -41,8 +41,8 @@ public sealed partial class Protocols_c : TypeModel
 							global::ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.FC_GuildSetInvinceTimeRes(), reader);
 						}
 						// Field 3 is a 64-bit varint, unlike the 32-bit fields 1 and 2.
-						long num2 = reader.ReadInt64();
-						obj.endTime = num2;
+						long endTime = reader.ReadInt64();
+						obj.endTime = endTime;
 					}
 				}
 				else
@@ -94,23 +94,23 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
-		int num2 = obj.defendPosId;
-		if (num2 != 0)
+		int defendPosId = obj.defendPosId;
+		if (defendPosId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num2, writer);
+			ProtoWriter.WriteInt32(defendPosId, writer);
 		}
-		int num3 = obj.guildId;
-		if (num3 != 0)
+		int guildId = obj.guildId;
+		if (guildId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num3, writer);
+			ProtoWriter.WriteInt32(guildId, writer);
 		}
-		int num4 = obj.selfGuildId;
-		if (num4 != 0)
+		int selfGuildId = obj.selfGuildId;
+		if (selfGuildId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num4, writer);
+			ProtoWriter.WriteInt32(selfGuildId, writer);
 		}
 		// Extension data is appended after the known fields, so unknown fields read earlier
 		// survive a round trip.
@@ -202,11 +202,11 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
-		int num2 = obj.result;
-		if (num2 != 0)
+		int result = obj.result;
+		if (result != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num2, writer);
+			ProtoWriter.WriteInt32(result, writer);
 		}
 		com.weldanix.corgi.protocol.CombatResultAndReward combat_result = obj.combatResultAndReward;
 		if (combat_result != null)
@@ -222,9 +222,9 @@ public sealed partial class Protocols_c : TypeModel
 		if (costCrs != null)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem(costCrs, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(costCrs, writer);
 			global::Protocols_c.Write(costCrs, writer);
-			ProtoWriter.EndSubItem(token2, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -262,12 +262,11 @@ public sealed partial class Protocols_c : TypeModel
 							// The current sub-message is handed to Read to be read into. A null
 							// result leaves the field unchanged.
 							SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-							com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync2 = global::Protocols_c.Read(costAndRewardAndSync, reader);
+							com.weldanix.corgi.protocol.CostAndRewardAndSync readCostAndRewardAndSync = global::Protocols_c.Read(costAndRewardAndSync, reader);
 							global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-							com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync3 = costAndRewardAndSync2;
-							if (costAndRewardAndSync3 != null)
+							if (readCostAndRewardAndSync != null)
 							{
-								obj.costAndRewardAndSync = costAndRewardAndSync3;
+								obj.costAndRewardAndSync = readCostAndRewardAndSync;
 							}
 						}
 					}
@@ -278,13 +277,12 @@ public sealed partial class Protocols_c : TypeModel
 							global::ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.FC_GuildOccupyDefendPosRes(), reader);
 						}
 						com.weldanix.corgi.protocol.CombatResultAndReward combatResultAndReward = obj.combatResultAndReward;
-						SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-						com.weldanix.corgi.protocol.CombatResultAndReward combatResultAndReward2 = global::Protocols_c.Read(combatResultAndReward, reader);
-						global::ProtoBuf.ProtoReader.EndSubItem(token2, reader);
-						com.weldanix.corgi.protocol.CombatResultAndReward combatResultAndReward3 = combatResultAndReward2;
-						if (combatResultAndReward3 != null)
+						SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+						com.weldanix.corgi.protocol.CombatResultAndReward readCombatResultAndReward = global::Protocols_c.Read(combatResultAndReward, reader);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+						if (readCombatResultAndReward != null)
 						{
-							obj.combatResultAndReward = combatResultAndReward3;
+							obj.combatResultAndReward = readCombatResultAndReward;
 						}
 					}
 				}
@@ -406,11 +404,11 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
-		int num2 = obj.result;
-		if (num2 != 0)
+		int result = obj.result;
+		if (result != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num2, writer);
+			ProtoWriter.WriteInt32(result, writer);
 		}
 		com.weldanix.corgi.protocol.CostAndRewardAndSync costCrs = obj.costCrs;
 		if (costCrs != null)
@@ -474,10 +472,9 @@ public sealed partial class Protocols_c : TypeModel
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = global::Protocols_c.Read(costCrs, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-						com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync2 = costAndRewardAndSync;
-						if (costAndRewardAndSync2 != null)
+						if (costAndRewardAndSync != null)
 						{
-							obj.costCrs = costAndRewardAndSync2;
+							obj.costCrs = costAndRewardAndSync;
 						}
 					}
 				}
@@ -579,13 +576,12 @@ public sealed partial class Protocols_c : TypeModel
 					num = reader.FieldNumber;
 					for (;;)
 					{
-						List<com.weldanix.corgi.protocol.PlayerRecord> list3 = list;
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						// Null is passed, so each element is read into a fresh PlayerRecord and
 						// entries never share one object.
 						com.weldanix.corgi.protocol.PlayerRecord item = global::Protocols_c.Read((com.weldanix.corgi.protocol.PlayerRecord)null, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-						list3.Add(item);
+						list.Add(item);
 						if (!reader.TryReadFieldHeader(num))
 						{
 							break;
@@ -659,13 +655,13 @@ public sealed partial class Protocols_c : TypeModel
 				}
 			}
 		}
-		int num2 = obj.rewardSetId;
-		if (num2 != 0)
+		int rewardSetId = obj.rewardSetId;
+		if (rewardSetId != 0)
 		{
 			// Field 6 comes after the repeated floats, but the reader accepts fields in any order,
 			// so this order is not required for decoding.
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num2, writer);
+			ProtoWriter.WriteInt32(rewardSetId, writer);
 		}
 		com.weldanix.corgi.protocol.Reward reward = obj.reward;
 		if (reward != null)
@@ -717,12 +713,11 @@ public sealed partial class Protocols_c : TypeModel
 										// and a null result keeps the old value.
 										com.weldanix.corgi.protocol.Reward reward = obj.reward;
 										global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-										com.weldanix.corgi.protocol.Reward reward2 = global::Protocols_c.Read(reward, reader);
+										com.weldanix.corgi.protocol.Reward readReward = global::Protocols_c.Read(reward, reader);
 										global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-										com.weldanix.corgi.protocol.Reward reward3 = reward2;
-										if (reward3 != null)
+										if (readReward != null)
 										{
-											obj.reward = reward3;
+											obj.reward = readReward;
 										}
 									}
 								}
@@ -764,14 +759,14 @@ public sealed partial class Protocols_c : TypeModel
 								}
 								else
 								{
-									global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+									global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 									// HasSubValue stops at the end of the packed block; a 12-byte
 									// payload yields three floats.
 									while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Fixed32, reader))
 									{
 										list.Add(reader.ReadSingle());
 									}
-									global::ProtoBuf.ProtoReader.EndSubItem(token2, reader);
+									global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 								}
 							}
 						}

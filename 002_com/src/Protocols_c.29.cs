@@ -105,16 +105,15 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
           }
           // When the instance already holds a list, entries are appended to it rather than
           // replacing it.
-          List<com.weldanix.corgi.protocol.PVE_LevelRecord> levelRecordList1 = instance.records_quick;
-          if (levelRecordList1 == null)
-            levelRecordList1 = new List<com.weldanix.corgi.protocol.PVE_LevelRecord>();
+          List<com.weldanix.corgi.protocol.PVE_LevelRecord> records_quick = instance.records_quick;
+          if (records_quick == null)
+            records_quick = new List<com.weldanix.corgi.protocol.PVE_LevelRecord>();
           // Remembers this field number so the loop below consumes only adjacent entries of the
           // same repeated field. A later, non-adjacent entry with field 8 re-enters this case
           // through the outer switch.
-          int fieldNumber1 = source.FieldNumber;
+          int records_quickFieldNumber = source.FieldNumber;
           do
           {
-            List<com.weldanix.corgi.protocol.PVE_LevelRecord> levelRecordList2 = levelRecordList1;
             // Each record is a length-delimited sub-message. StartSubItem limits the reader to
             // that length, so the nested Read stops at the record's end instead of running into
             // the parent's fields.
@@ -123,9 +122,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             // yields a default record and adds it to the list.
             com.weldanix.corgi.protocol.PVE_LevelRecord pveLevelRecord = Protocols_c.Read((com.weldanix.corgi.protocol.PVE_LevelRecord) null, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            levelRecordList2.Add(pveLevelRecord);
+            records_quick.Add(pveLevelRecord);
           }
-          while (source.TryReadFieldHeader(fieldNumber1));
+          while (source.TryReadFieldHeader(records_quickFieldNumber));
           continue;
         case 9:
           if (instance == null)
@@ -134,19 +133,18 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject(pvePlayerData, source);
             instance = pvePlayerData;
           }
-          List<com.weldanix.corgi.protocol.PVE_LevelRecord> levelRecordList3 = instance.records_last;
-          if (levelRecordList3 == null)
-            levelRecordList3 = new List<com.weldanix.corgi.protocol.PVE_LevelRecord>();
-          int fieldNumber2 = source.FieldNumber;
+          List<com.weldanix.corgi.protocol.PVE_LevelRecord> records_last = instance.records_last;
+          if (records_last == null)
+            records_last = new List<com.weldanix.corgi.protocol.PVE_LevelRecord>();
+          int records_lastFieldNumber = source.FieldNumber;
           do
           {
-            List<com.weldanix.corgi.protocol.PVE_LevelRecord> levelRecordList2 = levelRecordList3;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             com.weldanix.corgi.protocol.PVE_LevelRecord pveLevelRecord = Protocols_c.Read((com.weldanix.corgi.protocol.PVE_LevelRecord) null, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            levelRecordList2.Add(pveLevelRecord);
+            records_last.Add(pveLevelRecord);
           }
-          while (source.TryReadFieldHeader(fieldNumber2));
+          while (source.TryReadFieldHeader(records_lastFieldNumber));
           continue;
         case 10:
           if (instance == null)
@@ -155,19 +153,18 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject(pvePlayerData, source);
             instance = pvePlayerData;
           }
-          List<com.weldanix.corgi.protocol.PVE_LevelRecord> levelRecordList4 = instance.records_now;
-          if (levelRecordList4 == null)
-            levelRecordList4 = new List<com.weldanix.corgi.protocol.PVE_LevelRecord>();
-          int fieldNumber3 = source.FieldNumber;
+          List<com.weldanix.corgi.protocol.PVE_LevelRecord> records_now = instance.records_now;
+          if (records_now == null)
+            records_now = new List<com.weldanix.corgi.protocol.PVE_LevelRecord>();
+          int records_nowFieldNumber = source.FieldNumber;
           do
           {
-            List<com.weldanix.corgi.protocol.PVE_LevelRecord> levelRecordList2 = levelRecordList4;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             com.weldanix.corgi.protocol.PVE_LevelRecord pveLevelRecord = Protocols_c.Read((com.weldanix.corgi.protocol.PVE_LevelRecord) null, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            levelRecordList2.Add(pveLevelRecord);
+            records_now.Add(pveLevelRecord);
           }
-          while (source.TryReadFieldHeader(fieldNumber3));
+          while (source.TryReadFieldHeader(records_nowFieldNumber));
           continue;
         case 11:
           if (instance == null)
@@ -273,17 +270,17 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
       // 0x02. Negative values sign-extend and always take ten bytes.
       ProtoBuf.ProtoWriter.WriteInt32(centralPoint, dest);
     }
-    int num1 = instance.lastTopPvePoint;
-    if (num1 != 0)
+    int lastTopPvePoint = instance.lastTopPvePoint;
+    if (lastTopPvePoint != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(lastTopPvePoint, dest);
     }
-    int num2 = instance.preparePercent;
-    if (num2 != 0)
+    int preparePercent = instance.preparePercent;
+    if (preparePercent != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(preparePercent, dest);
     }
     // A repeated int, written unpacked, with one header per element. For example, three points
     // give three field-4 entries. A null or empty list writes nothing, which the reader cannot
@@ -295,28 +292,28 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
       {
         while (enumerator.MoveNext())
         {
-          int num3 = enumerator.Current;
+          int pvePoint = enumerator.Current;
           // Header byte = (field << 3) | wire type. For field 4 as a varint that is (4 << 3) | 0 =
           // 32, a single byte.
           ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-          ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+          ProtoBuf.ProtoWriter.WriteInt32(pvePoint, dest);
         }
       }
     }
-    int num4 = instance.sweepFinishLevel;
-    if (num4 != 0)
+    int sweepFinishLevel = instance.sweepFinishLevel;
+    if (sweepFinishLevel != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(sweepFinishLevel, dest);
     }
-    int num5 = instance.sweepPvePoint;
-    if (num5 != 0)
+    int sweepPvePoint = instance.sweepPvePoint;
+    if (sweepPvePoint != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(sweepPvePoint, dest);
     }
-    com.weldanix.corgi.protocol.PVE_PropertyModifierSet propertyModifierSet1 = instance.detailFront;
-    if (propertyModifierSet1 != null)
+    com.weldanix.corgi.protocol.PVE_PropertyModifierSet detailFront = instance.detailFront;
+    if (detailFront != null)
     {
       // WireType.String means length-delimited here. The nested message is preceded by its byte
       // length rather than being a text string.
@@ -324,16 +321,16 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
       // StartSubItem and EndSubItem must stay paired around the nested Write. EndSubItem fills in
       // the length prefix for the bytes written in between. The object argument lets protobuf-net
       // detect an object nesting itself.
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(propertyModifierSet1, dest);
-      Protocols_c.Write(propertyModifierSet1, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(detailFront, dest);
+      Protocols_c.Write(detailFront, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
-    com.weldanix.corgi.protocol.PVE_PropertyModifierSet propertyModifierSet2 = instance.detailBack;
-    if (propertyModifierSet2 != null)
+    com.weldanix.corgi.protocol.PVE_PropertyModifierSet detailBack = instance.detailBack;
+    if (detailBack != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(propertyModifierSet2, dest);
-      Protocols_c.Write(propertyModifierSet2, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(detailBack, dest);
+      Protocols_c.Write(detailBack, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
     com.weldanix.corgi.protocol.Reward sweepDetailReward = instance.sweepDetailReward;
@@ -390,53 +387,53 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(totalPvePoint, dest);
     }
-    int num6 = instance.totalLeftPvePoint;
-    if (num6 != 0)
+    int totalLeftPvePoint = instance.totalLeftPvePoint;
+    if (totalLeftPvePoint != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(totalLeftPvePoint, dest);
     }
-    int num7 = instance.totalBattleCount;
-    if (num7 != 0)
+    int totalBattleCount = instance.totalBattleCount;
+    if (totalBattleCount != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(totalBattleCount, dest);
     }
-    int num8 = instance.curStep;
-    if (num8 != 0)
+    int curStep = instance.curStep;
+    if (curStep != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt32(num8, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(curStep, dest);
     }
-    int num9 = instance.maxStep;
-    if (num9 != 0)
+    int maxStep = instance.maxStep;
+    if (maxStep != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt32(num9, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(maxStep, dest);
     }
-    int num10 = instance.maxStepBase;
-    if (num10 != 0)
+    int maxStepBase = instance.maxStepBase;
+    if (maxStepBase != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt32(num10, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(maxStepBase, dest);
     }
-    int num11 = instance.maxStepDelta;
-    if (num11 != 0)
+    int maxStepDelta = instance.maxStepDelta;
+    if (maxStepDelta != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt32(num11, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(maxStepDelta, dest);
     }
-    int num12 = instance.posStart;
-    if (num12 != 0)
+    int posStart = instance.posStart;
+    if (posStart != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt32(num12, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(posStart, dest);
     }
-    int num13 = instance.posEnd;
-    if (num13 != 0)
+    int posEnd = instance.posEnd;
+    if (posEnd != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt32(num13, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(posEnd, dest);
     }
     // Each grid becomes its own length-delimited field-24 entry. The receiver rebuilds the list in
     // the same order. A null element would reach StartSubItem and Write with null.
@@ -447,52 +444,52 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
       {
         while (enumerator.MoveNext())
         {
-          com.weldanix.corgi.protocol.PVE_Grid instance1 = enumerator.Current;
+          com.weldanix.corgi.protocol.PVE_Grid grid = enumerator.Current;
           // Header for field 24 with wire type 2 is (24 << 3) | 2 = 194, sent as two bytes, 0xC2
           // 0x01.
           ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.String, dest);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance1, dest);
-          Protocols_c.Write(instance1, dest);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(grid, dest);
+          Protocols_c.Write(grid, dest);
           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
     }
-    int num14 = instance.curPos;
-    if (num14 != 0)
+    int curPos = instance.curPos;
+    if (curPos != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt32(num14, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(curPos, dest);
     }
     // isMoving is an int, not a bool, so it is written as an int32 varint. Any non-zero value, not
     // just 1, is sent as is.
-    int num15 = instance.isMoving;
-    if (num15 != 0)
+    int isMoving = instance.isMoving;
+    if (isMoving != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt32(num15, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(isMoving, dest);
     }
-    int num16 = instance.oldPos;
-    if (num16 != 0)
+    int oldPos = instance.oldPos;
+    if (oldPos != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt32(num16, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(oldPos, dest);
     }
     // curGrid and oldGrid are written as separate sub-messages, independent of the grids list. A
     // grid that also appears in grids is serialized again in full.
-    com.weldanix.corgi.protocol.PVE_Grid pveGrid1 = instance.curGrid;
-    if (pveGrid1 != null)
+    com.weldanix.corgi.protocol.PVE_Grid curGrid = instance.curGrid;
+    if (curGrid != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pveGrid1, dest);
-      Protocols_c.Write(pveGrid1, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(curGrid, dest);
+      Protocols_c.Write(curGrid, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
-    com.weldanix.corgi.protocol.PVE_Grid pveGrid2 = instance.oldGrid;
-    if (pveGrid2 != null)
+    com.weldanix.corgi.protocol.PVE_Grid oldGrid = instance.oldGrid;
+    if (oldGrid != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pveGrid2, dest);
-      Protocols_c.Write(pveGrid2, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(oldGrid, dest);
+      Protocols_c.Write(oldGrid, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
     int attributeForAttribute = instance.leftBattleCountForAttribute;
@@ -562,10 +559,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
       {
         while (enumerator.MoveNext())
         {
-          com.weldanix.corgi.protocol.Reward instance1 = enumerator.Current;
+          com.weldanix.corgi.protocol.Reward quickFinish_RandomReward = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.String, dest);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance1, dest);
-          Protocols_c.Write(instance1, dest);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(quickFinish_RandomReward, dest);
+          Protocols_c.Write(quickFinish_RandomReward, dest);
           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
@@ -579,11 +576,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
     // isGameOver is an int carried as a varint. Any non-zero value is sent.
-    int num17 = instance.isGameOver;
-    if (num17 != 0)
+    int isGameOver = instance.isGameOver;
+    if (isGameOver != 0)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt32(num17, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(isGameOver, dest);
     }
     com.weldanix.corgi.protocol.BattleRecord battleRecord = instance.record;
     if (battleRecord != null)
@@ -618,10 +615,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
       {
         while (enumerator.MoveNext())
         {
-          com.weldanix.corgi.protocol.PVE_AddAttributeDesc instance1 = enumerator.Current;
+          com.weldanix.corgi.protocol.PVE_AddAttributeDesc addAttribute = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(46, ProtoBuf.WireType.String, dest);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance1, dest);
-          Protocols_c.Write(instance1, dest);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(addAttribute, dest);
+          Protocols_c.Write(addAttribute, dest);
           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }

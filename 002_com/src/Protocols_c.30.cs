@@ -55,10 +55,10 @@ public sealed partial class Protocols_c:TypeModel {
                         // The field number is captured before the loop because TryReadFieldHeader
                         // consumes the next header only when it matches this number. Any other
                         // header is left for the outer loop to dispatch.
-                        int field2 = source.FieldNumber;
+                        int pvePointsFieldNumber = source.FieldNumber;
                         do {
                             point.Add(source.ReadInt32());
-                        } while(source.TryReadFieldHeader(field2));
+                        } while(source.TryReadFieldHeader(pvePointsFieldNumber));
                     } else {
                         // HasSubValue turns false once the bytes in the length prefix are used up.
                         // The packed values therefore never read into the following field, and the
@@ -86,58 +86,58 @@ public sealed partial class Protocols_c:TypeModel {
                     }
                     // The current value is passed in so that the nested message merges into it.
                     // Fields absent from this entry keep the values they already had.
-                    var __tmpdetailFront = __type.detailFront;
+                    var detailFront = __type.detailFront;
                     // StartSubItem and EndSubItem bound the nested read to its length prefix.
                     // Dropping either call, or calling them in a different order, leaves the
                     // reader misaligned for every field that follows.
-                    var token3 = ProtoReader.StartSubItem(source);
+                    var detailFrontToken = ProtoReader.StartSubItem(source);
                     // The Read overload that runs here is chosen at compile time from the declared
                     // type of the field, not from this method.
-                    var __Protocols_c_typedetailFront = Read(__tmpdetailFront, source);
-                    ProtoReader.EndSubItem(token3, source);
+                    var readDetailFront = Read(detailFront, source);
+                    ProtoReader.EndSubItem(detailFrontToken, source);
                     // Only a non-null result replaces the field. A nested read that yields null
                     // leaves the existing value in place.
-                    if(__Protocols_c_typedetailFront != null) __type.detailFront = __Protocols_c_typedetailFront;
+                    if(readDetailFront != null) __type.detailFront = readDetailFront;
                     break;
                 case 8:
                     if(__type == null) {
                         __type = new com.weldanix.corgi.protocol.PVE_GamingData();ProtoReader.NoteObject(__type, source);
                     }
-                    var __tmpdetailBack = __type.detailBack;
-                    var token4 = ProtoReader.StartSubItem(source);
-                    var __Protocols_c_typedetailBack = Read(__tmpdetailBack, source);
-                    ProtoReader.EndSubItem(token4, source);
-                    if(__Protocols_c_typedetailBack != null) __type.detailBack = __Protocols_c_typedetailBack;
+                    var detailBack = __type.detailBack;
+                    var detailBackToken = ProtoReader.StartSubItem(source);
+                    var readDetailBack = Read(detailBack, source);
+                    ProtoReader.EndSubItem(detailBackToken, source);
+                    if(readDetailBack != null) __type.detailBack = readDetailBack;
                     break;
                 case 9:
                     if(__type == null) {
                         __type = new com.weldanix.corgi.protocol.PVE_GamingData();ProtoReader.NoteObject(__type, source);
                     }
-                    var __tmpsweepDetailReward = __type.sweepDetailReward;
-                    var token5 = ProtoReader.StartSubItem(source);
-                    var __Protocols_c_typesweepDetailReward = Read(__tmpsweepDetailReward, source);
-                    ProtoReader.EndSubItem(token5, source);
-                    if(__Protocols_c_typesweepDetailReward != null) __type.sweepDetailReward = __Protocols_c_typesweepDetailReward;
+                    var sweepDetailReward = __type.sweepDetailReward;
+                    var sweepDetailRewardToken = ProtoReader.StartSubItem(source);
+                    var readSweepDetailReward = Read(sweepDetailReward, source);
+                    ProtoReader.EndSubItem(sweepDetailRewardToken, source);
+                    if(readSweepDetailReward != null) __type.sweepDetailReward = readSweepDetailReward;
                     break;
                 case 10:
                     if(__type == null) {
                         __type = new com.weldanix.corgi.protocol.PVE_GamingData();ProtoReader.NoteObject(__type, source);
                     }
-                    var __tmplevelRecordHistroy = __type.levelRecordHistroy;
-                    var token6 = ProtoReader.StartSubItem(source);
-                    var __Protocols_c_typelevelRecordHistroy = Read(__tmplevelRecordHistroy, source);
-                    ProtoReader.EndSubItem(token6, source);
-                    if(__Protocols_c_typelevelRecordHistroy != null) __type.levelRecordHistroy = __Protocols_c_typelevelRecordHistroy;
+                    var levelRecordHistroy = __type.levelRecordHistroy;
+                    var levelRecordHistroyToken = ProtoReader.StartSubItem(source);
+                    var readLevelRecordHistroy = Read(levelRecordHistroy, source);
+                    ProtoReader.EndSubItem(levelRecordHistroyToken, source);
+                    if(readLevelRecordHistroy != null) __type.levelRecordHistroy = readLevelRecordHistroy;
                     break;
                 case 11:
                     if(__type == null) {
                         __type = new com.weldanix.corgi.protocol.PVE_GamingData();ProtoReader.NoteObject(__type, source);
                     }
-                    var __tmplevelRecordNow = __type.levelRecordNow;
-                    var token7 = ProtoReader.StartSubItem(source);
-                    var __Protocols_c_typelevelRecordNow = Read(__tmplevelRecordNow, source);
-                    ProtoReader.EndSubItem(token7, source);
-                    if(__Protocols_c_typelevelRecordNow != null) __type.levelRecordNow = __Protocols_c_typelevelRecordNow;
+                    var levelRecordNow = __type.levelRecordNow;
+                    var levelRecordNowToken = ProtoReader.StartSubItem(source);
+                    var readLevelRecordNow = Read(levelRecordNow, source);
+                    ProtoReader.EndSubItem(levelRecordNowToken, source);
+                    if(readLevelRecordNow != null) __type.levelRecordNow = readLevelRecordNow;
                     break;
                 case 12:
                     if(__type == null) {
@@ -149,21 +149,21 @@ public sealed partial class Protocols_c:TypeModel {
                     if(__type == null) {
                         __type = new com.weldanix.corgi.protocol.PVE_GamingData();ProtoReader.NoteObject(__type, source);
                     }
-                    var __tmppropertyModifierSetFront = __type.propertyModifierSetFront;
-                    var token8 = ProtoReader.StartSubItem(source);
-                    var __Protocols_c_typepropertyModifierSetFront = Read(__tmppropertyModifierSetFront, source);
-                    ProtoReader.EndSubItem(token8, source);
-                    if(__Protocols_c_typepropertyModifierSetFront != null) __type.propertyModifierSetFront = __Protocols_c_typepropertyModifierSetFront;
+                    var propertyModifierSetFront = __type.propertyModifierSetFront;
+                    var propertyModifierSetFrontToken = ProtoReader.StartSubItem(source);
+                    var readPropertyModifierSetFront = Read(propertyModifierSetFront, source);
+                    ProtoReader.EndSubItem(propertyModifierSetFrontToken, source);
+                    if(readPropertyModifierSetFront != null) __type.propertyModifierSetFront = readPropertyModifierSetFront;
                     break;
                 case 14:
                     if(__type == null) {
                         __type = new com.weldanix.corgi.protocol.PVE_GamingData();ProtoReader.NoteObject(__type, source);
                     }
-                    var __tmppropertyModifierSetBack = __type.propertyModifierSetBack;
-                    var token9 = ProtoReader.StartSubItem(source);
-                    var __Protocols_c_typepropertyModifierSetBack = Read(__tmppropertyModifierSetBack, source);
-                    ProtoReader.EndSubItem(token9, source);
-                    if(__Protocols_c_typepropertyModifierSetBack != null) __type.propertyModifierSetBack = __Protocols_c_typepropertyModifierSetBack;
+                    var propertyModifierSetBack = __type.propertyModifierSetBack;
+                    var propertyModifierSetBackToken = ProtoReader.StartSubItem(source);
+                    var readPropertyModifierSetBack = Read(propertyModifierSetBack, source);
+                    ProtoReader.EndSubItem(propertyModifierSetBackToken, source);
+                    if(readPropertyModifierSetBack != null) __type.propertyModifierSetBack = readPropertyModifierSetBack;
                     break;
                 case 15:
                     if(__type == null) {
@@ -223,22 +223,22 @@ public sealed partial class Protocols_c:TypeModel {
                     if(__type == null) {
                         __type = new com.weldanix.corgi.protocol.PVE_GamingData();ProtoReader.NoteObject(__type, source);
                     }
-                    var __type24 = __type.grids;
-                    if(__type24 == null)__type24 = new List<global::com.weldanix.corgi.protocol.PVE_Grid>();
+                    var grids = __type.grids;
+                    if(grids == null)grids = new List<global::com.weldanix.corgi.protocol.PVE_Grid>();
                     // Adjacent entries for field 24 are all read in this one loop. An entry with
                     // this number that shows up again after other fields enters this case a second
                     // time.
-                    int field24 = source.FieldNumber;
+                    int gridsFieldNumber = source.FieldNumber;
                     do {
                         // Each element is a separate length-delimited entry, so each one gets its
                         // own token pair.
-                        List<global::com.weldanix.corgi.protocol.PVE_Grid> _type24 = __type24;var token24 = ProtoReader.StartSubItem(source);
+                        var gridsToken = ProtoReader.StartSubItem(source);
                         // Null is passed so that each element is built as a fresh instance instead
                         // of being merged into an existing one.
-                        var _obj24 = Read((global::com.weldanix.corgi.protocol.PVE_Grid)null, source);
-                        ProtoReader.EndSubItem(token24, source);
-                        _type24.Add( _obj24);
-                    } while(source.TryReadFieldHeader(field24));
+                        var pveGrid = Read((global::com.weldanix.corgi.protocol.PVE_Grid)null, source);
+                        ProtoReader.EndSubItem(gridsToken, source);
+                        grids.Add( pveGrid);
+                    } while(source.TryReadFieldHeader(gridsFieldNumber));
                     break;
                 case 25:
                     if(__type == null) {
@@ -263,21 +263,21 @@ public sealed partial class Protocols_c:TypeModel {
                     if(__type == null) {
                         __type = new com.weldanix.corgi.protocol.PVE_GamingData();ProtoReader.NoteObject(__type, source);
                     }
-                    var __tmpcurGrid = __type.curGrid;
-                    var token29 = ProtoReader.StartSubItem(source);
-                    var __Protocols_c_typecurGrid = Read(__tmpcurGrid, source);
-                    ProtoReader.EndSubItem(token29, source);
-                    if(__Protocols_c_typecurGrid != null) __type.curGrid = __Protocols_c_typecurGrid;
+                    var curGrid = __type.curGrid;
+                    var curGridToken = ProtoReader.StartSubItem(source);
+                    var readCurGrid = Read(curGrid, source);
+                    ProtoReader.EndSubItem(curGridToken, source);
+                    if(readCurGrid != null) __type.curGrid = readCurGrid;
                     break;
                 case 29:
                     if(__type == null) {
                         __type = new com.weldanix.corgi.protocol.PVE_GamingData();ProtoReader.NoteObject(__type, source);
                     }
-                    var __tmpoldGrid = __type.oldGrid;
-                    var token30 = ProtoReader.StartSubItem(source);
-                    var __Protocols_c_typeoldGrid = Read(__tmpoldGrid, source);
-                    ProtoReader.EndSubItem(token30, source);
-                    if(__Protocols_c_typeoldGrid != null) __type.oldGrid = __Protocols_c_typeoldGrid;
+                    var oldGrid = __type.oldGrid;
+                    var oldGridToken = ProtoReader.StartSubItem(source);
+                    var readOldGrid = Read(oldGrid, source);
+                    ProtoReader.EndSubItem(oldGridToken, source);
+                    if(readOldGrid != null) __type.oldGrid = readOldGrid;
                     break;
                 case 30:
                     if(__type == null) {
@@ -333,37 +333,37 @@ public sealed partial class Protocols_c:TypeModel {
                     if(__type == null) {
                         __type = new com.weldanix.corgi.protocol.PVE_GamingData();ProtoReader.NoteObject(__type, source);
                     }
-                    var __tmpfinishReward = __type.finishReward;
-                    var token39 = ProtoReader.StartSubItem(source);
-                    var __Protocols_c_typefinishReward = Read(__tmpfinishReward, source);
-                    ProtoReader.EndSubItem(token39, source);
-                    if(__Protocols_c_typefinishReward != null) __type.finishReward = __Protocols_c_typefinishReward;
+                    var finishReward = __type.finishReward;
+                    var finishRewardToken = ProtoReader.StartSubItem(source);
+                    var readFinishReward = Read(finishReward, source);
+                    ProtoReader.EndSubItem(finishRewardToken, source);
+                    if(readFinishReward != null) __type.finishReward = readFinishReward;
                     break;
                 case 39:
                     if(__type == null) {
                         __type = new com.weldanix.corgi.protocol.PVE_GamingData();ProtoReader.NoteObject(__type, source);
                     }
-                    var __type39 = __type.quickFinish_RandomRewards;
-                    if(__type39 == null)__type39 = new List<global::com.weldanix.corgi.protocol.Reward>();
+                    var quickFinish_RandomRewards = __type.quickFinish_RandomRewards;
+                    if(quickFinish_RandomRewards == null)quickFinish_RandomRewards = new List<global::com.weldanix.corgi.protocol.Reward>();
                     // Same pattern as field 24: adjacent field 39 entries are read together, and
                     // each Reward is read into a new instance.
-                    int field39 = source.FieldNumber;
+                    int quickFinish_RandomRewardsFieldNumber = source.FieldNumber;
                     do {
-                        List<global::com.weldanix.corgi.protocol.Reward> _type39 = __type39;var token40 = ProtoReader.StartSubItem(source);
-                        var _obj39 = Read((global::com.weldanix.corgi.protocol.Reward)null, source);
-                        ProtoReader.EndSubItem(token40, source);
-                        _type39.Add( _obj39);
-                    } while(source.TryReadFieldHeader(field39));
+                        var quickFinish_RandomRewardsToken = ProtoReader.StartSubItem(source);
+                        var reward = Read((global::com.weldanix.corgi.protocol.Reward)null, source);
+                        ProtoReader.EndSubItem(quickFinish_RandomRewardsToken, source);
+                        quickFinish_RandomRewards.Add( reward);
+                    } while(source.TryReadFieldHeader(quickFinish_RandomRewardsFieldNumber));
                     break;
                 case 40:
                     if(__type == null) {
                         __type = new com.weldanix.corgi.protocol.PVE_GamingData();ProtoReader.NoteObject(__type, source);
                     }
-                    var __tmpquickFinish_FinishReward = __type.quickFinish_FinishReward;
-                    var token41 = ProtoReader.StartSubItem(source);
-                    var __Protocols_c_typequickFinish_FinishReward = Read(__tmpquickFinish_FinishReward, source);
-                    ProtoReader.EndSubItem(token41, source);
-                    if(__Protocols_c_typequickFinish_FinishReward != null) __type.quickFinish_FinishReward = __Protocols_c_typequickFinish_FinishReward;
+                    var quickFinish_FinishReward = __type.quickFinish_FinishReward;
+                    var quickFinish_FinishRewardToken = ProtoReader.StartSubItem(source);
+                    var readQuickFinish_FinishReward = Read(quickFinish_FinishReward, source);
+                    ProtoReader.EndSubItem(quickFinish_FinishRewardToken, source);
+                    if(readQuickFinish_FinishReward != null) __type.quickFinish_FinishReward = readQuickFinish_FinishReward;
                     break;
                 case 41:
                     if(__type == null) {
@@ -377,11 +377,11 @@ public sealed partial class Protocols_c:TypeModel {
                     if(__type == null) {
                         __type = new com.weldanix.corgi.protocol.PVE_GamingData();ProtoReader.NoteObject(__type, source);
                     }
-                    var __tmprecord = __type.record;
-                    var token43 = ProtoReader.StartSubItem(source);
-                    var __Protocols_c_typerecord = Read(__tmprecord, source);
-                    ProtoReader.EndSubItem(token43, source);
-                    if(__Protocols_c_typerecord != null) __type.record = __Protocols_c_typerecord;
+                    var record = __type.record;
+                    var recordToken = ProtoReader.StartSubItem(source);
+                    var readRecord = Read(record, source);
+                    ProtoReader.EndSubItem(recordToken, source);
+                    if(readRecord != null) __type.record = readRecord;
                     break;
                 case 43:
                     if(__type == null) {
@@ -405,27 +405,27 @@ public sealed partial class Protocols_c:TypeModel {
                     if(__type == null) {
                         __type = new com.weldanix.corgi.protocol.PVE_GamingData();ProtoReader.NoteObject(__type, source);
                     }
-                    var __type46 = __type.addAttributes;
-                    if(__type46 == null)__type46 = new List<global::com.weldanix.corgi.protocol.PVE_AddAttributeDesc>();
+                    var addAttributes = __type.addAttributes;
+                    if(addAttributes == null)addAttributes = new List<global::com.weldanix.corgi.protocol.PVE_AddAttributeDesc>();
                     // Same pattern as field 24: adjacent field 46 entries are read together, and
                     // each entry becomes a new instance.
-                    int field46 = source.FieldNumber;
+                    int addAttributesFieldNumber = source.FieldNumber;
                     do {
-                        List<global::com.weldanix.corgi.protocol.PVE_AddAttributeDesc> _type46 = __type46;var token46 = ProtoReader.StartSubItem(source);
-                        var _obj46 = Read((global::com.weldanix.corgi.protocol.PVE_AddAttributeDesc)null, source);
-                        ProtoReader.EndSubItem(token46, source);
-                        _type46.Add( _obj46);
-                    } while(source.TryReadFieldHeader(field46));
+                        var addAttributesToken = ProtoReader.StartSubItem(source);
+                        var pveAddAttributeDesc = Read((global::com.weldanix.corgi.protocol.PVE_AddAttributeDesc)null, source);
+                        ProtoReader.EndSubItem(addAttributesToken, source);
+                        addAttributes.Add( pveAddAttributeDesc);
+                    } while(source.TryReadFieldHeader(addAttributesFieldNumber));
                     break;
                 case 47:
                     if(__type == null) {
                         __type = new com.weldanix.corgi.protocol.PVE_GamingData();ProtoReader.NoteObject(__type, source);
                     }
-                    var __tmprandomReward = __type.randomReward;
-                    var token48 = ProtoReader.StartSubItem(source);
-                    var __Protocols_c_typerandomReward = Read(__tmprandomReward, source);
-                    ProtoReader.EndSubItem(token48, source);
-                    if(__Protocols_c_typerandomReward != null) __type.randomReward = __Protocols_c_typerandomReward;
+                    var randomReward = __type.randomReward;
+                    var randomRewardToken = ProtoReader.StartSubItem(source);
+                    var readRandomReward = Read(randomReward, source);
+                    ProtoReader.EndSubItem(randomRewardToken, source);
+                    if(readRandomReward != null) __type.randomReward = readRandomReward;
                     break;
                 case 48:
                     if(__type == null) {

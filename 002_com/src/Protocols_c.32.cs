@@ -28,9 +28,9 @@ public sealed partial class Protocols_c : TypeModel
                         ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.CA_LoginReq.SeltenorLoginReq(), source);
                     }
 
-                    string v = source.ReadString();
+                    string klsso = source.ReadString();
                     // A null string leaves the value the instance already had.
-                    if (v != null) instance.klsso = v;
+                    if (klsso != null) instance.klsso = klsso;
                     break;
                 }
                 case 2:
@@ -40,8 +40,8 @@ public sealed partial class Protocols_c : TypeModel
                         ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.CA_LoginReq.SeltenorLoginReq(), source);
                     }
 
-                    string v = source.ReadString();
-                    if (v != null) instance.email = v;
+                    string email = source.ReadString();
+                    if (email != null) instance.email = email;
                     break;
                 }
                 case 3:
@@ -51,8 +51,8 @@ public sealed partial class Protocols_c : TypeModel
                         ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.CA_LoginReq.SeltenorLoginReq(), source);
                     }
 
-                    string v = source.ReadString();
-                    if (v != null) instance.password = v;
+                    string password = source.ReadString();
+                    if (password != null) instance.password = password;
                     break;
                 }
                 case 4:
@@ -62,8 +62,8 @@ public sealed partial class Protocols_c : TypeModel
                         ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.CA_LoginReq.SeltenorLoginReq(), source);
                     }
 
-                    string v = source.ReadString();
-                    if (v != null) instance.randomSeed = v;
+                    string randomSeed = source.ReadString();
+                    if (randomSeed != null) instance.randomSeed = randomSeed;
                     break;
                 }
                 case 5:
@@ -105,9 +105,9 @@ public sealed partial class Protocols_c : TypeModel
                     // the same stream is merged into that object rather than replacing it, as
                     // protobuf requires for repeated sub-messages. The string and integer fields
                     // simply take the last value seen.
-                    global::com.weldanix.corgi.protocol.DeviceInfo v = Read(existing, source);
+                    global::com.weldanix.corgi.protocol.DeviceInfo deviceInfo = Read(existing, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (v != null) instance.deviceInfo = v;
+                    if (deviceInfo != null) instance.deviceInfo = deviceInfo;
                     break;
                 }
                 default:
@@ -142,69 +142,69 @@ public sealed partial class Protocols_c : TypeModel
         // know, so it is rejected with an exception before any byte is emitted.
         if (instance.GetType() != typeof(global::com.weldanix.corgi.protocol.CA_LoginReq.Area91LoginReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CA_LoginReq.Area91LoginReq), instance.GetType());
 
-        string field71 = instance.sessionID;
+        string sessionID = instance.sessionID;
         // Null and empty strings are both left out. A reader then sees no field and keeps its own
         // starting value, so empty and unset cannot be told apart once written.
-        if (field71 != null && field71 != @"")
+        if (sessionID != null && sessionID != @"")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(field71, dest);
+            ProtoWriter.WriteString(sessionID, dest);
         }
 
-        string field72 = instance.uin;
-        if (field72 != null && field72 != @"")
+        string uin = instance.uin;
+        if (uin != null && uin != @"")
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(field72, dest);
+            ProtoWriter.WriteString(uin, dest);
         }
 
-        string field73 = instance.email;
-        if (field73 != null && field73 != @"")
+        string email = instance.email;
+        if (email != null && email != @"")
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(field73, dest);
+            ProtoWriter.WriteString(email, dest);
         }
 
-        string field74 = instance.password;
-        if (field74 != null && field74 != @"")
+        string password = instance.password;
+        if (password != null && password != @"")
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(field74, dest);
+            ProtoWriter.WriteString(password, dest);
         }
 
-        string field75 = instance.randomSeed;
-        if (field75 != null && field75 != @"")
+        string randomSeed = instance.randomSeed;
+        if (randomSeed != null && randomSeed != @"")
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            ProtoWriter.WriteString(field75, dest);
+            ProtoWriter.WriteString(randomSeed, dest);
         }
 
-        int field51 = instance.version;
+        int version = instance.version;
         // Zero is skipped in the same way. Otherwise the header is (6 << 3) | 0 = 0x30, followed
         // by the varint. For example, version 3 gives the bytes 30 03, while -1 takes ten bytes
         // after the header.
-        if (field51 != default(int))
+        if (version != default(int))
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field51, dest);
+            ProtoWriter.WriteInt32(version, dest);
         }
 
-        int field52 = instance.channelID;
-        if (field52 != default(int))
+        int channelID = instance.channelID;
+        if (channelID != default(int))
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field52, dest);
+            ProtoWriter.WriteInt32(channelID, dest);
         }
 
-        global::com.weldanix.corgi.protocol.DeviceInfo field86 = instance.deviceInfo;
-        if (field86 != null)
+        global::com.weldanix.corgi.protocol.DeviceInfo deviceInfo = instance.deviceInfo;
+        if (deviceInfo != null)
         {
             // This is the header for a length-delimited field: (8 << 3) | 2 = 0x42.
             ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
             // The object is passed so the writer can notice it nested inside itself. EndSubItem
             // then fills in the byte length of everything Write produced between the two calls.
-            SubItemToken tokensys = ProtoWriter.StartSubItem(field86, dest);
-            Write(field86, dest);
+            SubItemToken tokensys = ProtoWriter.StartSubItem(deviceInfo, dest);
+            Write(deviceInfo, dest);
             ProtoWriter.EndSubItem(tokensys, dest);
         }
 
@@ -229,8 +229,8 @@ public sealed partial class Protocols_c : TypeModel
                         ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.CA_LoginReq.Area91LoginReq(), source);
                     }
 
-                    string v = source.ReadString();
-                    if (v != null) instance.sessionID = v;
+                    string sessionID = source.ReadString();
+                    if (sessionID != null) instance.sessionID = sessionID;
                     break;
                 }
                 case 2:
@@ -240,8 +240,8 @@ public sealed partial class Protocols_c : TypeModel
                         ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.CA_LoginReq.Area91LoginReq(), source);
                     }
 
-                    string v = source.ReadString();
-                    if (v != null) instance.uin = v;
+                    string uin = source.ReadString();
+                    if (uin != null) instance.uin = uin;
                     break;
                 }
                 case 3:
@@ -251,8 +251,8 @@ public sealed partial class Protocols_c : TypeModel
                         ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.CA_LoginReq.Area91LoginReq(), source);
                     }
 
-                    string v = source.ReadString();
-                    if (v != null) instance.email = v;
+                    string email = source.ReadString();
+                    if (email != null) instance.email = email;
                     break;
                 }
                 case 4:
@@ -262,8 +262,8 @@ public sealed partial class Protocols_c : TypeModel
                         ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.CA_LoginReq.Area91LoginReq(), source);
                     }
 
-                    string v = source.ReadString();
-                    if (v != null) instance.password = v;
+                    string password = source.ReadString();
+                    if (password != null) instance.password = password;
                     break;
                 }
                 case 5:
@@ -273,8 +273,8 @@ public sealed partial class Protocols_c : TypeModel
                         ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.CA_LoginReq.Area91LoginReq(), source);
                     }
 
-                    string v = source.ReadString();
-                    if (v != null) instance.randomSeed = v;
+                    string randomSeed = source.ReadString();
+                    if (randomSeed != null) instance.randomSeed = randomSeed;
                     break;
                 }
                 case 6:
@@ -308,9 +308,9 @@ public sealed partial class Protocols_c : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // As in the other readers, the DeviceInfo already present is handed in, so
                     // repeated occurrences of field 8 merge into one object.
-                    global::com.weldanix.corgi.protocol.DeviceInfo v = Read(existing, source);
+                    global::com.weldanix.corgi.protocol.DeviceInfo deviceInfo = Read(existing, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (v != null) instance.deviceInfo = v;
+                    if (deviceInfo != null) instance.deviceInfo = deviceInfo;
                     break;
                 }
                 default:
@@ -336,61 +336,61 @@ public sealed partial class Protocols_c : TypeModel
     {
         if (instance.GetType() != typeof(global::com.weldanix.corgi.protocol.CA_LoginReq.DuokuLoginReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CA_LoginReq.DuokuLoginReq), instance.GetType());
 
-        string field71 = instance.sessionID;
-        if (field71 != null && field71 != @"")
+        string sessionID = instance.sessionID;
+        if (sessionID != null && sessionID != @"")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(field71, dest);
+            ProtoWriter.WriteString(sessionID, dest);
         }
 
-        string field72 = instance.uid;
-        if (field72 != null && field72 != @"")
+        string uid = instance.uid;
+        if (uid != null && uid != @"")
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(field72, dest);
+            ProtoWriter.WriteString(uid, dest);
         }
 
-        string field73 = instance.email;
-        if (field73 != null && field73 != @"")
+        string email = instance.email;
+        if (email != null && email != @"")
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(field73, dest);
+            ProtoWriter.WriteString(email, dest);
         }
 
-        string field74 = instance.password;
-        if (field74 != null && field74 != @"")
+        string password = instance.password;
+        if (password != null && password != @"")
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(field74, dest);
+            ProtoWriter.WriteString(password, dest);
         }
 
-        string field75 = instance.randomSeed;
-        if (field75 != null && field75 != @"")
+        string randomSeed = instance.randomSeed;
+        if (randomSeed != null && randomSeed != @"")
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            ProtoWriter.WriteString(field75, dest);
+            ProtoWriter.WriteString(randomSeed, dest);
         }
 
-        int field51 = instance.version;
-        if (field51 != default(int))
+        int version = instance.version;
+        if (version != default(int))
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field51, dest);
+            ProtoWriter.WriteInt32(version, dest);
         }
 
-        int field52 = instance.channelID;
-        if (field52 != default(int))
+        int channelID = instance.channelID;
+        if (channelID != default(int))
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field52, dest);
+            ProtoWriter.WriteInt32(channelID, dest);
         }
 
-        global::com.weldanix.corgi.protocol.DeviceInfo field86 = instance.deviceInfo;
-        if (field86 != null)
+        global::com.weldanix.corgi.protocol.DeviceInfo deviceInfo = instance.deviceInfo;
+        if (deviceInfo != null)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-            SubItemToken tokensys = ProtoWriter.StartSubItem(field86, dest);
-            Write(field86, dest);
+            SubItemToken tokensys = ProtoWriter.StartSubItem(deviceInfo, dest);
+            Write(deviceInfo, dest);
             ProtoWriter.EndSubItem(tokensys, dest);
         }
 
@@ -413,8 +413,8 @@ public sealed partial class Protocols_c : TypeModel
                         ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.CA_LoginReq.DuokuLoginReq(), source);
                     }
 
-                    string v = source.ReadString();
-                    if (v != null) instance.sessionID = v;
+                    string sessionID = source.ReadString();
+                    if (sessionID != null) instance.sessionID = sessionID;
                     break;
                 }
                 case 2:
@@ -424,8 +424,8 @@ public sealed partial class Protocols_c : TypeModel
                         ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.CA_LoginReq.DuokuLoginReq(), source);
                     }
 
-                    string v = source.ReadString();
-                    if (v != null) instance.uid = v;
+                    string uid = source.ReadString();
+                    if (uid != null) instance.uid = uid;
                     break;
                 }
                 case 3:
@@ -435,8 +435,8 @@ public sealed partial class Protocols_c : TypeModel
                         ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.CA_LoginReq.DuokuLoginReq(), source);
                     }
 
-                    string v = source.ReadString();
-                    if (v != null) instance.email = v;
+                    string email = source.ReadString();
+                    if (email != null) instance.email = email;
                     break;
                 }
                 case 4:
@@ -446,8 +446,8 @@ public sealed partial class Protocols_c : TypeModel
                         ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.CA_LoginReq.DuokuLoginReq(), source);
                     }
 
-                    string v = source.ReadString();
-                    if (v != null) instance.password = v;
+                    string password = source.ReadString();
+                    if (password != null) instance.password = password;
                     break;
                 }
                 case 5:
@@ -457,8 +457,8 @@ public sealed partial class Protocols_c : TypeModel
                         ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.CA_LoginReq.DuokuLoginReq(), source);
                     }
 
-                    string v = source.ReadString();
-                    if (v != null) instance.randomSeed = v;
+                    string randomSeed = source.ReadString();
+                    if (randomSeed != null) instance.randomSeed = randomSeed;
                     break;
                 }
                 case 6:
@@ -490,9 +490,9 @@ public sealed partial class Protocols_c : TypeModel
 
                     global::com.weldanix.corgi.protocol.DeviceInfo existing = instance.deviceInfo;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    global::com.weldanix.corgi.protocol.DeviceInfo v = Read(existing, source);
+                    global::com.weldanix.corgi.protocol.DeviceInfo deviceInfo = Read(existing, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (v != null) instance.deviceInfo = v;
+                    if (deviceInfo != null) instance.deviceInfo = deviceInfo;
                     break;
                 }
                 default:
@@ -519,61 +519,61 @@ public sealed partial class Protocols_c : TypeModel
     {
         if (instance.GetType() != typeof(global::com.weldanix.corgi.protocol.CA_LoginReq.DownJoyLoginReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CA_LoginReq.DownJoyLoginReq), instance.GetType());
 
-        string field71 = instance.token;
-        if (field71 != null && field71 != @"")
+        string token = instance.token;
+        if (token != null && token != @"")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(field71, dest);
+            ProtoWriter.WriteString(token, dest);
         }
 
-        string field72 = instance.mid;
-        if (field72 != null && field72 != @"")
+        string mid = instance.mid;
+        if (mid != null && mid != @"")
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(field72, dest);
+            ProtoWriter.WriteString(mid, dest);
         }
 
-        string field73 = instance.email;
-        if (field73 != null && field73 != @"")
+        string email = instance.email;
+        if (email != null && email != @"")
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(field73, dest);
+            ProtoWriter.WriteString(email, dest);
         }
 
-        string field74 = instance.password;
-        if (field74 != null && field74 != @"")
+        string password = instance.password;
+        if (password != null && password != @"")
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(field74, dest);
+            ProtoWriter.WriteString(password, dest);
         }
 
-        string field75 = instance.randomSeed;
-        if (field75 != null && field75 != @"")
+        string randomSeed = instance.randomSeed;
+        if (randomSeed != null && randomSeed != @"")
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            ProtoWriter.WriteString(field75, dest);
+            ProtoWriter.WriteString(randomSeed, dest);
         }
 
-        int field51 = instance.version;
-        if (field51 != default(int))
+        int version = instance.version;
+        if (version != default(int))
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field51, dest);
+            ProtoWriter.WriteInt32(version, dest);
         }
 
-        int field52 = instance.channelID;
-        if (field52 != default(int))
+        int channelID = instance.channelID;
+        if (channelID != default(int))
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field52, dest);
+            ProtoWriter.WriteInt32(channelID, dest);
         }
 
-        global::com.weldanix.corgi.protocol.DeviceInfo field86 = instance.deviceInfo;
-        if (field86 != null)
+        global::com.weldanix.corgi.protocol.DeviceInfo deviceInfo = instance.deviceInfo;
+        if (deviceInfo != null)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-            SubItemToken tokensys = ProtoWriter.StartSubItem(field86, dest);
-            Write(field86, dest);
+            SubItemToken tokensys = ProtoWriter.StartSubItem(deviceInfo, dest);
+            Write(deviceInfo, dest);
             ProtoWriter.EndSubItem(tokensys, dest);
         }
 
@@ -596,8 +596,8 @@ public sealed partial class Protocols_c : TypeModel
                         ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.CA_LoginReq.DownJoyLoginReq(), source);
                     }
 
-                    string v = source.ReadString();
-                    if (v != null) instance.token = v;
+                    string token = source.ReadString();
+                    if (token != null) instance.token = token;
                     break;
                 }
                 case 2:
@@ -607,8 +607,8 @@ public sealed partial class Protocols_c : TypeModel
                         ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.CA_LoginReq.DownJoyLoginReq(), source);
                     }
 
-                    string v = source.ReadString();
-                    if (v != null) instance.mid = v;
+                    string mid = source.ReadString();
+                    if (mid != null) instance.mid = mid;
                     break;
                 }
                 case 3:
@@ -618,8 +618,8 @@ public sealed partial class Protocols_c : TypeModel
                         ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.CA_LoginReq.DownJoyLoginReq(), source);
                     }
 
-                    string v = source.ReadString();
-                    if (v != null) instance.email = v;
+                    string email = source.ReadString();
+                    if (email != null) instance.email = email;
                     break;
                 }
                 case 4:
@@ -629,8 +629,8 @@ public sealed partial class Protocols_c : TypeModel
                         ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.CA_LoginReq.DownJoyLoginReq(), source);
                     }
 
-                    string v = source.ReadString();
-                    if (v != null) instance.password = v;
+                    string password = source.ReadString();
+                    if (password != null) instance.password = password;
                     break;
                 }
                 case 5:
@@ -640,8 +640,8 @@ public sealed partial class Protocols_c : TypeModel
                         ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.CA_LoginReq.DownJoyLoginReq(), source);
                     }
 
-                    string v = source.ReadString();
-                    if (v != null) instance.randomSeed = v;
+                    string randomSeed = source.ReadString();
+                    if (randomSeed != null) instance.randomSeed = randomSeed;
                     break;
                 }
                 case 6:
@@ -673,9 +673,9 @@ public sealed partial class Protocols_c : TypeModel
 
                     global::com.weldanix.corgi.protocol.DeviceInfo existing = instance.deviceInfo;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    global::com.weldanix.corgi.protocol.DeviceInfo v = Read(existing, source);
+                    global::com.weldanix.corgi.protocol.DeviceInfo deviceInfo = Read(existing, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (v != null) instance.deviceInfo = v;
+                    if (deviceInfo != null) instance.deviceInfo = deviceInfo;
                     break;
                 }
                 default:
@@ -704,55 +704,55 @@ public sealed partial class Protocols_c : TypeModel
     {
         if (instance.GetType() != typeof(global::com.weldanix.corgi.protocol.CA_LoginReq.QiHu360LoginReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CA_LoginReq.QiHu360LoginReq), instance.GetType());
 
-        string field71 = instance.authorizationCode;
-        if (field71 != null && field71 != @"")
+        string authorizationCode = instance.authorizationCode;
+        if (authorizationCode != null && authorizationCode != @"")
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(field71, dest);
+            ProtoWriter.WriteString(authorizationCode, dest);
         }
 
-        string field72 = instance.email;
-        if (field72 != null && field72 != @"")
+        string email = instance.email;
+        if (email != null && email != @"")
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(field72, dest);
+            ProtoWriter.WriteString(email, dest);
         }
 
-        string field73 = instance.password;
-        if (field73 != null && field73 != @"")
+        string password = instance.password;
+        if (password != null && password != @"")
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(field73, dest);
+            ProtoWriter.WriteString(password, dest);
         }
 
-        string field74 = instance.randomSeed;
-        if (field74 != null && field74 != @"")
+        string randomSeed = instance.randomSeed;
+        if (randomSeed != null && randomSeed != @"")
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(field74, dest);
+            ProtoWriter.WriteString(randomSeed, dest);
         }
 
-        int field51 = instance.version;
-        if (field51 != default(int))
+        int version = instance.version;
+        if (version != default(int))
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field51, dest);
+            ProtoWriter.WriteInt32(version, dest);
         }
 
-        int field52 = instance.channelID;
-        if (field52 != default(int))
+        int channelID = instance.channelID;
+        if (channelID != default(int))
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field52, dest);
+            ProtoWriter.WriteInt32(channelID, dest);
         }
 
-        global::com.weldanix.corgi.protocol.DeviceInfo field86 = instance.deviceInfo;
-        if (field86 != null)
+        global::com.weldanix.corgi.protocol.DeviceInfo deviceInfo = instance.deviceInfo;
+        if (deviceInfo != null)
         {
             // Here deviceInfo is field 7, so the header is (7 << 3) | 2 = 0x3A.
             ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-            SubItemToken tokensys = ProtoWriter.StartSubItem(field86, dest);
-            Write(field86, dest);
+            SubItemToken tokensys = ProtoWriter.StartSubItem(deviceInfo, dest);
+            Write(deviceInfo, dest);
             ProtoWriter.EndSubItem(tokensys, dest);
         }
 

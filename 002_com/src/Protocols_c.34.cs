@@ -19,9 +19,9 @@ public sealed partial class Protocols_c : TypeModel {
                 // it with the reader before any member is filled, so reference tracking sees the
                 // same object that is returned.
                 if (obj == null) {
-                    CA_LoginReq.UCLoginReq obj0 = new CA_LoginReq.UCLoginReq();
-                    ProtoReader.NoteObject(obj0, source);
-                    obj = obj0;
+                    CA_LoginReq.UCLoginReq ucLoginReq = new CA_LoginReq.UCLoginReq();
+                    ProtoReader.NoteObject(ucLoginReq, source);
+                    obj = ucLoginReq;
                 }
                 str = source.ReadString();
                 // A null result leaves the earlier value in place. When merging into an existing
@@ -34,9 +34,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (num != 2) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.UCLoginReq obj1 = new CA_LoginReq.UCLoginReq();
-                    ProtoReader.NoteObject(obj1, source);
-                    obj = obj1;
+                    CA_LoginReq.UCLoginReq ucLoginReq = new CA_LoginReq.UCLoginReq();
+                    ProtoReader.NoteObject(ucLoginReq, source);
+                    obj = ucLoginReq;
                 }
                 str = source.ReadString();
                 if (!((object)str == null)) {
@@ -47,9 +47,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (num != 3) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.UCLoginReq obj2 = new CA_LoginReq.UCLoginReq();
-                    ProtoReader.NoteObject(obj2, source);
-                    obj = obj2;
+                    CA_LoginReq.UCLoginReq ucLoginReq = new CA_LoginReq.UCLoginReq();
+                    ProtoReader.NoteObject(ucLoginReq, source);
+                    obj = ucLoginReq;
                 }
                 str = source.ReadString();
                 if (!((object)str == null)) {
@@ -60,9 +60,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (num != 4) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.UCLoginReq obj3 = new CA_LoginReq.UCLoginReq();
-                    ProtoReader.NoteObject(obj3, source);
-                    obj = obj3;
+                    CA_LoginReq.UCLoginReq ucLoginReq = new CA_LoginReq.UCLoginReq();
+                    ProtoReader.NoteObject(ucLoginReq, source);
+                    obj = ucLoginReq;
                 }
                 str = source.ReadString();
                 if (!((object)str == null)) {
@@ -73,65 +73,64 @@ public sealed partial class Protocols_c : TypeModel {
             if (num != 5) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.UCLoginReq obj4 = new CA_LoginReq.UCLoginReq();
-                    ProtoReader.NoteObject(obj4, source);
-                    obj = obj4;
+                    CA_LoginReq.UCLoginReq ucLoginReq = new CA_LoginReq.UCLoginReq();
+                    ProtoReader.NoteObject(ucLoginReq, source);
+                    obj = ucLoginReq;
                 }
-                int num0 = source.ReadInt32();
+                int version = source.ReadInt32();
                 // Zero is assigned like any other value when field 5 is present. Only an absent
                 // field leaves version untouched.
-                obj.version = num0;
+                obj.version = version;
                 continue;
             }
             if (num != 6) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.UCLoginReq obj5 = new CA_LoginReq.UCLoginReq();
-                    ProtoReader.NoteObject(obj5, source);
-                    obj = obj5;
+                    CA_LoginReq.UCLoginReq ucLoginReq = new CA_LoginReq.UCLoginReq();
+                    ProtoReader.NoteObject(ucLoginReq, source);
+                    obj = ucLoginReq;
                 }
-                int num1 = source.ReadInt32();
-                obj.channelID = num1;
+                int channelID = source.ReadInt32();
+                obj.channelID = channelID;
                 continue;
             }
             if (num != 7) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.UCLoginReq obj6 = new CA_LoginReq.UCLoginReq();
-                    ProtoReader.NoteObject(obj6, source);
-                    obj = obj6;
+                    CA_LoginReq.UCLoginReq ucLoginReq = new CA_LoginReq.UCLoginReq();
+                    ProtoReader.NoteObject(ucLoginReq, source);
+                    obj = ucLoginReq;
                 }
                 // The existing deviceInfo is passed in so the nested message merges into it
                 // instead of replacing it. If it is null, the DeviceInfo reader is handed null to
                 // start from.
-                DeviceInfo obj7 = obj.deviceInfo;
+                DeviceInfo deviceInfo = obj.deviceInfo;
                 // StartSubItem and EndSubItem bound the length-prefixed nested message. Every
                 // StartSubItem needs its matching EndSubItem on the same token, or the reader's
                 // position and remaining length go out of step for the fields that follow.
                 SubItemToken token = ProtoReader.StartSubItem(source);
-                DeviceInfo obj8 = Read(obj7, source);
+                DeviceInfo readDeviceInfo = Read(deviceInfo, source);
                 ProtoReader.EndSubItem(token, source);
-                DeviceInfo obj9 = obj8;
-                if (!(obj9 == null)) {
-                    obj.deviceInfo = obj9;
+                if (!(readDeviceInfo == null)) {
+                    obj.deviceInfo = readDeviceInfo;
                 }
                 continue;
             }
             // Any field number outside 1 to 7 is kept as extension data on the object instead of
             // being dropped, so it survives a later write of the same object.
             if (obj == null) {
-                CA_LoginReq.UCLoginReq obj10 = new CA_LoginReq.UCLoginReq();
-                ProtoReader.NoteObject(obj10, source);
-                obj = obj10;
+                CA_LoginReq.UCLoginReq ucLoginReq = new CA_LoginReq.UCLoginReq();
+                ProtoReader.NoteObject(ucLoginReq, source);
+                obj = ucLoginReq;
             }
             source.AppendExtensionData(obj);
         }
         // An empty message with no fields still yields a new instance, so this method never
         // returns null.
         if (obj == null) {
-            CA_LoginReq.UCLoginReq obj11 = new CA_LoginReq.UCLoginReq();
-            ProtoReader.NoteObject(obj11, source);
-            obj = obj11;
+            CA_LoginReq.UCLoginReq ucLoginReq = new CA_LoginReq.UCLoginReq();
+            ProtoReader.NoteObject(ucLoginReq, source);
+            obj = ucLoginReq;
         }
         return obj;
     }
@@ -158,25 +157,25 @@ public sealed partial class Protocols_c : TypeModel {
             ProtoWriter.WriteString(str, dest);
         } else {
         }
-        string str0 = obj.email;
-        if (str0 == null) {
-        } else if (!(str0 == "")) {
+        string email = obj.email;
+        if (email == null) {
+        } else if (!(email == "")) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(str0, dest);
+            ProtoWriter.WriteString(email, dest);
         } else {
         }
-        string str1 = obj.password;
-        if (str1 == null) {
-        } else if (!(str1 == "")) {
+        string password = obj.password;
+        if (password == null) {
+        } else if (!(password == "")) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(str1, dest);
+            ProtoWriter.WriteString(password, dest);
         } else {
         }
-        string str2 = obj.randomSeed;
-        if (str2 == null) {
-        } else if (!(str2 == "")) {
+        string randomSeed = obj.randomSeed;
+        if (randomSeed == null) {
+        } else if (!(randomSeed == "")) {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(str2, dest);
+            ProtoWriter.WriteString(randomSeed, dest);
         } else {
         }
         int num = obj.version;
@@ -188,37 +187,37 @@ public sealed partial class Protocols_c : TypeModel {
             ProtoWriter.WriteInt32(num, dest);
         } else {
         }
-        int num0 = obj.channelID;
-        if (num0 != 0) {
+        int channelID = obj.channelID;
+        if (channelID != 0) {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num0, dest);
+            ProtoWriter.WriteInt32(channelID, dest);
         } else {
         }
-        DeviceInfo obj0 = obj.deviceInfo;
-        if (obj0 == null) {
+        DeviceInfo deviceInfo = obj.deviceInfo;
+        if (deviceInfo == null) {
         } else {
             // The nested message uses the length-delimited wire type. EndSubItem completes the
             // length prefix once the DeviceInfo fields are written, so the StartSubItem/EndSubItem
             // pair must stay balanced around the nested Write.
             ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem(obj0, dest);
-            Write(obj0, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(deviceInfo, dest);
+            Write(deviceInfo, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         // Fields 8 and 9 appear only in this request type. The other login request writers and
         // readers in this file stop at field 7.
-        string str3 = obj.userAccount;
-        if (str3 == null) {
-        } else if (!(str3 == "")) {
+        string userAccount = obj.userAccount;
+        if (userAccount == null) {
+        } else if (!(userAccount == "")) {
             ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-            ProtoWriter.WriteString(str3, dest);
+            ProtoWriter.WriteString(userAccount, dest);
         } else {
         }
-        string str4 = obj.timestamp;
-        if (str4 == null) {
-        } else if (!(str4 == "")) {
+        string timestamp = obj.timestamp;
+        if (timestamp == null) {
+        } else if (!(timestamp == "")) {
             ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-            ProtoWriter.WriteString(str4, dest);
+            ProtoWriter.WriteString(timestamp, dest);
         } else {
         }
         // Unknown fields captured during Read are written back last, after the known fields, so a
@@ -237,9 +236,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (num != 1) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.MengXiangLoginReq obj0 = new CA_LoginReq.MengXiangLoginReq();
-                    ProtoReader.NoteObject(obj0, source);
-                    obj = obj0;
+                    CA_LoginReq.MengXiangLoginReq mengXiangLoginReq = new CA_LoginReq.MengXiangLoginReq();
+                    ProtoReader.NoteObject(mengXiangLoginReq, source);
+                    obj = mengXiangLoginReq;
                 }
                 str = source.ReadString();
                 if (!((object)str == null)) {
@@ -250,9 +249,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (num != 2) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.MengXiangLoginReq obj1 = new CA_LoginReq.MengXiangLoginReq();
-                    ProtoReader.NoteObject(obj1, source);
-                    obj = obj1;
+                    CA_LoginReq.MengXiangLoginReq mengXiangLoginReq = new CA_LoginReq.MengXiangLoginReq();
+                    ProtoReader.NoteObject(mengXiangLoginReq, source);
+                    obj = mengXiangLoginReq;
                 }
                 str = source.ReadString();
                 if (!((object)str == null)) {
@@ -263,9 +262,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (num != 3) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.MengXiangLoginReq obj2 = new CA_LoginReq.MengXiangLoginReq();
-                    ProtoReader.NoteObject(obj2, source);
-                    obj = obj2;
+                    CA_LoginReq.MengXiangLoginReq mengXiangLoginReq = new CA_LoginReq.MengXiangLoginReq();
+                    ProtoReader.NoteObject(mengXiangLoginReq, source);
+                    obj = mengXiangLoginReq;
                 }
                 str = source.ReadString();
                 if (!((object)str == null)) {
@@ -276,9 +275,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (num != 4) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.MengXiangLoginReq obj3 = new CA_LoginReq.MengXiangLoginReq();
-                    ProtoReader.NoteObject(obj3, source);
-                    obj = obj3;
+                    CA_LoginReq.MengXiangLoginReq mengXiangLoginReq = new CA_LoginReq.MengXiangLoginReq();
+                    ProtoReader.NoteObject(mengXiangLoginReq, source);
+                    obj = mengXiangLoginReq;
                 }
                 str = source.ReadString();
                 if (!((object)str == null)) {
@@ -289,39 +288,38 @@ public sealed partial class Protocols_c : TypeModel {
             if (num != 5) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.MengXiangLoginReq obj4 = new CA_LoginReq.MengXiangLoginReq();
-                    ProtoReader.NoteObject(obj4, source);
-                    obj = obj4;
+                    CA_LoginReq.MengXiangLoginReq mengXiangLoginReq = new CA_LoginReq.MengXiangLoginReq();
+                    ProtoReader.NoteObject(mengXiangLoginReq, source);
+                    obj = mengXiangLoginReq;
                 }
-                int num0 = source.ReadInt32();
-                obj.version = num0;
+                int version = source.ReadInt32();
+                obj.version = version;
                 continue;
             }
             if (num != 6) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.MengXiangLoginReq obj5 = new CA_LoginReq.MengXiangLoginReq();
-                    ProtoReader.NoteObject(obj5, source);
-                    obj = obj5;
+                    CA_LoginReq.MengXiangLoginReq mengXiangLoginReq = new CA_LoginReq.MengXiangLoginReq();
+                    ProtoReader.NoteObject(mengXiangLoginReq, source);
+                    obj = mengXiangLoginReq;
                 }
-                int num1 = source.ReadInt32();
-                obj.channelID = num1;
+                int channelID = source.ReadInt32();
+                obj.channelID = channelID;
                 continue;
             }
             if (num != 7) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.MengXiangLoginReq obj6 = new CA_LoginReq.MengXiangLoginReq();
-                    ProtoReader.NoteObject(obj6, source);
-                    obj = obj6;
+                    CA_LoginReq.MengXiangLoginReq mengXiangLoginReq = new CA_LoginReq.MengXiangLoginReq();
+                    ProtoReader.NoteObject(mengXiangLoginReq, source);
+                    obj = mengXiangLoginReq;
                 }
-                DeviceInfo obj7 = obj.deviceInfo;
+                DeviceInfo deviceInfo = obj.deviceInfo;
                 SubItemToken token = ProtoReader.StartSubItem(source);
-                DeviceInfo obj8 = Read(obj7, source);
+                DeviceInfo readDeviceInfo = Read(deviceInfo, source);
                 ProtoReader.EndSubItem(token, source);
-                DeviceInfo obj9 = obj8;
-                if (!(obj9 == null)) {
-                    obj.deviceInfo = obj9;
+                if (!(readDeviceInfo == null)) {
+                    obj.deviceInfo = readDeviceInfo;
                 }
                 continue;
             }
@@ -330,9 +328,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (num != 8) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.MengXiangLoginReq obj10 = new CA_LoginReq.MengXiangLoginReq();
-                    ProtoReader.NoteObject(obj10, source);
-                    obj = obj10;
+                    CA_LoginReq.MengXiangLoginReq mengXiangLoginReq = new CA_LoginReq.MengXiangLoginReq();
+                    ProtoReader.NoteObject(mengXiangLoginReq, source);
+                    obj = mengXiangLoginReq;
                 }
                 str = source.ReadString();
                 if (!((object)str == null)) {
@@ -343,9 +341,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (num != 9) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.MengXiangLoginReq obj11 = new CA_LoginReq.MengXiangLoginReq();
-                    ProtoReader.NoteObject(obj11, source);
-                    obj = obj11;
+                    CA_LoginReq.MengXiangLoginReq mengXiangLoginReq = new CA_LoginReq.MengXiangLoginReq();
+                    ProtoReader.NoteObject(mengXiangLoginReq, source);
+                    obj = mengXiangLoginReq;
                 }
                 str = source.ReadString();
                 if (!((object)str == null)) {
@@ -354,17 +352,17 @@ public sealed partial class Protocols_c : TypeModel {
                 continue;
             }
             if (obj == null) {
-                CA_LoginReq.MengXiangLoginReq obj12 = new CA_LoginReq.MengXiangLoginReq();
-                ProtoReader.NoteObject(obj12, source);
-                obj = obj12;
+                CA_LoginReq.MengXiangLoginReq mengXiangLoginReq = new CA_LoginReq.MengXiangLoginReq();
+                ProtoReader.NoteObject(mengXiangLoginReq, source);
+                obj = mengXiangLoginReq;
             }
             source.AppendExtensionData(obj);
         }
         // As with the other readers, an empty message still yields a new, registered instance.
         if (obj == null) {
-            CA_LoginReq.MengXiangLoginReq obj13 = new CA_LoginReq.MengXiangLoginReq();
-            ProtoReader.NoteObject(obj13, source);
-            obj = obj13;
+            CA_LoginReq.MengXiangLoginReq mengXiangLoginReq = new CA_LoginReq.MengXiangLoginReq();
+            ProtoReader.NoteObject(mengXiangLoginReq, source);
+            obj = mengXiangLoginReq;
         }
         return obj;
     }
@@ -386,25 +384,25 @@ public sealed partial class Protocols_c : TypeModel {
             ProtoWriter.WriteString(str, dest);
         } else {
         }
-        string str0 = obj.email;
-        if (str0 == null) {
-        } else if (!(str0 == "")) {
+        string email = obj.email;
+        if (email == null) {
+        } else if (!(email == "")) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(str0, dest);
+            ProtoWriter.WriteString(email, dest);
         } else {
         }
-        string str1 = obj.password;
-        if (str1 == null) {
-        } else if (!(str1 == "")) {
+        string password = obj.password;
+        if (password == null) {
+        } else if (!(password == "")) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(str1, dest);
+            ProtoWriter.WriteString(password, dest);
         } else {
         }
-        string str2 = obj.randomSeed;
-        if (str2 == null) {
-        } else if (!(str2 == "")) {
+        string randomSeed = obj.randomSeed;
+        if (randomSeed == null) {
+        } else if (!(randomSeed == "")) {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(str2, dest);
+            ProtoWriter.WriteString(randomSeed, dest);
         } else {
         }
         int num = obj.version;
@@ -413,18 +411,18 @@ public sealed partial class Protocols_c : TypeModel {
             ProtoWriter.WriteInt32(num, dest);
         } else {
         }
-        int num0 = obj.channelID;
-        if (num0 != 0) {
+        int channelID = obj.channelID;
+        if (channelID != 0) {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num0, dest);
+            ProtoWriter.WriteInt32(channelID, dest);
         } else {
         }
-        DeviceInfo obj0 = obj.deviceInfo;
-        if (obj0 == null) {
+        DeviceInfo deviceInfo = obj.deviceInfo;
+        if (deviceInfo == null) {
         } else {
             ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem(obj0, dest);
-            Write(obj0, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(deviceInfo, dest);
+            Write(deviceInfo, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         // Extension data is appended after field 7. Any field number the peer sent beyond 7 is
@@ -443,9 +441,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (num != 1) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.JinSanLoginReq obj0 = new CA_LoginReq.JinSanLoginReq();
-                    ProtoReader.NoteObject(obj0, source);
-                    obj = obj0;
+                    CA_LoginReq.JinSanLoginReq jinSanLoginReq = new CA_LoginReq.JinSanLoginReq();
+                    ProtoReader.NoteObject(jinSanLoginReq, source);
+                    obj = jinSanLoginReq;
                 }
                 str = source.ReadString();
                 if (!((object)str == null)) {
@@ -456,9 +454,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (num != 2) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.JinSanLoginReq obj1 = new CA_LoginReq.JinSanLoginReq();
-                    ProtoReader.NoteObject(obj1, source);
-                    obj = obj1;
+                    CA_LoginReq.JinSanLoginReq jinSanLoginReq = new CA_LoginReq.JinSanLoginReq();
+                    ProtoReader.NoteObject(jinSanLoginReq, source);
+                    obj = jinSanLoginReq;
                 }
                 str = source.ReadString();
                 if (!((object)str == null)) {
@@ -469,9 +467,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (num != 3) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.JinSanLoginReq obj2 = new CA_LoginReq.JinSanLoginReq();
-                    ProtoReader.NoteObject(obj2, source);
-                    obj = obj2;
+                    CA_LoginReq.JinSanLoginReq jinSanLoginReq = new CA_LoginReq.JinSanLoginReq();
+                    ProtoReader.NoteObject(jinSanLoginReq, source);
+                    obj = jinSanLoginReq;
                 }
                 str = source.ReadString();
                 if (!((object)str == null)) {
@@ -482,9 +480,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (num != 4) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.JinSanLoginReq obj3 = new CA_LoginReq.JinSanLoginReq();
-                    ProtoReader.NoteObject(obj3, source);
-                    obj = obj3;
+                    CA_LoginReq.JinSanLoginReq jinSanLoginReq = new CA_LoginReq.JinSanLoginReq();
+                    ProtoReader.NoteObject(jinSanLoginReq, source);
+                    obj = jinSanLoginReq;
                 }
                 str = source.ReadString();
                 if (!((object)str == null)) {
@@ -495,55 +493,54 @@ public sealed partial class Protocols_c : TypeModel {
             if (num != 5) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.JinSanLoginReq obj4 = new CA_LoginReq.JinSanLoginReq();
-                    ProtoReader.NoteObject(obj4, source);
-                    obj = obj4;
+                    CA_LoginReq.JinSanLoginReq jinSanLoginReq = new CA_LoginReq.JinSanLoginReq();
+                    ProtoReader.NoteObject(jinSanLoginReq, source);
+                    obj = jinSanLoginReq;
                 }
-                int num0 = source.ReadInt32();
-                obj.version = num0;
+                int version = source.ReadInt32();
+                obj.version = version;
                 continue;
             }
             if (num != 6) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.JinSanLoginReq obj5 = new CA_LoginReq.JinSanLoginReq();
-                    ProtoReader.NoteObject(obj5, source);
-                    obj = obj5;
+                    CA_LoginReq.JinSanLoginReq jinSanLoginReq = new CA_LoginReq.JinSanLoginReq();
+                    ProtoReader.NoteObject(jinSanLoginReq, source);
+                    obj = jinSanLoginReq;
                 }
-                int num1 = source.ReadInt32();
-                obj.channelID = num1;
+                int channelID = source.ReadInt32();
+                obj.channelID = channelID;
                 continue;
             }
             if (num != 7) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.JinSanLoginReq obj6 = new CA_LoginReq.JinSanLoginReq();
-                    ProtoReader.NoteObject(obj6, source);
-                    obj = obj6;
+                    CA_LoginReq.JinSanLoginReq jinSanLoginReq = new CA_LoginReq.JinSanLoginReq();
+                    ProtoReader.NoteObject(jinSanLoginReq, source);
+                    obj = jinSanLoginReq;
                 }
                 // The current deviceInfo is read before the nested decode so that fields missing
                 // from the nested message keep their existing values.
-                DeviceInfo obj7 = obj.deviceInfo;
+                DeviceInfo deviceInfo = obj.deviceInfo;
                 SubItemToken token = ProtoReader.StartSubItem(source);
-                DeviceInfo obj8 = Read(obj7, source);
+                DeviceInfo readDeviceInfo = Read(deviceInfo, source);
                 ProtoReader.EndSubItem(token, source);
-                DeviceInfo obj9 = obj8;
-                if (!(obj9 == null)) {
-                    obj.deviceInfo = obj9;
+                if (!(readDeviceInfo == null)) {
+                    obj.deviceInfo = readDeviceInfo;
                 }
                 continue;
             }
             if (obj == null) {
-                CA_LoginReq.JinSanLoginReq obj10 = new CA_LoginReq.JinSanLoginReq();
-                ProtoReader.NoteObject(obj10, source);
-                obj = obj10;
+                CA_LoginReq.JinSanLoginReq jinSanLoginReq = new CA_LoginReq.JinSanLoginReq();
+                ProtoReader.NoteObject(jinSanLoginReq, source);
+                obj = jinSanLoginReq;
             }
             source.AppendExtensionData(obj);
         }
         if (obj == null) {
-            CA_LoginReq.JinSanLoginReq obj11 = new CA_LoginReq.JinSanLoginReq();
-            ProtoReader.NoteObject(obj11, source);
-            obj = obj11;
+            CA_LoginReq.JinSanLoginReq jinSanLoginReq = new CA_LoginReq.JinSanLoginReq();
+            ProtoReader.NoteObject(jinSanLoginReq, source);
+            obj = jinSanLoginReq;
         }
         return obj;
     }
@@ -563,25 +560,25 @@ public sealed partial class Protocols_c : TypeModel {
             ProtoWriter.WriteString(str, dest);
         } else {
         }
-        string str0 = obj.email;
-        if (str0 == null) {
-        } else if (!(str0 == "")) {
+        string email = obj.email;
+        if (email == null) {
+        } else if (!(email == "")) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(str0, dest);
+            ProtoWriter.WriteString(email, dest);
         } else {
         }
-        string str1 = obj.password;
-        if (str1 == null) {
-        } else if (!(str1 == "")) {
+        string password = obj.password;
+        if (password == null) {
+        } else if (!(password == "")) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(str1, dest);
+            ProtoWriter.WriteString(password, dest);
         } else {
         }
-        string str2 = obj.randomSeed;
-        if (str2 == null) {
-        } else if (!(str2 == "")) {
+        string randomSeed = obj.randomSeed;
+        if (randomSeed == null) {
+        } else if (!(randomSeed == "")) {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(str2, dest);
+            ProtoWriter.WriteString(randomSeed, dest);
         } else {
         }
         int num = obj.version;
@@ -590,18 +587,18 @@ public sealed partial class Protocols_c : TypeModel {
             ProtoWriter.WriteInt32(num, dest);
         } else {
         }
-        int num0 = obj.channelID;
-        if (num0 != 0) {
+        int channelID = obj.channelID;
+        if (channelID != 0) {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num0, dest);
+            ProtoWriter.WriteInt32(channelID, dest);
         } else {
         }
-        DeviceInfo obj0 = obj.deviceInfo;
-        if (obj0 == null) {
+        DeviceInfo deviceInfo = obj.deviceInfo;
+        if (deviceInfo == null) {
         } else {
             ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem(obj0, dest);
-            Write(obj0, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(deviceInfo, dest);
+            Write(deviceInfo, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -618,9 +615,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (num != 1) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.KuaiBoLoginReq obj0 = new CA_LoginReq.KuaiBoLoginReq();
-                    ProtoReader.NoteObject(obj0, source);
-                    obj = obj0;
+                    CA_LoginReq.KuaiBoLoginReq kuaiBoLoginReq = new CA_LoginReq.KuaiBoLoginReq();
+                    ProtoReader.NoteObject(kuaiBoLoginReq, source);
+                    obj = kuaiBoLoginReq;
                 }
                 str = source.ReadString();
                 if (!((object)str == null)) {
@@ -631,9 +628,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (num != 2) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.KuaiBoLoginReq obj1 = new CA_LoginReq.KuaiBoLoginReq();
-                    ProtoReader.NoteObject(obj1, source);
-                    obj = obj1;
+                    CA_LoginReq.KuaiBoLoginReq kuaiBoLoginReq = new CA_LoginReq.KuaiBoLoginReq();
+                    ProtoReader.NoteObject(kuaiBoLoginReq, source);
+                    obj = kuaiBoLoginReq;
                 }
                 str = source.ReadString();
                 if (!((object)str == null)) {
@@ -644,9 +641,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (num != 3) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.KuaiBoLoginReq obj2 = new CA_LoginReq.KuaiBoLoginReq();
-                    ProtoReader.NoteObject(obj2, source);
-                    obj = obj2;
+                    CA_LoginReq.KuaiBoLoginReq kuaiBoLoginReq = new CA_LoginReq.KuaiBoLoginReq();
+                    ProtoReader.NoteObject(kuaiBoLoginReq, source);
+                    obj = kuaiBoLoginReq;
                 }
                 str = source.ReadString();
                 if (!((object)str == null)) {
@@ -657,9 +654,9 @@ public sealed partial class Protocols_c : TypeModel {
             if (num != 4) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.KuaiBoLoginReq obj3 = new CA_LoginReq.KuaiBoLoginReq();
-                    ProtoReader.NoteObject(obj3, source);
-                    obj = obj3;
+                    CA_LoginReq.KuaiBoLoginReq kuaiBoLoginReq = new CA_LoginReq.KuaiBoLoginReq();
+                    ProtoReader.NoteObject(kuaiBoLoginReq, source);
+                    obj = kuaiBoLoginReq;
                 }
                 str = source.ReadString();
                 if (!((object)str == null)) {
@@ -670,55 +667,54 @@ public sealed partial class Protocols_c : TypeModel {
             if (num != 5) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.KuaiBoLoginReq obj4 = new CA_LoginReq.KuaiBoLoginReq();
-                    ProtoReader.NoteObject(obj4, source);
-                    obj = obj4;
+                    CA_LoginReq.KuaiBoLoginReq kuaiBoLoginReq = new CA_LoginReq.KuaiBoLoginReq();
+                    ProtoReader.NoteObject(kuaiBoLoginReq, source);
+                    obj = kuaiBoLoginReq;
                 }
-                int num0 = source.ReadInt32();
-                obj.version = num0;
+                int version = source.ReadInt32();
+                obj.version = version;
                 continue;
             }
             if (num != 6) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.KuaiBoLoginReq obj5 = new CA_LoginReq.KuaiBoLoginReq();
-                    ProtoReader.NoteObject(obj5, source);
-                    obj = obj5;
+                    CA_LoginReq.KuaiBoLoginReq kuaiBoLoginReq = new CA_LoginReq.KuaiBoLoginReq();
+                    ProtoReader.NoteObject(kuaiBoLoginReq, source);
+                    obj = kuaiBoLoginReq;
                 }
-                int num1 = source.ReadInt32();
-                obj.channelID = num1;
+                int channelID = source.ReadInt32();
+                obj.channelID = channelID;
                 continue;
             }
             if (num != 7) {
             } else {
                 if (obj == null) {
-                    CA_LoginReq.KuaiBoLoginReq obj6 = new CA_LoginReq.KuaiBoLoginReq();
-                    ProtoReader.NoteObject(obj6, source);
-                    obj = obj6;
+                    CA_LoginReq.KuaiBoLoginReq kuaiBoLoginReq = new CA_LoginReq.KuaiBoLoginReq();
+                    ProtoReader.NoteObject(kuaiBoLoginReq, source);
+                    obj = kuaiBoLoginReq;
                 }
-                DeviceInfo obj7 = obj.deviceInfo;
+                DeviceInfo deviceInfo = obj.deviceInfo;
                 SubItemToken token = ProtoReader.StartSubItem(source);
-                DeviceInfo obj8 = Read(obj7, source);
+                DeviceInfo readDeviceInfo = Read(deviceInfo, source);
                 ProtoReader.EndSubItem(token, source);
-                DeviceInfo obj9 = obj8;
-                if (!(obj9 == null)) {
-                    obj.deviceInfo = obj9;
+                if (!(readDeviceInfo == null)) {
+                    obj.deviceInfo = readDeviceInfo;
                 }
                 continue;
             }
             if (obj == null) {
-                CA_LoginReq.KuaiBoLoginReq obj10 = new CA_LoginReq.KuaiBoLoginReq();
-                ProtoReader.NoteObject(obj10, source);
-                obj = obj10;
+                CA_LoginReq.KuaiBoLoginReq kuaiBoLoginReq = new CA_LoginReq.KuaiBoLoginReq();
+                ProtoReader.NoteObject(kuaiBoLoginReq, source);
+                obj = kuaiBoLoginReq;
             }
             // Unknown field numbers are stored on the object rather than skipped. Repeated
             // decoding into the same instance therefore accumulates them.
             source.AppendExtensionData(obj);
         }
         if (obj == null) {
-            CA_LoginReq.KuaiBoLoginReq obj11 = new CA_LoginReq.KuaiBoLoginReq();
-            ProtoReader.NoteObject(obj11, source);
-            obj = obj11;
+            CA_LoginReq.KuaiBoLoginReq kuaiBoLoginReq = new CA_LoginReq.KuaiBoLoginReq();
+            ProtoReader.NoteObject(kuaiBoLoginReq, source);
+            obj = kuaiBoLoginReq;
         }
         return obj;
     }
@@ -738,25 +734,25 @@ public sealed partial class Protocols_c : TypeModel {
             ProtoWriter.WriteString(str, dest);
         } else {
         }
-        string str0 = obj.email;
-        if (str0 == null) {
-        } else if (!(str0 == "")) {
+        string email = obj.email;
+        if (email == null) {
+        } else if (!(email == "")) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(str0, dest);
+            ProtoWriter.WriteString(email, dest);
         } else {
         }
-        string str1 = obj.password;
-        if (str1 == null) {
-        } else if (!(str1 == "")) {
+        string password = obj.password;
+        if (password == null) {
+        } else if (!(password == "")) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(str1, dest);
+            ProtoWriter.WriteString(password, dest);
         } else {
         }
-        string str2 = obj.randomSeed;
-        if (str2 == null) {
-        } else if (!(str2 == "")) {
+        string randomSeed = obj.randomSeed;
+        if (randomSeed == null) {
+        } else if (!(randomSeed == "")) {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(str2, dest);
+            ProtoWriter.WriteString(randomSeed, dest);
         } else {
         }
         int num = obj.version;
@@ -765,18 +761,18 @@ public sealed partial class Protocols_c : TypeModel {
             ProtoWriter.WriteInt32(num, dest);
         } else {
         }
-        int num0 = obj.channelID;
-        if (num0 != 0) {
+        int channelID = obj.channelID;
+        if (channelID != 0) {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num0, dest);
+            ProtoWriter.WriteInt32(channelID, dest);
         } else {
         }
-        DeviceInfo obj0 = obj.deviceInfo;
-        if (obj0 == null) {
+        DeviceInfo deviceInfo = obj.deviceInfo;
+        if (deviceInfo == null) {
         } else {
             ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem(obj0, dest);
-            Write(obj0, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(deviceInfo, dest);
+            Write(deviceInfo, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         // Extension data is written last, so it follows field 7 in the output.

@@ -4,144 +4,143 @@ using System;
 
 public sealed partial class Protocols_c : TypeModel {
     /// <summary>
-    /// Fills a, or a new instance when a is null, until the current message ends. Field numbers
+    /// Fills obj, or a new instance when obj is null, until the current message ends. Field numbers
     /// here: 1 token, 2 userid, 3 email, 4 password, 5 randomSeed, 6 version, 7 channelID, 8
     /// deviceInfo. They must match what the sending side writes, because renumbering one breaks
     /// decoding for existing peers.
     /// </summary>
-    private static com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq Read(com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq a, ProtoReader b) {
+    private static com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq Read(com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq obj, ProtoReader source) {
         int num;
         // ReadFieldHeader returns 0 at the end of the stream or of the enclosing sub-item, which
         // is the only exit from this loop.
-        while ((num = b.ReadFieldHeader()) > 0) {
-            string a1;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            string value;
             if (num == 1) {
-                // The instance is created only when the first field arrives. A non-null a passed
+                // The instance is created only when the first field arrives. A non-null obj passed
                 // in is kept, so reading merges into an existing object rather than replacing it.
-                if (a == null) {
+                if (obj == null) {
                     com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq lemonTHLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq();
                     // The new instance is registered with the reader before any of its fields are
                     // set.
-                    ProtoReader.NoteObject(lemonTHLoginReq, b);
-                    a = lemonTHLoginReq;
+                    ProtoReader.NoteObject(lemonTHLoginReq, source);
+                    obj = lemonTHLoginReq;
                 }
-                a1 = b.ReadString();
+                value = source.ReadString();
                 // A null string leaves the earlier value in place. If field 1 appears twice, the
                 // last non-null value wins.
-                if (a1 == null) {
+                if (value == null) {
                     continue;
                 }
-                a.token = a1;
+                obj.token = value;
             }
             else if (num == 2) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq lemonTHLoginReq1 = new com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq();
-                    ProtoReader.NoteObject(lemonTHLoginReq1, b);
-                    a = lemonTHLoginReq1;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq lemonTHLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq();
+                    ProtoReader.NoteObject(lemonTHLoginReq, source);
+                    obj = lemonTHLoginReq;
                 }
-                a1 = b.ReadString();
-                if (a1 == null) {
+                value = source.ReadString();
+                if (value == null) {
                     continue;
                 }
-                a.userid = a1;
+                obj.userid = value;
             }
             else if (num == 3) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq lemonTHLoginReq2 = new com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq();
-                    ProtoReader.NoteObject(lemonTHLoginReq2, b);
-                    a = lemonTHLoginReq2;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq lemonTHLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq();
+                    ProtoReader.NoteObject(lemonTHLoginReq, source);
+                    obj = lemonTHLoginReq;
                 }
-                a1 = b.ReadString();
-                if (a1 == null) {
+                value = source.ReadString();
+                if (value == null) {
                     continue;
                 }
-                a.email = a1;
+                obj.email = value;
             }
             else if (num == 4) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq lemonTHLoginReq3 = new com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq();
-                    ProtoReader.NoteObject(lemonTHLoginReq3, b);
-                    a = lemonTHLoginReq3;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq lemonTHLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq();
+                    ProtoReader.NoteObject(lemonTHLoginReq, source);
+                    obj = lemonTHLoginReq;
                 }
-                a1 = b.ReadString();
-                if (a1 == null) {
+                value = source.ReadString();
+                if (value == null) {
                     continue;
                 }
-                a.password = a1;
+                obj.password = value;
             }
             else if (num == 5) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq lemonTHLoginReq4 = new com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq();
-                    ProtoReader.NoteObject(lemonTHLoginReq4, b);
-                    a = lemonTHLoginReq4;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq lemonTHLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq();
+                    ProtoReader.NoteObject(lemonTHLoginReq, source);
+                    obj = lemonTHLoginReq;
                 }
-                a1 = b.ReadString();
-                if (a1 == null) {
+                value = source.ReadString();
+                if (value == null) {
                     continue;
                 }
-                a.randomSeed = a1;
+                obj.randomSeed = value;
             }
             else if (num == 6) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq lemonTHLoginReq5 = new com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq();
-                    ProtoReader.NoteObject(lemonTHLoginReq5, b);
-                    a = lemonTHLoginReq5;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq lemonTHLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq();
+                    ProtoReader.NoteObject(lemonTHLoginReq, source);
+                    obj = lemonTHLoginReq;
                 }
                 // Value types need no null check. A repeated field 6 simply overwrites the earlier
                 // version.
-                int num1 = b.ReadInt32();
-                a.version = num1;
+                int version = source.ReadInt32();
+                obj.version = version;
             }
             else if (num == 7) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq lemonTHLoginReq6 = new com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq();
-                    ProtoReader.NoteObject(lemonTHLoginReq6, b);
-                    a = lemonTHLoginReq6;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq lemonTHLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq();
+                    ProtoReader.NoteObject(lemonTHLoginReq, source);
+                    obj = lemonTHLoginReq;
                 }
-                int num2 = b.ReadInt32();
-                a.channelID = num2;
+                int channelID = source.ReadInt32();
+                obj.channelID = channelID;
             }
             else if (num != 8) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq lemonTHLoginReq8 = new com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq();
-                    ProtoReader.NoteObject(lemonTHLoginReq8, b);
-                    a = lemonTHLoginReq8;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq lemonTHLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq();
+                    ProtoReader.NoteObject(lemonTHLoginReq, source);
+                    obj = lemonTHLoginReq;
                 }
                 // The raw bytes of the unrecognised field are kept on the object, so a later Write
                 // sends them back out unchanged.
-                b.AppendExtensionData(a);
+                source.AppendExtensionData(obj);
             }
             else {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq lemonTHLoginReq7 = new com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq();
-                    ProtoReader.NoteObject(lemonTHLoginReq7, b);
-                    a = lemonTHLoginReq7;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq lemonTHLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq();
+                    ProtoReader.NoteObject(lemonTHLoginReq, source);
+                    obj = lemonTHLoginReq;
                 }
                 // The existing deviceInfo is handed to the nested reader. A second field 8
                 // therefore merges into the same object instead of starting a fresh one.
-                com.weldanix.corgi.protocol.DeviceInfo deviceInfo = a.deviceInfo;
+                com.weldanix.corgi.protocol.DeviceInfo deviceInfo = obj.deviceInfo;
                 // StartSubItem bounds the reader to the length-prefixed block, so the nested Read
                 // stops at its end. EndSubItem must always follow it, or the outer loop resumes at
                 // the wrong position.
-                SubItemToken subItemToken = ProtoReader.StartSubItem(b);
-                com.weldanix.corgi.protocol.DeviceInfo deviceInfo1 = Read(deviceInfo, b);
-                ProtoReader.EndSubItem(subItemToken, b);
-                com.weldanix.corgi.protocol.DeviceInfo deviceInfo2 = deviceInfo1;
+                SubItemToken subItemToken = ProtoReader.StartSubItem(source);
+                com.weldanix.corgi.protocol.DeviceInfo readDeviceInfo = Read(deviceInfo, source);
+                ProtoReader.EndSubItem(subItemToken, source);
                 // A null result keeps whatever deviceInfo was already set.
-                if (deviceInfo2 == null) {
+                if (readDeviceInfo == null) {
                     continue;
                 }
-                a.deviceInfo = deviceInfo2;
+                obj.deviceInfo = readDeviceInfo;
             }
         }
         // Input with no fields at all still yields a fresh instance, so this method never returns
         // null.
-        if (a == null) {
-            com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq lemonTHLoginReq9 = new com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq();
-            ProtoReader.NoteObject(lemonTHLoginReq9, b);
-            a = lemonTHLoginReq9;
+        if (obj == null) {
+            com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq lemonTHLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.Lemon_TH_LoginReq();
+            ProtoReader.NoteObject(lemonTHLoginReq, source);
+            obj = lemonTHLoginReq;
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
@@ -149,564 +148,561 @@ public sealed partial class Protocols_c : TypeModel {
     /// down by one. That gives 1 token, 2 email, 3 password, 4 randomSeed, 5 version, 6 channelID,
     /// 7 deviceInfo. Read for this type must use the same numbers.
     /// </summary>
-    private static void Write(com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq a, ProtoWriter b) {
+    private static void Write(com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq obj, ProtoWriter writer) {
         // This writer knows only the fields of this exact type, so a derived instance is rejected
         // instead of being written partially.
-        if (a.GetType() != typeof(com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq), a.GetType());
+        if (obj.GetType() != typeof(com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq), obj.GetType());
         }
-        string str = a.token;
+        string str = obj.token;
         // Null and "" are both skipped. The receiver cannot tell an empty token from one that was
         // never set.
         if (str != null && !(str == "")) {
             // The header is (field << 3) | wire type. For field 1 with WireType.String (2) that is
             // the single byte 0x0A, followed by the UTF-8 length and bytes.
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            ProtoWriter.WriteString(str, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(str, writer);
         }
-        string str1 = a.email;
-        if (str1 != null && !(str1 == "")) {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(str1, b);
+        string email = obj.email;
+        if (email != null && !(email == "")) {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(email, writer);
         }
-        string str2 = a.password;
-        if (str2 != null && !(str2 == "")) {
-            ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-            ProtoWriter.WriteString(str2, b);
+        string password = obj.password;
+        if (password != null && !(password == "")) {
+            ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+            ProtoWriter.WriteString(password, writer);
         }
-        string str3 = a.randomSeed;
-        if (str3 != null && !(str3 == "")) {
-            ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-            ProtoWriter.WriteString(str3, b);
+        string randomSeed = obj.randomSeed;
+        if (randomSeed != null && !(randomSeed == "")) {
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+            ProtoWriter.WriteString(randomSeed, writer);
         }
-        int num = a.version;
+        int num = obj.version;
         // Zero is not written, so a version of 0 reads back as whatever the receiving instance
         // starts with. For a non-zero value such as 5, the header is 0x28 (5 << 3 | 0) followed by
         // the varint 0x05. A negative Int32 is sign-extended and takes 10 bytes on the wire.
         if (num != 0) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(num, writer);
         }
-        int num1 = a.channelID;
-        if (num1 != 0) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+        int channelID = obj.channelID;
+        if (channelID != 0) {
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(channelID, writer);
         }
-        com.weldanix.corgi.protocol.DeviceInfo deviceInfo = a.deviceInfo;
+        com.weldanix.corgi.protocol.DeviceInfo deviceInfo = obj.deviceInfo;
         // Only null is skipped. A non-null deviceInfo with no set fields is still written, as the
         // header plus a zero length.
         if (deviceInfo != null) {
-            ProtoWriter.WriteFieldHeader(7, WireType.String, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
             // StartSubItem reserves space for the length prefix, and EndSubItem fills it in once
             // the nested Write has produced its bytes. The two calls must stay paired around the
             // nested Write.
-            SubItemToken subItemToken = ProtoWriter.StartSubItem(deviceInfo, b);
-            Write(deviceInfo, b);
-            ProtoWriter.EndSubItem(subItemToken, b);
+            SubItemToken subItemToken = ProtoWriter.StartSubItem(deviceInfo, writer);
+            Write(deviceInfo, writer);
+            ProtoWriter.EndSubItem(subItemToken, writer);
         }
         // Unknown fields captured during Read are written last, after all known fields. The output
         // is therefore not sorted by field number when extension data is present.
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
     /// Mirrors the writer above: fields 1 to 6 are scalars, 7 is deviceInfo, and everything else is
     /// kept as extension data.
     /// </summary>
-    private static com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq Read(com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq a, ProtoReader b) {
+    private static com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq Read(com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq obj, ProtoReader source) {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0) {
-            string a1;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            string value;
             if (num == 1) {
-                if (a == null) {
+                if (obj == null) {
                     com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq kRLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq();
-                    ProtoReader.NoteObject(kRLoginReq, b);
-                    a = kRLoginReq;
+                    ProtoReader.NoteObject(kRLoginReq, source);
+                    obj = kRLoginReq;
                 }
-                a1 = b.ReadString();
-                if (a1 == null) {
+                value = source.ReadString();
+                if (value == null) {
                     continue;
                 }
-                a.token = a1;
+                obj.token = value;
             }
             else if (num == 2) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq kRLoginReq1 = new com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq();
-                    ProtoReader.NoteObject(kRLoginReq1, b);
-                    a = kRLoginReq1;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq kRLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq();
+                    ProtoReader.NoteObject(kRLoginReq, source);
+                    obj = kRLoginReq;
                 }
-                a1 = b.ReadString();
-                if (a1 == null) {
+                value = source.ReadString();
+                if (value == null) {
                     continue;
                 }
-                a.email = a1;
+                obj.email = value;
             }
             else if (num == 3) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq kRLoginReq2 = new com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq();
-                    ProtoReader.NoteObject(kRLoginReq2, b);
-                    a = kRLoginReq2;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq kRLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq();
+                    ProtoReader.NoteObject(kRLoginReq, source);
+                    obj = kRLoginReq;
                 }
-                a1 = b.ReadString();
-                if (a1 == null) {
+                value = source.ReadString();
+                if (value == null) {
                     continue;
                 }
-                a.password = a1;
+                obj.password = value;
             }
             else if (num == 4) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq kRLoginReq3 = new com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq();
-                    ProtoReader.NoteObject(kRLoginReq3, b);
-                    a = kRLoginReq3;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq kRLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq();
+                    ProtoReader.NoteObject(kRLoginReq, source);
+                    obj = kRLoginReq;
                 }
-                a1 = b.ReadString();
-                if (a1 == null) {
+                value = source.ReadString();
+                if (value == null) {
                     continue;
                 }
-                a.randomSeed = a1;
+                obj.randomSeed = value;
             }
             else if (num == 5) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq kRLoginReq4 = new com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq();
-                    ProtoReader.NoteObject(kRLoginReq4, b);
-                    a = kRLoginReq4;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq kRLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq();
+                    ProtoReader.NoteObject(kRLoginReq, source);
+                    obj = kRLoginReq;
                 }
-                int num1 = b.ReadInt32();
-                a.version = num1;
+                int version = source.ReadInt32();
+                obj.version = version;
             }
             else if (num == 6) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq kRLoginReq5 = new com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq();
-                    ProtoReader.NoteObject(kRLoginReq5, b);
-                    a = kRLoginReq5;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq kRLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq();
+                    ProtoReader.NoteObject(kRLoginReq, source);
+                    obj = kRLoginReq;
                 }
-                int num2 = b.ReadInt32();
-                a.channelID = num2;
+                int channelID = source.ReadInt32();
+                obj.channelID = channelID;
             }
             else if (num != 7) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq kRLoginReq7 = new com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq();
-                    ProtoReader.NoteObject(kRLoginReq7, b);
-                    a = kRLoginReq7;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq kRLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq();
+                    ProtoReader.NoteObject(kRLoginReq, source);
+                    obj = kRLoginReq;
                 }
-                b.AppendExtensionData(a);
+                source.AppendExtensionData(obj);
             }
             else {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq kRLoginReq6 = new com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq();
-                    ProtoReader.NoteObject(kRLoginReq6, b);
-                    a = kRLoginReq6;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq kRLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq();
+                    ProtoReader.NoteObject(kRLoginReq, source);
+                    obj = kRLoginReq;
                 }
                 // The existing deviceInfo is passed in, so repeated field 7 blocks merge into one
                 // object.
-                com.weldanix.corgi.protocol.DeviceInfo deviceInfo = a.deviceInfo;
-                SubItemToken subItemToken = ProtoReader.StartSubItem(b);
-                com.weldanix.corgi.protocol.DeviceInfo deviceInfo1 = Read(deviceInfo, b);
-                ProtoReader.EndSubItem(subItemToken, b);
-                com.weldanix.corgi.protocol.DeviceInfo deviceInfo2 = deviceInfo1;
-                if (deviceInfo2 == null) {
+                com.weldanix.corgi.protocol.DeviceInfo deviceInfo = obj.deviceInfo;
+                SubItemToken subItemToken = ProtoReader.StartSubItem(source);
+                com.weldanix.corgi.protocol.DeviceInfo readDeviceInfo = Read(deviceInfo, source);
+                ProtoReader.EndSubItem(subItemToken, source);
+                if (readDeviceInfo == null) {
                     continue;
                 }
-                a.deviceInfo = deviceInfo2;
+                obj.deviceInfo = readDeviceInfo;
             }
         }
         // An empty message still returns a new instance rather than null.
-        if (a == null) {
-            com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq kRLoginReq8 = new com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq();
-            ProtoReader.NoteObject(kRLoginReq8, b);
-            a = kRLoginReq8;
+        if (obj == null) {
+            com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq kRLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.KR_LoginReq();
+            ProtoReader.NoteObject(kRLoginReq, source);
+            obj = kRLoginReq;
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// Same field layout as KR_LoginReq: 1 token, 2 email, 3 password, 4 randomSeed, 5 version, 6
     /// channelID, 7 deviceInfo. The two must be changed together only if both peers agree.
     /// </summary>
-    private static void Write(com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq a, ProtoWriter b) {
+    private static void Write(com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq obj, ProtoWriter writer) {
         // A subclass instance throws rather than being written with only these fields.
-        if (a.GetType() != typeof(com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq), a.GetType());
+        if (obj.GetType() != typeof(com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq), obj.GetType());
         }
-        string str = a.token;
+        string str = obj.token;
         if (str != null && !(str == "")) {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            ProtoWriter.WriteString(str, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(str, writer);
         }
-        string str1 = a.email;
-        if (str1 != null && !(str1 == "")) {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(str1, b);
+        string email = obj.email;
+        if (email != null && !(email == "")) {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(email, writer);
         }
-        string str2 = a.password;
-        if (str2 != null && !(str2 == "")) {
-            ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-            ProtoWriter.WriteString(str2, b);
+        string password = obj.password;
+        if (password != null && !(password == "")) {
+            ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+            ProtoWriter.WriteString(password, writer);
         }
-        string str3 = a.randomSeed;
-        if (str3 != null && !(str3 == "")) {
-            ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-            ProtoWriter.WriteString(str3, b);
+        string randomSeed = obj.randomSeed;
+        if (randomSeed != null && !(randomSeed == "")) {
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+            ProtoWriter.WriteString(randomSeed, writer);
         }
-        int num = a.version;
+        int num = obj.version;
         if (num != 0) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(num, writer);
         }
-        int num1 = a.channelID;
-        if (num1 != 0) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+        int channelID = obj.channelID;
+        if (channelID != 0) {
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(channelID, writer);
         }
-        com.weldanix.corgi.protocol.DeviceInfo deviceInfo = a.deviceInfo;
+        com.weldanix.corgi.protocol.DeviceInfo deviceInfo = obj.deviceInfo;
         if (deviceInfo != null) {
-            ProtoWriter.WriteFieldHeader(7, WireType.String, b);
-            SubItemToken subItemToken = ProtoWriter.StartSubItem(deviceInfo, b);
-            Write(deviceInfo, b);
-            ProtoWriter.EndSubItem(subItemToken, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+            SubItemToken subItemToken = ProtoWriter.StartSubItem(deviceInfo, writer);
+            Write(deviceInfo, writer);
+            ProtoWriter.EndSubItem(subItemToken, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
-    /// Reads the layout written above. A null a is replaced by a new instance on the first field,
+    /// Reads the layout written above. A null obj is replaced by a new instance on the first field,
     /// or at the end if there were no fields.
     /// </summary>
-    private static com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq Read(com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq a, ProtoReader b) {
+    private static com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq Read(com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq obj, ProtoReader source) {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0) {
-            string a1;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            string value;
             if (num == 1) {
-                if (a == null) {
+                if (obj == null) {
                     com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq kRIosLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq();
-                    ProtoReader.NoteObject(kRIosLoginReq, b);
-                    a = kRIosLoginReq;
+                    ProtoReader.NoteObject(kRIosLoginReq, source);
+                    obj = kRIosLoginReq;
                 }
-                a1 = b.ReadString();
-                if (a1 == null) {
+                value = source.ReadString();
+                if (value == null) {
                     continue;
                 }
-                a.token = a1;
+                obj.token = value;
             }
             else if (num == 2) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq kRIosLoginReq1 = new com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq();
-                    ProtoReader.NoteObject(kRIosLoginReq1, b);
-                    a = kRIosLoginReq1;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq kRIosLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq();
+                    ProtoReader.NoteObject(kRIosLoginReq, source);
+                    obj = kRIosLoginReq;
                 }
-                a1 = b.ReadString();
-                if (a1 == null) {
+                value = source.ReadString();
+                if (value == null) {
                     continue;
                 }
-                a.email = a1;
+                obj.email = value;
             }
             else if (num == 3) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq kRIosLoginReq2 = new com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq();
-                    ProtoReader.NoteObject(kRIosLoginReq2, b);
-                    a = kRIosLoginReq2;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq kRIosLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq();
+                    ProtoReader.NoteObject(kRIosLoginReq, source);
+                    obj = kRIosLoginReq;
                 }
-                a1 = b.ReadString();
-                if (a1 == null) {
+                value = source.ReadString();
+                if (value == null) {
                     continue;
                 }
-                a.password = a1;
+                obj.password = value;
             }
             else if (num == 4) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq kRIosLoginReq3 = new com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq();
-                    ProtoReader.NoteObject(kRIosLoginReq3, b);
-                    a = kRIosLoginReq3;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq kRIosLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq();
+                    ProtoReader.NoteObject(kRIosLoginReq, source);
+                    obj = kRIosLoginReq;
                 }
-                a1 = b.ReadString();
-                if (a1 == null) {
+                value = source.ReadString();
+                if (value == null) {
                     continue;
                 }
-                a.randomSeed = a1;
+                obj.randomSeed = value;
             }
             else if (num == 5) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq kRIosLoginReq4 = new com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq();
-                    ProtoReader.NoteObject(kRIosLoginReq4, b);
-                    a = kRIosLoginReq4;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq kRIosLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq();
+                    ProtoReader.NoteObject(kRIosLoginReq, source);
+                    obj = kRIosLoginReq;
                 }
-                int num1 = b.ReadInt32();
-                a.version = num1;
+                int version = source.ReadInt32();
+                obj.version = version;
             }
             else if (num == 6) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq kRIosLoginReq5 = new com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq();
-                    ProtoReader.NoteObject(kRIosLoginReq5, b);
-                    a = kRIosLoginReq5;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq kRIosLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq();
+                    ProtoReader.NoteObject(kRIosLoginReq, source);
+                    obj = kRIosLoginReq;
                 }
-                int num2 = b.ReadInt32();
-                a.channelID = num2;
+                int channelID = source.ReadInt32();
+                obj.channelID = channelID;
             }
             else if (num != 7) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq kRIosLoginReq7 = new com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq();
-                    ProtoReader.NoteObject(kRIosLoginReq7, b);
-                    a = kRIosLoginReq7;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq kRIosLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq();
+                    ProtoReader.NoteObject(kRIosLoginReq, source);
+                    obj = kRIosLoginReq;
                 }
-                b.AppendExtensionData(a);
+                source.AppendExtensionData(obj);
             }
             else {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq kRIosLoginReq6 = new com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq();
-                    ProtoReader.NoteObject(kRIosLoginReq6, b);
-                    a = kRIosLoginReq6;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq kRIosLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq();
+                    ProtoReader.NoteObject(kRIosLoginReq, source);
+                    obj = kRIosLoginReq;
                 }
-                com.weldanix.corgi.protocol.DeviceInfo deviceInfo = a.deviceInfo;
+                com.weldanix.corgi.protocol.DeviceInfo deviceInfo = obj.deviceInfo;
                 // StartSubItem and EndSubItem must bracket the nested Read so the outer loop
                 // resumes right after the deviceInfo block.
-                SubItemToken subItemToken = ProtoReader.StartSubItem(b);
-                com.weldanix.corgi.protocol.DeviceInfo deviceInfo1 = Read(deviceInfo, b);
-                ProtoReader.EndSubItem(subItemToken, b);
-                com.weldanix.corgi.protocol.DeviceInfo deviceInfo2 = deviceInfo1;
-                if (deviceInfo2 == null) {
+                SubItemToken subItemToken = ProtoReader.StartSubItem(source);
+                com.weldanix.corgi.protocol.DeviceInfo readDeviceInfo = Read(deviceInfo, source);
+                ProtoReader.EndSubItem(subItemToken, source);
+                if (readDeviceInfo == null) {
                     continue;
                 }
-                a.deviceInfo = deviceInfo2;
+                obj.deviceInfo = readDeviceInfo;
             }
         }
-        if (a == null) {
-            com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq kRIosLoginReq8 = new com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq();
-            ProtoReader.NoteObject(kRIosLoginReq8, b);
-            a = kRIosLoginReq8;
+        if (obj == null) {
+            com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq kRIosLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.KR_Ios_LoginReq();
+            ProtoReader.NoteObject(kRIosLoginReq, source);
+            obj = kRIosLoginReq;
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// This layout uses sessionID and uid in place of token. That gives eight fields: 1 sessionID,
     /// 2 uid, 3 email, 4 password, 5 randomSeed, 6 version, 7 channelID, 8 deviceInfo.
     /// </summary>
-    private static void Write(com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq a, ProtoWriter b) {
-        if (a.GetType() != typeof(com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq), a.GetType());
+    private static void Write(com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq), obj.GetType());
         }
-        string str = a.sessionID;
+        string str = obj.sessionID;
         // An empty sessionID is treated the same as a missing one and is not sent.
         if (str != null && !(str == "")) {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            ProtoWriter.WriteString(str, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(str, writer);
         }
-        string str1 = a.uid;
-        if (str1 != null && !(str1 == "")) {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(str1, b);
+        string uid = obj.uid;
+        if (uid != null && !(uid == "")) {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(uid, writer);
         }
-        string str2 = a.email;
-        if (str2 != null && !(str2 == "")) {
-            ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-            ProtoWriter.WriteString(str2, b);
+        string email = obj.email;
+        if (email != null && !(email == "")) {
+            ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+            ProtoWriter.WriteString(email, writer);
         }
-        string str3 = a.password;
-        if (str3 != null && !(str3 == "")) {
-            ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-            ProtoWriter.WriteString(str3, b);
+        string password = obj.password;
+        if (password != null && !(password == "")) {
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+            ProtoWriter.WriteString(password, writer);
         }
-        string str4 = a.randomSeed;
-        if (str4 != null && !(str4 == "")) {
-            ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-            ProtoWriter.WriteString(str4, b);
+        string randomSeed = obj.randomSeed;
+        if (randomSeed != null && !(randomSeed == "")) {
+            ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+            ProtoWriter.WriteString(randomSeed, writer);
         }
-        int num = a.version;
+        int num = obj.version;
         // Zero version and zero channelID are omitted, so the receiver sees them as unset.
         if (num != 0) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(num, writer);
         }
-        int num1 = a.channelID;
-        if (num1 != 0) {
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+        int channelID = obj.channelID;
+        if (channelID != 0) {
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(channelID, writer);
         }
-        com.weldanix.corgi.protocol.DeviceInfo deviceInfo = a.deviceInfo;
+        com.weldanix.corgi.protocol.DeviceInfo deviceInfo = obj.deviceInfo;
         if (deviceInfo != null) {
             // Field 8 is written length-delimited (WireType.String), which is how a nested message
             // is carried. The wire type must stay String for the reader's StartSubItem to accept
             // it.
-            ProtoWriter.WriteFieldHeader(8, WireType.String, b);
-            SubItemToken subItemToken = ProtoWriter.StartSubItem(deviceInfo, b);
-            Write(deviceInfo, b);
-            ProtoWriter.EndSubItem(subItemToken, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+            SubItemToken subItemToken = ProtoWriter.StartSubItem(deviceInfo, writer);
+            Write(deviceInfo, writer);
+            ProtoWriter.EndSubItem(subItemToken, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
     /// Reads the eight-field layout written above. Duplicate scalar fields overwrite, with the last
     /// occurrence winning.
     /// </summary>
-    private static com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq Read(com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq a, ProtoReader b) {
+    private static com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq Read(com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq obj, ProtoReader source) {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0) {
-            string a1;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            string value;
             if (num == 1) {
-                if (a == null) {
+                if (obj == null) {
                     com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq tongBuTuiLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq();
-                    ProtoReader.NoteObject(tongBuTuiLoginReq, b);
-                    a = tongBuTuiLoginReq;
+                    ProtoReader.NoteObject(tongBuTuiLoginReq, source);
+                    obj = tongBuTuiLoginReq;
                 }
-                a1 = b.ReadString();
-                if (a1 == null) {
+                value = source.ReadString();
+                if (value == null) {
                     continue;
                 }
-                a.sessionID = a1;
+                obj.sessionID = value;
             }
             else if (num == 2) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq tongBuTuiLoginReq1 = new com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq();
-                    ProtoReader.NoteObject(tongBuTuiLoginReq1, b);
-                    a = tongBuTuiLoginReq1;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq tongBuTuiLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq();
+                    ProtoReader.NoteObject(tongBuTuiLoginReq, source);
+                    obj = tongBuTuiLoginReq;
                 }
-                a1 = b.ReadString();
-                if (a1 == null) {
+                value = source.ReadString();
+                if (value == null) {
                     continue;
                 }
-                a.uid = a1;
+                obj.uid = value;
             }
             else if (num == 3) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq tongBuTuiLoginReq2 = new com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq();
-                    ProtoReader.NoteObject(tongBuTuiLoginReq2, b);
-                    a = tongBuTuiLoginReq2;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq tongBuTuiLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq();
+                    ProtoReader.NoteObject(tongBuTuiLoginReq, source);
+                    obj = tongBuTuiLoginReq;
                 }
-                a1 = b.ReadString();
-                if (a1 == null) {
+                value = source.ReadString();
+                if (value == null) {
                     continue;
                 }
-                a.email = a1;
+                obj.email = value;
             }
             else if (num == 4) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq tongBuTuiLoginReq3 = new com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq();
-                    ProtoReader.NoteObject(tongBuTuiLoginReq3, b);
-                    a = tongBuTuiLoginReq3;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq tongBuTuiLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq();
+                    ProtoReader.NoteObject(tongBuTuiLoginReq, source);
+                    obj = tongBuTuiLoginReq;
                 }
-                a1 = b.ReadString();
-                if (a1 == null) {
+                value = source.ReadString();
+                if (value == null) {
                     continue;
                 }
-                a.password = a1;
+                obj.password = value;
             }
             else if (num == 5) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq tongBuTuiLoginReq4 = new com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq();
-                    ProtoReader.NoteObject(tongBuTuiLoginReq4, b);
-                    a = tongBuTuiLoginReq4;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq tongBuTuiLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq();
+                    ProtoReader.NoteObject(tongBuTuiLoginReq, source);
+                    obj = tongBuTuiLoginReq;
                 }
-                a1 = b.ReadString();
-                if (a1 == null) {
+                value = source.ReadString();
+                if (value == null) {
                     continue;
                 }
-                a.randomSeed = a1;
+                obj.randomSeed = value;
             }
             else if (num == 6) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq tongBuTuiLoginReq5 = new com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq();
-                    ProtoReader.NoteObject(tongBuTuiLoginReq5, b);
-                    a = tongBuTuiLoginReq5;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq tongBuTuiLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq();
+                    ProtoReader.NoteObject(tongBuTuiLoginReq, source);
+                    obj = tongBuTuiLoginReq;
                 }
-                int num1 = b.ReadInt32();
-                a.version = num1;
+                int version = source.ReadInt32();
+                obj.version = version;
             }
             else if (num == 7) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq tongBuTuiLoginReq6 = new com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq();
-                    ProtoReader.NoteObject(tongBuTuiLoginReq6, b);
-                    a = tongBuTuiLoginReq6;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq tongBuTuiLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq();
+                    ProtoReader.NoteObject(tongBuTuiLoginReq, source);
+                    obj = tongBuTuiLoginReq;
                 }
-                int num2 = b.ReadInt32();
-                a.channelID = num2;
+                int channelID = source.ReadInt32();
+                obj.channelID = channelID;
             }
             else if (num != 8) {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq tongBuTuiLoginReq8 = new com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq();
-                    ProtoReader.NoteObject(tongBuTuiLoginReq8, b);
-                    a = tongBuTuiLoginReq8;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq tongBuTuiLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq();
+                    ProtoReader.NoteObject(tongBuTuiLoginReq, source);
+                    obj = tongBuTuiLoginReq;
                 }
-                b.AppendExtensionData(a);
+                source.AppendExtensionData(obj);
             }
             else {
-                if (a == null) {
-                    com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq tongBuTuiLoginReq7 = new com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq();
-                    ProtoReader.NoteObject(tongBuTuiLoginReq7, b);
-                    a = tongBuTuiLoginReq7;
+                if (obj == null) {
+                    com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq tongBuTuiLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq();
+                    ProtoReader.NoteObject(tongBuTuiLoginReq, source);
+                    obj = tongBuTuiLoginReq;
                 }
-                com.weldanix.corgi.protocol.DeviceInfo deviceInfo = a.deviceInfo;
-                SubItemToken subItemToken = ProtoReader.StartSubItem(b);
-                com.weldanix.corgi.protocol.DeviceInfo deviceInfo1 = Read(deviceInfo, b);
-                ProtoReader.EndSubItem(subItemToken, b);
-                com.weldanix.corgi.protocol.DeviceInfo deviceInfo2 = deviceInfo1;
-                if (deviceInfo2 == null) {
+                com.weldanix.corgi.protocol.DeviceInfo deviceInfo = obj.deviceInfo;
+                SubItemToken subItemToken = ProtoReader.StartSubItem(source);
+                com.weldanix.corgi.protocol.DeviceInfo readDeviceInfo = Read(deviceInfo, source);
+                ProtoReader.EndSubItem(subItemToken, source);
+                if (readDeviceInfo == null) {
                     continue;
                 }
-                a.deviceInfo = deviceInfo2;
+                obj.deviceInfo = readDeviceInfo;
             }
         }
         // Returns a fresh instance when the input held no fields.
-        if (a == null) {
-            com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq tongBuTuiLoginReq9 = new com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq();
-            ProtoReader.NoteObject(tongBuTuiLoginReq9, b);
-            a = tongBuTuiLoginReq9;
+        if (obj == null) {
+            com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq tongBuTuiLoginReq = new com.weldanix.corgi.protocol.CA_LoginReq.TongBuTuiLoginReq();
+            ProtoReader.NoteObject(tongBuTuiLoginReq, source);
+            obj = tongBuTuiLoginReq;
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// Same field layout as TongBuTuiLoginReq: 1 sessionID, 2 uid, 3 email, 4 password, 5
     /// randomSeed, 6 version, 7 channelID, 8 deviceInfo.
     /// </summary>
-    private static void Write(com.weldanix.corgi.protocol.CA_LoginReq.PPLoginReq a, ProtoWriter b) {
+    private static void Write(com.weldanix.corgi.protocol.CA_LoginReq.PPLoginReq obj, ProtoWriter writer) {
         // An exact type match is required. A derived instance throws.
-        if (a.GetType() != typeof(com.weldanix.corgi.protocol.CA_LoginReq.PPLoginReq)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_LoginReq.PPLoginReq), a.GetType());
+        if (obj.GetType() != typeof(com.weldanix.corgi.protocol.CA_LoginReq.PPLoginReq)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CA_LoginReq.PPLoginReq), obj.GetType());
         }
-        string str = a.sessionID;
+        string str = obj.sessionID;
         if (str != null && !(str == "")) {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            ProtoWriter.WriteString(str, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(str, writer);
         }
-        string str1 = a.uid;
-        if (str1 != null && !(str1 == "")) {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(str1, b);
+        string uid = obj.uid;
+        if (uid != null && !(uid == "")) {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(uid, writer);
         }
-        string str2 = a.email;
-        if (str2 != null && !(str2 == "")) {
-            ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-            ProtoWriter.WriteString(str2, b);
+        string email = obj.email;
+        if (email != null && !(email == "")) {
+            ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+            ProtoWriter.WriteString(email, writer);
         }
-        string str3 = a.password;
-        if (str3 != null && !(str3 == "")) {
-            ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-            ProtoWriter.WriteString(str3, b);
+        string password = obj.password;
+        if (password != null && !(password == "")) {
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+            ProtoWriter.WriteString(password, writer);
         }
-        string str4 = a.randomSeed;
-        if (str4 != null && !(str4 == "")) {
-            ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-            ProtoWriter.WriteString(str4, b);
+        string randomSeed = obj.randomSeed;
+        if (randomSeed != null && !(randomSeed == "")) {
+            ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+            ProtoWriter.WriteString(randomSeed, writer);
         }
-        int num = a.version;
+        int num = obj.version;
         if (num != 0) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(num, writer);
         }
-        int num1 = a.channelID;
-        if (num1 != 0) {
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+        int channelID = obj.channelID;
+        if (channelID != 0) {
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(channelID, writer);
         }
-        com.weldanix.corgi.protocol.DeviceInfo deviceInfo = a.deviceInfo;
+        com.weldanix.corgi.protocol.DeviceInfo deviceInfo = obj.deviceInfo;
         if (deviceInfo != null) {
-            ProtoWriter.WriteFieldHeader(8, WireType.String, b);
-            SubItemToken subItemToken = ProtoWriter.StartSubItem(deviceInfo, b);
-            Write(deviceInfo, b);
-            ProtoWriter.EndSubItem(subItemToken, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+            SubItemToken subItemToken = ProtoWriter.StartSubItem(deviceInfo, writer);
+            Write(deviceInfo, writer);
+            ProtoWriter.EndSubItem(subItemToken, writer);
         }
         // Extension data kept from an earlier read goes out after the known fields.
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

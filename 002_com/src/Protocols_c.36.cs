@@ -55,14 +55,13 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 											// Passing the existing deviceInfo lets a repeated
 											// field 8 merge into the same instance rather than
 											// replace it.
-											global::com.weldanix.corgi.protocol.DeviceInfo deviceInfo2 = global::Protocols_c.Read(deviceInfo, reader);
+											global::com.weldanix.corgi.protocol.DeviceInfo readDeviceInfo = global::Protocols_c.Read(deviceInfo, reader);
 											global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-											global::com.weldanix.corgi.protocol.DeviceInfo deviceInfo3 = deviceInfo2;
 											// A null result never clears a deviceInfo that is
 											// already set.
-											if (deviceInfo3 != null)
+											if (readDeviceInfo != null)
 											{
-												obj.deviceInfo = deviceInfo3;
+												obj.deviceInfo = readDeviceInfo;
 											}
 										}
 									}
@@ -75,8 +74,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 										}
 										// A repeated field 7 overwrites the previous value, and an
 										// absent one leaves channelID unchanged.
-										int num2 = reader.ReadInt32();
-										obj.channelID = num2;
+										int channelID = reader.ReadInt32();
+										obj.channelID = channelID;
 									}
 								}
 								else
@@ -86,8 +85,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 										obj = new global::com.weldanix.corgi.protocol.CA_LoginReq.PPLoginReq();
 										global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 									}
-									int num3 = reader.ReadInt32();
-									obj.version = num3;
+									int version = reader.ReadInt32();
+									obj.version = version;
 								}
 							}
 							else
@@ -113,10 +112,10 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 								obj = new global::com.weldanix.corgi.protocol.CA_LoginReq.PPLoginReq();
 								global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 							}
-							string text2 = reader.ReadString();
-							if (text2 != null)
+							string password = reader.ReadString();
+							if (password != null)
 							{
-								obj.password = text2;
+								obj.password = password;
 							}
 						}
 					}
@@ -127,10 +126,10 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 							obj = new global::com.weldanix.corgi.protocol.CA_LoginReq.PPLoginReq();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
-						string text3 = reader.ReadString();
-						if (text3 != null)
+						string email = reader.ReadString();
+						if (email != null)
 						{
-							obj.email = text3;
+							obj.email = email;
 						}
 					}
 				}
@@ -141,10 +140,10 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 						obj = new global::com.weldanix.corgi.protocol.CA_LoginReq.PPLoginReq();
 						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					string text4 = reader.ReadString();
-					if (text4 != null)
+					string uid = reader.ReadString();
+					if (uid != null)
 					{
-						obj.uid = text4;
+						obj.uid = uid;
 					}
 				}
 			}
@@ -155,10 +154,10 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 					obj = new global::com.weldanix.corgi.protocol.CA_LoginReq.PPLoginReq();
 					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
-				string text5 = reader.ReadString();
-				if (text5 != null)
+				string sessionID = reader.ReadString();
+				if (sessionID != null)
 				{
-					obj.sessionID = text5;
+					obj.sessionID = sessionID;
 				}
 			}
 		}
@@ -226,11 +225,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			// while 1 takes one.
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
-		int num2 = obj.channelID;
-		if (num2 != 0)
+		int channelID = obj.channelID;
+		if (channelID != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(channelID, writer);
 		}
 		global::com.weldanix.corgi.protocol.DeviceInfo deviceInfo = obj.deviceInfo;
 		if (deviceInfo != null)
@@ -290,12 +289,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 											}
 											global::com.weldanix.corgi.protocol.DeviceInfo deviceInfo = obj.deviceInfo;
 											global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-											global::com.weldanix.corgi.protocol.DeviceInfo deviceInfo2 = global::Protocols_c.Read(deviceInfo, reader);
+											global::com.weldanix.corgi.protocol.DeviceInfo readDeviceInfo = global::Protocols_c.Read(deviceInfo, reader);
 											global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-											global::com.weldanix.corgi.protocol.DeviceInfo deviceInfo3 = deviceInfo2;
-											if (deviceInfo3 != null)
+											if (readDeviceInfo != null)
 											{
-												obj.deviceInfo = deviceInfo3;
+												obj.deviceInfo = readDeviceInfo;
 											}
 										}
 									}
@@ -306,8 +304,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 											obj = new global::com.weldanix.corgi.protocol.CA_LoginReq.LJLoginReq();
 											global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 										}
-										int num2 = reader.ReadInt32();
-										obj.channelID = num2;
+										int channelID = reader.ReadInt32();
+										obj.channelID = channelID;
 									}
 								}
 								else
@@ -317,8 +315,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 										obj = new global::com.weldanix.corgi.protocol.CA_LoginReq.LJLoginReq();
 										global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 									}
-									int num3 = reader.ReadInt32();
-									obj.version = num3;
+									int version = reader.ReadInt32();
+									obj.version = version;
 								}
 							}
 							else
@@ -342,10 +340,10 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 								obj = new global::com.weldanix.corgi.protocol.CA_LoginReq.LJLoginReq();
 								global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 							}
-							string text2 = reader.ReadString();
-							if (text2 != null)
+							string password = reader.ReadString();
+							if (password != null)
 							{
-								obj.password = text2;
+								obj.password = password;
 							}
 						}
 					}
@@ -356,10 +354,10 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 							obj = new global::com.weldanix.corgi.protocol.CA_LoginReq.LJLoginReq();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
-						string text3 = reader.ReadString();
-						if (text3 != null)
+						string email = reader.ReadString();
+						if (email != null)
 						{
-							obj.email = text3;
+							obj.email = email;
 						}
 					}
 				}
@@ -370,10 +368,10 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 						obj = new global::com.weldanix.corgi.protocol.CA_LoginReq.LJLoginReq();
 						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					string text4 = reader.ReadString();
-					if (text4 != null)
+					string uid = reader.ReadString();
+					if (uid != null)
 					{
-						obj.uid = text4;
+						obj.uid = uid;
 					}
 				}
 			}
@@ -384,10 +382,10 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 					obj = new global::com.weldanix.corgi.protocol.CA_LoginReq.LJLoginReq();
 					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
-				string text5 = reader.ReadString();
-				if (text5 != null)
+				string sessionID = reader.ReadString();
+				if (sessionID != null)
 				{
-					obj.sessionID = text5;
+					obj.sessionID = sessionID;
 				}
 			}
 		}
@@ -468,12 +466,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						// Same merge rule for field 3: the existing seltenorQuickLoginReq is passed
 						// in and kept if the read returns null.
-						global::com.weldanix.corgi.protocol.CA_QuickLoginReq.SeltenorQuickLoginReq seltenorQuickLoginReq2 = global::Protocols_c.Read(seltenorQuickLoginReq, reader);
+						global::com.weldanix.corgi.protocol.CA_QuickLoginReq.SeltenorQuickLoginReq readSeltenorQuickLoginReq = global::Protocols_c.Read(seltenorQuickLoginReq, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-						global::com.weldanix.corgi.protocol.CA_QuickLoginReq.SeltenorQuickLoginReq seltenorQuickLoginReq3 = seltenorQuickLoginReq2;
-						if (seltenorQuickLoginReq3 != null)
+						if (readSeltenorQuickLoginReq != null)
 						{
-							obj.seltenorQuickLoginReq = seltenorQuickLoginReq3;
+							obj.seltenorQuickLoginReq = readSeltenorQuickLoginReq;
 						}
 					}
 				}
@@ -488,12 +485,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					// Same merge rule as deviceInfo: a repeated field 2 fills the existing
 					// localQuickLoginReq, and a null result keeps the old one.
-					global::com.weldanix.corgi.protocol.CA_QuickLoginReq.LocalQuickLoginReq localQuickLoginReq2 = global::Protocols_c.Read(localQuickLoginReq, reader);
+					global::com.weldanix.corgi.protocol.CA_QuickLoginReq.LocalQuickLoginReq readLocalQuickLoginReq = global::Protocols_c.Read(localQuickLoginReq, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					global::com.weldanix.corgi.protocol.CA_QuickLoginReq.LocalQuickLoginReq localQuickLoginReq3 = localQuickLoginReq2;
-					if (localQuickLoginReq3 != null)
+					if (readLocalQuickLoginReq != null)
 					{
-						obj.localQuickLoginReq = localQuickLoginReq3;
+						obj.localQuickLoginReq = readLocalQuickLoginReq;
 					}
 				}
 			}
@@ -506,8 +502,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				}
 				// If field 1 is missing, callback keeps whatever value the object already holds.
 				// If the field repeats, the last occurrence wins.
-				int num2 = reader.ReadInt32();
-				obj.callback = num2;
+				int callback = reader.ReadInt32();
+				obj.callback = callback;
 			}
 		}
 		if (obj == null)
@@ -543,11 +539,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
-		int num2 = obj.channelID;
-		if (num2 != 0)
+		int channelID = obj.channelID;
+		if (channelID != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(channelID, writer);
 		}
 		global::com.weldanix.corgi.protocol.DeviceInfo deviceInfo = obj.deviceInfo;
 		if (deviceInfo != null)
@@ -593,12 +589,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 							}
 							global::com.weldanix.corgi.protocol.DeviceInfo deviceInfo = obj.deviceInfo;
 							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-							global::com.weldanix.corgi.protocol.DeviceInfo deviceInfo2 = global::Protocols_c.Read(deviceInfo, reader);
+							global::com.weldanix.corgi.protocol.DeviceInfo readDeviceInfo = global::Protocols_c.Read(deviceInfo, reader);
 							global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-							global::com.weldanix.corgi.protocol.DeviceInfo deviceInfo3 = deviceInfo2;
-							if (deviceInfo3 != null)
+							if (readDeviceInfo != null)
 							{
-								obj.deviceInfo = deviceInfo3;
+								obj.deviceInfo = readDeviceInfo;
 							}
 						}
 					}
@@ -609,8 +604,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 							obj = new global::com.weldanix.corgi.protocol.CA_QuickLoginReq.LocalQuickLoginReq();
 							global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
-						int num2 = reader.ReadInt32();
-						obj.channelID = num2;
+						int channelID = reader.ReadInt32();
+						obj.channelID = channelID;
 					}
 				}
 				else
@@ -620,8 +615,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 						obj = new global::com.weldanix.corgi.protocol.CA_QuickLoginReq.LocalQuickLoginReq();
 						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					int num3 = reader.ReadInt32();
-					obj.version = num3;
+					int version = reader.ReadInt32();
+					obj.version = version;
 				}
 			}
 			else
@@ -681,11 +676,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
-		int num2 = obj.channelID;
-		if (num2 != 0)
+		int channelID = obj.channelID;
+		if (channelID != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(channelID, writer);
 		}
 		global::com.weldanix.corgi.protocol.DeviceInfo deviceInfo = obj.deviceInfo;
 		if (deviceInfo != null)
@@ -736,12 +731,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 									}
 									global::com.weldanix.corgi.protocol.DeviceInfo deviceInfo = obj.deviceInfo;
 									global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-									global::com.weldanix.corgi.protocol.DeviceInfo deviceInfo2 = global::Protocols_c.Read(deviceInfo, reader);
+									global::com.weldanix.corgi.protocol.DeviceInfo readDeviceInfo = global::Protocols_c.Read(deviceInfo, reader);
 									global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-									global::com.weldanix.corgi.protocol.DeviceInfo deviceInfo3 = deviceInfo2;
-									if (deviceInfo3 != null)
+									if (readDeviceInfo != null)
 									{
-										obj.deviceInfo = deviceInfo3;
+										obj.deviceInfo = readDeviceInfo;
 									}
 								}
 							}
@@ -752,8 +746,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 									obj = new global::com.weldanix.corgi.protocol.CA_QuickLoginReq.SeltenorQuickLoginReq();
 									global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 								}
-								int num2 = reader.ReadInt32();
-								obj.channelID = num2;
+								int channelID = reader.ReadInt32();
+								obj.channelID = channelID;
 							}
 						}
 						else
@@ -763,8 +757,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 								obj = new global::com.weldanix.corgi.protocol.CA_QuickLoginReq.SeltenorQuickLoginReq();
 								global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 							}
-							int num3 = reader.ReadInt32();
-							obj.version = num3;
+							int version = reader.ReadInt32();
+							obj.version = version;
 						}
 					}
 					else
@@ -788,10 +782,10 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 						obj = new global::com.weldanix.corgi.protocol.CA_QuickLoginReq.SeltenorQuickLoginReq();
 						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					string text2 = reader.ReadString();
-					if (text2 != null)
+					string klsso = reader.ReadString();
+					if (klsso != null)
 					{
-						obj.klsso = text2;
+						obj.klsso = klsso;
 					}
 				}
 			}
@@ -802,10 +796,10 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 					obj = new global::com.weldanix.corgi.protocol.CA_QuickLoginReq.SeltenorQuickLoginReq();
 					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
-				string text3 = reader.ReadString();
-				if (text3 != null)
+				string email = reader.ReadString();
+				if (email != null)
 				{
-					obj.email = text3;
+					obj.email = email;
 				}
 			}
 		}

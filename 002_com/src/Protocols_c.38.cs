@@ -34,8 +34,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         obj = new com.weldanix.corgi.protocol.AC_CreateAccountRes();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    int newobj0 = reader.ReadInt32();
-                    obj.callback = newobj0;
+                    int callback = reader.ReadInt32();
+                    obj.callback = callback;
                     continue;
                 // Field numbers not handled above are stored as extension data rather than
                 // dropped, so they survive a round trip through Write.
@@ -73,25 +73,25 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         // Wire type 0 is varint. The header byte for field 1 is (1 << 3) | 0 = 0x08.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-        int num0 = obj.resourceVersion;
+        int resourceVersion = obj.resourceVersion;
         // resourceVersion, version and channelID are not written when 0, so a receiver cannot tell
         // 0 from a missing value.
-        if (num0 != 0)
+        if (resourceVersion != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num0, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(resourceVersion, writer);
         }
-        int num1 = obj.version;
-        if (num1 != 0)
+        int version = obj.version;
+        if (version != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(version, writer);
         }
-        int num2 = obj.channelID;
-        if (num2 != 0)
+        int channelID = obj.channelID;
+        if (channelID != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(channelID, writer);
         }
         com.weldanix.corgi.protocol.DeviceInfo devinfo = obj.deviceInfo;
         // A null deviceInfo writes nothing, and field 5 is then absent from the message.
@@ -139,8 +139,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         obj = new com.weldanix.corgi.protocol.CA_QueryManifestReq();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    int newobj0 = reader.ReadInt32();
-                    obj.resourceVersion = newobj0;
+                    int resourceVersion = reader.ReadInt32();
+                    obj.resourceVersion = resourceVersion;
                     continue;
                 case 3:
                     if (obj == null)
@@ -148,8 +148,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         obj = new com.weldanix.corgi.protocol.CA_QueryManifestReq();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    int newobj1 = reader.ReadInt32();
-                    obj.version = newobj1;
+                    int version = reader.ReadInt32();
+                    obj.version = version;
                     continue;
                 case 4:
                     if (obj == null)
@@ -157,8 +157,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         obj = new com.weldanix.corgi.protocol.CA_QueryManifestReq();
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    int newobj2 = reader.ReadInt32();
-                    obj.channelID = newobj2;
+                    int channelID = reader.ReadInt32();
+                    obj.channelID = channelID;
                     continue;
                 case 5:
                     if (obj == null)
@@ -173,11 +173,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         // StartSubItem bounds the following reads to the nested length. EndSubItem
                         // must get the same token before the outer loop reads its next header.
                         ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        com.weldanix.corgi.protocol.DeviceInfo newobj4 = Read(devinfo, reader);
+                        com.weldanix.corgi.protocol.DeviceInfo deviceInfoRead = Read(devinfo, reader);
                         ProtoBuf.ProtoReader.EndSubItem(subtoken, reader);
-                        if (newobj4 != null)
+                        if (deviceInfoRead != null)
                         {
-                            obj.deviceInfo = newobj4;
+                            obj.deviceInfo = deviceInfoRead;
                         }
                     }
                     continue;
@@ -213,16 +213,16 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         int num = obj.callback;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-        int num0 = obj.result;
+        int result = obj.result;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(num0, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(result, writer);
         // WriteInt32 encodes a varint after the header. For example, appVersion 300 becomes the
         // two bytes 0xAC 0x02.
-        int num1 = obj.appVersion;
-        if (num1 != 0)
+        int appVersion = obj.appVersion;
+        if (appVersion != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(appVersion, writer);
         }
         // null and "" are treated alike. Neither is written, so the reader sees both as an absent
         // field.
@@ -235,61 +235,61 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(str, writer);
         }
-        string str0 = obj.appUpdateDesc;
-        if (str0 == null)
+        string appUpdateDesc = obj.appUpdateDesc;
+        if (appUpdateDesc == null)
         {
         }
-        else if (!(str0 == ""))
+        else if (!(appUpdateDesc == ""))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(str0, writer);
+            ProtoBuf.ProtoWriter.WriteString(appUpdateDesc, writer);
         }
-        string str1 = obj.baseResourceUpdateURL;
-        if (str1 == null)
+        string baseResourceUpdateURL = obj.baseResourceUpdateURL;
+        if (baseResourceUpdateURL == null)
         {
         }
-        else if (!(str1 == ""))
+        else if (!(baseResourceUpdateURL == ""))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(str1, writer);
+            ProtoBuf.ProtoWriter.WriteString(baseResourceUpdateURL, writer);
         }
-        string str2 = obj.gameConfigName;
-        if (str2 == null)
+        string gameConfigName = obj.gameConfigName;
+        if (gameConfigName == null)
         {
         }
-        else if (!(str2 == ""))
+        else if (!(gameConfigName == ""))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(str2, writer);
+            ProtoBuf.ProtoWriter.WriteString(gameConfigName, writer);
         }
-        int num2 = obj.gameConfigSize;
-        if (num2 != 0)
+        int gameConfigSize = obj.gameConfigSize;
+        if (gameConfigSize != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(gameConfigSize, writer);
         }
         // A negative timeZone is sign-extended by WriteInt32 and takes ten bytes on the wire. Zero
         // is never sent, so it reads back as whatever the instance already holds.
-        int num3 = obj.timeZone;
-        if (num3 != 0)
+        int timeZone = obj.timeZone;
+        if (timeZone != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(timeZone, writer);
         }
-        string str3 = obj.maintainNotice;
-        if (str3 == null)
+        string maintainNotice = obj.maintainNotice;
+        if (maintainNotice == null)
         {
         }
-        else if (!(str3 == ""))
+        else if (!(maintainNotice == ""))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(str3, writer);
+            ProtoBuf.ProtoWriter.WriteString(maintainNotice, writer);
         }
-        int num4 = obj.gameConfigUncompressedSize;
-        if (num4 != 0)
+        int gameConfigUncompressedSize = obj.gameConfigUncompressedSize;
+        if (gameConfigUncompressedSize != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(gameConfigUncompressedSize, writer);
         }
         // Only true is written, and false sends no bytes. The header for field 12 as a varint is
         // (12 << 3) | 0 = 0x60.
@@ -332,8 +332,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                             obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int newobj0 = reader.ReadInt32();
-                        obj.result = newobj0;
+                        int result = reader.ReadInt32();
+                        obj.result = result;
                         continue;
                     }
                 case 3:
@@ -343,8 +343,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                             obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int newobj1 = reader.ReadInt32();
-                        obj.appVersion = newobj1;
+                        int appVersion = reader.ReadInt32();
+                        obj.appVersion = appVersion;
                         continue;
                     }
                 case 4:
@@ -356,10 +356,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         }
                         // The string is assigned only when non-null, so an earlier value in this
                         // member is not cleared.
-                        string newobj2 = reader.ReadString();
-                        if (newobj2 != null)
+                        string appDownloadURL = reader.ReadString();
+                        if (appDownloadURL != null)
                         {
-                            obj.appDownloadURL = newobj2;
+                            obj.appDownloadURL = appDownloadURL;
                         }
                         continue;
                     }
@@ -370,10 +370,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                             obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        string newobj4 = reader.ReadString();
-                        if (newobj4 != null)
+                        string appUpdateDesc = reader.ReadString();
+                        if (appUpdateDesc != null)
                         {
-                            obj.appUpdateDesc = newobj4;
+                            obj.appUpdateDesc = appUpdateDesc;
                         }
                         continue;
                     }
@@ -384,10 +384,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                             obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        string newobj6 = reader.ReadString();
-                        if (newobj6 != null)
+                        string baseResourceUpdateURL = reader.ReadString();
+                        if (baseResourceUpdateURL != null)
                         {
-                            obj.baseResourceUpdateURL = newobj6;
+                            obj.baseResourceUpdateURL = baseResourceUpdateURL;
                         }
                         continue;
                     }
@@ -398,10 +398,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                             obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        string newobj8 = reader.ReadString();
-                        if (newobj8 != null)
+                        string gameConfigName = reader.ReadString();
+                        if (gameConfigName != null)
                         {
-                            obj.gameConfigName = newobj8;
+                            obj.gameConfigName = gameConfigName;
                         }
                         continue;
                     }
@@ -412,8 +412,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                             obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int newobj10 = reader.ReadInt32();
-                        obj.gameConfigSize = newobj10;
+                        int gameConfigSize = reader.ReadInt32();
+                        obj.gameConfigSize = gameConfigSize;
                         continue;
                     }
                 case 9:
@@ -423,8 +423,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                             obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int newobj11 = reader.ReadInt32();
-                        obj.timeZone = newobj11;
+                        int timeZone = reader.ReadInt32();
+                        obj.timeZone = timeZone;
                         continue;
                     }
                 case 10:
@@ -434,10 +434,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                             obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        string newobj13 = reader.ReadString();
-                        if (newobj13 != null)
+                        string maintainNotice = reader.ReadString();
+                        if (maintainNotice != null)
                         {
-                            obj.maintainNotice = newobj13;
+                            obj.maintainNotice = maintainNotice;
                         }
                         continue;
                     }
@@ -448,8 +448,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                             obj = new com.weldanix.corgi.protocol.AC_QueryManifestRes();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int newobj15 = reader.ReadInt32();
-                        obj.gameConfigUncompressedSize = newobj15;
+                        int gameConfigUncompressedSize = reader.ReadInt32();
+                        obj.gameConfigUncompressedSize = gameConfigUncompressedSize;
                         continue;
                     }
                 case 12:
@@ -461,8 +461,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         }
                         // ReadBoolean reads a varint. Because false is never written, this case
                         // only runs for a sender that sent the field.
-                        bool newobj17 = reader.ReadBoolean();
-                        obj.isForcedUpdate = newobj17;
+                        bool isForcedUpdate = reader.ReadBoolean();
+                        obj.isForcedUpdate = isForcedUpdate;
                         continue;
                     }
                 default:
@@ -538,11 +538,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         // repeated field 2 data merges into it.
                         com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq lcl = obj.localResetPasswordReq;
                         ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq newobj1 = Read(lcl, reader);
+                        com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq localResetPasswordReqRead = Read(lcl, reader);
                         ProtoBuf.ProtoReader.EndSubItem(subtoken, reader);
-                        if (newobj1 != null)
+                        if (localResetPasswordReqRead != null)
                         {
-                            obj.localResetPasswordReq = newobj1;
+                            obj.localResetPasswordReq = localResetPasswordReqRead;
                         }
                     }
                     continue;
@@ -585,23 +585,23 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(str, writer);
         }
-        string str0 = obj.oldPassword;
-        if (str0 == null)
+        string oldPassword = obj.oldPassword;
+        if (oldPassword == null)
         {
         }
-        else if (!(str0 == ""))
+        else if (!(oldPassword == ""))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(str0, writer);
+            ProtoBuf.ProtoWriter.WriteString(oldPassword, writer);
         }
-        string str1 = obj.newPassword;
-        if (str1 == null)
+        string newPassword = obj.newPassword;
+        if (newPassword == null)
         {
         }
-        else if (!(str1 == ""))
+        else if (!(newPassword == ""))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(str1, writer);
+            ProtoBuf.ProtoWriter.WriteString(newPassword, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -638,10 +638,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                             obj = new com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        string newobj0 = reader.ReadString();
-                        if (newobj0 != null)
+                        string oldPassword = reader.ReadString();
+                        if (oldPassword != null)
                         {
-                            obj.oldPassword = newobj0;
+                            obj.oldPassword = oldPassword;
                         }
                         continue;
                     }
@@ -652,10 +652,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                             obj = new com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        string newobj1 = reader.ReadString();
-                        if (newobj1 != null)
+                        string newPassword = reader.ReadString();
+                        if (newPassword != null)
                         {
-                            obj.newPassword = newobj1;
+                            obj.newPassword = newPassword;
                         }
                         continue;
                     }
@@ -691,9 +691,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         int num = obj.result;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-        int num0 = obj.callback;
+        int callback = obj.callback;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(num0, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(callback, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static com.weldanix.corgi.protocol.AC_ResetPasswordRes Read(com.weldanix.corgi.protocol.AC_ResetPasswordRes obj, ProtoBuf.ProtoReader reader)
@@ -722,8 +722,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                             obj = new com.weldanix.corgi.protocol.AC_ResetPasswordRes();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int newobj0 = reader.ReadInt32();
-                        obj.callback = newobj0;
+                        int callback = reader.ReadInt32();
+                        obj.callback = callback;
                         continue;
                     }
                 default:
@@ -813,11 +813,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     {
                         com.weldanix.corgi.protocol.CA_BindAccountReq.LocalBindAccountReq lcl = obj.localBindAccountReq;
                         ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        com.weldanix.corgi.protocol.CA_BindAccountReq.LocalBindAccountReq newobj1 = Read(lcl, reader);
+                        com.weldanix.corgi.protocol.CA_BindAccountReq.LocalBindAccountReq localBindAccountReqRead = Read(lcl, reader);
                         ProtoBuf.ProtoReader.EndSubItem(subtoken, reader);
-                        if (newobj1 != null)
+                        if (localBindAccountReqRead != null)
                         {
-                            obj.localBindAccountReq = newobj1;
+                            obj.localBindAccountReq = localBindAccountReqRead;
                         }
                     }
                     continue;
@@ -830,11 +830,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     {
                         com.weldanix.corgi.protocol.CA_BindAccountReq.SeltenorBindAccountReq knl = obj.seltenorBindAccountReq;
                         ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        com.weldanix.corgi.protocol.CA_BindAccountReq.SeltenorBindAccountReq newobj3 = Read(knl, reader);
+                        com.weldanix.corgi.protocol.CA_BindAccountReq.SeltenorBindAccountReq seltenorBindAccountReqRead = Read(knl, reader);
                         ProtoBuf.ProtoReader.EndSubItem(subtoken, reader);
-                        if (newobj3 != null)
+                        if (seltenorBindAccountReqRead != null)
                         {
-                            obj.seltenorBindAccountReq = newobj3;
+                            obj.seltenorBindAccountReq = seltenorBindAccountReqRead;
                         }
                     }
                     continue;

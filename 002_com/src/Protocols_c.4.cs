@@ -60,23 +60,23 @@ public sealed partial class Protocols_c : TypeModel {
             }
         }
         if((ser.attributes != null)) {
-            List<com.weldanix.corgi.protocol.Attribute> list1 = ser.attributes;
-            for (int i1 = 0; (i1 < list1.Count); i1 = (i1 + 1)) {
-                com.weldanix.corgi.protocol.Attribute value1 = list1[i1];
+            List<com.weldanix.corgi.protocol.Attribute> attributes = ser.attributes;
+            for (int i = 0; (i < attributes.Count); i = (i + 1)) {
+                com.weldanix.corgi.protocol.Attribute value = attributes[i];
                 ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-                SubItemToken token1 = ProtoWriter.StartSubItem(value1, dest);
-                Write(value1, dest);
-                ProtoWriter.EndSubItem(token1, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(value, dest);
+                Write(value, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         if((ser.skills != null)) {
-            List<com.weldanix.corgi.protocol.SkillData> list2 = ser.skills;
-            for (int i2 = 0; (i2 < list2.Count); i2 = (i2 + 1)) {
-                com.weldanix.corgi.protocol.SkillData value2 = list2[i2];
+            List<com.weldanix.corgi.protocol.SkillData> skills = ser.skills;
+            for (int i = 0; (i < skills.Count); i = (i + 1)) {
+                com.weldanix.corgi.protocol.SkillData value = skills[i];
                 ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(value2, dest);
-                Write(value2, dest);
-                ProtoWriter.EndSubItem(token2, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(value, dest);
+                Write(value, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         if(((tmp = ser.evaluation) != default(int))) {
@@ -101,13 +101,13 @@ public sealed partial class Protocols_c : TypeModel {
         // Modifier sets follow the same rule as the other lists: a null or empty list leaves field
         // 13 out entirely.
         if((ser.modifierSets != null)) {
-            List<com.weldanix.corgi.protocol.ModifierSet> list3 = ser.modifierSets;
-            for (int i3 = 0; (i3 < list3.Count); i3 = (i3 + 1)) {
-                com.weldanix.corgi.protocol.ModifierSet value3 = list3[i3];
+            List<com.weldanix.corgi.protocol.ModifierSet> modifierSets = ser.modifierSets;
+            for (int i = 0; (i < modifierSets.Count); i = (i + 1)) {
+                com.weldanix.corgi.protocol.ModifierSet value = modifierSets[i];
                 ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
-                SubItemToken token3 = ProtoWriter.StartSubItem(value3, dest);
-                Write(value3, dest);
-                ProtoWriter.EndSubItem(token3, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(value, dest);
+                Write(value, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         // Kept unknown fields go out last, after every known field. If the input interleaved them,
@@ -148,9 +148,9 @@ public sealed partial class Protocols_c : TypeModel {
                 // existing instance. The property is replaced only when Read returns non-null.
                 com.weldanix.corgi.protocol.LevelAttrib newVal = obj.levelAttrib;
                 SubItemToken token = ProtoReader.StartSubItem(source);
-                com.weldanix.corgi.protocol.LevelAttrib tmp1 = Read(newVal, source);
+                com.weldanix.corgi.protocol.LevelAttrib readLevelAttrib = Read(newVal, source);
                 ProtoReader.EndSubItem(token, source);
-                if((tmp1 != null)) obj.levelAttrib = tmp1;
+                if((readLevelAttrib != null)) obj.levelAttrib = readLevelAttrib;
                 continue;
             }
             if ((num == 5)) {
@@ -173,7 +173,7 @@ public sealed partial class Protocols_c : TypeModel {
                     }
                     while ((source.TryReadFieldHeader(num) == true));
                 } else {
-                    SubItemToken token1 = ProtoReader.StartSubItem(source);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
                     for (;;)
                     {
                         // HasSubValue turns false once the packed block's length is used up, which
@@ -182,38 +182,38 @@ public sealed partial class Protocols_c : TypeModel {
                         if((ProtoReader.HasSubValue(WireType.Variant, source) == false)) break;
                         list.Add(source.ReadInt32());
                     }
-                    ProtoReader.EndSubItem(token1, source);
+                    ProtoReader.EndSubItem(token, source);
                 }
                 continue;
             }
             if ((num == 7)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
-                List<com.weldanix.corgi.protocol.Attribute> list1 = obj.attributes;
-                if((list1 == null)) list1 = new System.Collections.Generic.List<com.weldanix.corgi.protocol.Attribute>();
+                List<com.weldanix.corgi.protocol.Attribute> attributes = obj.attributes;
+                if((attributes == null)) attributes = new System.Collections.Generic.List<com.weldanix.corgi.protocol.Attribute>();
                 do
                 {
                     // Each entry is read into a fresh instance and appended. Repeated messages
                     // never merge into items already in the list.
-                    com.weldanix.corgi.protocol.Attribute newVal1 = null;
-                    SubItemToken token2 = ProtoReader.StartSubItem(source);
-                    com.weldanix.corgi.protocol.Attribute tmp2 = Read(newVal1, source);
-                    ProtoReader.EndSubItem(token2, source);
-                    list1.Add(tmp2);
+                    com.weldanix.corgi.protocol.Attribute newVal = null;
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    com.weldanix.corgi.protocol.Attribute attribute = Read(newVal, source);
+                    ProtoReader.EndSubItem(token, source);
+                    attributes.Add(attribute);
                 }
                 while ((source.TryReadFieldHeader(num) == true));
                 continue;
             }
             if ((num == 8)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
-                List<com.weldanix.corgi.protocol.SkillData> list2 = obj.skills;
-                if((list2 == null)) list2 = new System.Collections.Generic.List<com.weldanix.corgi.protocol.SkillData>();
+                List<com.weldanix.corgi.protocol.SkillData> skills = obj.skills;
+                if((skills == null)) skills = new System.Collections.Generic.List<com.weldanix.corgi.protocol.SkillData>();
                 do
                 {
-                    com.weldanix.corgi.protocol.SkillData newVal2 = null;
-                    SubItemToken token3 = ProtoReader.StartSubItem(source);
-                    com.weldanix.corgi.protocol.SkillData tmp3 = Read(newVal2, source);
-                    ProtoReader.EndSubItem(token3, source);
-                    list2.Add(tmp3);
+                    com.weldanix.corgi.protocol.SkillData newVal = null;
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    com.weldanix.corgi.protocol.SkillData skillData = Read(newVal, source);
+                    ProtoReader.EndSubItem(token, source);
+                    skills.Add(skillData);
                 }
                 while ((source.TryReadFieldHeader(num) == true));
                 continue;
@@ -240,15 +240,15 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if ((num == 13)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.CombatAvatarData(); ProtoReader.NoteObject(obj, source); }
-                List<com.weldanix.corgi.protocol.ModifierSet> list3 = obj.modifierSets;
-                if((list3 == null)) list3 = new System.Collections.Generic.List<com.weldanix.corgi.protocol.ModifierSet>();
+                List<com.weldanix.corgi.protocol.ModifierSet> modifierSets = obj.modifierSets;
+                if((modifierSets == null)) modifierSets = new System.Collections.Generic.List<com.weldanix.corgi.protocol.ModifierSet>();
                 do
                 {
-                    com.weldanix.corgi.protocol.ModifierSet newVal3 = null;
-                    SubItemToken token4 = ProtoReader.StartSubItem(source);
-                    com.weldanix.corgi.protocol.ModifierSet tmp4 = Read(newVal3, source);
-                    ProtoReader.EndSubItem(token4, source);
-                    list3.Add(tmp4);
+                    com.weldanix.corgi.protocol.ModifierSet newVal = null;
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    com.weldanix.corgi.protocol.ModifierSet modifierSet = Read(newVal, source);
+                    ProtoReader.EndSubItem(token, source);
+                    modifierSets.Add(modifierSet);
                 }
                 while ((source.TryReadFieldHeader(num) == true));
                 continue;
@@ -443,10 +443,10 @@ public sealed partial class Protocols_c : TypeModel {
             ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, dest);
             ProtoWriter.WriteUInt32(tmp, dest);
         }
-        int tmp1;
-        if(((tmp1 = ser.srcAvatarIndex) != default(int))) {
+        int srcAvatarIndex;
+        if(((srcAvatarIndex = ser.srcAvatarIndex) != default(int))) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp1, dest);
+            ProtoWriter.WriteInt32(srcAvatarIndex, dest);
         }
         // Target indices are written unpacked, one header per index. The reader accepts this form
         // or a packed block.
@@ -459,12 +459,12 @@ public sealed partial class Protocols_c : TypeModel {
             }
         }
         if((ser.eventRecords != null)) {
-            List<com.weldanix.corgi.protocol.EventRecord> list1 = ser.eventRecords;
-            for (int i1 = 0; (i1 < list1.Count); i1 = (i1 + 1)) {
-                com.weldanix.corgi.protocol.EventRecord value1 = list1[i1];
+            List<com.weldanix.corgi.protocol.EventRecord> eventRecords = ser.eventRecords;
+            for (int i = 0; (i < eventRecords.Count); i = (i + 1)) {
+                com.weldanix.corgi.protocol.EventRecord value = eventRecords[i];
                 ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                SubItemToken token = ProtoWriter.StartSubItem(value1, dest);
-                Write(value1, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(value, dest);
+                Write(value, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -514,15 +514,15 @@ public sealed partial class Protocols_c : TypeModel {
             }
             if ((num == 4)) {
                 if((obj == null)) { obj = new com.weldanix.corgi.protocol.ActionRecord(); ProtoReader.NoteObject(obj, source); }
-                List<com.weldanix.corgi.protocol.EventRecord> list1 = obj.eventRecords;
-                if((list1 == null)) list1 = new System.Collections.Generic.List<com.weldanix.corgi.protocol.EventRecord>();
+                List<com.weldanix.corgi.protocol.EventRecord> eventRecords = obj.eventRecords;
+                if((eventRecords == null)) eventRecords = new System.Collections.Generic.List<com.weldanix.corgi.protocol.EventRecord>();
                 do
                 {
                     com.weldanix.corgi.protocol.EventRecord newVal = null;
-                    SubItemToken token1 = ProtoReader.StartSubItem(source);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
                     com.weldanix.corgi.protocol.EventRecord tmp = Read(newVal, source);
-                    ProtoReader.EndSubItem(token1, source);
-                    list1.Add(tmp);
+                    ProtoReader.EndSubItem(token, source);
+                    eventRecords.Add(tmp);
                 }
                 while ((source.TryReadFieldHeader(num) == true));
                 continue;

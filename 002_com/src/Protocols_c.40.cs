@@ -72,9 +72,8 @@ public sealed partial class Protocols_c : TypeModel
           SubItemToken token = ProtoReader.StartSubItem(reader);
           com.weldanix.corgi.protocol.DeviceInfo readObj = Protocols_c.Read(typedObj, reader);
           ProtoReader.EndSubItem(token, reader);
-          com.weldanix.corgi.protocol.DeviceInfo val = readObj;
-          if (val != null)
-            obj . deviceInfo = val;
+          if (readObj != null)
+            obj . deviceInfo = readObj;
           continue;
         case 6:
           if (obj == null)
@@ -116,47 +115,47 @@ public sealed partial class Protocols_c : TypeModel
     // otherwise be dropped silently.
     if (obj.GetType() != typeof (com.weldanix.corgi.protocol.CA_AuthActivityCodeReq.SeltenorAuthActivityCodeReq))
       Protocols_c.ThrowUnexpectedSubtype(typeof (com.weldanix.corgi.protocol.CA_AuthActivityCodeReq.SeltenorAuthActivityCodeReq), obj.GetType());
-    string str1 = obj . klsso;
+    string klsso = obj . klsso;
     // Null and "" are both left off the wire, so a reader cannot tell them apart. An absent field
     // leaves the receiving member unchanged.
-    if (str1 != null && str1 != "")
+    if (klsso != null && klsso != "")
     {
       ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-      ProtoWriter.WriteString(str1, writer);
+      ProtoWriter.WriteString(klsso, writer);
     }
-    string str2 = obj . email;
-    if (str2 != null && str2 != "")
+    string email = obj . email;
+    if (email != null && email != "")
     {
       ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-      ProtoWriter.WriteString(str2, writer);
+      ProtoWriter.WriteString(email, writer);
     }
-    string str3 = obj . password;
-    if (str3 != null && str3 != "")
+    string password = obj . password;
+    if (password != null && password != "")
     {
       ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-      ProtoWriter.WriteString(str3, writer);
+      ProtoWriter.WriteString(password, writer);
     }
-    string str4 = obj . mobile;
-    if (str4 != null && str4 != "")
+    string mobile = obj . mobile;
+    if (mobile != null && mobile != "")
     {
       ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-      ProtoWriter.WriteString(str4, writer);
+      ProtoWriter.WriteString(mobile, writer);
     }
-    com.weldanix.corgi.protocol.DeviceInfo obj1 = obj . deviceInfo;
-    if (obj1 != null)
+    com.weldanix.corgi.protocol.DeviceInfo deviceInfo = obj . deviceInfo;
+    if (deviceInfo != null)
     {
       // Nested messages use the length-delimited wire type. The header byte is (field << 3) | 2;
       // for field 5 that is 42 (0x2A). Field 1 as a varint gives (1 << 3) | 0 = 8.
       ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem(obj1, writer);
-      Protocols_c.Write(obj1, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(deviceInfo, writer);
+      Protocols_c.Write(deviceInfo, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
-    string str5 = obj . activityCode;
-    if (str5 != null && str5 != "")
+    string activityCode = obj . activityCode;
+    if (activityCode != null && activityCode != "")
     {
       ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-      ProtoWriter.WriteString(str5, writer);
+      ProtoWriter.WriteString(activityCode, writer);
     }
     // Unknown fields kept by Read are written back after the known ones, so a message passes
     // through with fields this code does not model.
@@ -226,9 +225,8 @@ public sealed partial class Protocols_c : TypeModel
           SubItemToken token = ProtoReader.StartSubItem(reader);
           com.weldanix.corgi.protocol.DeviceInfo readObj = Protocols_c.Read(typedObj, reader);
           ProtoReader.EndSubItem(token, reader);
-          com.weldanix.corgi.protocol.DeviceInfo val = readObj;
-          if (val != null)
-            obj . deviceInfo = val;
+          if (readObj != null)
+            obj . deviceInfo = readObj;
           continue;
         case 6:
           if (obj == null)
@@ -267,51 +265,51 @@ public sealed partial class Protocols_c : TypeModel
       Protocols_c.ThrowUnexpectedSubtype(typeof (com.weldanix.corgi.protocol.CA_AuthActivityCodeReq.AuthActivityCodeReq), obj.GetType());
     // Fields 1 to 6 follow the same numbering as the other activation-code variants. Field 7,
     // randomSeed, exists only in this one.
-    string str1 = obj . token;
-    if (str1 != null && str1 != "")
+    string tokenString = obj . token;
+    if (tokenString != null && tokenString != "")
     {
       ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-      ProtoWriter.WriteString(str1, writer);
+      ProtoWriter.WriteString(tokenString, writer);
     }
-    string str2 = obj . email;
-    if (str2 != null && str2 != "")
+    string email = obj . email;
+    if (email != null && email != "")
     {
       ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-      ProtoWriter.WriteString(str2, writer);
+      ProtoWriter.WriteString(email, writer);
     }
-    string str3 = obj . password;
-    if (str3 != null && str3 != "")
+    string password = obj . password;
+    if (password != null && password != "")
     {
       ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-      ProtoWriter.WriteString(str3, writer);
+      ProtoWriter.WriteString(password, writer);
     }
-    string str4 = obj . mobile;
-    if (str4 != null && str4 != "")
+    string mobile = obj . mobile;
+    if (mobile != null && mobile != "")
     {
       ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-      ProtoWriter.WriteString(str4, writer);
+      ProtoWriter.WriteString(mobile, writer);
     }
-    com.weldanix.corgi.protocol.DeviceInfo obj1 = obj . deviceInfo;
-    if (obj1 != null)
+    com.weldanix.corgi.protocol.DeviceInfo deviceInfo = obj . deviceInfo;
+    if (deviceInfo != null)
     {
       ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem(obj1, writer);
-      Protocols_c.Write(obj1, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(deviceInfo, writer);
+      Protocols_c.Write(deviceInfo, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
-    string str5 = obj . activityCode;
-    if (str5 != null && str5 != "")
+    string activityCode = obj . activityCode;
+    if (activityCode != null && activityCode != "")
     {
       ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-      ProtoWriter.WriteString(str5, writer);
+      ProtoWriter.WriteString(activityCode, writer);
     }
     // Fields are written in ascending number order. Protobuf readers do not require this, but the
     // Read loop here handles any order.
-    string str6 = obj . randomSeed;
-    if (str6 != null && str6 != "")
+    string randomSeed = obj . randomSeed;
+    if (randomSeed != null && randomSeed != "")
     {
       ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-      ProtoWriter.WriteString(str6, writer);
+      ProtoWriter.WriteString(randomSeed, writer);
     }
     ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -379,9 +377,8 @@ public sealed partial class Protocols_c : TypeModel
           SubItemToken token = ProtoReader.StartSubItem(reader);
           com.weldanix.corgi.protocol.DeviceInfo readObj = Protocols_c.Read(typedObj, reader);
           ProtoReader.EndSubItem(token, reader);
-          com.weldanix.corgi.protocol.DeviceInfo val = readObj;
-          if (val != null)
-            obj . deviceInfo = val;
+          if (readObj != null)
+            obj . deviceInfo = readObj;
           continue;
         case 6:
           if (obj == null)
@@ -431,12 +428,12 @@ public sealed partial class Protocols_c : TypeModel
       Protocols_c.ThrowUnexpectedSubtype(typeof (AC_AuthActivityCodeRes), obj.GetType());
     // Unlike the area-list reply, callback and result are written even when they are 0. A reader
     // therefore always sees both fields from this writer and never relies on a default.
-    int num1 = obj . callback;
+    int callback = obj . callback;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-    ProtoWriter.WriteInt32(num1, writer);
-    int num2 = obj . result;
+    ProtoWriter.WriteInt32(callback, writer);
+    int result = obj . result;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-    ProtoWriter.WriteInt32(num2, writer);
+    ProtoWriter.WriteInt32(result, writer);
     ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static AC_AuthActivityCodeRes Read(AC_AuthActivityCodeRes
@@ -494,19 +491,19 @@ public sealed partial class Protocols_c : TypeModel
   {
     if (obj.GetType() != typeof (CA_QueryAreaListReq))
       Protocols_c.ThrowUnexpectedSubtype(typeof (CA_QueryAreaListReq), obj.GetType());
-    int num1;
+    int callback;
     // Zero is treated as the default and is not sent. A reader receiving no field 1 keeps the
     // object's existing callback.
-    if ((num1 = obj.callback) != 0)
+    if ((callback = obj.callback) != 0)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num1, writer);
+      ProtoWriter.WriteInt32(callback, writer);
     }
-    int num2;
-    if ((num2 = obj.playerId) != 0)
+    int playerId;
+    if ((playerId = obj.playerId) != 0)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num2, writer);
+      ProtoWriter.WriteInt32(playerId, writer);
     }
     DeviceInfo deviceInfo;
     // A null deviceInfo omits field 3 entirely. It is not sent as an empty nested message.
@@ -559,9 +556,8 @@ public sealed partial class Protocols_c : TypeModel
           SubItemToken token = ProtoReader.StartSubItem(reader);
           DeviceInfo readObj = Protocols_c.Read(typedObj, reader);
           ProtoReader.EndSubItem(token, reader);
-          DeviceInfo val = readObj;
-          if (val != null)
-            obj . deviceInfo = val;
+          if (readObj != null)
+            obj . deviceInfo = readObj;
           continue;
         default:
           if (obj == null)
@@ -587,25 +583,24 @@ public sealed partial class Protocols_c : TypeModel
   {
     if (obj.GetType() != typeof (AC_QueryAreaListRes))
       Protocols_c.ThrowUnexpectedSubtype(typeof (AC_QueryAreaListRes), obj.GetType());
-    int num1;
-    if ((num1 = obj.callback) != 0)
+    int callback;
+    if ((callback = obj.callback) != 0)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num1, writer);
+      ProtoWriter.WriteInt32(callback, writer);
     }
-    int num2;
-    if ((num2 = obj.result) != 0)
+    int result;
+    if ((result = obj.result) != 0)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num2, writer);
+      ProtoWriter.WriteInt32(result, writer);
     }
     List<Area> areas;
     // A null list writes nothing. An empty list also writes nothing, so on the wire a null list
     // and an empty one look the same.
     if ((areas = obj.areas) != null)
     {
-      List<Area> local = areas;
-      using (List<Area>.Enumerator enumerator = local.GetEnumerator())
+      using (List<Area>.Enumerator enumerator = areas.GetEnumerator())
       {
         while (enumerator.MoveNext())
         {
@@ -619,14 +614,14 @@ public sealed partial class Protocols_c : TypeModel
         }
       }
     }
-    int num3;
+    int lastAreaID;
     // -1 is the value that is left off the wire. When field 4 is absent, the reader keeps whatever
     // lastAreaID the object already had. Any other negative id is sent as a 10-byte varint,
     // because WriteInt32 sign-extends; for example, -2 costs 10 bytes where 5 costs 1.
-    if ((num3 = obj.lastAreaID) != -1)
+    if ((lastAreaID = obj.lastAreaID) != -1)
     {
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num3, writer);
+      ProtoWriter.WriteInt32(lastAreaID, writer);
     }
     ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -676,13 +671,12 @@ public sealed partial class Protocols_c : TypeModel
           num = reader.FieldNumber;
           do
           {
-            List<Area> local = areas;
             SubItemToken token = ProtoReader.StartSubItem(reader);
             // The nested reader must finish inside the token's bounds. EndSubItem then checks that
             // the sub-message was fully consumed before the next entry is added.
             Area newObj = Protocols_c.Read((Area) null, reader);
             ProtoReader.EndSubItem(token, reader);
-            local.Add(newObj);
+            areas.Add(newObj);
           }
           while (reader.TryReadFieldHeader(num));
           continue;

@@ -28,12 +28,12 @@ public sealed partial class Protocols_c : TypeModel
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, protoWriter);
 		}
 		string text = worldBoss_BossInfo.name;
-		bool flag2 = text == null;
-		if (!flag2)
+		bool nameIsNull = text == null;
+		if (!nameIsNull)
 		{
 			// Null and empty strings both go unwritten, so the reader cannot tell them apart.
-			bool flag3 = text == "";
-			if (!flag3)
+			bool nameIsEmpty = text == "";
+			if (!nameIsEmpty)
 			{
 				// Field 2 as length-delimited gives header byte 0x12 (2 << 3 | 2), then the UTF-8
 				// byte length, then the bytes.
@@ -42,30 +42,30 @@ public sealed partial class Protocols_c : TypeModel
 			}
 		}
 		int hp = worldBoss_BossInfo.hp;
-		bool flag4 = hp != 0;
-		if (flag4)
+		bool hasHp = hp != 0;
+		if (hasHp)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, protoWriter);
 			global::ProtoBuf.ProtoWriter.WriteInt32(hp, protoWriter);
 		}
 		int hpMax = worldBoss_BossInfo.hpMax;
-		bool flag5 = hpMax != 0;
-		if (flag5)
+		bool hasHpMax = hpMax != 0;
+		if (hasHpMax)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, protoWriter);
 			global::ProtoBuf.ProtoWriter.WriteInt32(hpMax, protoWriter);
 		}
 		int bossEquipIdWeapon = worldBoss_BossInfo.bossEquipIdWeapon;
-		bool flag6 = bossEquipIdWeapon != 0;
-		if (flag6)
+		bool hasBossEquipIdWeapon = bossEquipIdWeapon != 0;
+		if (hasBossEquipIdWeapon)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, protoWriter);
 			global::ProtoBuf.ProtoWriter.WriteInt32(bossEquipIdWeapon, protoWriter);
 		}
 		float scale = worldBoss_BossInfo.scale;
 		// Negative zero compares equal to 0f and is skipped. NaN compares unequal and is written.
-		bool flag7 = scale != 0f;
-		if (flag7)
+		bool hasScale = scale != 0f;
+		if (hasScale)
 		{
 			// Fixed32 always takes four bytes after header byte 0x35 (6 << 3 | 5), whatever the
 			// value.
@@ -73,8 +73,8 @@ public sealed partial class Protocols_c : TypeModel
 			global::ProtoBuf.ProtoWriter.WriteSingle(scale, protoWriter);
 		}
 		int bossAvatarId = worldBoss_BossInfo.bossAvatarId;
-		bool flag8 = bossAvatarId != 0;
-		if (flag8)
+		bool hasBossAvatarId = bossAvatarId != 0;
+		if (hasBossAvatarId)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, protoWriter);
 			global::ProtoBuf.ProtoWriter.WriteInt32(bossAvatarId, protoWriter);
@@ -110,8 +110,8 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				// A null result leaves any name already on the instance untouched.
 				string @string = reader.ReadString();
-				bool flag2 = @string != null;
-				if (flag2)
+				bool hasName = @string != null;
+				if (hasName)
 				{
 					instance.name = @string;
 				}
@@ -143,8 +143,8 @@ public sealed partial class Protocols_c : TypeModel
 			}
 		}
 		// Reached only when the stream had no fields. An empty message still yields an object.
-		bool flag3 = instance == null;
-		if (flag3)
+		bool instanceStillNull = instance == null;
+		if (instanceStillNull)
 		{
 			instance = new global::com.weldanix.corgi.protocol.WorldBoss_BossInfo();
 			global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -172,8 +172,8 @@ public sealed partial class Protocols_c : TypeModel
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, protoWriter);
 		}
 		global::com.weldanix.corgi.protocol.WorldBoss_BossInfo bossInfo = worldBoss_RankAndReward.bossInfo;
-		bool flag2 = bossInfo != null;
-		if (flag2)
+		bool hasBossInfo = bossInfo != null;
+		if (hasBossInfo)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, protoWriter);
 			// Nested messages are length-prefixed. StartSubItem and EndSubItem must pair around
@@ -184,8 +184,8 @@ public sealed partial class Protocols_c : TypeModel
 		}
 		// A null list and an empty list both write nothing, and the reader cannot tell them apart.
 		global::System.Collections.Generic.List<global::com.weldanix.corgi.protocol.PlayerRecord> rankRecords = worldBoss_RankAndReward.rankRecords;
-		bool flag3 = rankRecords != null;
-		if (flag3)
+		bool hasRankRecords = rankRecords != null;
+		if (hasRankRecords)
 		{
 			global::System.Collections.Generic.List<global::com.weldanix.corgi.protocol.PlayerRecord> list = rankRecords;
 			using (global::System.Collections.Generic.List<global::com.weldanix.corgi.protocol.PlayerRecord>.Enumerator enumerator = list.GetEnumerator())
@@ -196,15 +196,15 @@ public sealed partial class Protocols_c : TypeModel
 					// Each element gets its own field-3 header. Packing applies only to scalar
 					// types, so sub-messages are never packed.
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, protoWriter);
-					global::ProtoBuf.SubItemToken subItemToken2 = global::ProtoBuf.ProtoWriter.StartSubItem(playerRecord, protoWriter);
+					global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoWriter.StartSubItem(playerRecord, protoWriter);
 					Protocols_c.Write(playerRecord, protoWriter);
-					global::ProtoBuf.ProtoWriter.EndSubItem(subItemToken2, protoWriter);
+					global::ProtoBuf.ProtoWriter.EndSubItem(subItemToken, protoWriter);
 				}
 			}
 		}
 		global::com.weldanix.corgi.protocol.PlayerRecord lastKillerPlayer = worldBoss_RankAndReward.lastKillerPlayer;
-		bool flag4 = lastKillerPlayer != null;
-		if (flag4)
+		bool hasLastKillerPlayer = lastKillerPlayer != null;
+		if (hasLastKillerPlayer)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, protoWriter);
 			global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoWriter.StartSubItem(lastKillerPlayer, protoWriter);
@@ -212,8 +212,8 @@ public sealed partial class Protocols_c : TypeModel
 			global::ProtoBuf.ProtoWriter.EndSubItem(subItemToken, protoWriter);
 		}
 		global::com.weldanix.corgi.protocol.PlayerRecord lastLuckyerPlayer = worldBoss_RankAndReward.lastLuckyerPlayer;
-		bool flag5 = lastLuckyerPlayer != null;
-		if (flag5)
+		bool hasLastLuckyerPlayer = lastLuckyerPlayer != null;
+		if (hasLastLuckyerPlayer)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, protoWriter);
 			global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoWriter.StartSubItem(lastLuckyerPlayer, protoWriter);
@@ -221,8 +221,8 @@ public sealed partial class Protocols_c : TypeModel
 			global::ProtoBuf.ProtoWriter.EndSubItem(subItemToken, protoWriter);
 		}
 		global::com.weldanix.corgi.protocol.PlayerRecord selfPlayerRecord = worldBoss_RankAndReward.selfPlayerRecord;
-		bool flag6 = selfPlayerRecord != null;
-		if (flag6)
+		bool hasSelfPlayerRecord = selfPlayerRecord != null;
+		if (hasSelfPlayerRecord)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, protoWriter);
 			global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoWriter.StartSubItem(selfPlayerRecord, protoWriter);
@@ -232,29 +232,29 @@ public sealed partial class Protocols_c : TypeModel
 		// Fields 7 to 10 follow the same rule as field 1: zero is omitted and reads back as
 		// whatever the instance already held.
 		int selfRank = worldBoss_RankAndReward.selfRank;
-		bool flag7 = selfRank != 0;
-		if (flag7)
+		bool hasSelfRank = selfRank != 0;
+		if (hasSelfRank)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, protoWriter);
 			global::ProtoBuf.ProtoWriter.WriteInt32(selfRank, protoWriter);
 		}
 		int selfDamageTotal = worldBoss_RankAndReward.selfDamageTotal;
-		bool flag8 = selfDamageTotal != 0;
-		if (flag8)
+		bool hasSelfDamageTotal = selfDamageTotal != 0;
+		if (hasSelfDamageTotal)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, protoWriter);
 			global::ProtoBuf.ProtoWriter.WriteInt32(selfDamageTotal, protoWriter);
 		}
 		int selfDamageLast = worldBoss_RankAndReward.selfDamageLast;
-		bool flag9 = selfDamageLast != 0;
-		if (flag9)
+		bool hasSelfDamageLast = selfDamageLast != 0;
+		if (hasSelfDamageLast)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, protoWriter);
 			global::ProtoBuf.ProtoWriter.WriteInt32(selfDamageLast, protoWriter);
 		}
 		int selfFriendFeed = worldBoss_RankAndReward.selfFriendFeed;
-		bool flag10 = selfFriendFeed != 0;
-		if (flag10)
+		bool hasSelfFriendFeed = selfFriendFeed != 0;
+		if (hasSelfFriendFeed)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, protoWriter);
 			global::ProtoBuf.ProtoWriter.WriteInt32(selfFriendFeed, protoWriter);
@@ -288,8 +288,8 @@ public sealed partial class Protocols_c : TypeModel
 				worldBoss_BossInfo = Protocols_c.Read(worldBoss_BossInfo, reader);
 				global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
 				// Read never returns null, so this assignment happens whenever field 2 is present.
-				bool flag2 = worldBoss_BossInfo != null;
-				if (flag2)
+				bool hasBossInfo = worldBoss_BossInfo != null;
+				if (hasBossInfo)
 				{
 					instance.bossInfo = worldBoss_BossInfo;
 				}
@@ -300,8 +300,8 @@ public sealed partial class Protocols_c : TypeModel
 				// Repeated field 3 carries one length-delimited PlayerRecord per entry. Each
 				// element is read into a fresh null, so it never merges with an earlier record.
 				global::System.Collections.Generic.List<global::com.weldanix.corgi.protocol.PlayerRecord> list = instance.rankRecords;
-				bool flag3 = list == null;
-				if (flag3)
+				bool listIsNull = list == null;
+				if (listIsNull)
 				{
 					list = new global::System.Collections.Generic.List<global::com.weldanix.corgi.protocol.PlayerRecord>();
 				}
@@ -326,8 +326,8 @@ public sealed partial class Protocols_c : TypeModel
 				global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 				playerRecord = Protocols_c.Read(playerRecord, reader);
 				global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
-				bool flag4 = playerRecord != null;
-				if (flag4)
+				bool hasPlayerRecord = playerRecord != null;
+				if (hasPlayerRecord)
 				{
 					instance.lastKillerPlayer = playerRecord;
 				}
@@ -339,8 +339,8 @@ public sealed partial class Protocols_c : TypeModel
 				global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 				playerRecord = Protocols_c.Read(playerRecord, reader);
 				global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
-				bool flag5 = playerRecord != null;
-				if (flag5)
+				bool hasPlayerRecord = playerRecord != null;
+				if (hasPlayerRecord)
 				{
 					instance.lastLuckyerPlayer = playerRecord;
 				}
@@ -352,8 +352,8 @@ public sealed partial class Protocols_c : TypeModel
 				global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 				playerRecord = Protocols_c.Read(playerRecord, reader);
 				global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
-				bool flag6 = playerRecord != null;
-				if (flag6)
+				bool hasPlayerRecord = playerRecord != null;
+				if (hasPlayerRecord)
 				{
 					instance.selfPlayerRecord = playerRecord;
 				}
@@ -376,8 +376,8 @@ public sealed partial class Protocols_c : TypeModel
 				break;
 			}
 		}
-		bool flag7 = instance == null;
-		if (flag7)
+		bool instanceStillNull = instance == null;
+		if (instanceStillNull)
 		{
 			instance = new global::com.weldanix.corgi.protocol.WorldBoss_RankAndReward();
 			global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -422,12 +422,11 @@ public sealed partial class Protocols_c : TypeModel
 		{
 			// Field 1 is the only known field; every other number goes to the extension data.
 			int num = reader.ReadFieldHeader();
-			int num2 = num;
-			if (num2 <= 0)
+			if (num <= 0)
 			{
 				break;
 			}
-			if (num2 != 1)
+			if (num != 1)
 			{
 				bool flag = instance == null;
 				if (flag)
@@ -441,15 +440,15 @@ public sealed partial class Protocols_c : TypeModel
 			}
 			else
 			{
-				bool flag2 = instance == null;
-				if (flag2)
+				bool instanceIsNull = instance == null;
+				if (instanceIsNull)
 				{
 					instance = new global::com.weldanix.corgi.protocol.WorldBoss_FriendFeed();
 					global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 				}
 				global::System.Collections.Generic.List<global::com.weldanix.corgi.protocol.PlayerRecord> list = instance.friendRecords;
-				bool flag3 = list == null;
-				if (flag3)
+				bool listIsNull = list == null;
+				if (listIsNull)
 				{
 					list = new global::System.Collections.Generic.List<global::com.weldanix.corgi.protocol.PlayerRecord>();
 				}
@@ -467,8 +466,8 @@ public sealed partial class Protocols_c : TypeModel
 				while (reader.TryReadFieldHeader(fieldNumber));
 			}
 		}
-		bool flag4 = instance == null;
-		if (flag4)
+		bool instanceStillNull = instance == null;
+		if (instanceStillNull)
 		{
 			instance = new global::com.weldanix.corgi.protocol.WorldBoss_FriendFeed();
 			global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -496,23 +495,23 @@ public sealed partial class Protocols_c : TypeModel
 			global::ProtoBuf.ProtoWriter.WriteInt32(type, protoWriter);
 		}
 		int modifyType = worldBoss_PropertyModifier.modifyType;
-		bool flag2 = modifyType != 0;
-		if (flag2)
+		bool hasModifyType = modifyType != 0;
+		if (hasModifyType)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, protoWriter);
 			global::ProtoBuf.ProtoWriter.WriteInt32(modifyType, protoWriter);
 		}
 		int attributeType = worldBoss_PropertyModifier.attributeType;
-		bool flag3 = attributeType != 0;
-		if (flag3)
+		bool hasAttributeType = attributeType != 0;
+		if (hasAttributeType)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, protoWriter);
 			global::ProtoBuf.ProtoWriter.WriteInt32(attributeType, protoWriter);
 		}
 		float attributeValue = worldBoss_PropertyModifier.attributeValue;
 		// Same float rule as scale: four bytes on the wire, negative zero skipped, NaN written.
-		bool flag4 = attributeValue != 0f;
-		if (flag4)
+		bool hasAttributeValue = attributeValue != 0f;
+		if (hasAttributeValue)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed32, protoWriter);
 			global::ProtoBuf.ProtoWriter.WriteSingle(attributeValue, protoWriter);
@@ -550,8 +549,8 @@ public sealed partial class Protocols_c : TypeModel
 				break;
 			}
 		}
-		bool flag2 = instance == null;
-		if (flag2)
+		bool instanceStillNull = instance == null;
+		if (instanceStillNull)
 		{
 			instance = new global::com.weldanix.corgi.protocol.WorldBoss_PropertyModifier();
 			global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -591,12 +590,11 @@ public sealed partial class Protocols_c : TypeModel
 		for (;;)
 		{
 			int num = reader.ReadFieldHeader();
-			int num2 = num;
-			if (num2 <= 0)
+			if (num <= 0)
 			{
 				break;
 			}
-			if (num2 != 1)
+			if (num != 1)
 			{
 				bool flag = instance == null;
 				if (flag)
@@ -608,15 +606,15 @@ public sealed partial class Protocols_c : TypeModel
 			}
 			else
 			{
-				bool flag2 = instance == null;
-				if (flag2)
+				bool instanceIsNull = instance == null;
+				if (instanceIsNull)
 				{
 					instance = new global::com.weldanix.corgi.protocol.WorldBoss_PropertyModifierSet();
 					global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 				}
 				global::System.Collections.Generic.List<global::com.weldanix.corgi.protocol.WorldBoss_PropertyModifier> list = instance.modifiers;
-				bool flag3 = list == null;
-				if (flag3)
+				bool listIsNull = list == null;
+				if (listIsNull)
 				{
 					list = new global::System.Collections.Generic.List<global::com.weldanix.corgi.protocol.WorldBoss_PropertyModifier>();
 				}
@@ -633,8 +631,8 @@ public sealed partial class Protocols_c : TypeModel
 				while (reader.TryReadFieldHeader(fieldNumber));
 			}
 		}
-		bool flag4 = instance == null;
-		if (flag4)
+		bool instanceStillNull = instance == null;
+		if (instanceStillNull)
 		{
 			instance = new global::com.weldanix.corgi.protocol.WorldBoss_PropertyModifierSet();
 			global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -660,31 +658,29 @@ public sealed partial class Protocols_c : TypeModel
 			Protocols_c.Write(bossInfo, writer);
 			global::ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
 		}
-		// protoWriter, protoWriter2 and protoWriter3 are all the same writer passed in.
+		// protoWriter is the same writer passed in.
 		global::ProtoBuf.ProtoWriter protoWriter = writer;
 		int playerLevel = worldBoss_ActiveState_NotActive.playerLevel;
-		bool flag2 = playerLevel != 0;
-		if (flag2)
+		bool hasPlayerLevel = playerLevel != 0;
+		if (hasPlayerLevel)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, protoWriter);
 			global::ProtoBuf.ProtoWriter.WriteInt32(playerLevel, protoWriter);
 		}
-		global::ProtoBuf.ProtoWriter protoWriter2 = writer;
 		int playerNumNeed = worldBoss_ActiveState_NotActive.playerNumNeed;
-		bool flag3 = playerNumNeed != 0;
-		if (flag3)
+		bool hasPlayerNumNeed = playerNumNeed != 0;
+		if (hasPlayerNumNeed)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, protoWriter2);
-			global::ProtoBuf.ProtoWriter.WriteInt32(playerNumNeed, protoWriter2);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(playerNumNeed, writer);
 		}
-		global::ProtoBuf.ProtoWriter protoWriter3 = writer;
 		int playerNumNow = worldBoss_ActiveState_NotActive.playerNumNow;
-		bool flag4 = playerNumNow != 0;
-		if (flag4)
+		bool hasPlayerNumNow = playerNumNow != 0;
+		if (hasPlayerNumNow)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, protoWriter3);
-			global::ProtoBuf.ProtoWriter.WriteInt32(playerNumNow, protoWriter3);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(playerNumNow, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(worldBoss_ActiveState_NotActive, protoWriter3);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(worldBoss_ActiveState_NotActive, writer);
 	}
 }

@@ -44,33 +44,33 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         if ((timeNotInRange = instance.worldBoss_ActiveState_TimeNotInRange) != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(timeNotInRange, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(timeNotInRange, writer);
             Write(timeNotInRange, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         global::com.weldanix.corgi.protocol.WorldBoss_ActiveState_InTime inTime;
         if ((inTime = instance.worldBoss_ActiveState_InTime) != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoWriter.StartSubItem(inTime, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(inTime, writer);
             Write(inTime, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         global::com.weldanix.corgi.protocol.WorldBoss_ActiveState_ViewBattle viewBattle;
         if ((viewBattle = instance.worldBoss_ActiveState_ViewBattle) != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoWriter.StartSubItem(viewBattle, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(viewBattle, writer);
             Write(viewBattle, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token4, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         global::com.weldanix.corgi.protocol.WorldBoss_ActiveState_ViewResult viewResult;
         if ((viewResult = instance.worldBoss_ActiveState_ViewResult) != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoWriter.StartSubItem(viewResult, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(viewResult, writer);
             Write(viewResult, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token5, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         // Unknown fields kept from an earlier read are appended after the known ones, so data from
         // a peer using a newer field layout is passed on rather than dropped.
@@ -424,10 +424,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         global::System.Collections.Generic.List<global::com.weldanix.corgi.protocol.GoodConfigNotify.Good> goods;
         if ((goods = instance.goods) != null)
         {
-            global::System.Collections.Generic.List<global::com.weldanix.corgi.protocol.GoodConfigNotify.Good> lst = goods;
             // The List enumerator throws if the list is changed while it is being written. The
             // finally block disposes the enumerator on every exit path.
-            global::System.Collections.Generic.List<global::com.weldanix.corgi.protocol.GoodConfigNotify.Good>.Enumerator en = lst.GetEnumerator();
+            global::System.Collections.Generic.List<global::com.weldanix.corgi.protocol.GoodConfigNotify.Good>.Enumerator en = goods.GetEnumerator();
             try
             {
                 while (en.MoveNext())
@@ -447,22 +446,21 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         global::System.Collections.Generic.List<global::com.weldanix.corgi.protocol.GoodConfigNotify.AssetGood> assetGoods;
         if ((assetGoods = instance.assetGoods) != null)
         {
-            global::System.Collections.Generic.List<global::com.weldanix.corgi.protocol.GoodConfigNotify.AssetGood> lst2 = assetGoods;
-            global::System.Collections.Generic.List<global::com.weldanix.corgi.protocol.GoodConfigNotify.AssetGood>.Enumerator en2 = lst2.GetEnumerator();
+            global::System.Collections.Generic.List<global::com.weldanix.corgi.protocol.GoodConfigNotify.AssetGood>.Enumerator enumerator = assetGoods.GetEnumerator();
             try
             {
-                while (en2.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    global::com.weldanix.corgi.protocol.GoodConfigNotify.AssetGood item2 = en2.Current;
+                    global::com.weldanix.corgi.protocol.GoodConfigNotify.AssetGood assetGood = enumerator.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                    global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(item2, writer);
-                    Write(item2, writer);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(assetGood, writer);
+                    Write(assetGood, writer);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
             finally
             {
-                en2.Dispose();
+                enumerator.Dispose();
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);

@@ -34,17 +34,17 @@ public sealed partial class Protocols_c : TypeModel
                             global::ProtoBuf.ProtoReader.NoteObject(val, source);
                             instance = val;
                         }
-                        int num2 = source.ReadInt32();
-                        instance.callback = num2;
+                        int callback = source.ReadInt32();
+                        instance.callback = callback;
                         break;
                     }
                 case 2:
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.CG_ResetPlayerInfoReq val2 = new com.weldanix.corgi.protocol.CG_ResetPlayerInfoReq();
-                            global::ProtoBuf.ProtoReader.NoteObject(val2, source);
-                            instance = val2;
+                            com.weldanix.corgi.protocol.CG_ResetPlayerInfoReq obj = new com.weldanix.corgi.protocol.CG_ResetPlayerInfoReq();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         string text = source.ReadString();
                         // A null result leaves the existing authCode in place.
@@ -61,9 +61,9 @@ public sealed partial class Protocols_c : TypeModel
                         // read and write round trip.
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.CG_ResetPlayerInfoReq val3 = new com.weldanix.corgi.protocol.CG_ResetPlayerInfoReq();
-                            global::ProtoBuf.ProtoReader.NoteObject(val3, source);
-                            instance = val3;
+                            com.weldanix.corgi.protocol.CG_ResetPlayerInfoReq obj = new com.weldanix.corgi.protocol.CG_ResetPlayerInfoReq();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -73,9 +73,9 @@ public sealed partial class Protocols_c : TypeModel
         // A message with no fields at all still yields a non-null object.
         if (instance == null)
         {
-            com.weldanix.corgi.protocol.CG_ResetPlayerInfoReq val4 = new com.weldanix.corgi.protocol.CG_ResetPlayerInfoReq();
-            global::ProtoBuf.ProtoReader.NoteObject(val4, source);
-            instance = val4;
+            com.weldanix.corgi.protocol.CG_ResetPlayerInfoReq obj = new com.weldanix.corgi.protocol.CG_ResetPlayerInfoReq();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+            instance = obj;
         }
         return instance;
     }
@@ -98,9 +98,9 @@ public sealed partial class Protocols_c : TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // A negative int32 is sign-extended, so it takes ten bytes as a varint.
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
-        int num2 = obj.callback;
+        int callback = obj.callback;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(callback, dest);
         string text = obj.authCode;
         // Both null and "" are left off the wire, so a reader cannot tell an empty authCode from a
         // missing one.
@@ -133,29 +133,29 @@ public sealed partial class Protocols_c : TypeModel
                             global::ProtoBuf.ProtoReader.NoteObject(val, source);
                             instance = val;
                         }
-                        int num2 = source.ReadInt32();
-                        instance.result = num2;
+                        int result = source.ReadInt32();
+                        instance.result = result;
                         break;
                     }
                 case 2:
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_ResetPlayerInfoRes val2 = new com.weldanix.corgi.protocol.GC_ResetPlayerInfoRes();
-                            global::ProtoBuf.ProtoReader.NoteObject(val2, source);
-                            instance = val2;
+                            com.weldanix.corgi.protocol.GC_ResetPlayerInfoRes obj = new com.weldanix.corgi.protocol.GC_ResetPlayerInfoRes();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
-                        int num3 = source.ReadInt32();
-                        instance.callback = num3;
+                        int callback = source.ReadInt32();
+                        instance.callback = callback;
                         break;
                     }
                 case 3:
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_ResetPlayerInfoRes val3 = new com.weldanix.corgi.protocol.GC_ResetPlayerInfoRes();
-                            global::ProtoBuf.ProtoReader.NoteObject(val3, source);
-                            instance = val3;
+                            com.weldanix.corgi.protocol.GC_ResetPlayerInfoRes obj = new com.weldanix.corgi.protocol.GC_ResetPlayerInfoRes();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         string text = source.ReadString();
                         // A null result keeps the current authCode.
@@ -169,9 +169,9 @@ public sealed partial class Protocols_c : TypeModel
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_ResetPlayerInfoRes val4 = new com.weldanix.corgi.protocol.GC_ResetPlayerInfoRes();
-                            global::ProtoBuf.ProtoReader.NoteObject(val4, source);
-                            instance = val4;
+                            com.weldanix.corgi.protocol.GC_ResetPlayerInfoRes obj = new com.weldanix.corgi.protocol.GC_ResetPlayerInfoRes();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -180,9 +180,9 @@ public sealed partial class Protocols_c : TypeModel
         }
         if (instance == null)
         {
-            com.weldanix.corgi.protocol.GC_ResetPlayerInfoRes val5 = new com.weldanix.corgi.protocol.GC_ResetPlayerInfoRes();
-            global::ProtoBuf.ProtoReader.NoteObject(val5, source);
-            instance = val5;
+            com.weldanix.corgi.protocol.GC_ResetPlayerInfoRes obj = new com.weldanix.corgi.protocol.GC_ResetPlayerInfoRes();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+            instance = obj;
         }
         return instance;
     }
@@ -221,17 +221,17 @@ public sealed partial class Protocols_c : TypeModel
                             global::ProtoBuf.ProtoReader.NoteObject(val, source);
                             instance = val;
                         }
-                        int num2 = source.ReadInt32();
-                        instance.callback = num2;
+                        int callback = source.ReadInt32();
+                        instance.callback = callback;
                         break;
                     }
                 default:
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.CG_GetAuthCodeReq val2 = new com.weldanix.corgi.protocol.CG_GetAuthCodeReq();
-                            global::ProtoBuf.ProtoReader.NoteObject(val2, source);
-                            instance = val2;
+                            com.weldanix.corgi.protocol.CG_GetAuthCodeReq obj = new com.weldanix.corgi.protocol.CG_GetAuthCodeReq();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -240,9 +240,9 @@ public sealed partial class Protocols_c : TypeModel
         }
         if (instance == null)
         {
-            com.weldanix.corgi.protocol.CG_GetAuthCodeReq val3 = new com.weldanix.corgi.protocol.CG_GetAuthCodeReq();
-            global::ProtoBuf.ProtoReader.NoteObject(val3, source);
-            instance = val3;
+            com.weldanix.corgi.protocol.CG_GetAuthCodeReq obj = new com.weldanix.corgi.protocol.CG_GetAuthCodeReq();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+            instance = obj;
         }
         return instance;
     }
@@ -260,9 +260,9 @@ public sealed partial class Protocols_c : TypeModel
         int num = obj.result;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
-        int num2 = obj.callback;
+        int callback = obj.callback;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(callback, dest);
         string text = obj.authCode;
         if (text != null && text != "")
         {
@@ -290,29 +290,29 @@ public sealed partial class Protocols_c : TypeModel
                             global::ProtoBuf.ProtoReader.NoteObject(val, source);
                             instance = val;
                         }
-                        int num2 = source.ReadInt32();
-                        instance.result = num2;
+                        int result = source.ReadInt32();
+                        instance.result = result;
                         break;
                     }
                 case 2:
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_GetAuthCodeRes val2 = new com.weldanix.corgi.protocol.GC_GetAuthCodeRes();
-                            global::ProtoBuf.ProtoReader.NoteObject(val2, source);
-                            instance = val2;
+                            com.weldanix.corgi.protocol.GC_GetAuthCodeRes obj = new com.weldanix.corgi.protocol.GC_GetAuthCodeRes();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
-                        int num3 = source.ReadInt32();
-                        instance.callback = num3;
+                        int callback = source.ReadInt32();
+                        instance.callback = callback;
                         break;
                     }
                 case 3:
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_GetAuthCodeRes val3 = new com.weldanix.corgi.protocol.GC_GetAuthCodeRes();
-                            global::ProtoBuf.ProtoReader.NoteObject(val3, source);
-                            instance = val3;
+                            com.weldanix.corgi.protocol.GC_GetAuthCodeRes obj = new com.weldanix.corgi.protocol.GC_GetAuthCodeRes();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         string text = source.ReadString();
                         if (text != null)
@@ -325,9 +325,9 @@ public sealed partial class Protocols_c : TypeModel
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_GetAuthCodeRes val4 = new com.weldanix.corgi.protocol.GC_GetAuthCodeRes();
-                            global::ProtoBuf.ProtoReader.NoteObject(val4, source);
-                            instance = val4;
+                            com.weldanix.corgi.protocol.GC_GetAuthCodeRes obj = new com.weldanix.corgi.protocol.GC_GetAuthCodeRes();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -336,9 +336,9 @@ public sealed partial class Protocols_c : TypeModel
         }
         if (instance == null)
         {
-            com.weldanix.corgi.protocol.GC_GetAuthCodeRes val5 = new com.weldanix.corgi.protocol.GC_GetAuthCodeRes();
-            global::ProtoBuf.ProtoReader.NoteObject(val5, source);
-            instance = val5;
+            com.weldanix.corgi.protocol.GC_GetAuthCodeRes obj = new com.weldanix.corgi.protocol.GC_GetAuthCodeRes();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+            instance = obj;
         }
         return instance;
     }
@@ -360,11 +360,11 @@ public sealed partial class Protocols_c : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
-        int num2 = obj.avatarScorllId;
-        if (num2 != 0)
+        int avatarScorllId = obj.avatarScorllId;
+        if (avatarScorllId != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(avatarScorllId, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -388,29 +388,29 @@ public sealed partial class Protocols_c : TypeModel
                             global::ProtoBuf.ProtoReader.NoteObject(val, source);
                             instance = val;
                         }
-                        int num2 = source.ReadInt32();
-                        instance.callback = num2;
+                        int callback = source.ReadInt32();
+                        instance.callback = callback;
                         break;
                     }
                 case 2:
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.CG_AvatarMixReq val2 = new com.weldanix.corgi.protocol.CG_AvatarMixReq();
-                            global::ProtoBuf.ProtoReader.NoteObject(val2, source);
-                            instance = val2;
+                            com.weldanix.corgi.protocol.CG_AvatarMixReq obj = new com.weldanix.corgi.protocol.CG_AvatarMixReq();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
-                        int num3 = source.ReadInt32();
-                        instance.avatarScorllId = num3;
+                        int avatarScorllId = source.ReadInt32();
+                        instance.avatarScorllId = avatarScorllId;
                         break;
                     }
                 default:
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.CG_AvatarMixReq val3 = new com.weldanix.corgi.protocol.CG_AvatarMixReq();
-                            global::ProtoBuf.ProtoReader.NoteObject(val3, source);
-                            instance = val3;
+                            com.weldanix.corgi.protocol.CG_AvatarMixReq obj = new com.weldanix.corgi.protocol.CG_AvatarMixReq();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -419,9 +419,9 @@ public sealed partial class Protocols_c : TypeModel
         }
         if (instance == null)
         {
-            com.weldanix.corgi.protocol.CG_AvatarMixReq val4 = new com.weldanix.corgi.protocol.CG_AvatarMixReq();
-            global::ProtoBuf.ProtoReader.NoteObject(val4, source);
-            instance = val4;
+            com.weldanix.corgi.protocol.CG_AvatarMixReq obj = new com.weldanix.corgi.protocol.CG_AvatarMixReq();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+            instance = obj;
         }
         return instance;
     }
@@ -442,11 +442,11 @@ public sealed partial class Protocols_c : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
-        int num2 = obj.result;
-        if (num2 != 0)
+        int result = obj.result;
+        if (result != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(result, dest);
         }
         com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = obj.costAndRewardAndSync;
         if (costAndRewardAndSync != null)
@@ -480,44 +480,43 @@ public sealed partial class Protocols_c : TypeModel
                             global::ProtoBuf.ProtoReader.NoteObject(val, source);
                             instance = val;
                         }
-                        int num2 = source.ReadInt32();
-                        instance.callback = num2;
+                        int callback = source.ReadInt32();
+                        instance.callback = callback;
                         break;
                     }
                 case 2:
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_AvatarMixRes val2 = new com.weldanix.corgi.protocol.GC_AvatarMixRes();
-                            global::ProtoBuf.ProtoReader.NoteObject(val2, source);
-                            instance = val2;
+                            com.weldanix.corgi.protocol.GC_AvatarMixRes obj = new com.weldanix.corgi.protocol.GC_AvatarMixRes();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
-                        int num3 = source.ReadInt32();
-                        instance.result = num3;
+                        int result = source.ReadInt32();
+                        instance.result = result;
                         break;
                     }
                 case 3:
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_AvatarMixRes val3 = new com.weldanix.corgi.protocol.GC_AvatarMixRes();
-                            global::ProtoBuf.ProtoReader.NoteObject(val3, source);
-                            instance = val3;
+                            com.weldanix.corgi.protocol.GC_AvatarMixRes obj = new com.weldanix.corgi.protocol.GC_AvatarMixRes();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         // The existing costAndRewardAndSync is passed to Read, so a second field-3
                         // entry merges into the same object instead of replacing it. This follows
                         // protobuf's rule for a message field that occurs more than once.
                         com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = instance.costAndRewardAndSync;
                         ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        com.weldanix.corgi.protocol.CostAndRewardAndSync val4 = Read((costAndRewardAndSync != null) ? costAndRewardAndSync : null, source);
+                        com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSyncRead = Read((costAndRewardAndSync != null) ? costAndRewardAndSync : null, source);
                         // EndSubItem returns the reader to the enclosing message once the nested
                         // record has been read.
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync2 = val4;
                         // A null result keeps the current costAndRewardAndSync.
-                        if (costAndRewardAndSync2 != null)
+                        if (costAndRewardAndSyncRead != null)
                         {
-                            instance.costAndRewardAndSync = costAndRewardAndSync2;
+                            instance.costAndRewardAndSync = costAndRewardAndSyncRead;
                         }
                         break;
                     }
@@ -525,9 +524,9 @@ public sealed partial class Protocols_c : TypeModel
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_AvatarMixRes val5 = new com.weldanix.corgi.protocol.GC_AvatarMixRes();
-                            global::ProtoBuf.ProtoReader.NoteObject(val5, source);
-                            instance = val5;
+                            com.weldanix.corgi.protocol.GC_AvatarMixRes obj = new com.weldanix.corgi.protocol.GC_AvatarMixRes();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -536,9 +535,9 @@ public sealed partial class Protocols_c : TypeModel
         }
         if (instance == null)
         {
-            com.weldanix.corgi.protocol.GC_AvatarMixRes val6 = new com.weldanix.corgi.protocol.GC_AvatarMixRes();
-            global::ProtoBuf.ProtoReader.NoteObject(val6, source);
-            instance = val6;
+            com.weldanix.corgi.protocol.GC_AvatarMixRes obj = new com.weldanix.corgi.protocol.GC_AvatarMixRes();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+            instance = obj;
         }
         return instance;
     }
@@ -565,11 +564,11 @@ public sealed partial class Protocols_c : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(text, dest);
         }
-        int num2 = obj.trainId;
-        if (num2 != 0)
+        int trainId = obj.trainId;
+        if (trainId != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(trainId, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -592,17 +591,17 @@ public sealed partial class Protocols_c : TypeModel
                             global::ProtoBuf.ProtoReader.NoteObject(val, source);
                             instance = val;
                         }
-                        int num2 = source.ReadInt32();
-                        instance.callback = num2;
+                        int callback = source.ReadInt32();
+                        instance.callback = callback;
                         break;
                     }
                 case 2:
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.CG_TrainAvatarReq val2 = new com.weldanix.corgi.protocol.CG_TrainAvatarReq();
-                            global::ProtoBuf.ProtoReader.NoteObject(val2, source);
-                            instance = val2;
+                            com.weldanix.corgi.protocol.CG_TrainAvatarReq obj = new com.weldanix.corgi.protocol.CG_TrainAvatarReq();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         string text = source.ReadString();
                         if (text != null)
@@ -615,21 +614,21 @@ public sealed partial class Protocols_c : TypeModel
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.CG_TrainAvatarReq val3 = new com.weldanix.corgi.protocol.CG_TrainAvatarReq();
-                            global::ProtoBuf.ProtoReader.NoteObject(val3, source);
-                            instance = val3;
+                            com.weldanix.corgi.protocol.CG_TrainAvatarReq obj = new com.weldanix.corgi.protocol.CG_TrainAvatarReq();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
-                        int num3 = source.ReadInt32();
-                        instance.trainId = num3;
+                        int trainId = source.ReadInt32();
+                        instance.trainId = trainId;
                         break;
                     }
                 default:
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.CG_TrainAvatarReq val4 = new com.weldanix.corgi.protocol.CG_TrainAvatarReq();
-                            global::ProtoBuf.ProtoReader.NoteObject(val4, source);
-                            instance = val4;
+                            com.weldanix.corgi.protocol.CG_TrainAvatarReq obj = new com.weldanix.corgi.protocol.CG_TrainAvatarReq();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -638,9 +637,9 @@ public sealed partial class Protocols_c : TypeModel
         }
         if (instance == null)
         {
-            com.weldanix.corgi.protocol.CG_TrainAvatarReq val5 = new com.weldanix.corgi.protocol.CG_TrainAvatarReq();
-            global::ProtoBuf.ProtoReader.NoteObject(val5, source);
-            instance = val5;
+            com.weldanix.corgi.protocol.CG_TrainAvatarReq obj = new com.weldanix.corgi.protocol.CG_TrainAvatarReq();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+            instance = obj;
         }
         return instance;
     }
@@ -662,11 +661,11 @@ public sealed partial class Protocols_c : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
-        int num2 = obj.result;
-        if (num2 != 0)
+        int result = obj.result;
+        if (result != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(result, dest);
         }
         string text = obj.avatarGUID;
         if (text != null && text != "")
@@ -674,11 +673,11 @@ public sealed partial class Protocols_c : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(text, dest);
         }
-        int num3 = obj.trainId;
-        if (num3 != 0)
+        int trainId = obj.trainId;
+        if (trainId != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(trainId, dest);
         }
         List<com.weldanix.corgi.protocol.Attribute> unsavedTrainingAttribute = obj.unsavedTrainingAttribute;
         // A null list and an empty list both write nothing for field 5, so the reader sees no
@@ -702,9 +701,9 @@ public sealed partial class Protocols_c : TypeModel
             // The nested record is field 6 and is length-delimited in the same way as in
             // GC_AvatarMixRes.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(costAndRewardAndSync, dest);
+            ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(costAndRewardAndSync, dest);
             Write(costAndRewardAndSync, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -727,29 +726,29 @@ public sealed partial class Protocols_c : TypeModel
                             global::ProtoBuf.ProtoReader.NoteObject(val, source);
                             instance = val;
                         }
-                        int num2 = source.ReadInt32();
-                        instance.callback = num2;
+                        int callback = source.ReadInt32();
+                        instance.callback = callback;
                         break;
                     }
                 case 2:
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_TrainAvatarRes val2 = new com.weldanix.corgi.protocol.GC_TrainAvatarRes();
-                            global::ProtoBuf.ProtoReader.NoteObject(val2, source);
-                            instance = val2;
+                            com.weldanix.corgi.protocol.GC_TrainAvatarRes obj = new com.weldanix.corgi.protocol.GC_TrainAvatarRes();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
-                        int num3 = source.ReadInt32();
-                        instance.result = num3;
+                        int result = source.ReadInt32();
+                        instance.result = result;
                         break;
                     }
                 case 3:
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_TrainAvatarRes val3 = new com.weldanix.corgi.protocol.GC_TrainAvatarRes();
-                            global::ProtoBuf.ProtoReader.NoteObject(val3, source);
-                            instance = val3;
+                            com.weldanix.corgi.protocol.GC_TrainAvatarRes obj = new com.weldanix.corgi.protocol.GC_TrainAvatarRes();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         string text = source.ReadString();
                         if (text != null)
@@ -762,21 +761,21 @@ public sealed partial class Protocols_c : TypeModel
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_TrainAvatarRes val4 = new com.weldanix.corgi.protocol.GC_TrainAvatarRes();
-                            global::ProtoBuf.ProtoReader.NoteObject(val4, source);
-                            instance = val4;
+                            com.weldanix.corgi.protocol.GC_TrainAvatarRes obj = new com.weldanix.corgi.protocol.GC_TrainAvatarRes();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
-                        int num4 = source.ReadInt32();
-                        instance.trainId = num4;
+                        int trainId = source.ReadInt32();
+                        instance.trainId = trainId;
                         break;
                     }
                 case 5:
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_TrainAvatarRes val5 = new com.weldanix.corgi.protocol.GC_TrainAvatarRes();
-                            global::ProtoBuf.ProtoReader.NoteObject(val5, source);
-                            instance = val5;
+                            com.weldanix.corgi.protocol.GC_TrainAvatarRes obj = new com.weldanix.corgi.protocol.GC_TrainAvatarRes();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         List<com.weldanix.corgi.protocol.Attribute> list = instance.unsavedTrainingAttribute;
                         if (list == null)
@@ -789,13 +788,12 @@ public sealed partial class Protocols_c : TypeModel
                         int fieldNumber = source.FieldNumber;
                         do
                         {
-                            List<com.weldanix.corgi.protocol.Attribute> list2 = list;
                             ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each element is read into a fresh object (null instance), so
                             // consecutive attributes never merge into one another.
                             com.weldanix.corgi.protocol.Attribute item = Read((com.weldanix.corgi.protocol.Attribute)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            list2.Add(item);
+                            list.Add(item);
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                         break;
@@ -804,21 +802,20 @@ public sealed partial class Protocols_c : TypeModel
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_TrainAvatarRes val6 = new com.weldanix.corgi.protocol.GC_TrainAvatarRes();
-                            global::ProtoBuf.ProtoReader.NoteObject(val6, source);
-                            instance = val6;
+                            com.weldanix.corgi.protocol.GC_TrainAvatarRes obj = new com.weldanix.corgi.protocol.GC_TrainAvatarRes();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         // As in GC_AvatarMixRes, the existing record is passed to Read so a
                         // repeated field 6 merges into it.
                         com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = instance.costAndRewardAndSync;
-                        ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        com.weldanix.corgi.protocol.CostAndRewardAndSync val7 = Read((costAndRewardAndSync != null) ? costAndRewardAndSync : null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-                        com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync2 = val7;
+                        ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSyncRead = Read((costAndRewardAndSync != null) ? costAndRewardAndSync : null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         // A null result keeps the current costAndRewardAndSync.
-                        if (costAndRewardAndSync2 != null)
+                        if (costAndRewardAndSyncRead != null)
                         {
-                            instance.costAndRewardAndSync = costAndRewardAndSync2;
+                            instance.costAndRewardAndSync = costAndRewardAndSyncRead;
                         }
                         break;
                     }
@@ -826,9 +823,9 @@ public sealed partial class Protocols_c : TypeModel
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_TrainAvatarRes val8 = new com.weldanix.corgi.protocol.GC_TrainAvatarRes();
-                            global::ProtoBuf.ProtoReader.NoteObject(val8, source);
-                            instance = val8;
+                            com.weldanix.corgi.protocol.GC_TrainAvatarRes obj = new com.weldanix.corgi.protocol.GC_TrainAvatarRes();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -837,9 +834,9 @@ public sealed partial class Protocols_c : TypeModel
         }
         if (instance == null)
         {
-            com.weldanix.corgi.protocol.GC_TrainAvatarRes val9 = new com.weldanix.corgi.protocol.GC_TrainAvatarRes();
-            global::ProtoBuf.ProtoReader.NoteObject(val9, source);
-            instance = val9;
+            com.weldanix.corgi.protocol.GC_TrainAvatarRes obj = new com.weldanix.corgi.protocol.GC_TrainAvatarRes();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+            instance = obj;
         }
         return instance;
     }
@@ -888,17 +885,17 @@ public sealed partial class Protocols_c : TypeModel
                             global::ProtoBuf.ProtoReader.NoteObject(val, source);
                             instance = val;
                         }
-                        int num2 = source.ReadInt32();
-                        instance.callback = num2;
+                        int callback = source.ReadInt32();
+                        instance.callback = callback;
                         break;
                     }
                 case 2:
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.CG_SaveTrainedAvatarReq val2 = new com.weldanix.corgi.protocol.CG_SaveTrainedAvatarReq();
-                            global::ProtoBuf.ProtoReader.NoteObject(val2, source);
-                            instance = val2;
+                            com.weldanix.corgi.protocol.CG_SaveTrainedAvatarReq obj = new com.weldanix.corgi.protocol.CG_SaveTrainedAvatarReq();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         string text = source.ReadString();
                         // A null result leaves the existing avatarGUID in place.
@@ -912,9 +909,9 @@ public sealed partial class Protocols_c : TypeModel
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.CG_SaveTrainedAvatarReq val3 = new com.weldanix.corgi.protocol.CG_SaveTrainedAvatarReq();
-                            global::ProtoBuf.ProtoReader.NoteObject(val3, source);
-                            instance = val3;
+                            com.weldanix.corgi.protocol.CG_SaveTrainedAvatarReq obj = new com.weldanix.corgi.protocol.CG_SaveTrainedAvatarReq();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -923,9 +920,9 @@ public sealed partial class Protocols_c : TypeModel
         }
         if (instance == null)
         {
-            com.weldanix.corgi.protocol.CG_SaveTrainedAvatarReq val4 = new com.weldanix.corgi.protocol.CG_SaveTrainedAvatarReq();
-            global::ProtoBuf.ProtoReader.NoteObject(val4, source);
-            instance = val4;
+            com.weldanix.corgi.protocol.CG_SaveTrainedAvatarReq obj = new com.weldanix.corgi.protocol.CG_SaveTrainedAvatarReq();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+            instance = obj;
         }
         return instance;
     }

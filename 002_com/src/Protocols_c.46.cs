@@ -19,11 +19,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel{
             ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
             ProtoBuf.ProtoWriter.WriteInt32(num,writer);
         }else{}
-        int num1 = 0;
-        num1=obj.result;
-        if(num1!=0){
+        int result = 0;
+        result=obj.result;
+        if(result!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num1,writer);
+            ProtoBuf.ProtoWriter.WriteInt32(result,writer);
         }else{}
         string text = null;
         text=obj.avatarGUID;
@@ -56,10 +56,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel{
                 enumerator.Dispose();
             }
         }
-        System.Collections.Generic.List<com.weldanix.corgi.protocol.Attribute> list1 = null;
-        list1=obj.unsavedTrainingAttribute;
-        if(list1==null){}else{
-            System.Collections.Generic.List<com.weldanix.corgi.protocol.Attribute>.Enumerator enumerator = list1.GetEnumerator();
+        System.Collections.Generic.List<com.weldanix.corgi.protocol.Attribute> unsavedTrainingAttribute = null;
+        unsavedTrainingAttribute=obj.unsavedTrainingAttribute;
+        if(unsavedTrainingAttribute==null){}else{
+            System.Collections.Generic.List<com.weldanix.corgi.protocol.Attribute>.Enumerator enumerator = unsavedTrainingAttribute.GetEnumerator();
             try{
                 while(enumerator.MoveNext()){
                     com.weldanix.corgi.protocol.Attribute cur = enumerator.Current;
@@ -72,11 +72,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel{
                 enumerator.Dispose();
             }
         }
-        int num2 = 0;
-        num2=obj.reduceUnsignedAttribute;
-        if(num2!=0){
+        int reduceUnsignedAttribute = 0;
+        reduceUnsignedAttribute=obj.reduceUnsignedAttribute;
+        if(reduceUnsignedAttribute!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(6,ProtoBuf.WireType.Variant,writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num2,writer);
+            ProtoBuf.ProtoWriter.WriteInt32(reduceUnsignedAttribute,writer);
         }else{}
         // Unknown fields kept from an earlier read are appended after the known ones, so a message
         // from a newer schema survives a read-write round trip.
@@ -226,11 +226,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel{
             ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
             ProtoBuf.ProtoWriter.WriteInt32(num,writer);
         }else{}
-        int num1 = 0;
-        num1=obj.result;
-        if(num1!=0){
+        int result = 0;
+        result=obj.result;
+        if(result!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num1,writer);
+            ProtoBuf.ProtoWriter.WriteInt32(result,writer);
         }else{}
         string text = null;
         text=obj.avatarGUID;
@@ -346,11 +346,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel{
             ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
             ProtoBuf.ProtoWriter.WriteInt32(num,writer);
         }else{}
-        int num1 = 0;
-        num1=obj.result;
-        if(num1!=0){
+        int result = 0;
+        result=obj.result;
+        if(result!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num1,writer);
+            ProtoBuf.ProtoWriter.WriteInt32(result,writer);
         }else{}
         string text = null;
         text=obj.avatarGUID;
@@ -368,11 +368,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel{
             Write(levelAttrib,writer);
             ProtoBuf.ProtoWriter.EndSubItem(token,writer);
         }
-        int num2 = 0;
-        num2=obj.attributePoint;
-        if(num2!=0){
+        int attributePoint = 0;
+        attributePoint=obj.attributePoint;
+        if(attributePoint!=0){
             ProtoBuf.ProtoWriter.WriteFieldHeader(5,ProtoBuf.WireType.Variant,writer);
-            ProtoBuf.ProtoWriter.WriteInt32(num2,writer);
+            ProtoBuf.ProtoWriter.WriteInt32(attributePoint,writer);
         }else{}
         com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = null;
         costAndRewardAndSync=obj.costAndRewardAndSync;

@@ -32,17 +32,17 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.CG_EquipSellReq();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    System.Collections.Generic.List<string> __1__equipGUIDsitems = instance.equipGUIDs;
-                    if(__1__equipGUIDsitems == null)
-                        __1__equipGUIDsitems = new global::System.Collections.Generic.List<string>();
+                    System.Collections.Generic.List<string> equipGUIDs = instance.equipGUIDs;
+                    if(equipGUIDs == null)
+                        equipGUIDs = new global::System.Collections.Generic.List<string>();
                     // Each repeated element carries its own header. TryReadFieldHeader consumes
                     // the next header only when it has this same field number, so a run of entries
                     // is read in one pass. Any other header is left for the outer loop.
-                    int c2 = source.FieldNumber;
+                    int equipGUIDsFieldNumber = source.FieldNumber;
                     do
                     {
-                        __1__equipGUIDsitems.Add(source.ReadString());
-                    } while (source.TryReadFieldHeader(c2));
+                        equipGUIDs.Add(source.ReadString());
+                    } while (source.TryReadFieldHeader(equipGUIDsFieldNumber));
                     continue;
                 }
                 default: {
@@ -103,50 +103,50 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         }
         // A null list and an empty list both write nothing, so a reader cannot tell them apart.
         if (instance.equipGUIDs != null) {
-            global::System.Collections.Generic.List<string> __1__equipGUIDsitems = instance.equipGUIDs;
-            global::System.Collections.Generic.List<string>.Enumerator __2__equipGUIDsMoveNext = __1__equipGUIDsitems.GetEnumerator();
+            global::System.Collections.Generic.List<string> equipGUIDs = instance.equipGUIDs;
+            global::System.Collections.Generic.List<string>.Enumerator enumerator = equipGUIDs.GetEnumerator();
             try {
                 // Each string gets its own header: field 3, length-delimited, so the header byte
                 // is (3 << 3) | 2 = 26. Strings are not packed, which matches the reader's loop
                 // over repeated headers. Changing the list while this loop runs makes the
                 // enumerator throw InvalidOperationException.
-                while(__2__equipGUIDsMoveNext.MoveNext())  {
-                    string __3__equipGUIDsitemOfString = __2__equipGUIDsMoveNext.Current;
+                while(enumerator.MoveNext())  {
+                    string equipGUID = enumerator.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString(__3__equipGUIDsitemOfString, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(equipGUID, dest);
                 }
             }
             finally {
-                __2__equipGUIDsMoveNext.Dispose();
+                enumerator.Dispose();
             }
         }
         // Field 4 follows the same rules as field 3: one header per string, and nothing at all for
         // a null or empty list.
         if (instance.unableSellEquipGUIDs != null) {
-            global::System.Collections.Generic.List<string> __1__unableSellEquipGUIDsitems = instance.unableSellEquipGUIDs;
-            global::System.Collections.Generic.List<string>.Enumerator __3__unableSellEquipGUIDsMoveNext = __1__unableSellEquipGUIDsitems.GetEnumerator();
+            global::System.Collections.Generic.List<string> unableSellEquipGUIDs = instance.unableSellEquipGUIDs;
+            global::System.Collections.Generic.List<string>.Enumerator enumerator = unableSellEquipGUIDs.GetEnumerator();
             try {
-                while(__3__unableSellEquipGUIDsMoveNext.MoveNext())  {
-                    string __4__unableSellEquipGUIDsitemOfString = __3__unableSellEquipGUIDsMoveNext.Current;
+                while(enumerator.MoveNext())  {
+                    string unableSellEquipGUID = enumerator.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString(__4__unableSellEquipGUIDsitemOfString, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(unableSellEquipGUID, dest);
                 }
             }
             finally {
-                __3__unableSellEquipGUIDsMoveNext.Dispose();
+                enumerator.Dispose();
             }
         }
         // Each reward is a nested message. The header announces a length-delimited field, and
         // StartSubItem/EndSubItem wrap the nested Write so the length prefix covers exactly that
         // reward's bytes. The three calls must stay in this order.
         if (instance.rewards != null) {
-            global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Reward> __2__rewardsitems = instance.rewards;
-            foreach (com.weldanix.corgi.protocol.Reward __3__rewardsitemOfReward in __2__rewardsitems) {
+            global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Reward> rewards = instance.rewards;
+            foreach (com.weldanix.corgi.protocol.Reward reward in rewards) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(__3__rewardsitemOfReward, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(reward, dest);
                 // Overload resolution picks the writer for Reward. Its output lands inside the
                 // sub-item opened just above.
-                Write(__3__rewardsitemOfReward, dest);
+                Write(reward, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -186,17 +186,17 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_EquipSellRes();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    System.Collections.Generic.List<string> __1__equipGUIDsitems = instance.equipGUIDs;
-                    if(__1__equipGUIDsitems == null)
-                        __1__equipGUIDsitems = new global::System.Collections.Generic.List<string>();
+                    System.Collections.Generic.List<string> equipGUIDs = instance.equipGUIDs;
+                    if(equipGUIDs == null)
+                        equipGUIDs = new global::System.Collections.Generic.List<string>();
                     // As with the request, a run of entries with the same field number is consumed
                     // here in one pass. A header with a different number goes back to the outer
                     // loop.
-                    int c4 = source.FieldNumber;
+                    int equipGUIDsFieldNumber = source.FieldNumber;
                     do
                     {
-                        __1__equipGUIDsitems.Add(source.ReadString());
-                    } while (source.TryReadFieldHeader(c4));
+                        equipGUIDs.Add(source.ReadString());
+                    } while (source.TryReadFieldHeader(equipGUIDsFieldNumber));
                     continue;
                 }
                 case 4: {
@@ -204,14 +204,14 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_EquipSellRes();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    System.Collections.Generic.List<string> __1__unableSellEquipGUIDsitems = instance.unableSellEquipGUIDs;
-                    if(__1__unableSellEquipGUIDsitems == null)
-                        __1__unableSellEquipGUIDsitems = new global::System.Collections.Generic.List<string>();
-                    int c7 = source.FieldNumber;
+                    System.Collections.Generic.List<string> unableSellEquipGUIDs = instance.unableSellEquipGUIDs;
+                    if(unableSellEquipGUIDs == null)
+                        unableSellEquipGUIDs = new global::System.Collections.Generic.List<string>();
+                    int unableSellEquipGUIDsFieldNumber = source.FieldNumber;
                     do
                     {
-                        __1__unableSellEquipGUIDsitems.Add(source.ReadString());
-                    } while (source.TryReadFieldHeader(c7));
+                        unableSellEquipGUIDs.Add(source.ReadString());
+                    } while (source.TryReadFieldHeader(unableSellEquipGUIDsFieldNumber));
                     continue;
                 }
                 case 5: {
@@ -219,13 +219,12 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_EquipSellRes();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    System.Collections.Generic.List<com.weldanix.corgi.protocol.Reward> __1__rewardsitems = instance.rewards;
-                    if(__1__rewardsitems == null)
-                        __1__rewardsitems = new global::System.Collections.Generic.List<global::com.weldanix.corgi.protocol.Reward>();
-                    int c10 = source.FieldNumber;
+                    System.Collections.Generic.List<com.weldanix.corgi.protocol.Reward> rewards = instance.rewards;
+                    if(rewards == null)
+                        rewards = new global::System.Collections.Generic.List<global::com.weldanix.corgi.protocol.Reward>();
+                    int rewardsFieldNumber = source.FieldNumber;
                     do
                     {
-                        global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Reward> __3__rewardsitemOfReward = __1__rewardsitems;
                         // StartSubItem reads the length prefix and limits the reader to that one
                         // reward, so the nested Read's header loop stops at its boundary.
                         // EndSubItem must follow to check the position and restore the outer
@@ -233,10 +232,10 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null makes the nested reader create a fresh Reward for every
                         // element, so no two elements share or merge into one object.
-                        global::com.weldanix.corgi.protocol.Reward __2__rewardsitemOfReward = Read((global::com.weldanix.corgi.protocol.Reward)null, source);
+                        global::com.weldanix.corgi.protocol.Reward reward = Read((global::com.weldanix.corgi.protocol.Reward)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        __3__rewardsitemOfReward.Add(__2__rewardsitemOfReward);
-                    } while (source.TryReadFieldHeader(c10));
+                        rewards.Add(reward);
+                    } while (source.TryReadFieldHeader(rewardsFieldNumber));
                     continue;
                 }
                 default: {
@@ -325,13 +324,13 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Reads an equipment change request. The variable t is shared scratch space for every string
+    /// Reads an equipment change request. The variable stringValue is shared scratch space for every string
     /// field.
     /// </summary>
     private static global::com.weldanix.corgi.protocol.CG_EquipChangeReq Read(global::com.weldanix.corgi.protocol.CG_EquipChangeReq instance, global::ProtoBuf.ProtoReader source)
     {
         int num;
-        string t;
+        string stringValue;
         while((num = source.ReadFieldHeader()) > 0)
         {
             switch (num) {
@@ -348,11 +347,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.CG_EquipChangeReq();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    t = source.ReadString();
+                    stringValue = source.ReadString();
                     // A null read leaves the field's current value in place instead of clearing
                     // it. The same guard is used for every string field below.
-                    if(t != null)
-                        instance.avatarGUID = t;
+                    if(stringValue != null)
+                        instance.avatarGUID = stringValue;
                     continue;
                 }
                 case 3: {
@@ -360,9 +359,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.CG_EquipChangeReq();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    t = source.ReadString();
-                    if(t != null)
-                        instance.equipOnGUID = t;
+                    stringValue = source.ReadString();
+                    if(stringValue != null)
+                        instance.equipOnGUID = stringValue;
                     continue;
                 }
                 case 4: {
@@ -370,9 +369,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.CG_EquipChangeReq();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    t = source.ReadString();
-                    if(t != null)
-                        instance.equipOffGUID = t;
+                    stringValue = source.ReadString();
+                    if(stringValue != null)
+                        instance.equipOffGUID = stringValue;
                     continue;
                 }
                 default: {
@@ -486,7 +485,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
     private static global::com.weldanix.corgi.protocol.GC_EquipChangeRes Read(global::com.weldanix.corgi.protocol.GC_EquipChangeRes instance, global::ProtoBuf.ProtoReader source)
     {
         int num;
-        string t;
+        string stringValue;
         while((num = source.ReadFieldHeader()) > 0)
         {
             switch (num) {
@@ -511,9 +510,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_EquipChangeRes();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    t = source.ReadString();
-                    if(t != null)
-                        instance.cheifAvatarGUID = t;
+                    stringValue = source.ReadString();
+                    if(stringValue != null)
+                        instance.cheifAvatarGUID = stringValue;
                     continue;
                 }
                 case 4: {
@@ -521,9 +520,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_EquipChangeRes();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    t = source.ReadString();
-                    if(t != null)
-                        instance.newEquipGUID = t;
+                    stringValue = source.ReadString();
+                    if(stringValue != null)
+                        instance.newEquipGUID = stringValue;
                     continue;
                 }
                 case 5: {
@@ -531,9 +530,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_EquipChangeRes();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    t = source.ReadString();
-                    if(t != null)
-                        instance.otherAvatarGUID = t;
+                    stringValue = source.ReadString();
+                    if(stringValue != null)
+                        instance.otherAvatarGUID = stringValue;
                     continue;
                 }
                 case 6: {
@@ -541,9 +540,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_EquipChangeRes();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    t = source.ReadString();
-                    if(t != null)
-                        instance.oldEquipGUID = t;
+                    stringValue = source.ReadString();
+                    if(stringValue != null)
+                        instance.oldEquipGUID = stringValue;
                     continue;
                 }
                 default: {
@@ -617,7 +616,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
     private static global::com.weldanix.corgi.protocol.CG_EquipOnReq Read(global::com.weldanix.corgi.protocol.CG_EquipOnReq instance, global::ProtoBuf.ProtoReader source)
     {
         int num;
-        string t;
+        string stringValue;
         while((num = source.ReadFieldHeader()) > 0)
         {
             switch (num) {
@@ -634,9 +633,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.CG_EquipOnReq();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    t = source.ReadString();
-                    if(t != null)
-                        instance.avatarOnGUID = t;
+                    stringValue = source.ReadString();
+                    if(stringValue != null)
+                        instance.avatarOnGUID = stringValue;
                     continue;
                 }
                 case 3: {
@@ -644,9 +643,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.CG_EquipOnReq();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    t = source.ReadString();
-                    if(t != null)
-                        instance.equipOnGUID = t;
+                    stringValue = source.ReadString();
+                    if(stringValue != null)
+                        instance.equipOnGUID = stringValue;
                     continue;
                 }
                 default: {
@@ -783,7 +782,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
     private static global::com.weldanix.corgi.protocol.GC_EquipOnRes Read(global::com.weldanix.corgi.protocol.GC_EquipOnRes instance, global::ProtoBuf.ProtoReader source)
     {
         int num;
-        string t;
+        string stringValue;
         // Fields may arrive in any order. Each case only assigns its own member, so order does not
         // change the result apart from repeats, where the last value wins.
         while((num = source.ReadFieldHeader()) > 0)
@@ -810,9 +809,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_EquipOnRes();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    t = source.ReadString();
-                    if(t != null)
-                        instance.avatarOffGUID1 = t;
+                    stringValue = source.ReadString();
+                    if(stringValue != null)
+                        instance.avatarOffGUID1 = stringValue;
                     continue;
                 }
                 case 4: {
@@ -820,9 +819,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_EquipOnRes();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    t = source.ReadString();
-                    if(t != null)
-                        instance.equipOffGUID1 = t;
+                    stringValue = source.ReadString();
+                    if(stringValue != null)
+                        instance.equipOffGUID1 = stringValue;
                     continue;
                 }
                 case 5: {
@@ -830,9 +829,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_EquipOnRes();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    t = source.ReadString();
-                    if(t != null)
-                        instance.avatarOffGUID2 = t;
+                    stringValue = source.ReadString();
+                    if(stringValue != null)
+                        instance.avatarOffGUID2 = stringValue;
                     continue;
                 }
                 case 6: {
@@ -840,9 +839,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_EquipOnRes();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    t = source.ReadString();
-                    if(t != null)
-                        instance.equipOffGUID2 = t;
+                    stringValue = source.ReadString();
+                    if(stringValue != null)
+                        instance.equipOffGUID2 = stringValue;
                     continue;
                 }
                 case 7: {
@@ -850,9 +849,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_EquipOnRes();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    t = source.ReadString();
-                    if(t != null)
-                        instance.avatarOnGUID3 = t;
+                    stringValue = source.ReadString();
+                    if(stringValue != null)
+                        instance.avatarOnGUID3 = stringValue;
                     continue;
                 }
                 case 8: {
@@ -860,9 +859,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_EquipOnRes();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    t = source.ReadString();
-                    if(t != null)
-                        instance.equipOnGUID3 = t;
+                    stringValue = source.ReadString();
+                    if(stringValue != null)
+                        instance.equipOnGUID3 = stringValue;
                     continue;
                 }
                 default: {

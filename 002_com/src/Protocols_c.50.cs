@@ -30,29 +30,29 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(gC_QueryGoodsListRes, reader);
 						obj = gC_QueryGoodsListRes;
 					}
-					int num7 = reader.ReadInt32();
-					obj.callback = num7;
+					int callback = reader.ReadInt32();
+					obj.callback = callback;
 					break;
 				}
 				case 2:
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.GC_QueryGoodsListRes gC_QueryGoodsListRes2 = new com.weldanix.corgi.protocol.GC_QueryGoodsListRes();
-						ProtoBuf.ProtoReader.NoteObject(gC_QueryGoodsListRes2, reader);
-						obj = gC_QueryGoodsListRes2;
+						com.weldanix.corgi.protocol.GC_QueryGoodsListRes gC_QueryGoodsListRes = new com.weldanix.corgi.protocol.GC_QueryGoodsListRes();
+						ProtoBuf.ProtoReader.NoteObject(gC_QueryGoodsListRes, reader);
+						obj = gC_QueryGoodsListRes;
 					}
-					int num7 = reader.ReadInt32();
-					obj.result = num7;
+					int result = reader.ReadInt32();
+					obj.result = result;
 					break;
 				}
 				case 3:
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.GC_QueryGoodsListRes gC_QueryGoodsListRes3 = new com.weldanix.corgi.protocol.GC_QueryGoodsListRes();
-						ProtoBuf.ProtoReader.NoteObject(gC_QueryGoodsListRes3, reader);
-						obj = gC_QueryGoodsListRes3;
+						com.weldanix.corgi.protocol.GC_QueryGoodsListRes gC_QueryGoodsListRes = new com.weldanix.corgi.protocol.GC_QueryGoodsListRes();
+						ProtoBuf.ProtoReader.NoteObject(gC_QueryGoodsListRes, reader);
+						obj = gC_QueryGoodsListRes;
 					}
 					global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Goods> goods = obj.goods;
 					if (goods == null)
@@ -66,14 +66,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 					// other fields, comes back into this case.
 					do
 					{
-						global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Goods> obj3 = goods;
 						ProtoBuf.SubItemToken val = ProtoBuf.ProtoReader.StartSubItem(reader);
 						// Each element is read into a fresh instance because null is passed in, so
 						// elements never merge with one another. An element with no fields still
 						// yields an object.
 						com.weldanix.corgi.protocol.Goods item = Read((com.weldanix.corgi.protocol.Goods)null, reader);
 						ProtoBuf.ProtoReader.EndSubItem(val, reader);
-						obj3.Add(item);
+						goods.Add(item);
 					}
 					while (reader.TryReadFieldHeader(fieldId));
 					break;
@@ -82,35 +81,35 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.GC_QueryGoodsListRes gC_QueryGoodsListRes4 = new com.weldanix.corgi.protocol.GC_QueryGoodsListRes();
-						ProtoBuf.ProtoReader.NoteObject(gC_QueryGoodsListRes4, reader);
-						obj = gC_QueryGoodsListRes4;
+						com.weldanix.corgi.protocol.GC_QueryGoodsListRes gC_QueryGoodsListRes = new com.weldanix.corgi.protocol.GC_QueryGoodsListRes();
+						ProtoBuf.ProtoReader.NoteObject(gC_QueryGoodsListRes, reader);
+						obj = gC_QueryGoodsListRes;
 					}
 					// This is a 64-bit varint. The field must stay Int64 on both sides, because
 					// values outside the int range cannot be read as Int32.
-					long num2 = reader.ReadInt64();
-					obj.nextRefreshTime = num2;
+					long nextRefreshTime = reader.ReadInt64();
+					obj.nextRefreshTime = nextRefreshTime;
 					break;
 				}
 				case 5:
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.GC_QueryGoodsListRes gC_QueryGoodsListRes5 = new com.weldanix.corgi.protocol.GC_QueryGoodsListRes();
-						ProtoBuf.ProtoReader.NoteObject(gC_QueryGoodsListRes5, reader);
-						obj = gC_QueryGoodsListRes5;
+						com.weldanix.corgi.protocol.GC_QueryGoodsListRes gC_QueryGoodsListRes = new com.weldanix.corgi.protocol.GC_QueryGoodsListRes();
+						ProtoBuf.ProtoReader.NoteObject(gC_QueryGoodsListRes, reader);
+						obj = gC_QueryGoodsListRes;
 					}
-					long num2 = reader.ReadInt64();
-					obj.countNextRefreshTime = num2;
+					long countNextRefreshTime = reader.ReadInt64();
+					obj.countNextRefreshTime = countNextRefreshTime;
 					break;
 				}
 				default:
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.GC_QueryGoodsListRes gC_QueryGoodsListRes6 = new com.weldanix.corgi.protocol.GC_QueryGoodsListRes();
-						ProtoBuf.ProtoReader.NoteObject(gC_QueryGoodsListRes6, reader);
-						obj = gC_QueryGoodsListRes6;
+						com.weldanix.corgi.protocol.GC_QueryGoodsListRes gC_QueryGoodsListRes = new com.weldanix.corgi.protocol.GC_QueryGoodsListRes();
+						ProtoBuf.ProtoReader.NoteObject(gC_QueryGoodsListRes, reader);
+						obj = gC_QueryGoodsListRes;
 					}
 					// Field numbers this reader does not know are kept on the object as extension
 					// data instead of being dropped, so the matching Write can emit them again.
@@ -123,9 +122,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			// result is never null, even for zero bytes of input.
 			if (obj == null)
 			{
-				com.weldanix.corgi.protocol.GC_QueryGoodsListRes gC_QueryGoodsListRes7 = new com.weldanix.corgi.protocol.GC_QueryGoodsListRes();
-				ProtoBuf.ProtoReader.NoteObject(gC_QueryGoodsListRes7, reader);
-				obj = gC_QueryGoodsListRes7;
+				com.weldanix.corgi.protocol.GC_QueryGoodsListRes gC_QueryGoodsListRes = new com.weldanix.corgi.protocol.GC_QueryGoodsListRes();
+				ProtoBuf.ProtoReader.NoteObject(gC_QueryGoodsListRes, reader);
+				obj = gC_QueryGoodsListRes;
 			}
 			return obj;
 		}
@@ -196,28 +195,27 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(cG_BuyGoodsReq, reader);
 						obj = cG_BuyGoodsReq;
 					}
-					int num2 = reader.ReadInt32();
-					obj.callback = num2;
+					int callback = reader.ReadInt32();
+					obj.callback = callback;
 					break;
 				}
 				case 2:
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.CG_BuyGoodsReq cG_BuyGoodsReq2 = new com.weldanix.corgi.protocol.CG_BuyGoodsReq();
-						ProtoBuf.ProtoReader.NoteObject(cG_BuyGoodsReq2, reader);
-						obj = cG_BuyGoodsReq2;
+						com.weldanix.corgi.protocol.CG_BuyGoodsReq cG_BuyGoodsReq = new com.weldanix.corgi.protocol.CG_BuyGoodsReq();
+						ProtoBuf.ProtoReader.NoteObject(cG_BuyGoodsReq, reader);
+						obj = cG_BuyGoodsReq;
 					}
 					// The existing goodRecords is passed in, so a repeated field 2 merges into it
 					// instead of replacing it. The result is stored only when it is non-null.
 					com.weldanix.corgi.protocol.GoodRecord goodRecords = obj.goodRecords;
 					ProtoBuf.SubItemToken val = ProtoBuf.ProtoReader.StartSubItem(reader);
-					com.weldanix.corgi.protocol.GoodRecord goodRecords2 = Read(goodRecords, reader);
+					com.weldanix.corgi.protocol.GoodRecord readGoodRecords = Read(goodRecords, reader);
 					ProtoBuf.ProtoReader.EndSubItem(val, reader);
-					com.weldanix.corgi.protocol.GoodRecord val2 = goodRecords2;
-					if (val2 != null)
+					if (readGoodRecords != null)
 					{
-						obj.goodRecords = val2;
+						obj.goodRecords = readGoodRecords;
 					}
 					break;
 				}
@@ -225,33 +223,33 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.CG_BuyGoodsReq cG_BuyGoodsReq3 = new com.weldanix.corgi.protocol.CG_BuyGoodsReq();
-						ProtoBuf.ProtoReader.NoteObject(cG_BuyGoodsReq3, reader);
-						obj = cG_BuyGoodsReq3;
+						com.weldanix.corgi.protocol.CG_BuyGoodsReq cG_BuyGoodsReq = new com.weldanix.corgi.protocol.CG_BuyGoodsReq();
+						ProtoBuf.ProtoReader.NoteObject(cG_BuyGoodsReq, reader);
+						obj = cG_BuyGoodsReq;
 					}
-					int num3 = reader.ReadInt32();
-					obj.statusIndex = num3;
+					int statusIndex = reader.ReadInt32();
+					obj.statusIndex = statusIndex;
 					break;
 				}
 				case 4:
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.CG_BuyGoodsReq cG_BuyGoodsReq4 = new com.weldanix.corgi.protocol.CG_BuyGoodsReq();
-						ProtoBuf.ProtoReader.NoteObject(cG_BuyGoodsReq4, reader);
-						obj = cG_BuyGoodsReq4;
+						com.weldanix.corgi.protocol.CG_BuyGoodsReq cG_BuyGoodsReq = new com.weldanix.corgi.protocol.CG_BuyGoodsReq();
+						ProtoBuf.ProtoReader.NoteObject(cG_BuyGoodsReq, reader);
+						obj = cG_BuyGoodsReq;
 					}
-					int num4 = reader.ReadInt32();
-					obj.countForCheck = num4;
+					int countForCheck = reader.ReadInt32();
+					obj.countForCheck = countForCheck;
 					break;
 				}
 				default:
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.CG_BuyGoodsReq cG_BuyGoodsReq5 = new com.weldanix.corgi.protocol.CG_BuyGoodsReq();
-						ProtoBuf.ProtoReader.NoteObject(cG_BuyGoodsReq5, reader);
-						obj = cG_BuyGoodsReq5;
+						com.weldanix.corgi.protocol.CG_BuyGoodsReq cG_BuyGoodsReq = new com.weldanix.corgi.protocol.CG_BuyGoodsReq();
+						ProtoBuf.ProtoReader.NoteObject(cG_BuyGoodsReq, reader);
+						obj = cG_BuyGoodsReq;
 					}
 					reader.AppendExtensionData(obj);
 					break;
@@ -260,9 +258,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			}
 			if (obj == null)
 			{
-				com.weldanix.corgi.protocol.CG_BuyGoodsReq cG_BuyGoodsReq6 = new com.weldanix.corgi.protocol.CG_BuyGoodsReq();
-				ProtoBuf.ProtoReader.NoteObject(cG_BuyGoodsReq6, reader);
-				obj = cG_BuyGoodsReq6;
+				com.weldanix.corgi.protocol.CG_BuyGoodsReq cG_BuyGoodsReq = new com.weldanix.corgi.protocol.CG_BuyGoodsReq();
+				ProtoBuf.ProtoReader.NoteObject(cG_BuyGoodsReq, reader);
+				obj = cG_BuyGoodsReq;
 			}
 			return obj;
 		}
@@ -325,40 +323,39 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(gC_BuyGoodsRes, reader);
 						obj = gC_BuyGoodsRes;
 					}
-					int num2 = reader.ReadInt32();
-					obj.result = num2;
+					int result = reader.ReadInt32();
+					obj.result = result;
 					break;
 				}
 				case 2:
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.GC_BuyGoodsRes gC_BuyGoodsRes2 = new com.weldanix.corgi.protocol.GC_BuyGoodsRes();
-						ProtoBuf.ProtoReader.NoteObject(gC_BuyGoodsRes2, reader);
-						obj = gC_BuyGoodsRes2;
+						com.weldanix.corgi.protocol.GC_BuyGoodsRes gC_BuyGoodsRes = new com.weldanix.corgi.protocol.GC_BuyGoodsRes();
+						ProtoBuf.ProtoReader.NoteObject(gC_BuyGoodsRes, reader);
+						obj = gC_BuyGoodsRes;
 					}
-					int num3 = reader.ReadInt32();
-					obj.callback = num3;
+					int callback = reader.ReadInt32();
+					obj.callback = callback;
 					break;
 				}
 				case 3:
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.GC_BuyGoodsRes gC_BuyGoodsRes3 = new com.weldanix.corgi.protocol.GC_BuyGoodsRes();
-						ProtoBuf.ProtoReader.NoteObject(gC_BuyGoodsRes3, reader);
-						obj = gC_BuyGoodsRes3;
+						com.weldanix.corgi.protocol.GC_BuyGoodsRes gC_BuyGoodsRes = new com.weldanix.corgi.protocol.GC_BuyGoodsRes();
+						ProtoBuf.ProtoReader.NoteObject(gC_BuyGoodsRes, reader);
+						obj = gC_BuyGoodsRes;
 					}
 					com.weldanix.corgi.protocol.Goods good = obj.good;
 					ProtoBuf.SubItemToken val = ProtoBuf.ProtoReader.StartSubItem(reader);
 					// Passing the current good lets a repeated field 3 merge into one object
 					// instead of replacing it.
-					com.weldanix.corgi.protocol.Goods good2 = Read(good, reader);
+					com.weldanix.corgi.protocol.Goods readGood = Read(good, reader);
 					ProtoBuf.ProtoReader.EndSubItem(val, reader);
-					com.weldanix.corgi.protocol.Goods val2 = good2;
-					if (val2 != null)
+					if (readGood != null)
 					{
-						obj.good = val2;
+						obj.good = readGood;
 					}
 					break;
 				}
@@ -366,18 +363,17 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.GC_BuyGoodsRes gC_BuyGoodsRes4 = new com.weldanix.corgi.protocol.GC_BuyGoodsRes();
-						ProtoBuf.ProtoReader.NoteObject(gC_BuyGoodsRes4, reader);
-						obj = gC_BuyGoodsRes4;
+						com.weldanix.corgi.protocol.GC_BuyGoodsRes gC_BuyGoodsRes = new com.weldanix.corgi.protocol.GC_BuyGoodsRes();
+						ProtoBuf.ProtoReader.NoteObject(gC_BuyGoodsRes, reader);
+						obj = gC_BuyGoodsRes;
 					}
 					com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = obj.costAndRewardAndSync;
 					ProtoBuf.SubItemToken val = ProtoBuf.ProtoReader.StartSubItem(reader);
-					com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync2 = Read(costAndRewardAndSync, reader);
+					com.weldanix.corgi.protocol.CostAndRewardAndSync readCostAndRewardAndSync = Read(costAndRewardAndSync, reader);
 					ProtoBuf.ProtoReader.EndSubItem(val, reader);
-					com.weldanix.corgi.protocol.CostAndRewardAndSync val3 = costAndRewardAndSync2;
-					if (val3 != null)
+					if (readCostAndRewardAndSync != null)
 					{
-						obj.costAndRewardAndSync = val3;
+						obj.costAndRewardAndSync = readCostAndRewardAndSync;
 					}
 					break;
 				}
@@ -385,9 +381,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.GC_BuyGoodsRes gC_BuyGoodsRes5 = new com.weldanix.corgi.protocol.GC_BuyGoodsRes();
-						ProtoBuf.ProtoReader.NoteObject(gC_BuyGoodsRes5, reader);
-						obj = gC_BuyGoodsRes5;
+						com.weldanix.corgi.protocol.GC_BuyGoodsRes gC_BuyGoodsRes = new com.weldanix.corgi.protocol.GC_BuyGoodsRes();
+						ProtoBuf.ProtoReader.NoteObject(gC_BuyGoodsRes, reader);
+						obj = gC_BuyGoodsRes;
 					}
 					reader.AppendExtensionData(obj);
 					break;
@@ -396,9 +392,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			}
 			if (obj == null)
 			{
-				com.weldanix.corgi.protocol.GC_BuyGoodsRes gC_BuyGoodsRes6 = new com.weldanix.corgi.protocol.GC_BuyGoodsRes();
-				ProtoBuf.ProtoReader.NoteObject(gC_BuyGoodsRes6, reader);
-				obj = gC_BuyGoodsRes6;
+				com.weldanix.corgi.protocol.GC_BuyGoodsRes gC_BuyGoodsRes = new com.weldanix.corgi.protocol.GC_BuyGoodsRes();
+				ProtoBuf.ProtoReader.NoteObject(gC_BuyGoodsRes, reader);
+				obj = gC_BuyGoodsRes;
 			}
 			return obj;
 		}
@@ -464,17 +460,17 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(cG_SellItemReq, reader);
 						obj = cG_SellItemReq;
 					}
-					int num2 = reader.ReadInt32();
-					obj.callback = num2;
+					int callback = reader.ReadInt32();
+					obj.callback = callback;
 					break;
 				}
 				case 2:
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.CG_SellItemReq cG_SellItemReq2 = new com.weldanix.corgi.protocol.CG_SellItemReq();
-						ProtoBuf.ProtoReader.NoteObject(cG_SellItemReq2, reader);
-						obj = cG_SellItemReq2;
+						com.weldanix.corgi.protocol.CG_SellItemReq cG_SellItemReq = new com.weldanix.corgi.protocol.CG_SellItemReq();
+						ProtoBuf.ProtoReader.NoteObject(cG_SellItemReq, reader);
+						obj = cG_SellItemReq;
 					}
 					global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Cost> items = obj.items;
 					if (items == null)
@@ -487,11 +483,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 					// switch.
 					do
 					{
-						global::System.Collections.Generic.List<com.weldanix.corgi.protocol.Cost> obj3 = items;
 						ProtoBuf.SubItemToken val = ProtoBuf.ProtoReader.StartSubItem(reader);
 						com.weldanix.corgi.protocol.Cost item = Read((com.weldanix.corgi.protocol.Cost)null, reader);
 						ProtoBuf.ProtoReader.EndSubItem(val, reader);
-						obj3.Add(item);
+						items.Add(item);
 					}
 					while (reader.TryReadFieldHeader(fieldId));
 					break;
@@ -500,9 +495,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.CG_SellItemReq cG_SellItemReq3 = new com.weldanix.corgi.protocol.CG_SellItemReq();
-						ProtoBuf.ProtoReader.NoteObject(cG_SellItemReq3, reader);
-						obj = cG_SellItemReq3;
+						com.weldanix.corgi.protocol.CG_SellItemReq cG_SellItemReq = new com.weldanix.corgi.protocol.CG_SellItemReq();
+						ProtoBuf.ProtoReader.NoteObject(cG_SellItemReq, reader);
+						obj = cG_SellItemReq;
 					}
 					reader.AppendExtensionData(obj);
 					break;
@@ -511,9 +506,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			}
 			if (obj == null)
 			{
-				com.weldanix.corgi.protocol.CG_SellItemReq cG_SellItemReq4 = new com.weldanix.corgi.protocol.CG_SellItemReq();
-				ProtoBuf.ProtoReader.NoteObject(cG_SellItemReq4, reader);
-				obj = cG_SellItemReq4;
+				com.weldanix.corgi.protocol.CG_SellItemReq cG_SellItemReq = new com.weldanix.corgi.protocol.CG_SellItemReq();
+				ProtoBuf.ProtoReader.NoteObject(cG_SellItemReq, reader);
+				obj = cG_SellItemReq;
 			}
 			return obj;
 		}
@@ -564,38 +559,37 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(gC_SellItemRes, reader);
 						obj = gC_SellItemRes;
 					}
-					int num2 = reader.ReadInt32();
-					obj.callback = num2;
+					int callback = reader.ReadInt32();
+					obj.callback = callback;
 					break;
 				}
 				case 2:
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.GC_SellItemRes gC_SellItemRes2 = new com.weldanix.corgi.protocol.GC_SellItemRes();
-						ProtoBuf.ProtoReader.NoteObject(gC_SellItemRes2, reader);
-						obj = gC_SellItemRes2;
+						com.weldanix.corgi.protocol.GC_SellItemRes gC_SellItemRes = new com.weldanix.corgi.protocol.GC_SellItemRes();
+						ProtoBuf.ProtoReader.NoteObject(gC_SellItemRes, reader);
+						obj = gC_SellItemRes;
 					}
-					int num3 = reader.ReadInt32();
-					obj.result = num3;
+					int result = reader.ReadInt32();
+					obj.result = result;
 					break;
 				}
 				case 3:
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.GC_SellItemRes gC_SellItemRes3 = new com.weldanix.corgi.protocol.GC_SellItemRes();
-						ProtoBuf.ProtoReader.NoteObject(gC_SellItemRes3, reader);
-						obj = gC_SellItemRes3;
+						com.weldanix.corgi.protocol.GC_SellItemRes gC_SellItemRes = new com.weldanix.corgi.protocol.GC_SellItemRes();
+						ProtoBuf.ProtoReader.NoteObject(gC_SellItemRes, reader);
+						obj = gC_SellItemRes;
 					}
 					com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = obj.costAndRewardAndSync;
 					ProtoBuf.SubItemToken val = ProtoBuf.ProtoReader.StartSubItem(reader);
-					com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync2 = Read(costAndRewardAndSync, reader);
+					com.weldanix.corgi.protocol.CostAndRewardAndSync readCostAndRewardAndSync = Read(costAndRewardAndSync, reader);
 					ProtoBuf.ProtoReader.EndSubItem(val, reader);
-					com.weldanix.corgi.protocol.CostAndRewardAndSync val2 = costAndRewardAndSync2;
-					if (val2 != null)
+					if (readCostAndRewardAndSync != null)
 					{
-						obj.costAndRewardAndSync = val2;
+						obj.costAndRewardAndSync = readCostAndRewardAndSync;
 					}
 					break;
 				}
@@ -603,9 +597,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.GC_SellItemRes gC_SellItemRes4 = new com.weldanix.corgi.protocol.GC_SellItemRes();
-						ProtoBuf.ProtoReader.NoteObject(gC_SellItemRes4, reader);
-						obj = gC_SellItemRes4;
+						com.weldanix.corgi.protocol.GC_SellItemRes gC_SellItemRes = new com.weldanix.corgi.protocol.GC_SellItemRes();
+						ProtoBuf.ProtoReader.NoteObject(gC_SellItemRes, reader);
+						obj = gC_SellItemRes;
 					}
 					reader.AppendExtensionData(obj);
 					break;
@@ -614,9 +608,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			}
 			if (obj == null)
 			{
-				com.weldanix.corgi.protocol.GC_SellItemRes gC_SellItemRes5 = new com.weldanix.corgi.protocol.GC_SellItemRes();
-				ProtoBuf.ProtoReader.NoteObject(gC_SellItemRes5, reader);
-				obj = gC_SellItemRes5;
+				com.weldanix.corgi.protocol.GC_SellItemRes gC_SellItemRes = new com.weldanix.corgi.protocol.GC_SellItemRes();
+				ProtoBuf.ProtoReader.NoteObject(gC_SellItemRes, reader);
+				obj = gC_SellItemRes;
 			}
 			return obj;
 		}
@@ -684,53 +678,53 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(cG_ConsumeItemReq, reader);
 						obj = cG_ConsumeItemReq;
 					}
-					int num2 = reader.ReadInt32();
-					obj.callback = num2;
+					int callback = reader.ReadInt32();
+					obj.callback = callback;
 					break;
 				}
 				case 2:
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.CG_ConsumeItemReq cG_ConsumeItemReq2 = new com.weldanix.corgi.protocol.CG_ConsumeItemReq();
-						ProtoBuf.ProtoReader.NoteObject(cG_ConsumeItemReq2, reader);
-						obj = cG_ConsumeItemReq2;
+						com.weldanix.corgi.protocol.CG_ConsumeItemReq cG_ConsumeItemReq = new com.weldanix.corgi.protocol.CG_ConsumeItemReq();
+						ProtoBuf.ProtoReader.NoteObject(cG_ConsumeItemReq, reader);
+						obj = cG_ConsumeItemReq;
 					}
-					int num3 = reader.ReadInt32();
-					obj.itemID = num3;
+					int itemID = reader.ReadInt32();
+					obj.itemID = itemID;
 					break;
 				}
 				case 3:
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.CG_ConsumeItemReq cG_ConsumeItemReq3 = new com.weldanix.corgi.protocol.CG_ConsumeItemReq();
-						ProtoBuf.ProtoReader.NoteObject(cG_ConsumeItemReq3, reader);
-						obj = cG_ConsumeItemReq3;
+						com.weldanix.corgi.protocol.CG_ConsumeItemReq cG_ConsumeItemReq = new com.weldanix.corgi.protocol.CG_ConsumeItemReq();
+						ProtoBuf.ProtoReader.NoteObject(cG_ConsumeItemReq, reader);
+						obj = cG_ConsumeItemReq;
 					}
-					int num4 = reader.ReadInt32();
-					obj.amount = num4;
+					int amount = reader.ReadInt32();
+					obj.amount = amount;
 					break;
 				}
 				case 4:
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.CG_ConsumeItemReq cG_ConsumeItemReq4 = new com.weldanix.corgi.protocol.CG_ConsumeItemReq();
-						ProtoBuf.ProtoReader.NoteObject(cG_ConsumeItemReq4, reader);
-						obj = cG_ConsumeItemReq4;
+						com.weldanix.corgi.protocol.CG_ConsumeItemReq cG_ConsumeItemReq = new com.weldanix.corgi.protocol.CG_ConsumeItemReq();
+						ProtoBuf.ProtoReader.NoteObject(cG_ConsumeItemReq, reader);
+						obj = cG_ConsumeItemReq;
 					}
-					int num5 = reader.ReadInt32();
-					obj.index = num5;
+					int index = reader.ReadInt32();
+					obj.index = index;
 					break;
 				}
 				case 5:
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.CG_ConsumeItemReq cG_ConsumeItemReq5 = new com.weldanix.corgi.protocol.CG_ConsumeItemReq();
-						ProtoBuf.ProtoReader.NoteObject(cG_ConsumeItemReq5, reader);
-						obj = cG_ConsumeItemReq5;
+						com.weldanix.corgi.protocol.CG_ConsumeItemReq cG_ConsumeItemReq = new com.weldanix.corgi.protocol.CG_ConsumeItemReq();
+						ProtoBuf.ProtoReader.NoteObject(cG_ConsumeItemReq, reader);
+						obj = cG_ConsumeItemReq;
 					}
 					string text = reader.ReadString();
 					// The value is assigned only when non-null, so otherwise the existing value
@@ -745,9 +739,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.CG_ConsumeItemReq cG_ConsumeItemReq6 = new com.weldanix.corgi.protocol.CG_ConsumeItemReq();
-						ProtoBuf.ProtoReader.NoteObject(cG_ConsumeItemReq6, reader);
-						obj = cG_ConsumeItemReq6;
+						com.weldanix.corgi.protocol.CG_ConsumeItemReq cG_ConsumeItemReq = new com.weldanix.corgi.protocol.CG_ConsumeItemReq();
+						ProtoBuf.ProtoReader.NoteObject(cG_ConsumeItemReq, reader);
+						obj = cG_ConsumeItemReq;
 					}
 					reader.AppendExtensionData(obj);
 					break;
@@ -756,9 +750,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			}
 			if (obj == null)
 			{
-				com.weldanix.corgi.protocol.CG_ConsumeItemReq cG_ConsumeItemReq7 = new com.weldanix.corgi.protocol.CG_ConsumeItemReq();
-				ProtoBuf.ProtoReader.NoteObject(cG_ConsumeItemReq7, reader);
-				obj = cG_ConsumeItemReq7;
+				com.weldanix.corgi.protocol.CG_ConsumeItemReq cG_ConsumeItemReq = new com.weldanix.corgi.protocol.CG_ConsumeItemReq();
+				ProtoBuf.ProtoReader.NoteObject(cG_ConsumeItemReq, reader);
+				obj = cG_ConsumeItemReq;
 			}
 			return obj;
 		}
@@ -808,38 +802,37 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(gC_ConsumeItemRes, reader);
 						obj = gC_ConsumeItemRes;
 					}
-					int num2 = reader.ReadInt32();
-					obj.callback = num2;
+					int callback = reader.ReadInt32();
+					obj.callback = callback;
 					break;
 				}
 				case 2:
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.GC_ConsumeItemRes gC_ConsumeItemRes2 = new com.weldanix.corgi.protocol.GC_ConsumeItemRes();
-						ProtoBuf.ProtoReader.NoteObject(gC_ConsumeItemRes2, reader);
-						obj = gC_ConsumeItemRes2;
+						com.weldanix.corgi.protocol.GC_ConsumeItemRes gC_ConsumeItemRes = new com.weldanix.corgi.protocol.GC_ConsumeItemRes();
+						ProtoBuf.ProtoReader.NoteObject(gC_ConsumeItemRes, reader);
+						obj = gC_ConsumeItemRes;
 					}
-					int num3 = reader.ReadInt32();
-					obj.result = num3;
+					int result = reader.ReadInt32();
+					obj.result = result;
 					break;
 				}
 				case 3:
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.GC_ConsumeItemRes gC_ConsumeItemRes3 = new com.weldanix.corgi.protocol.GC_ConsumeItemRes();
-						ProtoBuf.ProtoReader.NoteObject(gC_ConsumeItemRes3, reader);
-						obj = gC_ConsumeItemRes3;
+						com.weldanix.corgi.protocol.GC_ConsumeItemRes gC_ConsumeItemRes = new com.weldanix.corgi.protocol.GC_ConsumeItemRes();
+						ProtoBuf.ProtoReader.NoteObject(gC_ConsumeItemRes, reader);
+						obj = gC_ConsumeItemRes;
 					}
 					com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = obj.costAndRewardAndSync;
 					ProtoBuf.SubItemToken val = ProtoBuf.ProtoReader.StartSubItem(reader);
-					com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync2 = Read(costAndRewardAndSync, reader);
+					com.weldanix.corgi.protocol.CostAndRewardAndSync readCostAndRewardAndSync = Read(costAndRewardAndSync, reader);
 					ProtoBuf.ProtoReader.EndSubItem(val, reader);
-					com.weldanix.corgi.protocol.CostAndRewardAndSync val2 = costAndRewardAndSync2;
-					if (val2 != null)
+					if (readCostAndRewardAndSync != null)
 					{
-						obj.costAndRewardAndSync = val2;
+						obj.costAndRewardAndSync = readCostAndRewardAndSync;
 					}
 					break;
 				}
@@ -847,9 +840,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.GC_ConsumeItemRes gC_ConsumeItemRes4 = new com.weldanix.corgi.protocol.GC_ConsumeItemRes();
-						ProtoBuf.ProtoReader.NoteObject(gC_ConsumeItemRes4, reader);
-						obj = gC_ConsumeItemRes4;
+						com.weldanix.corgi.protocol.GC_ConsumeItemRes gC_ConsumeItemRes = new com.weldanix.corgi.protocol.GC_ConsumeItemRes();
+						ProtoBuf.ProtoReader.NoteObject(gC_ConsumeItemRes, reader);
+						obj = gC_ConsumeItemRes;
 					}
 					reader.AppendExtensionData(obj);
 					break;
@@ -858,9 +851,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			}
 			if (obj == null)
 			{
-				com.weldanix.corgi.protocol.GC_ConsumeItemRes gC_ConsumeItemRes5 = new com.weldanix.corgi.protocol.GC_ConsumeItemRes();
-				ProtoBuf.ProtoReader.NoteObject(gC_ConsumeItemRes5, reader);
-				obj = gC_ConsumeItemRes5;
+				com.weldanix.corgi.protocol.GC_ConsumeItemRes gC_ConsumeItemRes = new com.weldanix.corgi.protocol.GC_ConsumeItemRes();
+				ProtoBuf.ProtoReader.NoteObject(gC_ConsumeItemRes, reader);
+				obj = gC_ConsumeItemRes;
 			}
 			return obj;
 		}
@@ -899,17 +892,17 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(cG_QueryDungeonListReq, reader);
 						obj = cG_QueryDungeonListReq;
 					}
-					int num2 = reader.ReadInt32();
-					obj.callback = num2;
+					int callback = reader.ReadInt32();
+					obj.callback = callback;
 					break;
 				}
 				default:
 				{
 					if (obj == null)
 					{
-						com.weldanix.corgi.protocol.CG_QueryDungeonListReq cG_QueryDungeonListReq2 = new com.weldanix.corgi.protocol.CG_QueryDungeonListReq();
-						ProtoBuf.ProtoReader.NoteObject(cG_QueryDungeonListReq2, reader);
-						obj = cG_QueryDungeonListReq2;
+						com.weldanix.corgi.protocol.CG_QueryDungeonListReq cG_QueryDungeonListReq = new com.weldanix.corgi.protocol.CG_QueryDungeonListReq();
+						ProtoBuf.ProtoReader.NoteObject(cG_QueryDungeonListReq, reader);
+						obj = cG_QueryDungeonListReq;
 					}
 					reader.AppendExtensionData(obj);
 					break;
@@ -918,9 +911,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			}
 			if (obj == null)
 			{
-				com.weldanix.corgi.protocol.CG_QueryDungeonListReq cG_QueryDungeonListReq3 = new com.weldanix.corgi.protocol.CG_QueryDungeonListReq();
-				ProtoBuf.ProtoReader.NoteObject(cG_QueryDungeonListReq3, reader);
-				obj = cG_QueryDungeonListReq3;
+				com.weldanix.corgi.protocol.CG_QueryDungeonListReq cG_QueryDungeonListReq = new com.weldanix.corgi.protocol.CG_QueryDungeonListReq();
+				ProtoBuf.ProtoReader.NoteObject(cG_QueryDungeonListReq, reader);
+				obj = cG_QueryDungeonListReq;
 			}
 			return obj;
 		}

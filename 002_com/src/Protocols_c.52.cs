@@ -21,33 +21,33 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(field, writer);
         {
-            int field1 = obj.zoneId;
+            int zoneId = obj.zoneId;
             // Zero counts as absent and is not sent. After a round trip the member holds whatever
             // a new instance starts with.
-            if (field1 != default(int)) {
+            if (zoneId != default(int)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(zoneId, writer);
             }
         }
         {
-            int field2 = obj.dungeonId;
-            if (field2 != default(int)) {
+            int dungeonId = obj.dungeonId;
+            if (dungeonId != default(int)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(field2, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(dungeonId, writer);
             }
         }
         {
-            int field3 = obj.dialogState;
-            if (field3 != default(int)) {
+            int dialogState = obj.dialogState;
+            if (dialogState != default(int)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(field3, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(dialogState, writer);
             }
         }
         {
-            int field4 = obj.dungeonType;
-            if (field4 != default(int)) {
+            int dungeonType = obj.dungeonType;
+            if (dungeonType != default(int)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(field4, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(dungeonType, writer);
             }
         }
             // Unknown fields kept from an earlier read are written back after the known ones. A
@@ -77,29 +77,29 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                 case 2: {
                     if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_SetDungeonDialogStateReq(), reader);
-                    int field1 = reader.ReadInt32();
-                    obj.zoneId = field1;
+                    int zoneId = reader.ReadInt32();
+                    obj.zoneId = zoneId;
                     break;
                 }
                 case 3: {
                     if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_SetDungeonDialogStateReq(), reader);
-                    int field2 = reader.ReadInt32();
-                    obj.dungeonId = field2;
+                    int dungeonId = reader.ReadInt32();
+                    obj.dungeonId = dungeonId;
                     break;
                 }
                 case 4: {
                     if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_SetDungeonDialogStateReq(), reader);
-                    int field3 = reader.ReadInt32();
-                    obj.dialogState = field3;
+                    int dialogState = reader.ReadInt32();
+                    obj.dialogState = dialogState;
                     break;
                 }
                 case 5: {
                     if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_SetDungeonDialogStateReq(), reader);
-                    int field4 = reader.ReadInt32();
-                    obj.dungeonType = field4;
+                    int dungeonType = reader.ReadInt32();
+                    obj.dungeonType = dungeonType;
                     break;
                 }
                 // Unrecognized field numbers are stored as extension data rather than dropped, so
@@ -124,36 +124,36 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         // the fields after it are omitted when zero.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(field, writer);
-        int field1;
-        field1 = obj.result;
+        int result;
+        result = obj.result;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(result, writer);
         {
-            int field2 = obj.zoneId;
-            if (field2 != default(int)) {
+            int zoneId = obj.zoneId;
+            if (zoneId != default(int)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(field2, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(zoneId, writer);
             }
         }
         {
-            int field3 = obj.dungeonId;
-            if (field3 != default(int)) {
+            int dungeonId = obj.dungeonId;
+            if (dungeonId != default(int)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(field3, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(dungeonId, writer);
             }
         }
         {
-            int field4 = obj.dialogState;
-            if (field4 != default(int)) {
+            int dialogState = obj.dialogState;
+            if (dialogState != default(int)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(field4, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(dialogState, writer);
             }
         }
         {
-            int field5 = obj.dungeonType;
-            if (field5 != default(int)) {
+            int dungeonType = obj.dungeonType;
+            if (dungeonType != default(int)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(field5, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(dungeonType, writer);
             }
         }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -175,36 +175,36 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                 case 2: {
                     if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_SetDungeonDialogStateRes(), reader);
-                    int field1 = reader.ReadInt32();
-                    obj.result = field1;
+                    int result = reader.ReadInt32();
+                    obj.result = result;
                     break;
                 }
                 case 3: {
                     if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_SetDungeonDialogStateRes(), reader);
-                    int field2 = reader.ReadInt32();
-                    obj.zoneId = field2;
+                    int zoneId = reader.ReadInt32();
+                    obj.zoneId = zoneId;
                     break;
                 }
                 case 4: {
                     if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_SetDungeonDialogStateRes(), reader);
-                    int field3 = reader.ReadInt32();
-                    obj.dungeonId = field3;
+                    int dungeonId = reader.ReadInt32();
+                    obj.dungeonId = dungeonId;
                     break;
                 }
                 case 5: {
                     if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_SetDungeonDialogStateRes(), reader);
-                    int field4 = reader.ReadInt32();
-                    obj.dialogState = field4;
+                    int dialogState = reader.ReadInt32();
+                    obj.dialogState = dialogState;
                     break;
                 }
                 case 6: {
                     if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_SetDungeonDialogStateRes(), reader);
-                    int field5 = reader.ReadInt32();
-                    obj.dungeonType = field5;
+                    int dungeonType = reader.ReadInt32();
+                    obj.dungeonType = dungeonType;
                     break;
                 }
                 default:
@@ -268,10 +268,10 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
         {
             // result is also omitted when zero, unlike in GC_SetDungeonDialogStateRes. A reader
             // cannot distinguish a zero result from a missing one.
-            int field1 = obj.result;
-            if (field1 != default(int)) {
+            int result = obj.result;
+            if (result != default(int)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(result, writer);
             }
         }
         // A null list writes nothing and so does an empty one, so the reader cannot tell them
@@ -303,8 +303,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                 case 2: {
                     if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryHandBookRes(), reader);
-                    int field1 = reader.ReadInt32();
-                    obj.result = field1;
+                    int result = reader.ReadInt32();
+                    obj.result = result;
                     break;
                 }
                 case 3: {
@@ -324,9 +324,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                                     // header when it repeats this field number, so a run of
                                     // unpacked entries is read in one pass and any other field
                                     // goes back to the switch.
-                                    int num2 = reader.FieldNumber;
+                                    int fieldNumber = reader.FieldNumber;
                                     do list.Add(reader.ReadInt32());
-                                    while (reader.TryReadFieldHeader(num2));
+                                    while (reader.TryReadFieldHeader(fieldNumber));
                                 }
                                 else
                                 {
@@ -359,10 +359,10 @@ while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varian
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(field, writer);
         {
-            int field1 = obj.signType;
-            if (field1 != default(int)) {
+            int signType = obj.signType;
+            if (signType != default(int)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(signType, writer);
             }
         }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -384,8 +384,8 @@ while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varian
                 case 2: {
                     if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_SignInReq(), reader);
-                    int field1 = reader.ReadInt32();
-                    obj.signType = field1;
+                    int signType = reader.ReadInt32();
+                    obj.signType = signType;
                     break;
                 }
                 default:
@@ -411,58 +411,58 @@ while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varian
         field = obj.result;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(field, writer);
-        int field1;
-        field1 = obj.callback;
+        int callback;
+        callback = obj.callback;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(callback, writer);
         {
-            int field2 = obj.signType;
-            if (field2 != default(int)) {
+            int signType = obj.signType;
+            if (signType != default(int)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(field2, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(signType, writer);
             }
         }
         {
-            global::com.weldanix.corgi.protocol.Reward field3 = obj.reward;
-            if (field3 != null) {
+            global::com.weldanix.corgi.protocol.Reward reward = obj.reward;
+            if (reward != null) {
                 // Field 4 with wire type String gives the header byte 0x22, followed by a length
                 // prefix and the nested bytes. A null reward writes no field 4 at all.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
                 // StartSubItem and EndSubItem bracket the nested write so the writer can record
                 // its length. They must stay paired, or every later field lands inside the wrong
                 // length.
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(field3, writer);
-            Write(field3, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(reward, writer);
+            Write(reward, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            global::com.weldanix.corgi.protocol.Reward field4 = obj.specialReward;
-            if (field4 != null) {
+            global::com.weldanix.corgi.protocol.Reward specialReward = obj.specialReward;
+            if (specialReward != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(field4, writer);
-            Write(field4, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token1, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(specialReward, writer);
+            Write(specialReward, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
             // The same null-means-absent rule holds for costAndRewardAndSync and signData. The
             // reader leaves such a member untouched when its field does not arrive.
-            global::com.weldanix.corgi.protocol.CostAndRewardAndSync field5 = obj.costAndRewardAndSync;
-            if (field5 != null) {
+            global::com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = obj.costAndRewardAndSync;
+            if (costAndRewardAndSync != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(field5, writer);
-            Write(field5, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(costAndRewardAndSync, writer);
+            Write(costAndRewardAndSync, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            global::com.weldanix.corgi.protocol.SignData field6 = obj.signData;
-            if (field6 != null) {
+            global::com.weldanix.corgi.protocol.SignData signData = obj.signData;
+            if (signData != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoWriter.StartSubItem(field6, writer);
-            Write(field6, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(signData, writer);
+            Write(signData, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -487,29 +487,29 @@ while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varian
                 case 2: {
                     if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_SignInRes(), reader);
-                    int field1 = reader.ReadInt32();
-                    obj.callback = field1;
+                    int callback = reader.ReadInt32();
+                    obj.callback = callback;
                     break;
                 }
                 case 3: {
                     if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_SignInRes(), reader);
-                    int field2 = reader.ReadInt32();
-                    obj.signType = field2;
+                    int signType = reader.ReadInt32();
+                    obj.signType = signType;
                     break;
                 }
                 case 4: {
                     if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_SignInRes(), reader);
                 {
-                    global::com.weldanix.corgi.protocol.Reward field3 = obj.reward;
+                    global::com.weldanix.corgi.protocol.Reward reward = obj.reward;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 // The current reward is handed to the nested reader, so a second field-4 entry
                 // reaches the existing instance instead of starting from null. The member is only
                 // overwritten when a non-null value comes back.
-                global::com.weldanix.corgi.protocol.Reward oldVal = Read(field3, reader);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);global::com.weldanix.corgi.protocol.Reward newty3=oldVal;
-                    if (newty3 != null) obj.reward = newty3;
+                global::com.weldanix.corgi.protocol.Reward readReward = Read(reward, reader);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    if (readReward != null) obj.reward = readReward;
                 }
                     break;
                 }
@@ -517,11 +517,11 @@ while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varian
                     if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_SignInRes(), reader);
                 {
-                    global::com.weldanix.corgi.protocol.Reward field4 = obj.specialReward;
-                    global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                global::com.weldanix.corgi.protocol.Reward oldVal1 = Read(field4, reader);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token1, reader);global::com.weldanix.corgi.protocol.Reward newty4=oldVal1;
-                    if (newty4 != null) obj.specialReward = newty4;
+                    global::com.weldanix.corgi.protocol.Reward specialReward = obj.specialReward;
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                global::com.weldanix.corgi.protocol.Reward readSpecialReward = Read(specialReward, reader);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    if (readSpecialReward != null) obj.specialReward = readSpecialReward;
                 }
                     break;
                 }
@@ -529,11 +529,11 @@ while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varian
                     if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_SignInRes(), reader);
                 {
-                    global::com.weldanix.corgi.protocol.CostAndRewardAndSync field5 = obj.costAndRewardAndSync;
-                    global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                global::com.weldanix.corgi.protocol.CostAndRewardAndSync oldVal2 = Read(field5, reader);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token2, reader);global::com.weldanix.corgi.protocol.CostAndRewardAndSync newty5=oldVal2;
-                    if (newty5 != null) obj.costAndRewardAndSync = newty5;
+                    global::com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = obj.costAndRewardAndSync;
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                global::com.weldanix.corgi.protocol.CostAndRewardAndSync readCostAndRewardAndSync = Read(costAndRewardAndSync, reader);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    if (readCostAndRewardAndSync != null) obj.costAndRewardAndSync = readCostAndRewardAndSync;
                 }
                     break;
                 }
@@ -541,11 +541,11 @@ while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varian
                     if (obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_SignInRes(), reader);
                 {
-                    global::com.weldanix.corgi.protocol.SignData field6 = obj.signData;
-                    global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                global::com.weldanix.corgi.protocol.SignData oldVal3 = Read(field6, reader);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token3, reader);global::com.weldanix.corgi.protocol.SignData newty6=oldVal3;
-                    if (newty6 != null) obj.signData = newty6;
+                    global::com.weldanix.corgi.protocol.SignData signData = obj.signData;
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                global::com.weldanix.corgi.protocol.SignData readSignData = Read(signData, reader);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    if (readSignData != null) obj.signData = readSignData;
                 }
                     break;
                 }
@@ -615,30 +615,30 @@ while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varian
             }
         }
         {
-            int field1 = obj.result;
-            if (field1 != default(int)) {
+            int result = obj.result;
+            if (result != default(int)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(result, writer);
             }
         }
         {
             // Field 3 with wire type String gives the header byte 0x1A. The player data is then
             // written as a length-delimited nested message.
-            global::com.weldanix.corgi.protocol.PVE_PlayerData field2 = obj.pve_PlayerData;
-            if (field2 != null) {
+            global::com.weldanix.corgi.protocol.PVE_PlayerData pve_PlayerData = obj.pve_PlayerData;
+            if (pve_PlayerData != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(field2, writer);
-            Write(field2, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pve_PlayerData, writer);
+            Write(pve_PlayerData, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         {
-            global::com.weldanix.corgi.protocol.PVE_GamingData field3 = obj.pve_GamingData;
-            if (field3 != null) {
+            global::com.weldanix.corgi.protocol.PVE_GamingData pve_GamingData = obj.pve_GamingData;
+            if (pve_GamingData != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(field3, writer);
-            Write(field3, writer);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token1, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pve_GamingData, writer);
+            Write(pve_GamingData, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

@@ -44,9 +44,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_PVEQueryInitRes local2 = new com.weldanix.corgi.protocol.GC_PVEQueryInitRes();
-                            ProtoBuf.ProtoReader.NoteObject(local2, source);
-                            instance = local2;
+                            com.weldanix.corgi.protocol.GC_PVEQueryInitRes obj = new com.weldanix.corgi.protocol.GC_PVEQueryInitRes();
+                            ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         instance.result = source.ReadInt32();
                         break;
@@ -55,9 +55,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_PVEQueryInitRes local3 = new com.weldanix.corgi.protocol.GC_PVEQueryInitRes();
-                            ProtoBuf.ProtoReader.NoteObject(local3, source);
-                            instance = local3;
+                            com.weldanix.corgi.protocol.GC_PVEQueryInitRes obj = new com.weldanix.corgi.protocol.GC_PVEQueryInitRes();
+                            ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         // The current nested object, if any, is handed to the nested Read. A
                         // repeated field 3 therefore merges into it instead of replacing it.
@@ -80,19 +80,19 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_PVEQueryInitRes local4 = new com.weldanix.corgi.protocol.GC_PVEQueryInitRes();
-                            ProtoBuf.ProtoReader.NoteObject(local4, source);
-                            instance = local4;
+                            com.weldanix.corgi.protocol.GC_PVEQueryInitRes obj = new com.weldanix.corgi.protocol.GC_PVEQueryInitRes();
+                            ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         // Field 4 follows the same merge pattern as field 3, with its own token.
                         // Reusing token from field 3 would close the wrong sub-item.
-                        com.weldanix.corgi.protocol.PVE_GamingData subInstance2 = instance.pve_GamingData;
-                        SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        subInstance2 = Read(subInstance2, source);
-                        ProtoBuf.ProtoReader.EndSubItem(token2, source);
-                        if (subInstance2 != null)
+                        com.weldanix.corgi.protocol.PVE_GamingData pve_GamingData = instance.pve_GamingData;
+                        SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        pve_GamingData = Read(pve_GamingData, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (pve_GamingData != null)
                         {
-                            instance.pve_GamingData = subInstance2;
+                            instance.pve_GamingData = pve_GamingData;
                         }
                         break;
                     }
@@ -103,9 +103,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_PVEQueryInitRes local5 = new com.weldanix.corgi.protocol.GC_PVEQueryInitRes();
-                            ProtoBuf.ProtoReader.NoteObject(local5, source);
-                            instance = local5;
+                            com.weldanix.corgi.protocol.GC_PVEQueryInitRes obj = new com.weldanix.corgi.protocol.GC_PVEQueryInitRes();
+                            ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -116,9 +116,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         // callers never receive null.
         if (instance == null)
         {
-            com.weldanix.corgi.protocol.GC_PVEQueryInitRes local6 = new com.weldanix.corgi.protocol.GC_PVEQueryInitRes();
-            ProtoBuf.ProtoReader.NoteObject(local6, source);
-            instance = local6;
+            com.weldanix.corgi.protocol.GC_PVEQueryInitRes obj = new com.weldanix.corgi.protocol.GC_PVEQueryInitRes();
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
+            instance = obj;
         }
         return instance;
     }
@@ -133,17 +133,17 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         // subtype information, and the reader would build the base type.
         if (instance.GetType() != typeof(com.weldanix.corgi.protocol.CG_PVEStartReq))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_PVEStartReq), instance.GetType());
-        int fieldValue0 = instance.callback;
+        int callback = instance.callback;
         // Zero is never written. On the wire, a callback of 0 looks the same as an absent field,
         // and it reads back as the default of a fresh instance.
-        if (fieldValue0 != default(global::System.Int32))
+        if (callback != default(global::System.Int32))
         {
             // The header for field 1 as a varint is (1 << 3) | 0 = 8. A callback of 300 is then
             // sent as 0x08 0xAC 0x02.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // WriteInt32 with the varint wire type sign-extends negative values, so any negative
             // callback takes ten bytes after the header.
-            ProtoBuf.ProtoWriter.WriteInt32(fieldValue0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(callback, dest);
         }
         // Unknown fields collected by Read are appended after the known ones, so a message passed
         // through this client keeps them.
@@ -175,9 +175,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 default:
                     if (instance == null)
                     {
-                        com.weldanix.corgi.protocol.CG_PVEStartReq local2 = new com.weldanix.corgi.protocol.CG_PVEStartReq();
-                        ProtoBuf.ProtoReader.NoteObject(local2, source);
-                        instance = local2;
+                        com.weldanix.corgi.protocol.CG_PVEStartReq obj = new com.weldanix.corgi.protocol.CG_PVEStartReq();
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
+                        instance = obj;
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -186,9 +186,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         // With no fields present, a default instance is still returned.
         if (instance == null)
         {
-            com.weldanix.corgi.protocol.CG_PVEStartReq local3 = new com.weldanix.corgi.protocol.CG_PVEStartReq();
-            ProtoBuf.ProtoReader.NoteObject(local3, source);
-            instance = local3;
+            com.weldanix.corgi.protocol.CG_PVEStartReq obj = new com.weldanix.corgi.protocol.CG_PVEStartReq();
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
+            instance = obj;
         }
         return instance;
     }
@@ -202,24 +202,24 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(com.weldanix.corgi.protocol.GC_PVEStartRes))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_PVEStartRes), instance.GetType());
-        int fieldValue0 = instance.callback;
-        if (fieldValue0 != default(global::System.Int32))
+        int callback = instance.callback;
+        if (callback != default(global::System.Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(fieldValue0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(callback, dest);
         }
-        int fieldValue1 = instance.result;
+        int result = instance.result;
         // A result of 0 is left out like any other zero value. The receiver then reads it as 0
         // only when it starts from a fresh instance.
-        if (fieldValue1 != default(global::System.Int32))
+        if (result != default(global::System.Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(fieldValue1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(result, dest);
         }
         // A null pve_GamingData is skipped entirely. A fresh instance on the receiving side then
         // keeps null for it.
-        com.weldanix.corgi.protocol.PVE_GamingData fieldValue2 = instance.pve_GamingData;
-        if (fieldValue2 != null)
+        com.weldanix.corgi.protocol.PVE_GamingData pve_GamingData = instance.pve_GamingData;
+        if (pve_GamingData != null)
         {
             // Nested messages use the length-delimited wire type. The header for field 3 is (3 <<
             // 3) | 2 = 26.
@@ -227,8 +227,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             {
                 // StartSubItem and EndSubItem bracket the nested write so the length prefix covers
                 // exactly the bytes written for the PVE_GamingData. They must stay paired.
-                var tok = ProtoBuf.ProtoWriter.StartSubItem(fieldValue2, dest);
-                Write(fieldValue2, dest);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(pve_GamingData, dest);
+                Write(pve_GamingData, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
             }
         }
@@ -261,9 +261,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_PVEStartRes local2 = new com.weldanix.corgi.protocol.GC_PVEStartRes();
-                            ProtoBuf.ProtoReader.NoteObject(local2, source);
-                            instance = local2;
+                            com.weldanix.corgi.protocol.GC_PVEStartRes obj = new com.weldanix.corgi.protocol.GC_PVEStartRes();
+                            ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         instance.result = source.ReadInt32();
                         break;
@@ -272,28 +272,28 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_PVEStartRes local3 = new com.weldanix.corgi.protocol.GC_PVEStartRes();
-                            ProtoBuf.ProtoReader.NoteObject(local3, source);
-                            instance = local3;
+                            com.weldanix.corgi.protocol.GC_PVEStartRes obj = new com.weldanix.corgi.protocol.GC_PVEStartRes();
+                            ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
-                        com.weldanix.corgi.protocol.PVE_GamingData subInstance3 = instance.pve_GamingData;
-                        SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        com.weldanix.corgi.protocol.PVE_GamingData pve_GamingData = instance.pve_GamingData;
+                        SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // The nested reader receives the current pve_GamingData, so a second field
                         // 3 adds to the first instead of replacing it.
-                        subInstance3 = Read(subInstance3, source);
-                        ProtoBuf.ProtoReader.EndSubItem(token3, source);
-                        if (subInstance3 != null)
+                        pve_GamingData = Read(pve_GamingData, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (pve_GamingData != null)
                         {
-                            instance.pve_GamingData = subInstance3;
+                            instance.pve_GamingData = pve_GamingData;
                         }
                         break;
                     }
                 default:
                     if (instance == null)
                     {
-                        com.weldanix.corgi.protocol.GC_PVEStartRes local4 = new com.weldanix.corgi.protocol.GC_PVEStartRes();
-                        ProtoBuf.ProtoReader.NoteObject(local4, source);
-                        instance = local4;
+                        com.weldanix.corgi.protocol.GC_PVEStartRes obj = new com.weldanix.corgi.protocol.GC_PVEStartRes();
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
+                        instance = obj;
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -301,9 +301,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         }
         if (instance == null)
         {
-            com.weldanix.corgi.protocol.GC_PVEStartRes local5 = new com.weldanix.corgi.protocol.GC_PVEStartRes();
-            ProtoBuf.ProtoReader.NoteObject(local5, source);
-            instance = local5;
+            com.weldanix.corgi.protocol.GC_PVEStartRes obj = new com.weldanix.corgi.protocol.GC_PVEStartRes();
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
+            instance = obj;
         }
         return instance;
     }
@@ -316,19 +316,19 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(com.weldanix.corgi.protocol.CG_PVEGamingPrepareAddAttributeReq))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_PVEGamingPrepareAddAttributeReq), instance.GetType());
-        int fieldValue0 = instance.callback;
-        if (fieldValue0 != default(global::System.Int32))
+        int callback = instance.callback;
+        if (callback != default(global::System.Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(fieldValue0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(callback, dest);
         }
         // A prepareType of 0 is not sent. The receiver cannot tell it apart from an unset value
         // and reads its own default.
-        int fieldValue1 = instance.prepareType;
-        if (fieldValue1 != default(global::System.Int32))
+        int prepareType = instance.prepareType;
+        if (prepareType != default(global::System.Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(fieldValue1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(prepareType, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -359,9 +359,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.CG_PVEGamingPrepareAddAttributeReq local2 = new com.weldanix.corgi.protocol.CG_PVEGamingPrepareAddAttributeReq();
-                            ProtoBuf.ProtoReader.NoteObject(local2, source);
-                            instance = local2;
+                            com.weldanix.corgi.protocol.CG_PVEGamingPrepareAddAttributeReq obj = new com.weldanix.corgi.protocol.CG_PVEGamingPrepareAddAttributeReq();
+                            ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         instance.prepareType = source.ReadInt32();
                         break;
@@ -369,9 +369,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 default:
                     if (instance == null)
                     {
-                        com.weldanix.corgi.protocol.CG_PVEGamingPrepareAddAttributeReq local3 = new com.weldanix.corgi.protocol.CG_PVEGamingPrepareAddAttributeReq();
-                        ProtoBuf.ProtoReader.NoteObject(local3, source);
-                        instance = local3;
+                        com.weldanix.corgi.protocol.CG_PVEGamingPrepareAddAttributeReq obj = new com.weldanix.corgi.protocol.CG_PVEGamingPrepareAddAttributeReq();
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
+                        instance = obj;
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -379,9 +379,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         }
         if (instance == null)
         {
-            com.weldanix.corgi.protocol.CG_PVEGamingPrepareAddAttributeReq local4 = new com.weldanix.corgi.protocol.CG_PVEGamingPrepareAddAttributeReq();
-            ProtoBuf.ProtoReader.NoteObject(local4, source);
-            instance = local4;
+            com.weldanix.corgi.protocol.CG_PVEGamingPrepareAddAttributeReq obj = new com.weldanix.corgi.protocol.CG_PVEGamingPrepareAddAttributeReq();
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
+            instance = obj;
         }
         return instance;
     }
@@ -396,25 +396,25 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_PVEGamingPrepareAddAttributeRes), instance.GetType());
         // result is written first because it is field 1 in this message. Fields go out in
         // ascending number order.
-        int fieldValue0 = instance.result;
-        if (fieldValue0 != default(global::System.Int32))
+        int result = instance.result;
+        if (result != default(global::System.Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(fieldValue0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(result, dest);
         }
-        int fieldValue1 = instance.callback;
-        if (fieldValue1 != default(global::System.Int32))
+        int callback = instance.callback;
+        if (callback != default(global::System.Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(fieldValue1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(callback, dest);
         }
-        com.weldanix.corgi.protocol.PVE_GamingData fieldValue2 = instance.pve_GamingData;
-        if (fieldValue2 != null)
+        com.weldanix.corgi.protocol.PVE_GamingData pve_GamingData = instance.pve_GamingData;
+        if (pve_GamingData != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             {
-                var tok = ProtoBuf.ProtoWriter.StartSubItem(fieldValue2, dest);
-                Write(fieldValue2, dest);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(pve_GamingData, dest);
+                Write(pve_GamingData, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
             }
         }
@@ -447,9 +447,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_PVEGamingPrepareAddAttributeRes local2 = new com.weldanix.corgi.protocol.GC_PVEGamingPrepareAddAttributeRes();
-                            ProtoBuf.ProtoReader.NoteObject(local2, source);
-                            instance = local2;
+                            com.weldanix.corgi.protocol.GC_PVEGamingPrepareAddAttributeRes obj = new com.weldanix.corgi.protocol.GC_PVEGamingPrepareAddAttributeRes();
+                            ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         instance.callback = source.ReadInt32();
                         break;
@@ -458,29 +458,29 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_PVEGamingPrepareAddAttributeRes local3 = new com.weldanix.corgi.protocol.GC_PVEGamingPrepareAddAttributeRes();
-                            ProtoBuf.ProtoReader.NoteObject(local3, source);
-                            instance = local3;
+                            com.weldanix.corgi.protocol.GC_PVEGamingPrepareAddAttributeRes obj = new com.weldanix.corgi.protocol.GC_PVEGamingPrepareAddAttributeRes();
+                            ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         // Same merge rule as the other nested reads: the existing PVE_GamingData
                         // is updated in place, and it is replaced only when the nested read
                         // returns a non-null object.
-                        com.weldanix.corgi.protocol.PVE_GamingData subInstance4 = instance.pve_GamingData;
-                        SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        subInstance4 = Read(subInstance4, source);
-                        ProtoBuf.ProtoReader.EndSubItem(token4, source);
-                        if (subInstance4 != null)
+                        com.weldanix.corgi.protocol.PVE_GamingData pve_GamingData = instance.pve_GamingData;
+                        SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        pve_GamingData = Read(pve_GamingData, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (pve_GamingData != null)
                         {
-                            instance.pve_GamingData = subInstance4;
+                            instance.pve_GamingData = pve_GamingData;
                         }
                         break;
                     }
                 default:
                     if (instance == null)
                     {
-                        com.weldanix.corgi.protocol.GC_PVEGamingPrepareAddAttributeRes local4 = new com.weldanix.corgi.protocol.GC_PVEGamingPrepareAddAttributeRes();
-                        ProtoBuf.ProtoReader.NoteObject(local4, source);
-                        instance = local4;
+                        com.weldanix.corgi.protocol.GC_PVEGamingPrepareAddAttributeRes obj = new com.weldanix.corgi.protocol.GC_PVEGamingPrepareAddAttributeRes();
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
+                        instance = obj;
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -488,9 +488,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         }
         if (instance == null)
         {
-            com.weldanix.corgi.protocol.GC_PVEGamingPrepareAddAttributeRes local5 = new com.weldanix.corgi.protocol.GC_PVEGamingPrepareAddAttributeRes();
-            ProtoBuf.ProtoReader.NoteObject(local5, source);
-            instance = local5;
+            com.weldanix.corgi.protocol.GC_PVEGamingPrepareAddAttributeRes obj = new com.weldanix.corgi.protocol.GC_PVEGamingPrepareAddAttributeRes();
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
+            instance = obj;
         }
         return instance;
     }
@@ -502,19 +502,19 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(com.weldanix.corgi.protocol.CG_PVEGamingMoveReq))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_PVEGamingMoveReq), instance.GetType());
-        int fieldValue0 = instance.callback;
-        if (fieldValue0 != default(global::System.Int32))
+        int callback = instance.callback;
+        if (callback != default(global::System.Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(fieldValue0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(callback, dest);
         }
         // dir is sent only when it is nonzero. A dir of 0 reads back as 0 on a fresh instance,
         // while merging into an existing instance keeps the old dir.
-        int fieldValue1 = instance.dir;
-        if (fieldValue1 != default(global::System.Int32))
+        int dir = instance.dir;
+        if (dir != default(global::System.Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(fieldValue1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(dir, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -545,9 +545,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.CG_PVEGamingMoveReq local2 = new com.weldanix.corgi.protocol.CG_PVEGamingMoveReq();
-                            ProtoBuf.ProtoReader.NoteObject(local2, source);
-                            instance = local2;
+                            com.weldanix.corgi.protocol.CG_PVEGamingMoveReq obj = new com.weldanix.corgi.protocol.CG_PVEGamingMoveReq();
+                            ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         instance.dir = source.ReadInt32();
                         break;
@@ -555,9 +555,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 default:
                     if (instance == null)
                     {
-                        com.weldanix.corgi.protocol.CG_PVEGamingMoveReq local3 = new com.weldanix.corgi.protocol.CG_PVEGamingMoveReq();
-                        ProtoBuf.ProtoReader.NoteObject(local3, source);
-                        instance = local3;
+                        com.weldanix.corgi.protocol.CG_PVEGamingMoveReq obj = new com.weldanix.corgi.protocol.CG_PVEGamingMoveReq();
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
+                        instance = obj;
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -565,9 +565,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         }
         if (instance == null)
         {
-            com.weldanix.corgi.protocol.CG_PVEGamingMoveReq local4 = new com.weldanix.corgi.protocol.CG_PVEGamingMoveReq();
-            ProtoBuf.ProtoReader.NoteObject(local4, source);
-            instance = local4;
+            com.weldanix.corgi.protocol.CG_PVEGamingMoveReq obj = new com.weldanix.corgi.protocol.CG_PVEGamingMoveReq();
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
+            instance = obj;
         }
         return instance;
     }
@@ -580,25 +580,25 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(com.weldanix.corgi.protocol.GC_PVEGamingMoveRes))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_PVEGamingMoveRes), instance.GetType());
-        int fieldValue0 = instance.result;
-        if (fieldValue0 != default(global::System.Int32))
+        int result = instance.result;
+        if (result != default(global::System.Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(fieldValue0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(result, dest);
         }
-        int fieldValue1 = instance.callback;
-        if (fieldValue1 != default(global::System.Int32))
+        int callback = instance.callback;
+        if (callback != default(global::System.Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(fieldValue1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(callback, dest);
         }
-        com.weldanix.corgi.protocol.PVE_GamingData fieldValue2 = instance.pve_GamingData;
-        if (fieldValue2 != null)
+        com.weldanix.corgi.protocol.PVE_GamingData pve_GamingData = instance.pve_GamingData;
+        if (pve_GamingData != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             {
-                var tok = ProtoBuf.ProtoWriter.StartSubItem(fieldValue2, dest);
-                Write(fieldValue2, dest);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(pve_GamingData, dest);
+                Write(pve_GamingData, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
             }
         }
@@ -631,9 +631,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_PVEGamingMoveRes local2 = new com.weldanix.corgi.protocol.GC_PVEGamingMoveRes();
-                            ProtoBuf.ProtoReader.NoteObject(local2, source);
-                            instance = local2;
+                            com.weldanix.corgi.protocol.GC_PVEGamingMoveRes obj = new com.weldanix.corgi.protocol.GC_PVEGamingMoveRes();
+                            ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         instance.callback = source.ReadInt32();
                         break;
@@ -642,26 +642,26 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_PVEGamingMoveRes local3 = new com.weldanix.corgi.protocol.GC_PVEGamingMoveRes();
-                            ProtoBuf.ProtoReader.NoteObject(local3, source);
-                            instance = local3;
+                            com.weldanix.corgi.protocol.GC_PVEGamingMoveRes obj = new com.weldanix.corgi.protocol.GC_PVEGamingMoveRes();
+                            ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
-                        com.weldanix.corgi.protocol.PVE_GamingData subInstance5 = instance.pve_GamingData;
-                        SubItemToken token5 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        subInstance5 = Read(subInstance5, source);
-                        ProtoBuf.ProtoReader.EndSubItem(token5, source);
-                        if (subInstance5 != null)
+                        com.weldanix.corgi.protocol.PVE_GamingData pve_GamingData = instance.pve_GamingData;
+                        SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        pve_GamingData = Read(pve_GamingData, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (pve_GamingData != null)
                         {
-                            instance.pve_GamingData = subInstance5;
+                            instance.pve_GamingData = pve_GamingData;
                         }
                         break;
                     }
                 default:
                     if (instance == null)
                     {
-                        com.weldanix.corgi.protocol.GC_PVEGamingMoveRes local4 = new com.weldanix.corgi.protocol.GC_PVEGamingMoveRes();
-                        ProtoBuf.ProtoReader.NoteObject(local4, source);
-                        instance = local4;
+                        com.weldanix.corgi.protocol.GC_PVEGamingMoveRes obj = new com.weldanix.corgi.protocol.GC_PVEGamingMoveRes();
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
+                        instance = obj;
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -669,9 +669,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         }
         if (instance == null)
         {
-            com.weldanix.corgi.protocol.GC_PVEGamingMoveRes local5 = new com.weldanix.corgi.protocol.GC_PVEGamingMoveRes();
-            ProtoBuf.ProtoReader.NoteObject(local5, source);
-            instance = local5;
+            com.weldanix.corgi.protocol.GC_PVEGamingMoveRes obj = new com.weldanix.corgi.protocol.GC_PVEGamingMoveRes();
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
+            instance = obj;
         }
         return instance;
     }
@@ -684,11 +684,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(com.weldanix.corgi.protocol.CG_PVEGamingFinishReq))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CG_PVEGamingFinishReq), instance.GetType());
-        int fieldValue0 = instance.callback;
-        if (fieldValue0 != default(global::System.Int32))
+        int callback = instance.callback;
+        if (callback != default(global::System.Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(fieldValue0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(callback, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -717,9 +717,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 default:
                     if (instance == null)
                     {
-                        com.weldanix.corgi.protocol.CG_PVEGamingFinishReq local2 = new com.weldanix.corgi.protocol.CG_PVEGamingFinishReq();
-                        ProtoBuf.ProtoReader.NoteObject(local2, source);
-                        instance = local2;
+                        com.weldanix.corgi.protocol.CG_PVEGamingFinishReq obj = new com.weldanix.corgi.protocol.CG_PVEGamingFinishReq();
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
+                        instance = obj;
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -727,9 +727,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         }
         if (instance == null)
         {
-            com.weldanix.corgi.protocol.CG_PVEGamingFinishReq local3 = new com.weldanix.corgi.protocol.CG_PVEGamingFinishReq();
-            ProtoBuf.ProtoReader.NoteObject(local3, source);
-            instance = local3;
+            com.weldanix.corgi.protocol.CG_PVEGamingFinishReq obj = new com.weldanix.corgi.protocol.CG_PVEGamingFinishReq();
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
+            instance = obj;
         }
         return instance;
     }
@@ -743,38 +743,38 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(com.weldanix.corgi.protocol.GC_PVEGamingFinishRes))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.GC_PVEGamingFinishRes), instance.GetType());
-        int fieldValue0 = instance.result;
-        if (fieldValue0 != default(global::System.Int32))
+        int result = instance.result;
+        if (result != default(global::System.Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(fieldValue0, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(result, dest);
         }
-        int fieldValue1 = instance.callback;
-        if (fieldValue1 != default(global::System.Int32))
+        int callback = instance.callback;
+        if (callback != default(global::System.Int32))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(fieldValue1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(callback, dest);
         }
-        com.weldanix.corgi.protocol.PVE_GamingData fieldValue2 = instance.pve_GamingData;
-        if (fieldValue2 != null)
+        com.weldanix.corgi.protocol.PVE_GamingData pve_GamingData = instance.pve_GamingData;
+        if (pve_GamingData != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             {
-                var tok = ProtoBuf.ProtoWriter.StartSubItem(fieldValue2, dest);
-                Write(fieldValue2, dest);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(pve_GamingData, dest);
+                Write(pve_GamingData, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
             }
         }
         // costAndRewardAndSync is optional on the wire. When it is null, nothing is written for
         // field 4 and a fresh reader leaves it null.
-        com.weldanix.corgi.protocol.CostAndRewardAndSync fieldValue3 = instance.costAndRewardAndSync;
-        if (fieldValue3 != null)
+        com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = instance.costAndRewardAndSync;
+        if (costAndRewardAndSync != null)
         {
             // The header for field 4, length-delimited, is (4 << 3) | 2 = 34.
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
             {
-                var tok = ProtoBuf.ProtoWriter.StartSubItem(fieldValue3, dest);
-                Write(fieldValue3, dest);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(costAndRewardAndSync, dest);
+                Write(costAndRewardAndSync, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
             }
         }
@@ -807,9 +807,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_PVEGamingFinishRes local2 = new com.weldanix.corgi.protocol.GC_PVEGamingFinishRes();
-                            ProtoBuf.ProtoReader.NoteObject(local2, source);
-                            instance = local2;
+                            com.weldanix.corgi.protocol.GC_PVEGamingFinishRes obj = new com.weldanix.corgi.protocol.GC_PVEGamingFinishRes();
+                            ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
                         instance.callback = source.ReadInt32();
                         break;
@@ -818,17 +818,17 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_PVEGamingFinishRes local3 = new com.weldanix.corgi.protocol.GC_PVEGamingFinishRes();
-                            ProtoBuf.ProtoReader.NoteObject(local3, source);
-                            instance = local3;
+                            com.weldanix.corgi.protocol.GC_PVEGamingFinishRes obj = new com.weldanix.corgi.protocol.GC_PVEGamingFinishRes();
+                            ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
-                        com.weldanix.corgi.protocol.PVE_GamingData subInstance6 = instance.pve_GamingData;
-                        SubItemToken token6 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        subInstance6 = Read(subInstance6, source);
-                        ProtoBuf.ProtoReader.EndSubItem(token6, source);
-                        if (subInstance6 != null)
+                        com.weldanix.corgi.protocol.PVE_GamingData pve_GamingData = instance.pve_GamingData;
+                        SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        pve_GamingData = Read(pve_GamingData, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (pve_GamingData != null)
                         {
-                            instance.pve_GamingData = subInstance6;
+                            instance.pve_GamingData = pve_GamingData;
                         }
                         break;
                     }
@@ -836,29 +836,29 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            com.weldanix.corgi.protocol.GC_PVEGamingFinishRes local4 = new com.weldanix.corgi.protocol.GC_PVEGamingFinishRes();
-                            ProtoBuf.ProtoReader.NoteObject(local4, source);
-                            instance = local4;
+                            com.weldanix.corgi.protocol.GC_PVEGamingFinishRes obj = new com.weldanix.corgi.protocol.GC_PVEGamingFinishRes();
+                            ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
                         }
-                        // Field 4 has its own token7. Each StartSubItem must be closed by the
+                        // Field 4 has its own token. Each StartSubItem must be closed by the
                         // EndSubItem holding its own token before the outer loop reads the next
                         // header.
-                        com.weldanix.corgi.protocol.CostAndRewardAndSync subInstance7 = instance.costAndRewardAndSync;
-                        SubItemToken token7 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        subInstance7 = Read(subInstance7, source);
-                        ProtoBuf.ProtoReader.EndSubItem(token7, source);
-                        if (subInstance7 != null)
+                        com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = instance.costAndRewardAndSync;
+                        SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        costAndRewardAndSync = Read(costAndRewardAndSync, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (costAndRewardAndSync != null)
                         {
-                            instance.costAndRewardAndSync = subInstance7;
+                            instance.costAndRewardAndSync = costAndRewardAndSync;
                         }
                         break;
                     }
                 default:
                     if (instance == null)
                     {
-                        com.weldanix.corgi.protocol.GC_PVEGamingFinishRes local5 = new com.weldanix.corgi.protocol.GC_PVEGamingFinishRes();
-                        ProtoBuf.ProtoReader.NoteObject(local5, source);
-                        instance = local5;
+                        com.weldanix.corgi.protocol.GC_PVEGamingFinishRes obj = new com.weldanix.corgi.protocol.GC_PVEGamingFinishRes();
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
+                        instance = obj;
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -868,9 +868,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         // objects are null.
         if (instance == null)
         {
-            com.weldanix.corgi.protocol.GC_PVEGamingFinishRes local6 = new com.weldanix.corgi.protocol.GC_PVEGamingFinishRes();
-            ProtoBuf.ProtoReader.NoteObject(local6, source);
-            instance = local6;
+            com.weldanix.corgi.protocol.GC_PVEGamingFinishRes obj = new com.weldanix.corgi.protocol.GC_PVEGamingFinishRes();
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
+            instance = obj;
         }
         return instance;
     }

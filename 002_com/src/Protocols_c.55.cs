@@ -28,8 +28,8 @@ public sealed partial class Protocols_c : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				int num2 = source.ReadInt32();
-				instance.result = num2;
+				int result = source.ReadInt32();
+				instance.result = result;
 				continue;
 			}
 			case 2:
@@ -40,8 +40,8 @@ public sealed partial class Protocols_c : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				int num3 = source.ReadInt32();
-				instance.callback = num3;
+				int callback = source.ReadInt32();
+				instance.callback = callback;
 				continue;
 			}
 			case 3:
@@ -138,8 +138,8 @@ public sealed partial class Protocols_c : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				int num2 = source.ReadInt32();
-				instance.callback = num2;
+				int callback = source.ReadInt32();
+				instance.callback = callback;
 			}
 		}
 		if (instance == null)
@@ -167,11 +167,11 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = instance.result;
-		if (num2 != 0)
+		int result = instance.result;
+		if (result != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(result, dest);
 		}
 		List<Consumable> humanRewards = instance.humanRewards;
 		// A null list and an empty list both write nothing, so a reader cannot tell them apart.
@@ -192,23 +192,23 @@ public sealed partial class Protocols_c : TypeModel
 		List<Consumable> landRewards = instance.landRewards;
 		if (landRewards != null)
 		{
-			foreach (Consumable current2 in landRewards)
+			foreach (Consumable current in landRewards)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-				SubItemToken token2 = ProtoWriter.StartSubItem(current2, dest);
-				Protocols_c.Write(current2, dest);
-				ProtoWriter.EndSubItem(token2, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+				Protocols_c.Write(current, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		List<Consumable> skyRewards = instance.skyRewards;
 		if (skyRewards != null)
 		{
-			foreach (Consumable current3 in skyRewards)
+			foreach (Consumable current in skyRewards)
 			{
 				ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-				SubItemToken token3 = ProtoWriter.StartSubItem(current3, dest);
-				Protocols_c.Write(current3, dest);
-				ProtoWriter.EndSubItem(token3, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+				Protocols_c.Write(current, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -232,8 +232,8 @@ public sealed partial class Protocols_c : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				int num2 = source.ReadInt32();
-				instance.callback = num2;
+				int callback = source.ReadInt32();
+				instance.callback = callback;
 				continue;
 			}
 			case 2:
@@ -244,8 +244,8 @@ public sealed partial class Protocols_c : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				int num3 = source.ReadInt32();
-				instance.result = num3;
+				int result = source.ReadInt32();
+				instance.result = result;
 				continue;
 			}
 			case 3:
@@ -292,16 +292,16 @@ public sealed partial class Protocols_c : TypeModel
 				{
 					list = new List<Consumable>();
 				}
-				int fieldNumber2 = source.FieldNumber;
+				int fieldNumber = source.FieldNumber;
 				do
 				{
 					List<Consumable> items = list;
-					SubItemToken token2 = ProtoReader.StartSubItem(source);
-					Consumable item2 = Protocols_c.Read((Consumable)null, source);
-					ProtoReader.EndSubItem(token2, source);
-					items.Add(item2);
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					Consumable item = Protocols_c.Read((Consumable)null, source);
+					ProtoReader.EndSubItem(token, source);
+					items.Add(item);
 				}
-				while (source.TryReadFieldHeader(fieldNumber2));
+				while (source.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
 			case 5:
@@ -317,16 +317,16 @@ public sealed partial class Protocols_c : TypeModel
 				{
 					list = new List<Consumable>();
 				}
-				int fieldNumber3 = source.FieldNumber;
+				int fieldNumber = source.FieldNumber;
 				do
 				{
 					List<Consumable> items = list;
-					SubItemToken token3 = ProtoReader.StartSubItem(source);
-					Consumable item3 = Protocols_c.Read((Consumable)null, source);
-					ProtoReader.EndSubItem(token3, source);
-					items.Add(item3);
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					Consumable item = Protocols_c.Read((Consumable)null, source);
+					ProtoReader.EndSubItem(token, source);
+					items.Add(item);
 				}
-				while (source.TryReadFieldHeader(fieldNumber3));
+				while (source.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
 			}
@@ -360,11 +360,11 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		// An index of 0 is not written, so on the wire index 0 looks the same as an unset index.
-		int num2 = instance.lotteryIndex;
-		if (num2 != 0)
+		int lotteryIndex = instance.lotteryIndex;
+		if (lotteryIndex != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(lotteryIndex, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -384,8 +384,8 @@ public sealed partial class Protocols_c : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				int num2 = source.ReadInt32();
-				instance.callback = num2;
+				int callback = source.ReadInt32();
+				instance.callback = callback;
 				continue;
 			}
 			case 2:
@@ -396,8 +396,8 @@ public sealed partial class Protocols_c : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				int num3 = source.ReadInt32();
-				instance.lotteryIndex = num3;
+				int lotteryIndex = source.ReadInt32();
+				instance.lotteryIndex = lotteryIndex;
 				continue;
 			}
 			}
@@ -430,11 +430,11 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = instance.result;
-		if (num2 != 0)
+		int result = instance.result;
+		if (result != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(result, dest);
 		}
 		PlayerDrawLotteryActivityInfo playerDrawLotteryActivityInfo = instance.lotteryInfo;
 		// Nested messages are written only when non-null. Field 3 as a length-delimited entry has
@@ -450,16 +450,16 @@ public sealed partial class Protocols_c : TypeModel
 		if (costAndRewardAndSync != null)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-			SubItemToken token2 = ProtoWriter.StartSubItem(costAndRewardAndSync, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(costAndRewardAndSync, dest);
 			Protocols_c.Write(costAndRewardAndSync, dest);
-			ProtoWriter.EndSubItem(token2, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 		// A rewardIndex of 0 is not written and reads back as whatever the target already held.
-		int num3 = instance.rewardIndex;
-		if (num3 != 0)
+		int rewardIndex = instance.rewardIndex;
+		if (rewardIndex != 0)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num3, dest);
+			ProtoWriter.WriteInt32(rewardIndex, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -483,8 +483,8 @@ public sealed partial class Protocols_c : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				int num2 = source.ReadInt32();
-				instance.callback = num2;
+				int callback = source.ReadInt32();
+				instance.callback = callback;
 				continue;
 			}
 			case 2:
@@ -495,8 +495,8 @@ public sealed partial class Protocols_c : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				int num3 = source.ReadInt32();
-				instance.result = num3;
+				int result = source.ReadInt32();
+				instance.result = result;
 				continue;
 			}
 			case 3:
@@ -531,10 +531,10 @@ public sealed partial class Protocols_c : TypeModel
 				// Like field 3, the existing costAndRewardAndSync is passed in and kept if the
 				// read returns null.
 				CostAndRewardAndSync costAndRewardAndSync = instance.costAndRewardAndSync;
-				SubItemToken token2 = ProtoReader.StartSubItem(source);
-				CostAndRewardAndSync result2 = Protocols_c.Read(costAndRewardAndSync, source);
-				ProtoReader.EndSubItem(token2, source);
-				CostAndRewardAndSync value = result2;
+				SubItemToken token = ProtoReader.StartSubItem(source);
+				CostAndRewardAndSync result = Protocols_c.Read(costAndRewardAndSync, source);
+				ProtoReader.EndSubItem(token, source);
+				CostAndRewardAndSync value = result;
 				if (value != null)
 				{
 					instance.costAndRewardAndSync = value;
@@ -549,8 +549,8 @@ public sealed partial class Protocols_c : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				int num4 = source.ReadInt32();
-				instance.rewardIndex = num4;
+				int rewardIndex = source.ReadInt32();
+				instance.rewardIndex = rewardIndex;
 				continue;
 			}
 			}
@@ -615,8 +615,8 @@ public sealed partial class Protocols_c : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				int num2 = source.ReadInt32();
-				instance.callback = num2;
+				int callback = source.ReadInt32();
+				instance.callback = callback;
 			}
 		}
 		if (instance == null)
@@ -644,11 +644,11 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = instance.result;
-		if (num2 != 0)
+		int result = instance.result;
+		if (result != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(result, dest);
 		}
 		PlayerFixedTimeActivityInfo playerFixedTimeActivityInfo = instance.fixedTimeActivityInfo;
 		if (playerFixedTimeActivityInfo != null)
@@ -662,9 +662,9 @@ public sealed partial class Protocols_c : TypeModel
 		if (costAndRewardAndSync != null)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-			SubItemToken token2 = ProtoWriter.StartSubItem(costAndRewardAndSync, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(costAndRewardAndSync, dest);
 			Protocols_c.Write(costAndRewardAndSync, dest);
-			ProtoWriter.EndSubItem(token2, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -684,8 +684,8 @@ public sealed partial class Protocols_c : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				int num2 = source.ReadInt32();
-				instance.callback = num2;
+				int callback = source.ReadInt32();
+				instance.callback = callback;
 				continue;
 			}
 			case 2:
@@ -696,8 +696,8 @@ public sealed partial class Protocols_c : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				int num3 = source.ReadInt32();
-				instance.result = num3;
+				int result = source.ReadInt32();
+				instance.result = result;
 				continue;
 			}
 			case 3:
@@ -730,10 +730,10 @@ public sealed partial class Protocols_c : TypeModel
 					instance = created;
 				}
 				CostAndRewardAndSync costAndRewardAndSync = instance.costAndRewardAndSync;
-				SubItemToken token2 = ProtoReader.StartSubItem(source);
-				CostAndRewardAndSync result2 = Protocols_c.Read(costAndRewardAndSync, source);
-				ProtoReader.EndSubItem(token2, source);
-				CostAndRewardAndSync value = result2;
+				SubItemToken token = ProtoReader.StartSubItem(source);
+				CostAndRewardAndSync result = Protocols_c.Read(costAndRewardAndSync, source);
+				ProtoReader.EndSubItem(token, source);
+				CostAndRewardAndSync value = result;
 				if (value != null)
 				{
 					instance.costAndRewardAndSync = value;
@@ -803,8 +803,8 @@ public sealed partial class Protocols_c : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				int num2 = source.ReadInt32();
-				instance.callback = num2;
+				int callback = source.ReadInt32();
+				instance.callback = callback;
 			}
 		}
 		if (instance == null)

@@ -49,9 +49,9 @@ public sealed partial class Protocols_c : TypeModel
         {
             // Tag (4 << 3) | 2 = 34. The same pairing rule applies as for field 3.
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-            SubItemToken value2 = ProtoWriter.StartSubItem(costAndRewardAndSync, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(costAndRewardAndSync, writer);
             Write(costAndRewardAndSync, writer);
-            ProtoWriter.EndSubItem(value2, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         // Unknown fields kept from an earlier read are written back after the known ones. A
         // message passed through unchanged therefore keeps fields this model does not map.
@@ -84,9 +84,9 @@ public sealed partial class Protocols_c : TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        GC_SignInContinueActivityRes gc_SignInContinueActivityRes2 = new GC_SignInContinueActivityRes();
-                        ProtoReader.NoteObject(gc_SignInContinueActivityRes2, reader);
-                        obj = gc_SignInContinueActivityRes2;
+                        GC_SignInContinueActivityRes gc_SignInContinueActivityRes = new GC_SignInContinueActivityRes();
+                        ProtoReader.NoteObject(gc_SignInContinueActivityRes, reader);
+                        obj = gc_SignInContinueActivityRes;
                     }
                     obj.result = reader.ReadInt32();
                     continue;
@@ -94,9 +94,9 @@ public sealed partial class Protocols_c : TypeModel
                     {
                         if (obj == null)
                         {
-                            GC_SignInContinueActivityRes gc_SignInContinueActivityRes3 = new GC_SignInContinueActivityRes();
-                            ProtoReader.NoteObject(gc_SignInContinueActivityRes3, reader);
-                            obj = gc_SignInContinueActivityRes3;
+                            GC_SignInContinueActivityRes gc_SignInContinueActivityRes = new GC_SignInContinueActivityRes();
+                            ProtoReader.NoteObject(gc_SignInContinueActivityRes, reader);
+                            obj = gc_SignInContinueActivityRes;
                         }
                         // The current sub-message is passed in, so incoming data merges into it
                         // instead of replacing it. A second field 3 in the same stream merges
@@ -105,12 +105,11 @@ public sealed partial class Protocols_c : TypeModel
                         SubItemToken value = ProtoReader.StartSubItem(reader);
                         PlayerContinueActivityInfo playerContinueActivityInfo = Read(continueActivityInfo, reader);
                         ProtoReader.EndSubItem(value, reader);
-                        PlayerContinueActivityInfo playerContinueActivityInfo2 = playerContinueActivityInfo;
                         // The member is replaced only by a non-null result, so an existing value
                         // is never cleared here.
-                        if (playerContinueActivityInfo2 != null)
+                        if (playerContinueActivityInfo != null)
                         {
-                            obj.continueActivityInfo = playerContinueActivityInfo2;
+                            obj.continueActivityInfo = playerContinueActivityInfo;
                         }
                         continue;
                     }
@@ -118,18 +117,17 @@ public sealed partial class Protocols_c : TypeModel
                     {
                         if (obj == null)
                         {
-                            GC_SignInContinueActivityRes gc_SignInContinueActivityRes4 = new GC_SignInContinueActivityRes();
-                            ProtoReader.NoteObject(gc_SignInContinueActivityRes4, reader);
-                            obj = gc_SignInContinueActivityRes4;
+                            GC_SignInContinueActivityRes gc_SignInContinueActivityRes = new GC_SignInContinueActivityRes();
+                            ProtoReader.NoteObject(gc_SignInContinueActivityRes, reader);
+                            obj = gc_SignInContinueActivityRes;
                         }
                         CostAndRewardAndSync costAndRewardAndSync = obj.costAndRewardAndSync;
-                        SubItemToken value2 = ProtoReader.StartSubItem(reader);
-                        CostAndRewardAndSync costAndRewardAndSync2 = Read(costAndRewardAndSync, reader);
-                        ProtoReader.EndSubItem(value2, reader);
-                        CostAndRewardAndSync costAndRewardAndSync3 = costAndRewardAndSync2;
-                        if (costAndRewardAndSync3 != null)
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        CostAndRewardAndSync readCostAndRewardAndSync = Read(costAndRewardAndSync, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        if (readCostAndRewardAndSync != null)
                         {
-                            obj.costAndRewardAndSync = costAndRewardAndSync3;
+                            obj.costAndRewardAndSync = readCostAndRewardAndSync;
                         }
                         continue;
                     }
@@ -138,9 +136,9 @@ public sealed partial class Protocols_c : TypeModel
             // Write.
             if (obj == null)
             {
-                GC_SignInContinueActivityRes gc_SignInContinueActivityRes5 = new GC_SignInContinueActivityRes();
-                ProtoReader.NoteObject(gc_SignInContinueActivityRes5, reader);
-                obj = gc_SignInContinueActivityRes5;
+                GC_SignInContinueActivityRes gc_SignInContinueActivityRes = new GC_SignInContinueActivityRes();
+                ProtoReader.NoteObject(gc_SignInContinueActivityRes, reader);
+                obj = gc_SignInContinueActivityRes;
             }
             // The raw bytes of the unrecognised field are stored so that Write can emit them
             // unchanged.
@@ -150,9 +148,9 @@ public sealed partial class Protocols_c : TypeModel
         // never returns null.
         if (obj == null)
         {
-            GC_SignInContinueActivityRes gc_SignInContinueActivityRes6 = new GC_SignInContinueActivityRes();
-            ProtoReader.NoteObject(gc_SignInContinueActivityRes6, reader);
-            obj = gc_SignInContinueActivityRes6;
+            GC_SignInContinueActivityRes gc_SignInContinueActivityRes = new GC_SignInContinueActivityRes();
+            ProtoReader.NoteObject(gc_SignInContinueActivityRes, reader);
+            obj = gc_SignInContinueActivityRes;
         }
         return obj;
     }
@@ -200,26 +198,26 @@ public sealed partial class Protocols_c : TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        GC_SyncSignInContinueActivityCount gc_SyncSignInContinueActivityCount2 = new GC_SyncSignInContinueActivityCount();
-                        ProtoReader.NoteObject(gc_SyncSignInContinueActivityCount2, reader);
-                        obj = gc_SyncSignInContinueActivityCount2;
+                        GC_SyncSignInContinueActivityCount gc_SyncSignInContinueActivityCount = new GC_SyncSignInContinueActivityCount();
+                        ProtoReader.NoteObject(gc_SyncSignInContinueActivityCount, reader);
+                        obj = gc_SyncSignInContinueActivityCount;
                     }
                     obj.count = reader.ReadInt32();
                     continue;
             }
             if (obj == null)
             {
-                GC_SyncSignInContinueActivityCount gc_SyncSignInContinueActivityCount3 = new GC_SyncSignInContinueActivityCount();
-                ProtoReader.NoteObject(gc_SyncSignInContinueActivityCount3, reader);
-                obj = gc_SyncSignInContinueActivityCount3;
+                GC_SyncSignInContinueActivityCount gc_SyncSignInContinueActivityCount = new GC_SyncSignInContinueActivityCount();
+                ProtoReader.NoteObject(gc_SyncSignInContinueActivityCount, reader);
+                obj = gc_SyncSignInContinueActivityCount;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            GC_SyncSignInContinueActivityCount gc_SyncSignInContinueActivityCount4 = new GC_SyncSignInContinueActivityCount();
-            ProtoReader.NoteObject(gc_SyncSignInContinueActivityCount4, reader);
-            obj = gc_SyncSignInContinueActivityCount4;
+            GC_SyncSignInContinueActivityCount gc_SyncSignInContinueActivityCount = new GC_SyncSignInContinueActivityCount();
+            ProtoReader.NoteObject(gc_SyncSignInContinueActivityCount, reader);
+            obj = gc_SyncSignInContinueActivityCount;
         }
         return obj;
     }
@@ -280,9 +278,9 @@ public sealed partial class Protocols_c : TypeModel
                     {
                         if (obj == null)
                         {
-                            GC_SyncValidActivityIds gc_SyncValidActivityIds2 = new GC_SyncValidActivityIds();
-                            ProtoReader.NoteObject(gc_SyncValidActivityIds2, reader);
-                            obj = gc_SyncValidActivityIds2;
+                            GC_SyncValidActivityIds gc_SyncValidActivityIds = new GC_SyncValidActivityIds();
+                            ProtoReader.NoteObject(gc_SyncValidActivityIds, reader);
+                            obj = gc_SyncValidActivityIds;
                         }
                         List<ActivityConfig> validActivityConfigs = obj.validActivityConfigs;
                         if (validActivityConfigs == null)
@@ -310,17 +308,17 @@ public sealed partial class Protocols_c : TypeModel
             }
             if (obj == null)
             {
-                GC_SyncValidActivityIds gc_SyncValidActivityIds3 = new GC_SyncValidActivityIds();
-                ProtoReader.NoteObject(gc_SyncValidActivityIds3, reader);
-                obj = gc_SyncValidActivityIds3;
+                GC_SyncValidActivityIds gc_SyncValidActivityIds = new GC_SyncValidActivityIds();
+                ProtoReader.NoteObject(gc_SyncValidActivityIds, reader);
+                obj = gc_SyncValidActivityIds;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            GC_SyncValidActivityIds gc_SyncValidActivityIds4 = new GC_SyncValidActivityIds();
-            ProtoReader.NoteObject(gc_SyncValidActivityIds4, reader);
-            obj = gc_SyncValidActivityIds4;
+            GC_SyncValidActivityIds gc_SyncValidActivityIds = new GC_SyncValidActivityIds();
+            ProtoReader.NoteObject(gc_SyncValidActivityIds, reader);
+            obj = gc_SyncValidActivityIds;
         }
         return obj;
     }
@@ -369,9 +367,9 @@ public sealed partial class Protocols_c : TypeModel
                     {
                         if (obj == null)
                         {
-                            CG_SettingExchangeRewardReq cg_SettingExchangeRewardReq2 = new CG_SettingExchangeRewardReq();
-                            ProtoReader.NoteObject(cg_SettingExchangeRewardReq2, reader);
-                            obj = cg_SettingExchangeRewardReq2;
+                            CG_SettingExchangeRewardReq cg_SettingExchangeRewardReq = new CG_SettingExchangeRewardReq();
+                            ProtoReader.NoteObject(cg_SettingExchangeRewardReq, reader);
+                            obj = cg_SettingExchangeRewardReq;
                         }
                         string text = reader.ReadString();
                         // strRewardKey is assigned only when a non-null string comes back.
@@ -385,17 +383,17 @@ public sealed partial class Protocols_c : TypeModel
             }
             if (obj == null)
             {
-                CG_SettingExchangeRewardReq cg_SettingExchangeRewardReq3 = new CG_SettingExchangeRewardReq();
-                ProtoReader.NoteObject(cg_SettingExchangeRewardReq3, reader);
-                obj = cg_SettingExchangeRewardReq3;
+                CG_SettingExchangeRewardReq cg_SettingExchangeRewardReq = new CG_SettingExchangeRewardReq();
+                ProtoReader.NoteObject(cg_SettingExchangeRewardReq, reader);
+                obj = cg_SettingExchangeRewardReq;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            CG_SettingExchangeRewardReq cg_SettingExchangeRewardReq4 = new CG_SettingExchangeRewardReq();
-            ProtoReader.NoteObject(cg_SettingExchangeRewardReq4, reader);
-            obj = cg_SettingExchangeRewardReq4;
+            CG_SettingExchangeRewardReq cg_SettingExchangeRewardReq = new CG_SettingExchangeRewardReq();
+            ProtoReader.NoteObject(cg_SettingExchangeRewardReq, reader);
+            obj = cg_SettingExchangeRewardReq;
         }
         return obj;
     }
@@ -438,26 +436,26 @@ public sealed partial class Protocols_c : TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        GC_SettingExchangeRewardRes gc_SettingExchangeRewardRes2 = new GC_SettingExchangeRewardRes();
-                        ProtoReader.NoteObject(gc_SettingExchangeRewardRes2, reader);
-                        obj = gc_SettingExchangeRewardRes2;
+                        GC_SettingExchangeRewardRes gc_SettingExchangeRewardRes = new GC_SettingExchangeRewardRes();
+                        ProtoReader.NoteObject(gc_SettingExchangeRewardRes, reader);
+                        obj = gc_SettingExchangeRewardRes;
                     }
                     obj.result = reader.ReadInt32();
                     continue;
             }
             if (obj == null)
             {
-                GC_SettingExchangeRewardRes gc_SettingExchangeRewardRes3 = new GC_SettingExchangeRewardRes();
-                ProtoReader.NoteObject(gc_SettingExchangeRewardRes3, reader);
-                obj = gc_SettingExchangeRewardRes3;
+                GC_SettingExchangeRewardRes gc_SettingExchangeRewardRes = new GC_SettingExchangeRewardRes();
+                ProtoReader.NoteObject(gc_SettingExchangeRewardRes, reader);
+                obj = gc_SettingExchangeRewardRes;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            GC_SettingExchangeRewardRes gc_SettingExchangeRewardRes4 = new GC_SettingExchangeRewardRes();
-            ProtoReader.NoteObject(gc_SettingExchangeRewardRes4, reader);
-            obj = gc_SettingExchangeRewardRes4;
+            GC_SettingExchangeRewardRes gc_SettingExchangeRewardRes = new GC_SettingExchangeRewardRes();
+            ProtoReader.NoteObject(gc_SettingExchangeRewardRes, reader);
+            obj = gc_SettingExchangeRewardRes;
         }
         return obj;
     }
@@ -513,9 +511,9 @@ public sealed partial class Protocols_c : TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        CG_SettingFeedbackReq cg_SettingFeedbackReq2 = new CG_SettingFeedbackReq();
-                        ProtoReader.NoteObject(cg_SettingFeedbackReq2, reader);
-                        obj = cg_SettingFeedbackReq2;
+                        CG_SettingFeedbackReq cg_SettingFeedbackReq = new CG_SettingFeedbackReq();
+                        ProtoReader.NoteObject(cg_SettingFeedbackReq, reader);
+                        obj = cg_SettingFeedbackReq;
                     }
                     obj.type = reader.ReadInt32();
                     continue;
@@ -523,9 +521,9 @@ public sealed partial class Protocols_c : TypeModel
                     {
                         if (obj == null)
                         {
-                            CG_SettingFeedbackReq cg_SettingFeedbackReq3 = new CG_SettingFeedbackReq();
-                            ProtoReader.NoteObject(cg_SettingFeedbackReq3, reader);
-                            obj = cg_SettingFeedbackReq3;
+                            CG_SettingFeedbackReq cg_SettingFeedbackReq = new CG_SettingFeedbackReq();
+                            ProtoReader.NoteObject(cg_SettingFeedbackReq, reader);
+                            obj = cg_SettingFeedbackReq;
                         }
                         string text = reader.ReadString();
                         // strInfo is assigned only when a non-null string comes back.
@@ -538,17 +536,17 @@ public sealed partial class Protocols_c : TypeModel
             }
             if (obj == null)
             {
-                CG_SettingFeedbackReq cg_SettingFeedbackReq4 = new CG_SettingFeedbackReq();
-                ProtoReader.NoteObject(cg_SettingFeedbackReq4, reader);
-                obj = cg_SettingFeedbackReq4;
+                CG_SettingFeedbackReq cg_SettingFeedbackReq = new CG_SettingFeedbackReq();
+                ProtoReader.NoteObject(cg_SettingFeedbackReq, reader);
+                obj = cg_SettingFeedbackReq;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            CG_SettingFeedbackReq cg_SettingFeedbackReq5 = new CG_SettingFeedbackReq();
-            ProtoReader.NoteObject(cg_SettingFeedbackReq5, reader);
-            obj = cg_SettingFeedbackReq5;
+            CG_SettingFeedbackReq cg_SettingFeedbackReq = new CG_SettingFeedbackReq();
+            ProtoReader.NoteObject(cg_SettingFeedbackReq, reader);
+            obj = cg_SettingFeedbackReq;
         }
         return obj;
     }
@@ -591,26 +589,26 @@ public sealed partial class Protocols_c : TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        GC_SettingFeedbackRes gc_SettingFeedbackRes2 = new GC_SettingFeedbackRes();
-                        ProtoReader.NoteObject(gc_SettingFeedbackRes2, reader);
-                        obj = gc_SettingFeedbackRes2;
+                        GC_SettingFeedbackRes gc_SettingFeedbackRes = new GC_SettingFeedbackRes();
+                        ProtoReader.NoteObject(gc_SettingFeedbackRes, reader);
+                        obj = gc_SettingFeedbackRes;
                     }
                     obj.result = reader.ReadInt32();
                     continue;
             }
             if (obj == null)
             {
-                GC_SettingFeedbackRes gc_SettingFeedbackRes3 = new GC_SettingFeedbackRes();
-                ProtoReader.NoteObject(gc_SettingFeedbackRes3, reader);
-                obj = gc_SettingFeedbackRes3;
+                GC_SettingFeedbackRes gc_SettingFeedbackRes = new GC_SettingFeedbackRes();
+                ProtoReader.NoteObject(gc_SettingFeedbackRes, reader);
+                obj = gc_SettingFeedbackRes;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            GC_SettingFeedbackRes gc_SettingFeedbackRes4 = new GC_SettingFeedbackRes();
-            ProtoReader.NoteObject(gc_SettingFeedbackRes4, reader);
-            obj = gc_SettingFeedbackRes4;
+            GC_SettingFeedbackRes gc_SettingFeedbackRes = new GC_SettingFeedbackRes();
+            ProtoReader.NoteObject(gc_SettingFeedbackRes, reader);
+            obj = gc_SettingFeedbackRes;
         }
         return obj;
     }
@@ -654,18 +652,18 @@ public sealed partial class Protocols_c : TypeModel
             {
                 if (obj == null)
                 {
-                    CG_NoticeReq cg_NoticeReq2 = new CG_NoticeReq();
-                    ProtoReader.NoteObject(cg_NoticeReq2, reader);
-                    obj = cg_NoticeReq2;
+                    CG_NoticeReq cg_NoticeReq = new CG_NoticeReq();
+                    ProtoReader.NoteObject(cg_NoticeReq, reader);
+                    obj = cg_NoticeReq;
                 }
                 obj.callback = reader.ReadInt32();
             }
         }
         if (obj == null)
         {
-            CG_NoticeReq cg_NoticeReq3 = new CG_NoticeReq();
-            ProtoReader.NoteObject(cg_NoticeReq3, reader);
-            obj = cg_NoticeReq3;
+            CG_NoticeReq cg_NoticeReq = new CG_NoticeReq();
+            ProtoReader.NoteObject(cg_NoticeReq, reader);
+            obj = cg_NoticeReq;
         }
         return obj;
     }
@@ -729,9 +727,9 @@ public sealed partial class Protocols_c : TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        GC_NoticeRes gc_NoticeRes2 = new GC_NoticeRes();
-                        ProtoReader.NoteObject(gc_NoticeRes2, reader);
-                        obj = gc_NoticeRes2;
+                        GC_NoticeRes gc_NoticeRes = new GC_NoticeRes();
+                        ProtoReader.NoteObject(gc_NoticeRes, reader);
+                        obj = gc_NoticeRes;
                     }
                     obj.result = reader.ReadInt32();
                     continue;
@@ -739,9 +737,9 @@ public sealed partial class Protocols_c : TypeModel
                     {
                         if (obj == null)
                         {
-                            GC_NoticeRes gc_NoticeRes3 = new GC_NoticeRes();
-                            ProtoReader.NoteObject(gc_NoticeRes3, reader);
-                            obj = gc_NoticeRes3;
+                            GC_NoticeRes gc_NoticeRes = new GC_NoticeRes();
+                            ProtoReader.NoteObject(gc_NoticeRes, reader);
+                            obj = gc_NoticeRes;
                         }
                         List<Notice> notices = obj.notices;
                         if (notices == null)
@@ -767,17 +765,17 @@ public sealed partial class Protocols_c : TypeModel
             }
             if (obj == null)
             {
-                GC_NoticeRes gc_NoticeRes4 = new GC_NoticeRes();
-                ProtoReader.NoteObject(gc_NoticeRes4, reader);
-                obj = gc_NoticeRes4;
+                GC_NoticeRes gc_NoticeRes = new GC_NoticeRes();
+                ProtoReader.NoteObject(gc_NoticeRes, reader);
+                obj = gc_NoticeRes;
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            GC_NoticeRes gc_NoticeRes5 = new GC_NoticeRes();
-            ProtoReader.NoteObject(gc_NoticeRes5, reader);
-            obj = gc_NoticeRes5;
+            GC_NoticeRes gc_NoticeRes = new GC_NoticeRes();
+            ProtoReader.NoteObject(gc_NoticeRes, reader);
+            obj = gc_NoticeRes;
         }
         return obj;
     }

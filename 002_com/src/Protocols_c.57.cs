@@ -36,24 +36,24 @@ public sealed partial class Protocols_c : TypeModel
 			}
 			case 2:
 			{
-				bool flag2 = obj == null;
-				if (flag2)
+				bool objIsNull = obj == null;
+				if (objIsNull)
 				{
-					global::com.weldanix.corgi.protocol.CG_TavernBuyReq cg_TavernBuyReq2 = new global::com.weldanix.corgi.protocol.CG_TavernBuyReq();
-					global::ProtoBuf.ProtoReader.NoteObject(cg_TavernBuyReq2, reader);
-					obj = cg_TavernBuyReq2;
+					global::com.weldanix.corgi.protocol.CG_TavernBuyReq cg_TavernBuyReq = new global::com.weldanix.corgi.protocol.CG_TavernBuyReq();
+					global::ProtoBuf.ProtoReader.NoteObject(cg_TavernBuyReq, reader);
+					obj = cg_TavernBuyReq;
 				}
 				obj.tavernId = reader.ReadInt32();
 				break;
 			}
 			default:
 			{
-				bool flag3 = obj == null;
-				if (flag3)
+				bool objIsNull = obj == null;
+				if (objIsNull)
 				{
-					global::com.weldanix.corgi.protocol.CG_TavernBuyReq cg_TavernBuyReq3 = new global::com.weldanix.corgi.protocol.CG_TavernBuyReq();
-					global::ProtoBuf.ProtoReader.NoteObject(cg_TavernBuyReq3, reader);
-					obj = cg_TavernBuyReq3;
+					global::com.weldanix.corgi.protocol.CG_TavernBuyReq cg_TavernBuyReq = new global::com.weldanix.corgi.protocol.CG_TavernBuyReq();
+					global::ProtoBuf.ProtoReader.NoteObject(cg_TavernBuyReq, reader);
+					obj = cg_TavernBuyReq;
 				}
 				// Unknown field numbers are kept in the object's extension data rather than
 				// dropped. A message carrying fields this model does not list survives a read and
@@ -65,12 +65,12 @@ public sealed partial class Protocols_c : TypeModel
 		}
 		// A message with no fields at all still yields a default instance here, so callers get an
 		// object, never null.
-		bool flag4 = obj == null;
-		if (flag4)
+		bool objStillNull = obj == null;
+		if (objStillNull)
 		{
-			global::com.weldanix.corgi.protocol.CG_TavernBuyReq cg_TavernBuyReq4 = new global::com.weldanix.corgi.protocol.CG_TavernBuyReq();
-			global::ProtoBuf.ProtoReader.NoteObject(cg_TavernBuyReq4, reader);
-			obj = cg_TavernBuyReq4;
+			global::com.weldanix.corgi.protocol.CG_TavernBuyReq cg_TavernBuyReq = new global::com.weldanix.corgi.protocol.CG_TavernBuyReq();
+			global::ProtoBuf.ProtoReader.NoteObject(cg_TavernBuyReq, reader);
+			obj = cg_TavernBuyReq;
 		}
 		return obj;
 	}
@@ -90,8 +90,8 @@ public sealed partial class Protocols_c : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_TavernBuyRes), obj.GetType());
 		}
 		int callback = obj.callback;
-		bool flag2 = callback != 0;
-		if (flag2)
+		bool hasCallback = callback != 0;
+		if (hasCallback)
 		{
 			// A header byte is (field << 3) | wire type. Field 1 as Variant gives 0x08, so
 			// callback = 5 goes out as 08 05. A negative int32 takes 10 bytes as a varint.
@@ -99,15 +99,15 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoWriter.WriteInt32(callback, writer);
 		}
 		int result = obj.result;
-		bool flag3 = result != 0;
-		if (flag3)
+		bool hasResult = result != 0;
+		if (hasResult)
 		{
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(result, writer);
 		}
 		int tavernId = obj.tavernId;
-		bool flag4 = tavernId != 0;
-		if (flag4)
+		bool hasTavernId = tavernId != 0;
+		if (hasTavernId)
 		{
 			// The field 3 Variant header is (3 << 3) | 0 = 0x18. tavernId is field 2 in the
 			// requests but field 3 in the replies. Numbers are per message and must agree with the
@@ -115,8 +115,8 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(tavernId, writer);
 		}
-		bool flag5 = obj.tavernInfo != null;
-		if (flag5)
+		bool hasTavernInfo = obj.tavernInfo != null;
+		if (hasTavernInfo)
 		{
 			// WireType.String means length-delimited: header (4 << 3) | 2 = 0x22, then the byte
 			// length of the nested message, then its bytes.
@@ -128,21 +128,21 @@ public sealed partial class Protocols_c : TypeModel
 			Protocols_c.Write(obj.tavernInfo, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
-		bool flag6 = obj.costAndRewardAndSync != null;
-		if (flag6)
+		bool hasCostAndRewardAndSync = obj.costAndRewardAndSync != null;
+		if (hasCostAndRewardAndSync)
 		{
 			ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem(obj.costAndRewardAndSync, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(obj.costAndRewardAndSync, writer);
 			Protocols_c.Write(obj.costAndRewardAndSync, writer);
-			ProtoWriter.EndSubItem(token2, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
-		bool flag7 = obj.tavernQuick != null;
-		if (flag7)
+		bool hasTavernQuick = obj.tavernQuick != null;
+		if (hasTavernQuick)
 		{
 			ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-			SubItemToken token3 = ProtoWriter.StartSubItem(obj.tavernQuick, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(obj.tavernQuick, writer);
 			Protocols_c.Write(obj.tavernQuick, writer);
-			ProtoWriter.EndSubItem(token3, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		// Unknown fields kept from an earlier read are written after the known ones.
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -172,112 +172,109 @@ public sealed partial class Protocols_c : TypeModel
 			}
 			case 2:
 			{
-				bool flag2 = obj == null;
-				if (flag2)
+				bool objIsNull = obj == null;
+				if (objIsNull)
 				{
-					global::com.weldanix.corgi.protocol.GC_TavernBuyRes gc_TavernBuyRes2 = new global::com.weldanix.corgi.protocol.GC_TavernBuyRes();
-					global::ProtoBuf.ProtoReader.NoteObject(gc_TavernBuyRes2, reader);
-					obj = gc_TavernBuyRes2;
+					global::com.weldanix.corgi.protocol.GC_TavernBuyRes gc_TavernBuyRes = new global::com.weldanix.corgi.protocol.GC_TavernBuyRes();
+					global::ProtoBuf.ProtoReader.NoteObject(gc_TavernBuyRes, reader);
+					obj = gc_TavernBuyRes;
 				}
 				obj.result = reader.ReadInt32();
 				break;
 			}
 			case 3:
 			{
-				bool flag3 = obj == null;
-				if (flag3)
+				bool objIsNull = obj == null;
+				if (objIsNull)
 				{
-					global::com.weldanix.corgi.protocol.GC_TavernBuyRes gc_TavernBuyRes3 = new global::com.weldanix.corgi.protocol.GC_TavernBuyRes();
-					global::ProtoBuf.ProtoReader.NoteObject(gc_TavernBuyRes3, reader);
-					obj = gc_TavernBuyRes3;
+					global::com.weldanix.corgi.protocol.GC_TavernBuyRes gc_TavernBuyRes = new global::com.weldanix.corgi.protocol.GC_TavernBuyRes();
+					global::ProtoBuf.ProtoReader.NoteObject(gc_TavernBuyRes, reader);
+					obj = gc_TavernBuyRes;
 				}
 				obj.tavernId = reader.ReadInt32();
 				break;
 			}
 			case 4:
 			{
-				bool flag4 = obj == null;
-				if (flag4)
+				bool objIsNull = obj == null;
+				if (objIsNull)
 				{
-					global::com.weldanix.corgi.protocol.GC_TavernBuyRes gc_TavernBuyRes4 = new global::com.weldanix.corgi.protocol.GC_TavernBuyRes();
-					global::ProtoBuf.ProtoReader.NoteObject(gc_TavernBuyRes4, reader);
-					obj = gc_TavernBuyRes4;
+					global::com.weldanix.corgi.protocol.GC_TavernBuyRes gc_TavernBuyRes = new global::com.weldanix.corgi.protocol.GC_TavernBuyRes();
+					global::ProtoBuf.ProtoReader.NoteObject(gc_TavernBuyRes, reader);
+					obj = gc_TavernBuyRes;
 				}
 				// The nested read is bounded by this sub-item. The existing tavernInfo is passed
 				// in, so a repeated field 4 merges into it instead of replacing it.
 				global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
 				global::com.weldanix.corgi.protocol.TavernInfo tavernInfo = Protocols_c.Read(obj.tavernInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				global::com.weldanix.corgi.protocol.TavernInfo tavernInfo2 = tavernInfo;
 				// Only a non-null result is stored, so a nested value already present is never
 				// cleared by this step.
-				bool flag5 = tavernInfo2 != null;
-				if (flag5)
+				bool hasTavernInfo = tavernInfo != null;
+				if (hasTavernInfo)
 				{
-					obj.tavernInfo = tavernInfo2;
+					obj.tavernInfo = tavernInfo;
 				}
 				break;
 			}
 			case 5:
 			{
-				bool flag6 = obj == null;
-				if (flag6)
+				bool objIsNull = obj == null;
+				if (objIsNull)
 				{
-					global::com.weldanix.corgi.protocol.GC_TavernBuyRes gc_TavernBuyRes5 = new global::com.weldanix.corgi.protocol.GC_TavernBuyRes();
-					global::ProtoBuf.ProtoReader.NoteObject(gc_TavernBuyRes5, reader);
-					obj = gc_TavernBuyRes5;
+					global::com.weldanix.corgi.protocol.GC_TavernBuyRes gc_TavernBuyRes = new global::com.weldanix.corgi.protocol.GC_TavernBuyRes();
+					global::ProtoBuf.ProtoReader.NoteObject(gc_TavernBuyRes, reader);
+					obj = gc_TavernBuyRes;
 				}
-				global::ProtoBuf.SubItemToken token2 = ProtoReader.StartSubItem(reader);
+				global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
 				global::com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = Protocols_c.Read(obj.costAndRewardAndSync, reader);
-				ProtoReader.EndSubItem(token2, reader);
-				global::com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync2 = costAndRewardAndSync;
-				bool flag7 = costAndRewardAndSync2 != null;
-				if (flag7)
+				ProtoReader.EndSubItem(token, reader);
+				bool hasCostAndRewardAndSync = costAndRewardAndSync != null;
+				if (hasCostAndRewardAndSync)
 				{
-					obj.costAndRewardAndSync = costAndRewardAndSync2;
+					obj.costAndRewardAndSync = costAndRewardAndSync;
 				}
 				break;
 			}
 			case 6:
 			{
-				bool flag8 = obj == null;
-				if (flag8)
+				bool objIsNull = obj == null;
+				if (objIsNull)
 				{
-					global::com.weldanix.corgi.protocol.GC_TavernBuyRes gc_TavernBuyRes6 = new global::com.weldanix.corgi.protocol.GC_TavernBuyRes();
-					global::ProtoBuf.ProtoReader.NoteObject(gc_TavernBuyRes6, reader);
-					obj = gc_TavernBuyRes6;
+					global::com.weldanix.corgi.protocol.GC_TavernBuyRes gc_TavernBuyRes = new global::com.weldanix.corgi.protocol.GC_TavernBuyRes();
+					global::ProtoBuf.ProtoReader.NoteObject(gc_TavernBuyRes, reader);
+					obj = gc_TavernBuyRes;
 				}
-				global::ProtoBuf.SubItemToken token3 = ProtoReader.StartSubItem(reader);
+				global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
 				global::com.weldanix.corgi.protocol.TavernQuick tavernQuick = Protocols_c.Read(obj.tavernQuick, reader);
-				ProtoReader.EndSubItem(token3, reader);
-				global::com.weldanix.corgi.protocol.TavernQuick tavernQuick2 = tavernQuick;
-				bool flag9 = tavernQuick2 != null;
-				if (flag9)
+				ProtoReader.EndSubItem(token, reader);
+				bool hasTavernQuick = tavernQuick != null;
+				if (hasTavernQuick)
 				{
-					obj.tavernQuick = tavernQuick2;
+					obj.tavernQuick = tavernQuick;
 				}
 				break;
 			}
 			default:
 			{
-				bool flag10 = obj == null;
-				if (flag10)
+				bool objIsNull = obj == null;
+				if (objIsNull)
 				{
-					global::com.weldanix.corgi.protocol.GC_TavernBuyRes gc_TavernBuyRes7 = new global::com.weldanix.corgi.protocol.GC_TavernBuyRes();
-					global::ProtoBuf.ProtoReader.NoteObject(gc_TavernBuyRes7, reader);
-					obj = gc_TavernBuyRes7;
+					global::com.weldanix.corgi.protocol.GC_TavernBuyRes gc_TavernBuyRes = new global::com.weldanix.corgi.protocol.GC_TavernBuyRes();
+					global::ProtoBuf.ProtoReader.NoteObject(gc_TavernBuyRes, reader);
+					obj = gc_TavernBuyRes;
 				}
 				reader.AppendExtensionData(obj);
 				break;
 			}
 			}
 		}
-		bool flag11 = obj == null;
-		if (flag11)
+		bool objStillNull = obj == null;
+		if (objStillNull)
 		{
-			global::com.weldanix.corgi.protocol.GC_TavernBuyRes gc_TavernBuyRes8 = new global::com.weldanix.corgi.protocol.GC_TavernBuyRes();
-			global::ProtoBuf.ProtoReader.NoteObject(gc_TavernBuyRes8, reader);
-			obj = gc_TavernBuyRes8;
+			global::com.weldanix.corgi.protocol.GC_TavernBuyRes gc_TavernBuyRes = new global::com.weldanix.corgi.protocol.GC_TavernBuyRes();
+			global::ProtoBuf.ProtoReader.NoteObject(gc_TavernBuyRes, reader);
+			obj = gc_TavernBuyRes;
 		}
 		return obj;
 	}
@@ -294,15 +291,15 @@ public sealed partial class Protocols_c : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_TavernQueryReq), obj.GetType());
 		}
 		int callback = obj.callback;
-		bool flag2 = callback != 0;
-		if (flag2)
+		bool hasCallback = callback != 0;
+		if (hasCallback)
 		{
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(callback, writer);
 		}
 		int tavernId = obj.tavernId;
-		bool flag3 = tavernId != 0;
-		if (flag3)
+		bool hasTavernId = tavernId != 0;
+		if (hasTavernId)
 		{
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(tavernId, writer);
@@ -334,36 +331,36 @@ public sealed partial class Protocols_c : TypeModel
 			}
 			case 2:
 			{
-				bool flag2 = obj == null;
-				if (flag2)
+				bool objIsNull = obj == null;
+				if (objIsNull)
 				{
-					global::com.weldanix.corgi.protocol.CG_TavernQueryReq cg_TavernQueryReq2 = new global::com.weldanix.corgi.protocol.CG_TavernQueryReq();
-					global::ProtoBuf.ProtoReader.NoteObject(cg_TavernQueryReq2, reader);
-					obj = cg_TavernQueryReq2;
+					global::com.weldanix.corgi.protocol.CG_TavernQueryReq cg_TavernQueryReq = new global::com.weldanix.corgi.protocol.CG_TavernQueryReq();
+					global::ProtoBuf.ProtoReader.NoteObject(cg_TavernQueryReq, reader);
+					obj = cg_TavernQueryReq;
 				}
 				obj.tavernId = reader.ReadInt32();
 				break;
 			}
 			default:
 			{
-				bool flag3 = obj == null;
-				if (flag3)
+				bool objIsNull = obj == null;
+				if (objIsNull)
 				{
-					global::com.weldanix.corgi.protocol.CG_TavernQueryReq cg_TavernQueryReq3 = new global::com.weldanix.corgi.protocol.CG_TavernQueryReq();
-					global::ProtoBuf.ProtoReader.NoteObject(cg_TavernQueryReq3, reader);
-					obj = cg_TavernQueryReq3;
+					global::com.weldanix.corgi.protocol.CG_TavernQueryReq cg_TavernQueryReq = new global::com.weldanix.corgi.protocol.CG_TavernQueryReq();
+					global::ProtoBuf.ProtoReader.NoteObject(cg_TavernQueryReq, reader);
+					obj = cg_TavernQueryReq;
 				}
 				reader.AppendExtensionData(obj);
 				break;
 			}
 			}
 		}
-		bool flag4 = obj == null;
-		if (flag4)
+		bool objStillNull = obj == null;
+		if (objStillNull)
 		{
-			global::com.weldanix.corgi.protocol.CG_TavernQueryReq cg_TavernQueryReq4 = new global::com.weldanix.corgi.protocol.CG_TavernQueryReq();
-			global::ProtoBuf.ProtoReader.NoteObject(cg_TavernQueryReq4, reader);
-			obj = cg_TavernQueryReq4;
+			global::com.weldanix.corgi.protocol.CG_TavernQueryReq cg_TavernQueryReq = new global::com.weldanix.corgi.protocol.CG_TavernQueryReq();
+			global::ProtoBuf.ProtoReader.NoteObject(cg_TavernQueryReq, reader);
+			obj = cg_TavernQueryReq;
 		}
 		return obj;
 	}
@@ -380,49 +377,49 @@ public sealed partial class Protocols_c : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_TavernQueryRes), obj.GetType());
 		}
 		int callback = obj.callback;
-		bool flag2 = callback != 0;
-		if (flag2)
+		bool hasCallback = callback != 0;
+		if (hasCallback)
 		{
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(callback, writer);
 		}
 		int result = obj.result;
-		bool flag3 = result != 0;
-		if (flag3)
+		bool hasResult = result != 0;
+		if (hasResult)
 		{
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(result, writer);
 		}
 		int tavernId = obj.tavernId;
-		bool flag4 = tavernId != 0;
-		if (flag4)
+		bool hasTavernId = tavernId != 0;
+		if (hasTavernId)
 		{
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(tavernId, writer);
 		}
-		bool flag5 = obj.tavern != null;
-		if (flag5)
+		bool hasTavern = obj.tavern != null;
+		if (hasTavern)
 		{
 			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
 			SubItemToken token = ProtoWriter.StartSubItem(obj.tavern, writer);
 			Protocols_c.Write(obj.tavern, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
-		bool flag6 = obj.tavernList != null;
-		if (flag6)
+		bool hasTavernList = obj.tavernList != null;
+		if (hasTavernList)
 		{
 			ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem(obj.tavernList, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(obj.tavernList, writer);
 			Protocols_c.Write(obj.tavernList, writer);
-			ProtoWriter.EndSubItem(token2, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
-		bool flag7 = obj.integrationWelfareInfoList != null;
-		if (flag7)
+		bool hasIntegrationWelfareInfoList = obj.integrationWelfareInfoList != null;
+		if (hasIntegrationWelfareInfoList)
 		{
 			ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-			SubItemToken token3 = ProtoWriter.StartSubItem(obj.integrationWelfareInfoList, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(obj.integrationWelfareInfoList, writer);
 			Protocols_c.Write(obj.integrationWelfareInfoList, writer);
-			ProtoWriter.EndSubItem(token3, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -451,110 +448,107 @@ public sealed partial class Protocols_c : TypeModel
 			}
 			case 2:
 			{
-				bool flag2 = obj == null;
-				if (flag2)
+				bool objIsNull = obj == null;
+				if (objIsNull)
 				{
-					global::com.weldanix.corgi.protocol.GC_TavernQueryRes gc_TavernQueryRes2 = new global::com.weldanix.corgi.protocol.GC_TavernQueryRes();
-					global::ProtoBuf.ProtoReader.NoteObject(gc_TavernQueryRes2, reader);
-					obj = gc_TavernQueryRes2;
+					global::com.weldanix.corgi.protocol.GC_TavernQueryRes gc_TavernQueryRes = new global::com.weldanix.corgi.protocol.GC_TavernQueryRes();
+					global::ProtoBuf.ProtoReader.NoteObject(gc_TavernQueryRes, reader);
+					obj = gc_TavernQueryRes;
 				}
 				obj.result = reader.ReadInt32();
 				break;
 			}
 			case 3:
 			{
-				bool flag3 = obj == null;
-				if (flag3)
+				bool objIsNull = obj == null;
+				if (objIsNull)
 				{
-					global::com.weldanix.corgi.protocol.GC_TavernQueryRes gc_TavernQueryRes3 = new global::com.weldanix.corgi.protocol.GC_TavernQueryRes();
-					global::ProtoBuf.ProtoReader.NoteObject(gc_TavernQueryRes3, reader);
-					obj = gc_TavernQueryRes3;
+					global::com.weldanix.corgi.protocol.GC_TavernQueryRes gc_TavernQueryRes = new global::com.weldanix.corgi.protocol.GC_TavernQueryRes();
+					global::ProtoBuf.ProtoReader.NoteObject(gc_TavernQueryRes, reader);
+					obj = gc_TavernQueryRes;
 				}
 				obj.tavernId = reader.ReadInt32();
 				break;
 			}
 			case 4:
 			{
-				bool flag4 = obj == null;
-				if (flag4)
+				bool objIsNull = obj == null;
+				if (objIsNull)
 				{
-					global::com.weldanix.corgi.protocol.GC_TavernQueryRes gc_TavernQueryRes4 = new global::com.weldanix.corgi.protocol.GC_TavernQueryRes();
-					global::ProtoBuf.ProtoReader.NoteObject(gc_TavernQueryRes4, reader);
-					obj = gc_TavernQueryRes4;
+					global::com.weldanix.corgi.protocol.GC_TavernQueryRes gc_TavernQueryRes = new global::com.weldanix.corgi.protocol.GC_TavernQueryRes();
+					global::ProtoBuf.ProtoReader.NoteObject(gc_TavernQueryRes, reader);
+					obj = gc_TavernQueryRes;
 				}
 				global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
 				// The current tavern is passed in so its existing contents are updated rather than
 				// replaced.
 				global::com.weldanix.corgi.protocol.TavernInfo tavern = Protocols_c.Read(obj.tavern, reader);
 				ProtoReader.EndSubItem(token, reader);
-				global::com.weldanix.corgi.protocol.TavernInfo tavern2 = tavern;
-				bool flag5 = tavern2 != null;
-				if (flag5)
+				bool hasTavern = tavern != null;
+				if (hasTavern)
 				{
-					obj.tavern = tavern2;
+					obj.tavern = tavern;
 				}
 				break;
 			}
 			case 5:
 			{
-				bool flag6 = obj == null;
-				if (flag6)
+				bool objIsNull = obj == null;
+				if (objIsNull)
 				{
-					global::com.weldanix.corgi.protocol.GC_TavernQueryRes gc_TavernQueryRes5 = new global::com.weldanix.corgi.protocol.GC_TavernQueryRes();
-					global::ProtoBuf.ProtoReader.NoteObject(gc_TavernQueryRes5, reader);
-					obj = gc_TavernQueryRes5;
+					global::com.weldanix.corgi.protocol.GC_TavernQueryRes gc_TavernQueryRes = new global::com.weldanix.corgi.protocol.GC_TavernQueryRes();
+					global::ProtoBuf.ProtoReader.NoteObject(gc_TavernQueryRes, reader);
+					obj = gc_TavernQueryRes;
 				}
-				global::ProtoBuf.SubItemToken token2 = ProtoReader.StartSubItem(reader);
+				global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
 				global::com.weldanix.corgi.protocol.TavernInfoList tavernList = Protocols_c.Read(obj.tavernList, reader);
-				ProtoReader.EndSubItem(token2, reader);
-				global::com.weldanix.corgi.protocol.TavernInfoList tavernList2 = tavernList;
-				bool flag7 = tavernList2 != null;
-				if (flag7)
+				ProtoReader.EndSubItem(token, reader);
+				bool hasTavernList = tavernList != null;
+				if (hasTavernList)
 				{
-					obj.tavernList = tavernList2;
+					obj.tavernList = tavernList;
 				}
 				break;
 			}
 			case 6:
 			{
-				bool flag8 = obj == null;
-				if (flag8)
+				bool objIsNull = obj == null;
+				if (objIsNull)
 				{
-					global::com.weldanix.corgi.protocol.GC_TavernQueryRes gc_TavernQueryRes6 = new global::com.weldanix.corgi.protocol.GC_TavernQueryRes();
-					global::ProtoBuf.ProtoReader.NoteObject(gc_TavernQueryRes6, reader);
-					obj = gc_TavernQueryRes6;
+					global::com.weldanix.corgi.protocol.GC_TavernQueryRes gc_TavernQueryRes = new global::com.weldanix.corgi.protocol.GC_TavernQueryRes();
+					global::ProtoBuf.ProtoReader.NoteObject(gc_TavernQueryRes, reader);
+					obj = gc_TavernQueryRes;
 				}
-				global::ProtoBuf.SubItemToken token3 = ProtoReader.StartSubItem(reader);
+				global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
 				global::com.weldanix.corgi.protocol.IntegrationWelfareInfoList integrationWelfareInfoList = Protocols_c.Read(obj.integrationWelfareInfoList, reader);
-				ProtoReader.EndSubItem(token3, reader);
-				global::com.weldanix.corgi.protocol.IntegrationWelfareInfoList integrationWelfareInfoList2 = integrationWelfareInfoList;
-				bool flag9 = integrationWelfareInfoList2 != null;
-				if (flag9)
+				ProtoReader.EndSubItem(token, reader);
+				bool hasIntegrationWelfareInfoList = integrationWelfareInfoList != null;
+				if (hasIntegrationWelfareInfoList)
 				{
-					obj.integrationWelfareInfoList = integrationWelfareInfoList2;
+					obj.integrationWelfareInfoList = integrationWelfareInfoList;
 				}
 				break;
 			}
 			default:
 			{
-				bool flag10 = obj == null;
-				if (flag10)
+				bool objIsNull = obj == null;
+				if (objIsNull)
 				{
-					global::com.weldanix.corgi.protocol.GC_TavernQueryRes gc_TavernQueryRes7 = new global::com.weldanix.corgi.protocol.GC_TavernQueryRes();
-					global::ProtoBuf.ProtoReader.NoteObject(gc_TavernQueryRes7, reader);
-					obj = gc_TavernQueryRes7;
+					global::com.weldanix.corgi.protocol.GC_TavernQueryRes gc_TavernQueryRes = new global::com.weldanix.corgi.protocol.GC_TavernQueryRes();
+					global::ProtoBuf.ProtoReader.NoteObject(gc_TavernQueryRes, reader);
+					obj = gc_TavernQueryRes;
 				}
 				reader.AppendExtensionData(obj);
 				break;
 			}
 			}
 		}
-		bool flag11 = obj == null;
-		if (flag11)
+		bool objStillNull = obj == null;
+		if (objStillNull)
 		{
-			global::com.weldanix.corgi.protocol.GC_TavernQueryRes gc_TavernQueryRes8 = new global::com.weldanix.corgi.protocol.GC_TavernQueryRes();
-			global::ProtoBuf.ProtoReader.NoteObject(gc_TavernQueryRes8, reader);
-			obj = gc_TavernQueryRes8;
+			global::com.weldanix.corgi.protocol.GC_TavernQueryRes gc_TavernQueryRes = new global::com.weldanix.corgi.protocol.GC_TavernQueryRes();
+			global::ProtoBuf.ProtoReader.NoteObject(gc_TavernQueryRes, reader);
+			obj = gc_TavernQueryRes;
 		}
 		return obj;
 	}
@@ -571,14 +565,14 @@ public sealed partial class Protocols_c : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_ChangePositionsReq), obj.GetType());
 		}
 		int callback = obj.callback;
-		bool flag2 = callback != 0;
-		if (flag2)
+		bool hasCallback = callback != 0;
+		if (hasCallback)
 		{
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(callback, writer);
 		}
-		bool flag3 = obj.avatarInfo != null;
-		if (flag3)
+		bool hasAvatarInfo = obj.avatarInfo != null;
+		if (hasAvatarInfo)
 		{
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
 			SubItemToken token = ProtoWriter.StartSubItem(obj.avatarInfo, writer);
@@ -612,45 +606,44 @@ public sealed partial class Protocols_c : TypeModel
 			}
 			case 2:
 			{
-				bool flag2 = obj == null;
-				if (flag2)
+				bool objIsNull = obj == null;
+				if (objIsNull)
 				{
-					global::com.weldanix.corgi.protocol.CG_ChangePositionsReq cg_ChangePositionsReq2 = new global::com.weldanix.corgi.protocol.CG_ChangePositionsReq();
-					global::ProtoBuf.ProtoReader.NoteObject(cg_ChangePositionsReq2, reader);
-					obj = cg_ChangePositionsReq2;
+					global::com.weldanix.corgi.protocol.CG_ChangePositionsReq cg_ChangePositionsReq = new global::com.weldanix.corgi.protocol.CG_ChangePositionsReq();
+					global::ProtoBuf.ProtoReader.NoteObject(cg_ChangePositionsReq, reader);
+					obj = cg_ChangePositionsReq;
 				}
 				global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
 				// Merges into the existing avatarInfo when obj already has one.
 				global::com.weldanix.corgi.protocol.AvatarPosInfo avatarInfo = Protocols_c.Read(obj.avatarInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				global::com.weldanix.corgi.protocol.AvatarPosInfo avatarInfo2 = avatarInfo;
-				bool flag3 = avatarInfo2 != null;
-				if (flag3)
+				bool hasAvatarInfo = avatarInfo != null;
+				if (hasAvatarInfo)
 				{
-					obj.avatarInfo = avatarInfo2;
+					obj.avatarInfo = avatarInfo;
 				}
 				break;
 			}
 			default:
 			{
-				bool flag4 = obj == null;
-				if (flag4)
+				bool objIsNull = obj == null;
+				if (objIsNull)
 				{
-					global::com.weldanix.corgi.protocol.CG_ChangePositionsReq cg_ChangePositionsReq3 = new global::com.weldanix.corgi.protocol.CG_ChangePositionsReq();
-					global::ProtoBuf.ProtoReader.NoteObject(cg_ChangePositionsReq3, reader);
-					obj = cg_ChangePositionsReq3;
+					global::com.weldanix.corgi.protocol.CG_ChangePositionsReq cg_ChangePositionsReq = new global::com.weldanix.corgi.protocol.CG_ChangePositionsReq();
+					global::ProtoBuf.ProtoReader.NoteObject(cg_ChangePositionsReq, reader);
+					obj = cg_ChangePositionsReq;
 				}
 				reader.AppendExtensionData(obj);
 				break;
 			}
 			}
 		}
-		bool flag5 = obj == null;
-		if (flag5)
+		bool objStillNull = obj == null;
+		if (objStillNull)
 		{
-			global::com.weldanix.corgi.protocol.CG_ChangePositionsReq cg_ChangePositionsReq4 = new global::com.weldanix.corgi.protocol.CG_ChangePositionsReq();
-			global::ProtoBuf.ProtoReader.NoteObject(cg_ChangePositionsReq4, reader);
-			obj = cg_ChangePositionsReq4;
+			global::com.weldanix.corgi.protocol.CG_ChangePositionsReq cg_ChangePositionsReq = new global::com.weldanix.corgi.protocol.CG_ChangePositionsReq();
+			global::ProtoBuf.ProtoReader.NoteObject(cg_ChangePositionsReq, reader);
+			obj = cg_ChangePositionsReq;
 		}
 		return obj;
 	}
@@ -667,37 +660,37 @@ public sealed partial class Protocols_c : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_ChangePositionsRes), obj.GetType());
 		}
 		int callback = obj.callback;
-		bool flag2 = callback != 0;
-		if (flag2)
+		bool hasCallback = callback != 0;
+		if (hasCallback)
 		{
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(callback, writer);
 		}
 		int result = obj.result;
-		bool flag3 = result != 0;
-		if (flag3)
+		bool hasResult = result != 0;
+		if (hasResult)
 		{
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(result, writer);
 		}
-		bool flag4 = obj.firstPosInfo != null;
-		if (flag4)
+		bool hasFirstPosInfo = obj.firstPosInfo != null;
+		if (hasFirstPosInfo)
 		{
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
 			SubItemToken token = ProtoWriter.StartSubItem(obj.firstPosInfo, writer);
 			Protocols_c.Write(obj.firstPosInfo, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
-		bool flag5 = obj.secondPosInfo != null;
-		if (flag5)
+		bool hasSecondPosInfo = obj.secondPosInfo != null;
+		if (hasSecondPosInfo)
 		{
 			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem(obj.secondPosInfo, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(obj.secondPosInfo, writer);
 			Protocols_c.Write(obj.secondPosInfo, writer);
-			ProtoWriter.EndSubItem(token2, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
-		bool flag6 = obj.changedEquipments != null;
-		if (flag6)
+		bool hasChangedEquipments = obj.changedEquipments != null;
+		if (hasChangedEquipments)
 		{
 			// A repeated field: each Equipment gets its own field 5 header and length prefix, not
 			// a packed block. An empty list writes nothing, so a reader cannot tell an empty list
@@ -706,55 +699,55 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				for (;;)
 				{
-					bool flag7 = enumerator.MoveNext();
-					if (!flag7)
+					bool hasNext = enumerator.MoveNext();
+					if (!hasNext)
 					{
 						break;
 					}
-					global::com.weldanix.corgi.protocol.Equipment obj2 = enumerator.Current;
+					global::com.weldanix.corgi.protocol.Equipment changedEquipment = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-					SubItemToken token3 = ProtoWriter.StartSubItem(obj2, writer);
-					Protocols_c.Write(obj2, writer);
-					ProtoWriter.EndSubItem(token3, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(changedEquipment, writer);
+					Protocols_c.Write(changedEquipment, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
-		bool flag8 = obj.changedSkills != null;
-		if (flag8)
+		bool hasChangedSkills = obj.changedSkills != null;
+		if (hasChangedSkills)
 		{
 			// The same repeated layout as field 5: each Skill is written under its own field 6
 			// header, and list order is kept on the wire.
-			using (List<global::com.weldanix.corgi.protocol.Skill>.Enumerator enumerator2 = obj.changedSkills.GetEnumerator())
+			using (List<global::com.weldanix.corgi.protocol.Skill>.Enumerator enumerator = obj.changedSkills.GetEnumerator())
 			{
 				for (;;)
 				{
-					bool flag9 = enumerator2.MoveNext();
-					if (!flag9)
+					bool hasNext = enumerator.MoveNext();
+					if (!hasNext)
 					{
 						break;
 					}
-					global::com.weldanix.corgi.protocol.Skill obj3 = enumerator2.Current;
+					global::com.weldanix.corgi.protocol.Skill changedSkill = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-					SubItemToken token4 = ProtoWriter.StartSubItem(obj3, writer);
-					Protocols_c.Write(obj3, writer);
-					ProtoWriter.EndSubItem(token4, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(changedSkill, writer);
+					Protocols_c.Write(changedSkill, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
-		bool flag10 = obj.changedSpirits != null;
-		if (flag10)
+		bool hasChangedSpirits = obj.changedSpirits != null;
+		if (hasChangedSpirits)
 		{
 			// Each Spirit is written under its own field 7 header. Element order is preserved, and
 			// an empty list writes nothing.
-			using (List<global::com.weldanix.corgi.protocol.Spirit>.Enumerator enumerator3 = obj.changedSpirits.GetEnumerator())
+			using (List<global::com.weldanix.corgi.protocol.Spirit>.Enumerator enumerator = obj.changedSpirits.GetEnumerator())
 			{
-				while (enumerator3.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					global::com.weldanix.corgi.protocol.Spirit obj4 = enumerator3.Current;
+					global::com.weldanix.corgi.protocol.Spirit changedSpirit = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
-					SubItemToken token5 = ProtoWriter.StartSubItem(obj4, writer);
-					Protocols_c.Write(obj4, writer);
-					ProtoWriter.EndSubItem(token5, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(changedSpirit, writer);
+					Protocols_c.Write(changedSpirit, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}

@@ -33,24 +33,24 @@ public sealed partial class Protocols_c : TypeModel {
                 // StartSubItem limits reading to the length-prefixed block. EndSubItem then checks
                 // that the nested Read stopped exactly at its end, so a malformed length fails
                 // here rather than corrupting later fields.
-                SubItemToken token1 = ProtoReader.StartSubItem(source);
-                global::com.weldanix.corgi.protocol.AvatarPosInfo newField1 = Read(field, source);
-                ProtoReader.EndSubItem(token1, source);
+                SubItemToken firstPosInfoToken = ProtoReader.StartSubItem(source);
+                global::com.weldanix.corgi.protocol.AvatarPosInfo firstPosInfo = Read(field, source);
+                ProtoReader.EndSubItem(firstPosInfoToken, source);
                 // A null result leaves the existing value untouched.
-                if (newField1 != null) value.firstPosInfo = newField1;
+                if (firstPosInfo != null) value.firstPosInfo = firstPosInfo;
                 continue;
             case 4:
                 if (value == null) { value = new global::com.weldanix.corgi.protocol.GC_ChangePositionsRes(); ProtoReader.NoteObject(value, source); }
-                global::com.weldanix.corgi.protocol.AvatarPosInfo newField2 = value.secondPosInfo;
-                SubItemToken token2 = ProtoReader.StartSubItem(source);
-                global::com.weldanix.corgi.protocol.AvatarPosInfo newField3 = Read(newField2, source);
-                ProtoReader.EndSubItem(token2, source);
-                if (newField3 != null) value.secondPosInfo = newField3;
+                global::com.weldanix.corgi.protocol.AvatarPosInfo secondPosInfo = value.secondPosInfo;
+                SubItemToken secondPosInfoToken = ProtoReader.StartSubItem(source);
+                global::com.weldanix.corgi.protocol.AvatarPosInfo readSecondPosInfo = Read(secondPosInfo, source);
+                ProtoReader.EndSubItem(secondPosInfoToken, source);
+                if (readSecondPosInfo != null) value.secondPosInfo = readSecondPosInfo;
                 continue;
             case 5:
                 if (value == null) { value = new global::com.weldanix.corgi.protocol.GC_ChangePositionsRes(); ProtoReader.NoteObject(value, source); }
-                List<global::com.weldanix.corgi.protocol.Equipment> newField4 = value.changedEquipments;
-                if (newField4 == null) newField4 = new List<global::com.weldanix.corgi.protocol.Equipment>();
+                List<global::com.weldanix.corgi.protocol.Equipment> changedEquipments = value.changedEquipments;
+                if (changedEquipments == null) changedEquipments = new List<global::com.weldanix.corgi.protocol.Equipment>();
                 // The number is captured before the loop because TryReadFieldHeader only consumes
                 // the next header when it repeats this number. Any other header is left for the
                 // outer loop.
@@ -59,40 +59,40 @@ public sealed partial class Protocols_c : TypeModel {
                 // entries are read here in one pass. Entries separated by other fields come back
                 // through this case again.
                 do {
-                    global::com.weldanix.corgi.protocol.Equipment newField5;
-                    SubItemToken token3 = ProtoReader.StartSubItem(source);
+                    global::com.weldanix.corgi.protocol.Equipment equipment;
+                    SubItemToken equipmentToken = ProtoReader.StartSubItem(source);
                     // Each element starts from null, so every entry becomes a new instance and
                     // entries never merge with each other.
-                    newField5 = Read((global::com.weldanix.corgi.protocol.Equipment)null, source);
-                    ProtoReader.EndSubItem(token3, source);
-                    newField4.Add(newField5);
+                    equipment = Read((global::com.weldanix.corgi.protocol.Equipment)null, source);
+                    ProtoReader.EndSubItem(equipmentToken, source);
+                    changedEquipments.Add(equipment);
                 } while (source.TryReadFieldHeader(fieldNumber));
                 continue;
             case 6:
                 if (value == null) { value = new global::com.weldanix.corgi.protocol.GC_ChangePositionsRes(); ProtoReader.NoteObject(value, source); }
-                List<global::com.weldanix.corgi.protocol.Skill> newField6 = value.changedSkills;
-                if (newField6 == null) newField6 = new List<global::com.weldanix.corgi.protocol.Skill>();
-                int fieldNumber1 = source.FieldNumber;
+                List<global::com.weldanix.corgi.protocol.Skill> changedSkills = value.changedSkills;
+                if (changedSkills == null) changedSkills = new List<global::com.weldanix.corgi.protocol.Skill>();
+                int changedSkillsFieldNumber = source.FieldNumber;
                 do {
-                    global::com.weldanix.corgi.protocol.Skill newField7;
-                    SubItemToken token4 = ProtoReader.StartSubItem(source);
-                    newField7 = Read((global::com.weldanix.corgi.protocol.Skill)null, source);
-                    ProtoReader.EndSubItem(token4, source);
-                    newField6.Add(newField7);
-                } while (source.TryReadFieldHeader(fieldNumber1));
+                    global::com.weldanix.corgi.protocol.Skill skill;
+                    SubItemToken skillToken = ProtoReader.StartSubItem(source);
+                    skill = Read((global::com.weldanix.corgi.protocol.Skill)null, source);
+                    ProtoReader.EndSubItem(skillToken, source);
+                    changedSkills.Add(skill);
+                } while (source.TryReadFieldHeader(changedSkillsFieldNumber));
                 continue;
             case 7:
                 if (value == null) { value = new global::com.weldanix.corgi.protocol.GC_ChangePositionsRes(); ProtoReader.NoteObject(value, source); }
-                List<global::com.weldanix.corgi.protocol.Spirit> newField8 = value.changedSpirits;
-                if (newField8 == null) newField8 = new List<global::com.weldanix.corgi.protocol.Spirit>();
-                int fieldNumber2 = source.FieldNumber;
+                List<global::com.weldanix.corgi.protocol.Spirit> changedSpirits = value.changedSpirits;
+                if (changedSpirits == null) changedSpirits = new List<global::com.weldanix.corgi.protocol.Spirit>();
+                int changedSpiritsFieldNumber = source.FieldNumber;
                 do {
-                    global::com.weldanix.corgi.protocol.Spirit newField9;
-                    SubItemToken token5 = ProtoReader.StartSubItem(source);
-                    newField9 = Read((global::com.weldanix.corgi.protocol.Spirit)null, source);
-                    ProtoReader.EndSubItem(token5, source);
-                    newField8.Add(newField9);
-                } while (source.TryReadFieldHeader(fieldNumber2));
+                    global::com.weldanix.corgi.protocol.Spirit spirit;
+                    SubItemToken spiritToken = ProtoReader.StartSubItem(source);
+                    spirit = Read((global::com.weldanix.corgi.protocol.Spirit)null, source);
+                    ProtoReader.EndSubItem(spiritToken, source);
+                    changedSpirits.Add(spirit);
+                } while (source.TryReadFieldHeader(changedSpiritsFieldNumber));
                 continue;
                 default:
                     // Unrecognised field numbers are stored on the object rather than skipped.
@@ -137,13 +137,13 @@ public sealed partial class Protocols_c : TypeModel {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
-        byte[] tmpbyte4;
+        byte[] receipt;
         // Only null is skipped. An empty receipt array is still written, as a header with length
         // 0.
-        if (null != (tmpbyte4 = value.receipt))
+        if (null != (receipt = value.receipt))
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteBytes(tmpbyte4, dest);
+            ProtoWriter.WriteBytes(receipt, dest);
         }
         // Unknown fields kept by Read are appended after the known ones, so the round trip keeps
         // them even though this model cannot interpret them.
@@ -175,8 +175,8 @@ public sealed partial class Protocols_c : TypeModel {
                 // AppendBytes concatenates onto the existing array instead of replacing it. For
                 // example, a 3-byte receipt followed by a second field 4 of 2 bytes ends up as 5
                 // bytes.
-                byte[] newValue1 = ProtoReader.AppendBytes(value.receipt, source);
-                if (newValue1 != null) value.receipt = newValue1;
+                byte[] receipt = ProtoReader.AppendBytes(value.receipt, source);
+                if (receipt != null) value.receipt = receipt;
                 continue;
                 default:
                     if (value == null) { value = new global::com.weldanix.corgi.protocol.CG_ApplePurchaseReq(); ProtoReader.NoteObject(value, source); }
@@ -192,8 +192,8 @@ public sealed partial class Protocols_c : TypeModel {
         if (value.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_ApplePurchaseRes))
         { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_ApplePurchaseRes), value.GetType()); }
         int num;
-        string s5;
-        global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo i10;
+        string transactionIdentifier;
+        global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo miniInfo;
         if (0 != (num = value.callback))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -216,10 +216,10 @@ public sealed partial class Protocols_c : TypeModel {
         }
         // Both null and an empty string are omitted, so a reader cannot tell them apart. Both
         // leave transactionIdentifier at its default.
-        if (null != (s5 = value.transactionIdentifier) && "" != (s5))
+        if (null != (transactionIdentifier = value.transactionIdentifier) && "" != (transactionIdentifier))
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            ProtoWriter.WriteString(s5, dest);
+            ProtoWriter.WriteString(transactionIdentifier, dest);
         }
         if (0 != (num = value.realMoneyDelta))
         {
@@ -243,12 +243,12 @@ public sealed partial class Protocols_c : TypeModel {
         }
         // The sub-message is length-prefixed (WireType.String). The writer fills in the length at
         // EndSubItem, after the nested Write has run.
-        if (null != (i10 = value.miniInfo))
+        if (null != (miniInfo = value.miniInfo))
         {
             ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-            SubItemToken token1 = ProtoWriter.StartSubItem(i10, dest);
-            Write(i10, dest);
-            ProtoWriter.EndSubItem(token1, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(miniInfo, dest);
+            Write(miniInfo, dest);
+            ProtoWriter.EndSubItem(token, dest);
         } 
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -275,9 +275,9 @@ public sealed partial class Protocols_c : TypeModel {
                 continue;
             case 5:
                 if (value == null) { value = new global::com.weldanix.corgi.protocol.GC_ApplePurchaseRes(); ProtoReader.NoteObject(value, source); }
-                string newValue1 = source.ReadString();
+                string transactionIdentifier = source.ReadString();
                 // A null result keeps any earlier value of transactionIdentifier.
-                if (null != newValue1) value.transactionIdentifier = newValue1;
+                if (null != transactionIdentifier) value.transactionIdentifier = transactionIdentifier;
                 continue;
             case 6:
                 if (value == null) { value = new global::com.weldanix.corgi.protocol.GC_ApplePurchaseRes(); ProtoReader.NoteObject(value, source); }
@@ -300,10 +300,10 @@ public sealed partial class Protocols_c : TypeModel {
                 // Passing the existing miniInfo lets repeated occurrences of field 10 merge into
                 // one instance.
                 global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo field = value.miniInfo;
-                SubItemToken token1 = ProtoReader.StartSubItem(source);
-                global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo newField2 = Read(field, source);
-                ProtoReader.EndSubItem(token1, source);
-                if (newField2 != null) value.miniInfo = newField2;
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo miniInfo = Read(field, source);
+                ProtoReader.EndSubItem(token, source);
+                if (miniInfo != null) value.miniInfo = miniInfo;
                 continue;
                 default:
                     if (value == null) { value = new global::com.weldanix.corgi.protocol.GC_ApplePurchaseRes(); ProtoReader.NoteObject(value, source); }
@@ -324,13 +324,13 @@ public sealed partial class Protocols_c : TypeModel {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
-        byte[] tmpbyte2;
+        byte[] apnsToken;
         // As with receipt, only null is omitted, and an empty token is still sent as a zero-length
         // field.
-        if (null != (tmpbyte2 = value.apnsToken))
+        if (null != (apnsToken = value.apnsToken))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteBytes(tmpbyte2, dest);
+            ProtoWriter.WriteBytes(apnsToken, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -347,8 +347,8 @@ public sealed partial class Protocols_c : TypeModel {
                 if (value == null) { value = new global::com.weldanix.corgi.protocol.CG_SendNotificationTokenReq(); ProtoReader.NoteObject(value, source); }
                 // Repeated occurrences of field 2 are concatenated into one array rather than the
                 // last one winning.
-                byte[] newValue1 = ProtoReader.AppendBytes(value.apnsToken, source);
-                if (newValue1 != null) value.apnsToken = newValue1;
+                byte[] apnsToken = ProtoReader.AppendBytes(value.apnsToken, source);
+                if (apnsToken != null) value.apnsToken = apnsToken;
                 continue;
                 default:
                     if (value == null) { value = new global::com.weldanix.corgi.protocol.CG_SendNotificationTokenReq(); ProtoReader.NoteObject(value, source); }
@@ -435,7 +435,7 @@ public sealed partial class Protocols_c : TypeModel {
         if (value.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_QueryLevelRewardRes))
         { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_QueryLevelRewardRes), value.GetType()); }
         int num;
-        List<global::com.weldanix.corgi.protocol.LevelReward> s3;
+        List<global::com.weldanix.corgi.protocol.LevelReward> levelRewards;
         if (0 != (num = value.callback))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -448,19 +448,19 @@ public sealed partial class Protocols_c : TypeModel {
         }
         // A null list writes nothing, and an empty list also writes nothing, so the reader cannot
         // tell them apart.
-        if (null != (s3 = value.levelRewards))
+        if (null != (levelRewards = value.levelRewards))
         {
-            using (List<global::com.weldanix.corgi.protocol.LevelReward>.Enumerator enumerator = s3.GetEnumerator())
+            using (List<global::com.weldanix.corgi.protocol.LevelReward>.Enumerator enumerator = levelRewards.GetEnumerator())
             {
                 while (enumerator.MoveNext())
                 {
-                    global::com.weldanix.corgi.protocol.LevelReward il4 = enumerator.Current;
+                    global::com.weldanix.corgi.protocol.LevelReward levelReward = enumerator.Current;
                     // Each element gets its own field-3 header and length prefix. The reader's
                     // do/while loop over TryReadFieldHeader expects exactly this unpacked layout.
                     ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                    SubItemToken token1 = ProtoWriter.StartSubItem(il4, dest);
-                    Write(il4, dest);
-                    ProtoWriter.EndSubItem(token1, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(levelReward, dest);
+                    Write(levelReward, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
         } 
@@ -483,16 +483,16 @@ public sealed partial class Protocols_c : TypeModel {
                 if (value == null) { value = new global::com.weldanix.corgi.protocol.GC_QueryLevelRewardRes(); ProtoReader.NoteObject(value, source); }
                 // The existing list is taken first so entries from several field-3 runs accumulate
                 // in one place.
-                List<global::com.weldanix.corgi.protocol.LevelReward> newField3 = value.levelRewards;
-                if (newField3 == null) newField3 = new List<global::com.weldanix.corgi.protocol.LevelReward>();
+                List<global::com.weldanix.corgi.protocol.LevelReward> levelRewards = value.levelRewards;
+                if (levelRewards == null) levelRewards = new List<global::com.weldanix.corgi.protocol.LevelReward>();
                 // Captured so the loop below only consumes headers that repeat field 3.
                 int fieldNumber = source.FieldNumber;
                 do {
-                    global::com.weldanix.corgi.protocol.LevelReward newField4;
-                    SubItemToken token1 = ProtoReader.StartSubItem(source);
-                    newField4 = Read((global::com.weldanix.corgi.protocol.LevelReward)null, source);
-                    ProtoReader.EndSubItem(token1, source);
-                    newField3.Add(newField4);
+                    global::com.weldanix.corgi.protocol.LevelReward levelReward;
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    levelReward = Read((global::com.weldanix.corgi.protocol.LevelReward)null, source);
+                    ProtoReader.EndSubItem(token, source);
+                    levelRewards.Add(levelReward);
                 } while (source.TryReadFieldHeader(fieldNumber));
                 continue;
                 default:

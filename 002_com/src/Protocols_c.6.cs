@@ -18,7 +18,7 @@ public sealed partial class Protocols_c : TypeModel
         // stops at the sub-item boundary and never reads into the enclosing message.
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int i32;
+            int value;
             switch (fieldNumber)
             {
                 case 1:
@@ -27,27 +27,27 @@ public sealed partial class Protocols_c : TypeModel
                         // registers the new object with the reader before any nested data is read,
                         // so later lookups on the reader can find it.
                         if (instance == null) { ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.BattleRecord(), source); }
-                        i32 = source.ReadInt32();
-                        instance.sceneId = i32;
+                        value = source.ReadInt32();
+                        instance.sceneId = value;
                         break;
                     }
                 case 2:
                     {
                         if (instance == null) { ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.BattleRecord(), source); }
-                        List<com.weldanix.corgi.protocol.TeamRecord> tmp1 = instance.teamRecord;
-                        if (tmp1 == null) { tmp1 = new List<com.weldanix.corgi.protocol.TeamRecord>(); }
-                        // From here on, i32 holds the field number, not a value. The loop keeps
+                        List<com.weldanix.corgi.protocol.TeamRecord> teamRecord = instance.teamRecord;
+                        if (teamRecord == null) { teamRecord = new List<com.weldanix.corgi.protocol.TeamRecord>(); }
+                        // From here on, value holds the field number, not a member value. The loop keeps
                         // going only while the next header carries the same number, so a run of
                         // adjacent elements is read in one pass. An element that comes after some
                         // other field enters this case again.
-                        i32 = source.FieldNumber;
+                        value = source.FieldNumber;
                         do
                         {
                             // StartSubItem and EndSubItem must pair around the nested Read.
                             // EndSubItem checks that the nested message ended exactly at its
                             // length prefix.
                             SubItemToken malloc = ProtoReader.StartSubItem(source);
-                            List<com.weldanix.corgi.protocol.TeamRecord> list = tmp1;
+                            List<com.weldanix.corgi.protocol.TeamRecord> list = teamRecord;
                             SubItemToken token = malloc;
                             // Passing null makes every element a fresh object, so elements are
                             // appended and never merged into existing ones.
@@ -55,7 +55,7 @@ public sealed partial class Protocols_c : TypeModel
                             ProtoReader.EndSubItem(token, source);
                             list.Add(nobj);
                         }
-                        while (source.TryReadFieldHeader(i32));
+                        while (source.TryReadFieldHeader(value));
                         break;
                     }
                 case 3:
@@ -63,31 +63,29 @@ public sealed partial class Protocols_c : TypeModel
                         if (instance == null) { ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.BattleRecord(), source); }
                         // The existing sub-object is passed in, so incoming fields merge into it
                         // instead of replacing it. A repeated field 3 merges into the same object.
-                        com.weldanix.corgi.protocol.RoundRecord x = instance.matchinRoundRecord;
+                        com.weldanix.corgi.protocol.RoundRecord matchinRoundRecord = instance.matchinRoundRecord;
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        com.weldanix.corgi.protocol.RoundRecord x2 = Read(x, source);
+                        com.weldanix.corgi.protocol.RoundRecord readMatchinRoundRecord = Read(matchinRoundRecord, source);
                         ProtoReader.EndSubItem(token, source);
-                        com.weldanix.corgi.protocol.RoundRecord y = x2;
                         // The current reference is kept unless the nested Read produced an object.
-                        if (y != null) { instance.matchinRoundRecord = y; }
+                        if (readMatchinRoundRecord != null) { instance.matchinRoundRecord = readMatchinRoundRecord; }
                         break;
                     }
                 case 4:
                     {
                         if (instance == null) { ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.BattleRecord(), source); }
-                        com.weldanix.corgi.protocol.CombatRecord x = instance.combatRecord;
+                        com.weldanix.corgi.protocol.CombatRecord combatRecord = instance.combatRecord;
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        com.weldanix.corgi.protocol.CombatRecord x2 = Read(x, source);
+                        com.weldanix.corgi.protocol.CombatRecord readCombatRecord = Read(combatRecord, source);
                         ProtoReader.EndSubItem(token, source);
-                        com.weldanix.corgi.protocol.CombatRecord y = x2;
-                        if (y != null) { instance.combatRecord = y; }
+                        if (readCombatRecord != null) { instance.combatRecord = readCombatRecord; }
                         break;
                     }
                 case 5:
                     {
                         if (instance == null) { ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.BattleRecord(), source); }
-                        i32 = source.ReadInt32();
-                        instance.maxRecordCount = i32;
+                        value = source.ReadInt32();
+                        instance.maxRecordCount = value;
                         break;
                     }
                 default:
@@ -180,16 +178,16 @@ public sealed partial class Protocols_c : TypeModel
             }
         }
         {
-            int i32 = instance.starNum;
+            int starNum = instance.starNum;
             // Zero is treated as unset and not written. For example, starNum 3 encodes as 0x28
             // 0x03, and starNum 0 encodes as nothing, so a reader merging into an existing object
             // keeps that object's old value.
-            if (i32 != 0)
+            if (starNum != 0)
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 // A negative int32 written as a varint is sign-extended to 64 bits and takes 10
                 // bytes.
-                ProtoWriter.WriteInt32(i32, dest);
+                ProtoWriter.WriteInt32(starNum, dest);
             }
         }
         {
@@ -215,83 +213,80 @@ public sealed partial class Protocols_c : TypeModel
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int i32;
+            int value;
             switch (fieldNumber)
             {
                 case 1:
                     {
                         if (instance == null) { ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.CombatResultAndReward(), source); }
-                        List<com.weldanix.corgi.protocol.BattleRecord> tmp1 = instance.battleRecords;
-                        if (tmp1 == null) { tmp1 = new List<com.weldanix.corgi.protocol.BattleRecord>(); }
-                        i32 = source.FieldNumber;
+                        List<com.weldanix.corgi.protocol.BattleRecord> battleRecords = instance.battleRecords;
+                        if (battleRecords == null) { battleRecords = new List<com.weldanix.corgi.protocol.BattleRecord>(); }
+                        value = source.FieldNumber;
                         do
                         {
                             SubItemToken malloc = ProtoReader.StartSubItem(source);
-                            List<com.weldanix.corgi.protocol.BattleRecord> list = tmp1;
+                            List<com.weldanix.corgi.protocol.BattleRecord> list = battleRecords;
                             SubItemToken token = malloc;
                             com.weldanix.corgi.protocol.BattleRecord nobj = Read((com.weldanix.corgi.protocol.BattleRecord)null, source);
                             ProtoReader.EndSubItem(token, source);
                             list.Add(nobj);
                         }
-                        while (source.TryReadFieldHeader(i32));
+                        while (source.TryReadFieldHeader(value));
                         break;
                     }
                 case 2:
                     {
                         if (instance == null) { ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.CombatResultAndReward(), source); }
-                        List<com.weldanix.corgi.protocol.Reward> tmp1 = instance.rewards;
-                        if (tmp1 == null) { tmp1 = new List<com.weldanix.corgi.protocol.Reward>(); }
-                        i32 = source.FieldNumber;
+                        List<com.weldanix.corgi.protocol.Reward> rewards = instance.rewards;
+                        if (rewards == null) { rewards = new List<com.weldanix.corgi.protocol.Reward>(); }
+                        value = source.FieldNumber;
                         do
                         {
                             SubItemToken malloc = ProtoReader.StartSubItem(source);
-                            List<com.weldanix.corgi.protocol.Reward> list = tmp1;
+                            List<com.weldanix.corgi.protocol.Reward> list = rewards;
                             SubItemToken token = malloc;
                             com.weldanix.corgi.protocol.Reward nobj = Read((com.weldanix.corgi.protocol.Reward)null, source);
                             ProtoReader.EndSubItem(token, source);
                             list.Add(nobj);
                         }
-                        while (source.TryReadFieldHeader(i32));
+                        while (source.TryReadFieldHeader(value));
                         break;
                     }
                 case 3:
                     {
                         if (instance == null) { ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.CombatResultAndReward(), source); }
-                        com.weldanix.corgi.protocol.Reward x = instance.dungeonReward;
+                        com.weldanix.corgi.protocol.Reward dungeonReward = instance.dungeonReward;
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        com.weldanix.corgi.protocol.Reward x2 = Read(x, source);
+                        com.weldanix.corgi.protocol.Reward readDungeonReward = Read(dungeonReward, source);
                         ProtoReader.EndSubItem(token, source);
-                        com.weldanix.corgi.protocol.Reward y = x2;
-                        if (y != null) { instance.dungeonReward = y; }
+                        if (readDungeonReward != null) { instance.dungeonReward = readDungeonReward; }
                         break;
                     }
                 case 4:
                     {
                         if (instance == null) { ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.CombatResultAndReward(), source); }
-                        com.weldanix.corgi.protocol.Reward x = instance.surpriseReward;
+                        com.weldanix.corgi.protocol.Reward surpriseReward = instance.surpriseReward;
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        com.weldanix.corgi.protocol.Reward x2 = Read(x, source);
+                        com.weldanix.corgi.protocol.Reward readSurpriseReward = Read(surpriseReward, source);
                         ProtoReader.EndSubItem(token, source);
-                        com.weldanix.corgi.protocol.Reward y = x2;
-                        if (y != null) { instance.surpriseReward = y; }
+                        if (readSurpriseReward != null) { instance.surpriseReward = readSurpriseReward; }
                         break;
                     }
                 case 5:
                     {
                         if (instance == null) { ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.CombatResultAndReward(), source); }
-                        i32 = source.ReadInt32();
-                        instance.starNum = i32;
+                        value = source.ReadInt32();
+                        instance.starNum = value;
                         break;
                     }
                 case 6:
                     {
                         if (instance == null) { ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.CombatResultAndReward(), source); }
-                        com.weldanix.corgi.protocol.Reward x = instance.dungeonReward_ExpSilver;
+                        com.weldanix.corgi.protocol.Reward dungeonReward_ExpSilver = instance.dungeonReward_ExpSilver;
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        com.weldanix.corgi.protocol.Reward x2 = Read(x, source);
+                        com.weldanix.corgi.protocol.Reward readDungeonReward_ExpSilver = Read(dungeonReward_ExpSilver, source);
                         ProtoReader.EndSubItem(token, source);
-                        com.weldanix.corgi.protocol.Reward y = x2;
-                        if (y != null) { instance.dungeonReward_ExpSilver = y; }
+                        if (readDungeonReward_ExpSilver != null) { instance.dungeonReward_ExpSilver = readDungeonReward_ExpSilver; }
                         break;
                     }
                 default:
@@ -313,9 +308,9 @@ public sealed partial class Protocols_c : TypeModel
         {
             // result is written even when 0, so it is always present on the wire. A result of 0
             // encodes as 0x08 0x00.
-            int i32 = instance.result;
+            int result = instance.result;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(i32, dest);
+            ProtoWriter.WriteInt32(result, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -332,8 +327,8 @@ public sealed partial class Protocols_c : TypeModel
                 case 1:
                     {
                         if (instance == null) { ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.FC_ConfigChangedNotify(), source); }
-                        int i32 = source.ReadInt32();
-                        instance.result = i32;
+                        int result = source.ReadInt32();
+                        instance.result = result;
                         break;
                     }
                 default:
@@ -355,11 +350,11 @@ public sealed partial class Protocols_c : TypeModel
         {
             // callback is optional here: 0 is not written, so a request with callback 0 is an
             // empty message.
-            int i32 = instance.callback;
-            if (i32 != 0)
+            int callback = instance.callback;
+            if (callback != 0)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(i32, dest);
+                ProtoWriter.WriteInt32(callback, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -373,8 +368,8 @@ public sealed partial class Protocols_c : TypeModel
                 case 1:
                     {
                         if (instance == null) { ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.CF_RankReq(), source); }
-                        int i32 = source.ReadInt32();
-                        instance.callback = i32;
+                        int callback = source.ReadInt32();
+                        instance.callback = callback;
                         break;
                     }
                 default:
@@ -395,16 +390,16 @@ public sealed partial class Protocols_c : TypeModel
         {
             // result is always written, but callback and rankInfos are optional. Changing which
             // fields skip zero changes the encoded size and what a merging reader keeps.
-            int i32 = instance.result;
+            int result = instance.result;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(i32, dest);
+            ProtoWriter.WriteInt32(result, dest);
         }
         {
-            int i32 = instance.callback;
-            if (i32 != 0)
+            int callback = instance.callback;
+            if (callback != 0)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(i32, dest);
+                ProtoWriter.WriteInt32(callback, dest);
             }
         }
         {
@@ -432,41 +427,41 @@ public sealed partial class Protocols_c : TypeModel
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int i32;
+            int value;
             switch (fieldNumber)
             {
                 case 1:
                     {
                         if (instance == null) { ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.FC_RankRes(), source); }
-                        i32 = source.ReadInt32();
-                        instance.result = i32;
+                        value = source.ReadInt32();
+                        instance.result = value;
                         break;
                     }
                 case 2:
                     {
                         if (instance == null) { ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.FC_RankRes(), source); }
-                        i32 = source.ReadInt32();
-                        instance.callback = i32;
+                        value = source.ReadInt32();
+                        instance.callback = value;
                         break;
                     }
                 case 3:
                     {
                         if (instance == null) { ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.FC_RankRes(), source); }
-                        List<com.weldanix.corgi.protocol.RankInfo> tmp1 = instance.rankInfos;
-                        if (tmp1 == null) { tmp1 = new List<com.weldanix.corgi.protocol.RankInfo>(); }
-                        // As above, i32 holds the field number 3 while adjacent RankInfo elements
+                        List<com.weldanix.corgi.protocol.RankInfo> rankInfos = instance.rankInfos;
+                        if (rankInfos == null) { rankInfos = new List<com.weldanix.corgi.protocol.RankInfo>(); }
+                        // As above, value holds the field number 3 while adjacent RankInfo elements
                         // are collected.
-                        i32 = source.FieldNumber;
+                        value = source.FieldNumber;
                         do
                         {
                             SubItemToken malloc = ProtoReader.StartSubItem(source);
-                            List<com.weldanix.corgi.protocol.RankInfo> list = tmp1;
+                            List<com.weldanix.corgi.protocol.RankInfo> list = rankInfos;
                             SubItemToken token = malloc;
                             com.weldanix.corgi.protocol.RankInfo nobj = Read((com.weldanix.corgi.protocol.RankInfo)null, source);
                             ProtoReader.EndSubItem(token, source);
                             list.Add(nobj);
                         }
-                        while (source.TryReadFieldHeader(i32));
+                        while (source.TryReadFieldHeader(value));
                         break;
                     }
                 default:
@@ -488,16 +483,16 @@ public sealed partial class Protocols_c : TypeModel
         {
             // Unlike CF_RankReq, callback is always written here, even when 0. Only robType is
             // skipped at zero.
-            int i32 = instance.callback;
+            int callback = instance.callback;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(i32, dest);
+            ProtoWriter.WriteInt32(callback, dest);
         }
         {
-            int i32 = instance.robType;
-            if (i32 != 0)
+            int robType = instance.robType;
+            if (robType != 0)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(i32, dest);
+                ProtoWriter.WriteInt32(robType, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -507,21 +502,21 @@ public sealed partial class Protocols_c : TypeModel
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int i32;
+            int value;
             switch (fieldNumber)
             {
                 case 1:
                     {
                         if (instance == null) { ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.CF_RobType_QueryInitInfoReq(), source); }
-                        i32 = source.ReadInt32();
-                        instance.callback = i32;
+                        value = source.ReadInt32();
+                        instance.callback = value;
                         break;
                     }
                 case 2:
                     {
                         if (instance == null) { ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.CF_RobType_QueryInitInfoReq(), source); }
-                        i32 = source.ReadInt32();
-                        instance.robType = i32;
+                        value = source.ReadInt32();
+                        instance.robType = value;
                         break;
                     }
                 default:
@@ -543,14 +538,14 @@ public sealed partial class Protocols_c : TypeModel
         {
             // callback and result are always written, so a reply with both at 0 still encodes as
             // 0x08 0x00 0x10 0x00.
-            int i32 = instance.callback;
+            int callback = instance.callback;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(i32, dest);
+            ProtoWriter.WriteInt32(callback, dest);
         }
         {
-            int i32 = instance.result;
+            int result = instance.result;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(i32, dest);
+            ProtoWriter.WriteInt32(result, dest);
         }
         {
             SubItemToken token;
@@ -590,11 +585,11 @@ public sealed partial class Protocols_c : TypeModel
         {
             // robType is written last, after both lists, although a reader accepts the fields in
             // any order.
-            int i32 = instance.robType;
-            if (i32 != 0)
+            int robType = instance.robType;
+            if (robType != 0)
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(i32, dest);
+                ProtoWriter.WriteInt32(robType, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -604,68 +599,68 @@ public sealed partial class Protocols_c : TypeModel
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int i32;
+            int value;
             switch (fieldNumber)
             {
                 case 1:
                     {
                         if (instance == null) { ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.FC_RobType_QueryInitInfoRes(), source); }
-                        i32 = source.ReadInt32();
-                        instance.callback = i32;
+                        value = source.ReadInt32();
+                        instance.callback = value;
                         break;
                     }
                 case 2:
                     {
                         if (instance == null) { ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.FC_RobType_QueryInitInfoRes(), source); }
-                        i32 = source.ReadInt32();
-                        instance.result = i32;
+                        value = source.ReadInt32();
+                        instance.result = value;
                         break;
                     }
                 case 3:
                     {
                         if (instance == null) { ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.FC_RobType_QueryInitInfoRes(), source); }
-                        List<com.weldanix.corgi.protocol.Consumable> tmp1 = instance.fragments;
-                        if (tmp1 == null) { tmp1 = new List<com.weldanix.corgi.protocol.Consumable>(); }
+                        List<com.weldanix.corgi.protocol.Consumable> fragments = instance.fragments;
+                        if (fragments == null) { fragments = new List<com.weldanix.corgi.protocol.Consumable>(); }
                         // Adjacent field-3 elements are read in one pass. A field-4 element in
                         // between ends this run and goes to the other case.
-                        i32 = source.FieldNumber;
+                        value = source.FieldNumber;
                         do
                         {
                             SubItemToken malloc = ProtoReader.StartSubItem(source);
-                            List<com.weldanix.corgi.protocol.Consumable> list = tmp1;
+                            List<com.weldanix.corgi.protocol.Consumable> list = fragments;
                             SubItemToken token = malloc;
                             com.weldanix.corgi.protocol.Consumable nobj = Read((com.weldanix.corgi.protocol.Consumable)null, source);
                             ProtoReader.EndSubItem(token, source);
                             list.Add(nobj);
                         }
-                        while (source.TryReadFieldHeader(i32));
+                        while (source.TryReadFieldHeader(value));
                         break;
                     }
                 case 4:
                     {
                         if (instance == null) { ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.FC_RobType_QueryInitInfoRes(), source); }
-                        List<com.weldanix.corgi.protocol.Consumable> tmp1 = instance.hideConsumables;
-                        if (tmp1 == null) { tmp1 = new List<com.weldanix.corgi.protocol.Consumable>(); }
-                        // i32 is field number 4 here, so this loop stops at the first header that
+                        List<com.weldanix.corgi.protocol.Consumable> hideConsumables = instance.hideConsumables;
+                        if (hideConsumables == null) { hideConsumables = new List<com.weldanix.corgi.protocol.Consumable>(); }
+                        // value is field number 4 here, so this loop stops at the first header that
                         // is not another hideConsumables element.
-                        i32 = source.FieldNumber;
+                        value = source.FieldNumber;
                         do
                         {
                             SubItemToken malloc = ProtoReader.StartSubItem(source);
-                            List<com.weldanix.corgi.protocol.Consumable> list = tmp1;
+                            List<com.weldanix.corgi.protocol.Consumable> list = hideConsumables;
                             SubItemToken token = malloc;
                             com.weldanix.corgi.protocol.Consumable nobj = Read((com.weldanix.corgi.protocol.Consumable)null, source);
                             ProtoReader.EndSubItem(token, source);
                             list.Add(nobj);
                         }
-                        while (source.TryReadFieldHeader(i32));
+                        while (source.TryReadFieldHeader(value));
                         break;
                     }
                 case 5:
                     {
                         if (instance == null) { ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.FC_RobType_QueryInitInfoRes(), source); }
-                        i32 = source.ReadInt32();
-                        instance.robType = i32;
+                        value = source.ReadInt32();
+                        instance.robType = value;
                         break;
                     }
                 default:

@@ -55,12 +55,11 @@ public sealed partial class Protocols_c : TypeModel
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				com.weldanix.corgi.protocol.CostAndRewardAndSync value = Read(costAndRewardAndSync, reader);
 				ProtoReader.EndSubItem(token, reader);
-				com.weldanix.corgi.protocol.CostAndRewardAndSync value2 = value;
 				// Only a non-null result replaces the field, so an existing value is never cleared
 				// here.
-				if (value2 != null)
+				if (value != null)
 				{
-					obj.costAndRewardAndSync = value2;
+					obj.costAndRewardAndSync = value;
 				}
 				continue;
 			}
@@ -76,10 +75,9 @@ public sealed partial class Protocols_c : TypeModel
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				com.weldanix.corgi.protocol.PlayerKongMingLampActivityInfo value = Read(playerKongMingLampActivityInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				com.weldanix.corgi.protocol.PlayerKongMingLampActivityInfo value3 = value;
-				if (value3 != null)
+				if (value != null)
 				{
-					obj.info = value3;
+					obj.info = value;
 				}
 				continue;
 			}
@@ -256,10 +254,9 @@ public sealed partial class Protocols_c : TypeModel
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				com.weldanix.corgi.protocol.FacebookInfo value = Read(facebookInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				com.weldanix.corgi.protocol.FacebookInfo value2 = value;
-				if (value2 != null)
+				if (value != null)
 				{
-					obj.facebookInfo = value2;
+					obj.facebookInfo = value;
 				}
 				continue;
 			}
@@ -275,10 +272,9 @@ public sealed partial class Protocols_c : TypeModel
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				com.weldanix.corgi.protocol.CostAndRewardAndSync value = Read(crs, reader);
 				ProtoReader.EndSubItem(token, reader);
-				com.weldanix.corgi.protocol.CostAndRewardAndSync value3 = value;
-				if (value3 != null)
+				if (value != null)
 				{
-					obj.crs = value3;
+					obj.crs = value;
 				}
 				continue;
 			}
@@ -427,10 +423,9 @@ public sealed partial class Protocols_c : TypeModel
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				com.weldanix.corgi.protocol.PlayerCycleActivityInfo value = Read(info, reader);
 				ProtoReader.EndSubItem(token, reader);
-				com.weldanix.corgi.protocol.PlayerCycleActivityInfo value2 = value;
-				if (value2 != null)
+				if (value != null)
 				{
-					obj.info = value2;
+					obj.info = value;
 				}
 				continue;
 			}
@@ -600,10 +595,9 @@ public sealed partial class Protocols_c : TypeModel
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				com.weldanix.corgi.protocol.PlayerCycleActivityInfo value = Read(info, reader);
 				ProtoReader.EndSubItem(token, reader);
-				com.weldanix.corgi.protocol.PlayerCycleActivityInfo value2 = value;
-				if (value2 != null)
+				if (value != null)
 				{
-					obj.info = value2;
+					obj.info = value;
 				}
 				continue;
 			}
@@ -629,10 +623,9 @@ public sealed partial class Protocols_c : TypeModel
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				com.weldanix.corgi.protocol.CostAndRewardAndSync value = Read(cellCostAndRewardAndSync, reader);
 				ProtoReader.EndSubItem(token, reader);
-				com.weldanix.corgi.protocol.CostAndRewardAndSync value3 = value;
-				if (value3 != null)
+				if (value != null)
 				{
-					obj.cellCostAndRewardAndSync = value3;
+					obj.cellCostAndRewardAndSync = value;
 				}
 				continue;
 			}
@@ -648,10 +641,9 @@ public sealed partial class Protocols_c : TypeModel
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				com.weldanix.corgi.protocol.CostAndRewardAndSync value = Read(cycleReward, reader);
 				ProtoReader.EndSubItem(token, reader);
-				com.weldanix.corgi.protocol.CostAndRewardAndSync value4 = value;
-				if (value4 != null)
+				if (value != null)
 				{
-					obj.cycleReward = value4;
+					obj.cycleReward = value;
 				}
 				continue;
 			}

@@ -270,13 +270,13 @@ public sealed partial class Protocols_c : TypeModel
       Write(val, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
-    com.weldanix.corgi.protocol.CostAndRewardAndSync val3;
-    if((val3 = instance.costAndRewardAndSync) != null)
+    com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync;
+    if((costAndRewardAndSync = instance.costAndRewardAndSync) != null)
     {
       // Field 4 length-delimited gives the header byte (4 << 3) | 2 = 0x22.
       ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem(val3, dest);
-      Write(val3, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(costAndRewardAndSync, dest);
+      Write(costAndRewardAndSync, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
     ProtoWriter.AppendExtensionData(instance, dest);
@@ -425,12 +425,12 @@ public sealed partial class Protocols_c : TypeModel
       Write(val, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
-    com.weldanix.corgi.protocol.CostAndRewardAndSync val3;
-    if((val3 = instance.costAndRewardAndSync) != null)
+    com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync;
+    if((costAndRewardAndSync = instance.costAndRewardAndSync) != null)
     {
       ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem(val3, dest);
-      Write(val3, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(costAndRewardAndSync, dest);
+      Write(costAndRewardAndSync, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
     ProtoWriter.AppendExtensionData(instance, dest);

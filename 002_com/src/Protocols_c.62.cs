@@ -30,7 +30,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
         // The current field number is kept so the loop below reads further elements only while the
         // next header repeats field 3. Three back-to-back field-3 entries yield three
         // SinglePurchaseInfo items.
-        int num2 = reader.FieldNumber;
+        int fieldNumber = reader.FieldNumber;
         do {
             // Each element is its own length-prefixed sub-message. The token from StartSubItem
             // must go back to EndSubItem, which checks that exactly that length was consumed.
@@ -40,7 +40,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
             global::com.weldanix.corgi.protocol.SinglePurchaseInfo item = Read((global::com.weldanix.corgi.protocol.SinglePurchaseInfo)null, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
             singlePurchaseInfos.Add(item);
-        } while (reader.TryReadFieldHeader(num2));
+        } while (reader.TryReadFieldHeader(fieldNumber));
         break;
       case 4:   if(null == val) { val = new global::com.weldanix.corgi.protocol.GC_SinglePurchaseQueryRes(); ProtoBuf.ProtoReader.NoteObject(val, reader); }
         val.canPick = reader.ReadBoolean();
@@ -79,11 +79,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 	}
 
-	int num2 = obj.moneyAmount;
-	if (num2 != 0)
+	int moneyAmount = obj.moneyAmount;
+	if (moneyAmount != 0)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(moneyAmount, writer);
 
 	}
 
@@ -130,11 +130,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 	}
 
-	int num2 = obj.result;
-	if (num2 != 0)
+	int result = obj.result;
+	if (result != 0)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(result, writer);
 
 	}
 
@@ -155,9 +155,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 	if (singlePurchaseInfo != null)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-		ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoWriter.StartSubItem(singlePurchaseInfo, writer);
+		ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(singlePurchaseInfo, writer);
 		Write(singlePurchaseInfo, writer);
-		ProtoBuf.ProtoWriter.EndSubItem(val2, writer);
+		ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 	}
 
 	// Only true is written; false is the default and is left out.
@@ -191,18 +191,18 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
         // The current value is passed in so repeated field-3 entries merge into one object rather
         // than each replacing the last.
         global::com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = val.costAndRewardAndSync;
-        ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoReader.StartSubItem(reader);
+        ProtoBuf.SubItemToken costAndRewardAndSyncToken = ProtoBuf.ProtoReader.StartSubItem(reader);
         costAndRewardAndSync = Read(costAndRewardAndSync, reader);
-        ProtoBuf.ProtoReader.EndSubItem(val2, reader);
+        ProtoBuf.ProtoReader.EndSubItem(costAndRewardAndSyncToken, reader);
         // The field is assigned only when Read returned an object, so an existing value is never
         // cleared here.
         if (costAndRewardAndSync != null) val.costAndRewardAndSync = costAndRewardAndSync;
         break;
       case 4:   if(null == val) { val = new global::com.weldanix.corgi.protocol.GC_SinglePurchasePickRes(); ProtoBuf.ProtoReader.NoteObject(val, reader); }
         global::com.weldanix.corgi.protocol.SinglePurchaseInfo singlePurchaseInfo = val.singlePurchaseInfo;
-        ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoReader.StartSubItem(reader);
+        ProtoBuf.SubItemToken singlePurchaseInfoToken = ProtoBuf.ProtoReader.StartSubItem(reader);
         singlePurchaseInfo = Read(singlePurchaseInfo, reader);
-        ProtoBuf.ProtoReader.EndSubItem(val3, reader);
+        ProtoBuf.ProtoReader.EndSubItem(singlePurchaseInfoToken, reader);
         if (singlePurchaseInfo != null) val.singlePurchaseInfo = singlePurchaseInfo;
         break;
       // canPick is field 5 in this reply but field 4 in GC_SinglePurchaseQueryRes. Numbers must
@@ -273,11 +273,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 	}
 
-	int num2 = obj.monthCardId;
-	if (num2 != 0)
+	int monthCardId = obj.monthCardId;
+	if (monthCardId != 0)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(monthCardId, writer);
 
 	}
 
@@ -321,11 +321,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 	}
 
-	int num2 = obj.result;
-	if (num2 != 0)
+	int result = obj.result;
+	if (result != 0)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(result, writer);
 
 	}
 
@@ -342,9 +342,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 	if (miniInfo != null)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-		ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoWriter.StartSubItem(miniInfo, writer);
+		ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(miniInfo, writer);
 		Write(miniInfo, writer);
-		ProtoBuf.ProtoWriter.EndSubItem(val2, writer);
+		ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 	}
 
 	ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -365,16 +365,16 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
         break;
       case 3:   if(null == val) { val = new global::com.weldanix.corgi.protocol.GC_MonthCardPickRewardRes(); ProtoBuf.ProtoReader.NoteObject(val, reader); }
         global::com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = val.costAndRewardAndSync;
-        ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoReader.StartSubItem(reader);
+        ProtoBuf.SubItemToken costAndRewardAndSyncToken = ProtoBuf.ProtoReader.StartSubItem(reader);
         costAndRewardAndSync = Read(costAndRewardAndSync, reader);
-        ProtoBuf.ProtoReader.EndSubItem(val2, reader);
+        ProtoBuf.ProtoReader.EndSubItem(costAndRewardAndSyncToken, reader);
         if (costAndRewardAndSync != null) val.costAndRewardAndSync = costAndRewardAndSync;
         break;
       case 4:   if(null == val) { val = new global::com.weldanix.corgi.protocol.GC_MonthCardPickRewardRes(); ProtoBuf.ProtoReader.NoteObject(val, reader); }
         global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo miniInfo = val.miniInfo;
-        ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoReader.StartSubItem(reader);
+        ProtoBuf.SubItemToken miniInfoToken = ProtoBuf.ProtoReader.StartSubItem(reader);
         miniInfo = Read(miniInfo, reader);
-        ProtoBuf.ProtoReader.EndSubItem(val3, reader);
+        ProtoBuf.ProtoReader.EndSubItem(miniInfoToken, reader);
         if (miniInfo != null) val.miniInfo = miniInfo;
         break;
       default:
@@ -439,11 +439,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 	}
 
-	int num2 = obj.result;
-	if (num2 != 0)
+	int result = obj.result;
+	if (result != 0)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(result, writer);
 
 	}
 
@@ -460,9 +460,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 	if (nextWelfareInfo != null)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-		ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoWriter.StartSubItem(nextWelfareInfo, writer);
+		ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(nextWelfareInfo, writer);
 		Write(nextWelfareInfo, writer);
-		ProtoBuf.ProtoWriter.EndSubItem(val2, writer);
+		ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 	}
 
 	ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -484,16 +484,16 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
         break;
       case 3:   if(null == val) { val = new global::com.weldanix.corgi.protocol.GC_QueryJiangHuWelfareDataRes(); ProtoBuf.ProtoReader.NoteObject(val, reader); }
         global::com.weldanix.corgi.protocol.JiangHuWelfareInfo currentWelfareInfo = val.currentWelfareInfo;
-        ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoReader.StartSubItem(reader);
+        ProtoBuf.SubItemToken currentWelfareInfoToken = ProtoBuf.ProtoReader.StartSubItem(reader);
         currentWelfareInfo = Read(currentWelfareInfo, reader);
-        ProtoBuf.ProtoReader.EndSubItem(val2, reader);
+        ProtoBuf.ProtoReader.EndSubItem(currentWelfareInfoToken, reader);
         if (currentWelfareInfo != null) val.currentWelfareInfo = currentWelfareInfo;
         break;
       case 4:   if(null == val) { val = new global::com.weldanix.corgi.protocol.GC_QueryJiangHuWelfareDataRes(); ProtoBuf.ProtoReader.NoteObject(val, reader); }
         global::com.weldanix.corgi.protocol.JiangHuWelfareInfo nextWelfareInfo = val.nextWelfareInfo;
-        ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoReader.StartSubItem(reader);
+        ProtoBuf.SubItemToken nextWelfareInfoToken = ProtoBuf.ProtoReader.StartSubItem(reader);
         nextWelfareInfo = Read(nextWelfareInfo, reader);
-        ProtoBuf.ProtoReader.EndSubItem(val3, reader);
+        ProtoBuf.ProtoReader.EndSubItem(nextWelfareInfoToken, reader);
         if (nextWelfareInfo != null) val.nextWelfareInfo = nextWelfareInfo;
         break;
       default:
@@ -520,11 +520,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 	}
 
-	int num2 = obj.claimGoodId;
-	if (num2 != 0)
+	int claimGoodId = obj.claimGoodId;
+	if (claimGoodId != 0)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(claimGoodId, writer);
 
 	}
 

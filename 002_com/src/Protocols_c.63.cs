@@ -89,11 +89,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 		}
 		// lastPickTime goes out as a 64-bit varint, and like the int fields it is left out when
 		// zero.
-		long num2 = value.lastPickTime;
-		if (num2 != 0)
+		long lastPickTime = value.lastPickTime;
+		if (lastPickTime != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(lastPickTime, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
@@ -135,16 +135,15 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 				// into that same instance instead of replacing it.
 				com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = obj.costAndRewardAndSync;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-				com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync2 = Read(costAndRewardAndSync, source);
+				com.weldanix.corgi.protocol.CostAndRewardAndSync readCostAndRewardAndSync = Read(costAndRewardAndSync, source);
 				// EndSubItem must follow the nested Read so the reader returns to this message's
 				// bounds before the next header.
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync3 = costAndRewardAndSync2;
 				// Only a non-null result is assigned, so an existing object is never cleared by
 				// this step.
-				if (costAndRewardAndSync3 != null)
+				if (readCostAndRewardAndSync != null)
 				{
-					obj.costAndRewardAndSync = costAndRewardAndSync3;
+					obj.costAndRewardAndSync = readCostAndRewardAndSync;
 				}
 				continue;
 			}
@@ -496,12 +495,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 				// CostAndRewardAndSync.
 				com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = obj.costAndRewardAndSync;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-				com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync2 = Read(costAndRewardAndSync, source);
+				com.weldanix.corgi.protocol.CostAndRewardAndSync readCostAndRewardAndSync = Read(costAndRewardAndSync, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync3 = costAndRewardAndSync2;
-				if (costAndRewardAndSync3 != null)
+				if (readCostAndRewardAndSync != null)
 				{
-					obj.costAndRewardAndSync = costAndRewardAndSync3;
+					obj.costAndRewardAndSync = readCostAndRewardAndSync;
 				}
 				continue;
 			}

@@ -305,9 +305,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
 				// A separate token is needed for the second sub-message because each token tracks
 				// its own length prefix.
-				ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(costAndRewardAndSync, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(costAndRewardAndSync, dest);
 				Write(costAndRewardAndSync, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
@@ -365,9 +365,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 					instance = created;
 				}
 				com.weldanix.corgi.protocol.CostAndRewardAndSync existingSync = instance.costAndRewardAndSync;
-				ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+				ProtoBuf.SubItemToken costAndRewardAndSyncToken = ProtoBuf.ProtoReader.StartSubItem(source);
 				com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = Read(existingSync, source);
-				ProtoBuf.ProtoReader.EndSubItem(token2, source);
+				ProtoBuf.ProtoReader.EndSubItem(costAndRewardAndSyncToken, source);
 				if (costAndRewardAndSync != null)
 				{
 					instance.costAndRewardAndSync = costAndRewardAndSync;

@@ -81,11 +81,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = instance.result;
-		if (num2 != 0)
+		int result = instance.result;
+		if (result != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(result, dest);
 		}
 		com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = instance.costAndRewardAndSync;
 		if (costAndRewardAndSync != null)
@@ -98,11 +98,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			Write(costAndRewardAndSync, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
-		int num3 = instance.pickId;
-		if (num3 != 0)
+		int pickId = instance.pickId;
+		if (pickId != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(pickId, dest);
 		}
 		// Unknown fields captured by the matching Read are written back last. A message passed
 		// through this code therefore keeps fields that it has no member for.
@@ -199,11 +199,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = instance.avatarResourceId;
-		if (num2 != 0)
+		int avatarResourceId = instance.avatarResourceId;
+		if (avatarResourceId != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(avatarResourceId, dest);
 		}
 		string text = instance.name;
 		// A null name and an empty name both produce no field. After a round trip, the receiver
@@ -286,11 +286,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = instance.result;
-		if (num2 != 0)
+		int result = instance.result;
+		if (result != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(result, dest);
 		}
 		com.weldanix.corgi.protocol.AvatarIdName avatarIdName = instance.avatarIdName;
 		if (avatarIdName != null)
@@ -381,11 +381,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = instance.avatarResourceId;
-		if (num2 != 0)
+		int avatarResourceId = instance.avatarResourceId;
+		if (avatarResourceId != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(avatarResourceId, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -445,11 +445,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = instance.result;
-		if (num2 != 0)
+		int result = instance.result;
+		if (result != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(result, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -524,9 +524,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			// an empty list both produce no bytes, and a reader cannot tell them apart.
 			for (int i = 0; i < list.Count; i++)
 			{
-				int num2 = list[i];
+				int stoneId = list[i];
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(stoneId, dest);
 			}
 		}
 		// Written the same way as stoneIds. The two lists are written independently, and nothing
@@ -534,12 +534,12 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 		List<int> counts = instance.counts;
 		if (counts != null)
 		{
-			List<int> list2 = counts;
-			for (int j = 0; j < list2.Count; j++)
+			List<int> list = counts;
+			for (int j = 0; j < list.Count; j++)
 			{
-				int num3 = list2[j];
+				int count = list[j];
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(count, dest);
 			}
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -623,29 +623,29 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				List<int> list2 = instance.counts;
-				if (list2 == null)
+				List<int> list = instance.counts;
+				if (list == null)
 				{
-					list2 = new List<int>();
+					list = new List<int>();
 				}
 				// Same packed or unpacked handling as field 3.
 				if (source.WireType != ProtoBuf.WireType.String)
 				{
-					int fieldNumber2 = source.FieldNumber;
+					int countsFieldNumber = source.FieldNumber;
 					do
 					{
-						list2.Add(source.ReadInt32());
+						list.Add(source.ReadInt32());
 					}
-					while (source.TryReadFieldHeader(fieldNumber2));
+					while (source.TryReadFieldHeader(countsFieldNumber));
 				}
 				else
 				{
-					ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
 					{
-						list2.Add(source.ReadInt32());
+						list.Add(source.ReadInt32());
 					}
-					ProtoBuf.ProtoReader.EndSubItem(token2, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
 				}
 			}
 			else
@@ -679,11 +679,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = instance.result;
-		if (num2 != 0)
+		int result = instance.result;
+		if (result != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(result, dest);
 		}
 		com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = instance.costAndRewardAndSync;
 		if (costAndRewardAndSync != null)
@@ -707,21 +707,21 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			List<com.weldanix.corgi.protocol.Attribute> list = stonesAddAttributes;
 			for (int i = 0; i < list.Count; i++)
 			{
-				com.weldanix.corgi.protocol.Attribute instance2 = list[i];
+				com.weldanix.corgi.protocol.Attribute stonesAddAttribute = list[i];
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(instance2, dest);
-				Write(instance2, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(stonesAddAttribute, dest);
+				Write(stonesAddAttribute, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
-		float num3 = instance.stonesScore;
+		float stonesScore = instance.stonesScore;
 		// -0f compares equal to 0f, so it is skipped as well. NaN compares unequal to 0f, so NaN
 		// is written.
-		if (num3 != 0f)
+		if (stonesScore != 0f)
 		{
 			// Fixed32 always takes four bytes, whatever the value.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, dest);
-			ProtoBuf.ProtoWriter.WriteSingle(num3, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(stonesScore, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}

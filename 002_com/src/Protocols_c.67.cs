@@ -318,25 +318,25 @@ public sealed partial class Protocols_c : TypeModel {
         if (passReward != null)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            SubItemToken token2 = ProtoWriter.StartSubItem(passReward, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(passReward, dest);
             Write(passReward, dest);
-            ProtoWriter.EndSubItem(token2, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         CostAndRewardAndSync firstPassReward = GC_TowerCombatRes.firstPassReward;
         if (firstPassReward != null)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            SubItemToken token3 = ProtoWriter.StartSubItem(firstPassReward, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(firstPassReward, dest);
             Write(firstPassReward, dest);
-            ProtoWriter.EndSubItem(token3, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         CombatResultAndReward combatResultAndReward = GC_TowerCombatRes.combatResultAndReward;
         if (combatResultAndReward != null)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-            SubItemToken token4 = ProtoWriter.StartSubItem(combatResultAndReward, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(combatResultAndReward, dest);
             Write(combatResultAndReward, dest);
-            ProtoWriter.EndSubItem(token4, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         List<int> firstPassLayers = GC_TowerCombatRes.firstPassLayers;
         if (firstPassLayers != null)
@@ -418,7 +418,7 @@ public sealed partial class Protocols_c : TypeModel {
                                         }
                                         else
                                         {
-                                            SubItemToken token6 = ProtoReader.StartSubItem(source);
+                                            SubItemToken token = ProtoReader.StartSubItem(source);
                                             // HasSubValue turns false at the end of the packed
                                             // block's length, so reading stops exactly at its
                                             // boundary.
@@ -426,7 +426,7 @@ public sealed partial class Protocols_c : TypeModel {
                                             {
                                                 firstPassLayers.Add(source.ReadInt32());
                                             }
-                                            ProtoReader.EndSubItem(token6, source);
+                                            ProtoReader.EndSubItem(token, source);
                                         }
                                     }
                                 }
@@ -439,9 +439,9 @@ public sealed partial class Protocols_c : TypeModel {
                                         GC_TowerCombatRes = newMessage;
                                     }
                                     CombatResultAndReward combatResultAndReward = GC_TowerCombatRes.combatResultAndReward;
-                                    SubItemToken token5 = ProtoReader.StartSubItem(source);
+                                    SubItemToken token = ProtoReader.StartSubItem(source);
                                     CombatResultAndReward readCombatResult = Read(combatResultAndReward, source);
-                                    ProtoReader.EndSubItem(token5, source);
+                                    ProtoReader.EndSubItem(token, source);
                                     if (readCombatResult != null)
                                     {
                                         GC_TowerCombatRes.combatResultAndReward = readCombatResult;
@@ -457,9 +457,9 @@ public sealed partial class Protocols_c : TypeModel {
                                     GC_TowerCombatRes = newMessage;
                                 }
                                 CostAndRewardAndSync firstPassReward = GC_TowerCombatRes.firstPassReward;
-                                SubItemToken token4 = ProtoReader.StartSubItem(source);
+                                SubItemToken token = ProtoReader.StartSubItem(source);
                                 CostAndRewardAndSync readReward = Read(firstPassReward, source);
-                                ProtoReader.EndSubItem(token4, source);
+                                ProtoReader.EndSubItem(token, source);
                                 if (readReward != null)
                                 {
                                     GC_TowerCombatRes.firstPassReward = readReward;
@@ -475,9 +475,9 @@ public sealed partial class Protocols_c : TypeModel {
                                 GC_TowerCombatRes = newMessage;
                             }
                             CostAndRewardAndSync passReward = GC_TowerCombatRes.passReward;
-                            SubItemToken token3 = ProtoReader.StartSubItem(source);
+                            SubItemToken token = ProtoReader.StartSubItem(source);
                             CostAndRewardAndSync readReward = Read(passReward, source);
-                            ProtoReader.EndSubItem(token3, source);
+                            ProtoReader.EndSubItem(token, source);
                             if (readReward != null)
                             {
                                 GC_TowerCombatRes.passReward = readReward;
@@ -495,9 +495,9 @@ public sealed partial class Protocols_c : TypeModel {
                         // The existing towerInfo is passed in so that a repeated field 3 merges
                         // into it.
                         TowerInfo towerInfo = GC_TowerCombatRes.towerInfo;
-                        SubItemToken token2 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         TowerInfo readTowerInfo = Read(towerInfo, source);
-                        ProtoReader.EndSubItem(token2, source);
+                        ProtoReader.EndSubItem(token, source);
                         if (readTowerInfo != null)
                         {
                             GC_TowerCombatRes.towerInfo = readTowerInfo;
@@ -682,24 +682,24 @@ public sealed partial class Protocols_c : TypeModel {
                     CostAndRewardAndSync current = enumerator.Current;
                     // A null or empty list writes no field 4 at all.
                     ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                    SubItemToken token2 = ProtoWriter.StartSubItem(current, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                     Write(current, dest);
-                    ProtoWriter.EndSubItem(token2, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
         List<CostAndRewardAndSync> firstPassReward = GC_TowerConsequentCombatRes.firstPassReward;
         if (firstPassReward != null)
         {
-            using (List<CostAndRewardAndSync>.Enumerator enumerator2 = firstPassReward.GetEnumerator())
+            using (List<CostAndRewardAndSync>.Enumerator enumerator = firstPassReward.GetEnumerator())
             {
-                while (enumerator2.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    CostAndRewardAndSync current2 = enumerator2.Current;
+                    CostAndRewardAndSync current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-                    SubItemToken token3 = ProtoWriter.StartSubItem(current2, dest);
-                    Write(current2, dest);
-                    ProtoWriter.EndSubItem(token3, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+                    Write(current, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
@@ -707,21 +707,21 @@ public sealed partial class Protocols_c : TypeModel {
         if (combatResultAndReward != null)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-            SubItemToken token4 = ProtoWriter.StartSubItem(combatResultAndReward, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(combatResultAndReward, dest);
             Write(combatResultAndReward, dest);
-            ProtoWriter.EndSubItem(token4, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         // Written unpacked, one field-7 header per layer, the same as the single-combat reply.
         List<int> firstPassLayers = GC_TowerConsequentCombatRes.firstPassLayers;
         if (firstPassLayers != null)
         {
-            using (List<int>.Enumerator enumerator4 = firstPassLayers.GetEnumerator())
+            using (List<int>.Enumerator enumerator = firstPassLayers.GetEnumerator())
             {
-                while (enumerator4.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    int current4 = enumerator4.Current;
+                    int current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-                    ProtoWriter.WriteInt32(current4, dest);
+                    ProtoWriter.WriteInt32(current, dest);
                 }
             }
         }

@@ -13,11 +13,11 @@ public sealed partial class Protocols_c: TypeModel {
         // written with just the base fields.
         if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_SpiritEatReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_SpiritEatReq), obj.GetType());
         //callback
-        int num1 = obj.callback;
+        int callback = obj.callback;
         // In the spirit messages, callback is written even when it is zero. The guild query
         // writers below skip zero, so for those messages a zero never appears on the wire.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num1, writer);
+        ProtoWriter.WriteInt32(callback, writer);
         //spiritGUID
         string str = obj.spiritGUID;
         // A null or empty spiritGUID is left out. A reader then keeps whatever the object already
@@ -62,8 +62,8 @@ public sealed partial class Protocols_c: TypeModel {
                 // the reader before any of its fields are assigned.
                 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_SpiritEatReq(), reader);
                 //callback
-                int num1 = reader.ReadInt32();
-                obj.callback = num1;
+                int callback = reader.ReadInt32();
+                obj.callback = callback;
                 continue;
             case 2:
                 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_SpiritEatReq(), reader);
@@ -103,23 +103,23 @@ public sealed partial class Protocols_c: TypeModel {
     private static void Write(global::com.weldanix.corgi.protocol.GC_SpiritEatRes obj, ProtoBuf.ProtoWriter writer) {
         if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_SpiritEatRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_SpiritEatRes), obj.GetType());
         //callback
-        int num2 = obj.callback;
+        int callback = obj.callback;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num2, writer);
+        ProtoWriter.WriteInt32(callback, writer);
         //result
-        int num3 = obj.result;
+        int result = obj.result;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num3, writer);
+        ProtoWriter.WriteInt32(result, writer);
         //spiritGUID
-        string str1 = obj.spiritGUID;
-        if (str1 != null && !(str1 == "")) {
+        string spiritGUID = obj.spiritGUID;
+        if (spiritGUID != null && !(spiritGUID == "")) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            ProtoWriter.WriteString(str1, writer);
+            ProtoWriter.WriteString(spiritGUID, writer);
         }
         //destroySpiritGUIDs
-        List<string> list1 = obj.destroySpiritGUIDs;
-        if (list1 != null) {
-            List<string> destroySpiritGUIDs = list1;
+        List<string> destroySpiritGUIDsList = obj.destroySpiritGUIDs;
+        if (destroySpiritGUIDsList != null) {
+            List<string> destroySpiritGUIDs = destroySpiritGUIDsList;
             List<string>.Enumerator enumerator = destroySpiritGUIDs.GetEnumerator();
             try {
                 while (enumerator.MoveNext()) {
@@ -138,10 +138,10 @@ public sealed partial class Protocols_c: TypeModel {
             // EndSubItem frame the nested LevelAttrib with its length, and the two calls must stay
             // paired.
             ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-            SubItemToken token1 = ProtoWriter.StartSubItem(instance, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
             // Resolves to the LevelAttrib overload of Write by static type.
             Write(instance, writer);
-            ProtoWriter.EndSubItem(token1, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
 
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -156,14 +156,14 @@ public sealed partial class Protocols_c: TypeModel {
             case 1:
                 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_SpiritEatRes(), reader);
                 //callback
-                int num2 = reader.ReadInt32();
-                obj.callback = num2;
+                int callback = reader.ReadInt32();
+                obj.callback = callback;
                 continue;
             case 2:
                 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_SpiritEatRes(), reader);
                 //result
-                int num3 = reader.ReadInt32();
-                obj.result = num3;
+                int result = reader.ReadInt32();
+                obj.result = result;
                 continue;
             case 3:
                 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_SpiritEatRes(), reader);
@@ -185,16 +185,15 @@ public sealed partial class Protocols_c: TypeModel {
                 global::com.weldanix.corgi.protocol.LevelAttrib levelAttrib = obj.levelAttrib;
                 // The token bounds the nested read to the sub-item's length, so the inner loop
                 // stops at the end of LevelAttrib and not at the end of the outer message.
-                SubItemToken token1 = ProtoReader.StartSubItem(reader);
+                SubItemToken token = ProtoReader.StartSubItem(reader);
                 // The existing levelAttrib is passed in. If field 5 appears more than once, later
                 // occurrences are merged into the same instance instead of replacing it.
-                global::com.weldanix.corgi.protocol.LevelAttrib variable1 = Read(levelAttrib, reader);
-                ProtoReader.EndSubItem(token1, reader);
-                global::com.weldanix.corgi.protocol.LevelAttrib variable2 = variable1;
+                global::com.weldanix.corgi.protocol.LevelAttrib readLevelAttrib = Read(levelAttrib, reader);
+                ProtoReader.EndSubItem(token, reader);
                 // Only a non-null result is stored, so a missing or failed nested read never
                 // clears a value already present.
-                if (variable2 != null)
-                    obj.levelAttrib = variable2;
+                if (readLevelAttrib != null)
+                    obj.levelAttrib = readLevelAttrib;
                 continue;
             default:
                 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_SpiritEatRes(), reader);
@@ -212,17 +211,17 @@ public sealed partial class Protocols_c: TypeModel {
     private static void Write(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryInfoReq obj, ProtoBuf.ProtoWriter writer) {
         if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryInfoReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryInfoReq), obj.GetType());
         //callback
-        int num1 = obj.callback;
+        int callback = obj.callback;
         // Example: callback 0 and guildId 7 put only field 2 on the wire.
-        if (num1 != default(int)) {
+        if (callback != default(int)) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num1, writer);
+        ProtoWriter.WriteInt32(callback, writer);
         } else {}
         //guildId
-        int num2 = obj.guildId;
-        if (num2 != default(int)) {
+        int guildId = obj.guildId;
+        if (guildId != default(int)) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num2, writer);
+        ProtoWriter.WriteInt32(guildId, writer);
         } else {}
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -233,14 +232,14 @@ public sealed partial class Protocols_c: TypeModel {
             case 1:
                 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_GuildCampionQueryInfoReq(), reader);
                 //callback
-                int num1 = reader.ReadInt32();
-                obj.callback = num1;
+                int callback = reader.ReadInt32();
+                obj.callback = callback;
                 continue;
             case 2:
                 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_GuildCampionQueryInfoReq(), reader);
                 //guildId
-                int num2 = reader.ReadInt32();
-                obj.guildId = num2;
+                int guildId = reader.ReadInt32();
+                obj.guildId = guildId;
                 continue;
             default:
                 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_GuildCampionQueryInfoReq(), reader);
@@ -258,25 +257,25 @@ public sealed partial class Protocols_c: TypeModel {
     private static void Write(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryInfoRes obj, ProtoBuf.ProtoWriter writer) {
         if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryInfoRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryInfoRes), obj.GetType());
         //callback
-        int num1 = obj.callback;
-        if (num1 != default(int)) {
+        int callback = obj.callback;
+        if (callback != default(int)) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num1, writer);
+        ProtoWriter.WriteInt32(callback, writer);
         } else {}
         //result
-        int num2 = obj.result;
-        if (num2 != default(int)) {
+        int result = obj.result;
+        if (result != default(int)) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num2, writer);
+        ProtoWriter.WriteInt32(result, writer);
         } else {}
         //campionInfo
         global::com.weldanix.corgi.protocol.GuildCampionInfo instance = obj.campionInfo;
         if (instance != null) {
             // Nested message, length-delimited in the same way as levelAttrib above.
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            SubItemToken token1 = ProtoWriter.StartSubItem(instance, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
             Write(instance, writer);
-            ProtoWriter.EndSubItem(token1, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -290,26 +289,25 @@ public sealed partial class Protocols_c: TypeModel {
             case 1:
                 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_GuildCampionQueryInfoRes(), reader);
                 //callback
-                int num1 = reader.ReadInt32();
-                obj.callback = num1;
+                int callback = reader.ReadInt32();
+                obj.callback = callback;
                 continue;
             case 2:
                 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_GuildCampionQueryInfoRes(), reader);
                 //result
-                int num2 = reader.ReadInt32();
-                obj.result = num2;
+                int result = reader.ReadInt32();
+                obj.result = result;
                 continue;
             case 3:
                 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_GuildCampionQueryInfoRes(), reader);
                 global::com.weldanix.corgi.protocol.GuildCampionInfo campionInfo = obj.campionInfo;
                 // This nested read is bounded to the sub-item length in the same way as the one
                 // above.
-                SubItemToken token1 = ProtoReader.StartSubItem(reader);
-                global::com.weldanix.corgi.protocol.GuildCampionInfo variable1 = Read(campionInfo, reader);
-                ProtoReader.EndSubItem(token1, reader);
-                global::com.weldanix.corgi.protocol.GuildCampionInfo variable2 = variable1;
-                if (variable2 != null)
-                    obj.campionInfo = variable2;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                global::com.weldanix.corgi.protocol.GuildCampionInfo readCampionInfo = Read(campionInfo, reader);
+                ProtoReader.EndSubItem(token, reader);
+                if (readCampionInfo != null)
+                    obj.campionInfo = readCampionInfo;
                 continue;
             default:
                 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_GuildCampionQueryInfoRes(), reader);
@@ -327,22 +325,22 @@ public sealed partial class Protocols_c: TypeModel {
     private static void Write(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryZoneInfoReq obj, ProtoBuf.ProtoWriter writer) {
         if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryZoneInfoReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryZoneInfoReq), obj.GetType());
         //callback
-        int num1 = obj.callback;
-        if (num1 != default(int)) {
+        int callback = obj.callback;
+        if (callback != default(int)) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num1, writer);
+        ProtoWriter.WriteInt32(callback, writer);
         } else {}
         //zoneId
-        int num2 = obj.zoneId;
-        if (num2 != default(int)) {
+        int zoneId = obj.zoneId;
+        if (zoneId != default(int)) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num2, writer);
+        ProtoWriter.WriteInt32(zoneId, writer);
         } else {}
         //guildId
-        int num3 = obj.guildId;
-        if (num3 != default(int)) {
+        int guildId = obj.guildId;
+        if (guildId != default(int)) {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num3, writer);
+        ProtoWriter.WriteInt32(guildId, writer);
         } else {}
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -356,20 +354,20 @@ public sealed partial class Protocols_c: TypeModel {
             case 1:
                 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_GuildCampionQueryZoneInfoReq(), reader);
                 //callback
-                int num1 = reader.ReadInt32();
-                obj.callback = num1;
+                int callback = reader.ReadInt32();
+                obj.callback = callback;
                 continue;
             case 2:
                 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_GuildCampionQueryZoneInfoReq(), reader);
                 //zoneId
-                int num2 = reader.ReadInt32();
-                obj.zoneId = num2;
+                int zoneId = reader.ReadInt32();
+                obj.zoneId = zoneId;
                 continue;
             case 3:
                 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_GuildCampionQueryZoneInfoReq(), reader);
                 //guildId
-                int num3 = reader.ReadInt32();
-                obj.guildId = num3;
+                int guildId = reader.ReadInt32();
+                obj.guildId = guildId;
                 continue;
             default:
                 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_GuildCampionQueryZoneInfoReq(), reader);
@@ -386,24 +384,24 @@ public sealed partial class Protocols_c: TypeModel {
     private static void Write(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryZoneInfoRes obj, ProtoBuf.ProtoWriter writer) {
         if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryZoneInfoRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryZoneInfoRes), obj.GetType());
         //callback
-        int num1 = obj.callback;
-        if (num1 != default(int)) {
+        int callback = obj.callback;
+        if (callback != default(int)) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num1, writer);
+        ProtoWriter.WriteInt32(callback, writer);
         } else {}
         //result
-        int num2 = obj.result;
-        if (num2 != default(int)) {
+        int result = obj.result;
+        if (result != default(int)) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num2, writer);
+        ProtoWriter.WriteInt32(result, writer);
         } else {}
         //zoneInfo
         global::com.weldanix.corgi.protocol.GuildZoneInfo instance = obj.zoneInfo;
         if (instance != null) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            SubItemToken token1 = ProtoWriter.StartSubItem(instance, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
             Write(instance, writer);
-            ProtoWriter.EndSubItem(token1, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -417,24 +415,23 @@ public sealed partial class Protocols_c: TypeModel {
             case 1:
                 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_GuildCampionQueryZoneInfoRes(), reader);
                 //callback
-                int num1 = reader.ReadInt32();
-                obj.callback = num1;
+                int callback = reader.ReadInt32();
+                obj.callback = callback;
                 continue;
             case 2:
                 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_GuildCampionQueryZoneInfoRes(), reader);
                 //result
-                int num2 = reader.ReadInt32();
-                obj.result = num2;
+                int result = reader.ReadInt32();
+                obj.result = result;
                 continue;
             case 3:
                 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_GuildCampionQueryZoneInfoRes(), reader);
                 global::com.weldanix.corgi.protocol.GuildZoneInfo zoneInfo = obj.zoneInfo;
-                SubItemToken token1 = ProtoReader.StartSubItem(reader);
-                global::com.weldanix.corgi.protocol.GuildZoneInfo variable1 = Read(zoneInfo, reader);
-                ProtoReader.EndSubItem(token1, reader);
-                global::com.weldanix.corgi.protocol.GuildZoneInfo variable2 = variable1;
-                if (variable2 != null)
-                    obj.zoneInfo = variable2;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                global::com.weldanix.corgi.protocol.GuildZoneInfo readZoneInfo = Read(zoneInfo, reader);
+                ProtoReader.EndSubItem(token, reader);
+                if (readZoneInfo != null)
+                    obj.zoneInfo = readZoneInfo;
                 continue;
             default:
                 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_GuildCampionQueryZoneInfoRes(), reader);
@@ -452,22 +449,22 @@ public sealed partial class Protocols_c: TypeModel {
     private static void Write(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryDungeonInfoReq obj, ProtoBuf.ProtoWriter writer) {
         if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryDungeonInfoReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryDungeonInfoReq), obj.GetType());
         //callback
-        int num1 = obj.callback;
-        if (num1 != default(int)) {
+        int callback = obj.callback;
+        if (callback != default(int)) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num1, writer);
+        ProtoWriter.WriteInt32(callback, writer);
         } else {}
         //dungeonId
-        int num2 = obj.dungeonId;
-        if (num2 != default(int)) {
+        int dungeonId = obj.dungeonId;
+        if (dungeonId != default(int)) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num2, writer);
+        ProtoWriter.WriteInt32(dungeonId, writer);
         } else {}
         //guildId
-        int num3 = obj.guildId;
-        if (num3 != default(int)) {
+        int guildId = obj.guildId;
+        if (guildId != default(int)) {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num3, writer);
+        ProtoWriter.WriteInt32(guildId, writer);
         } else {}
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -481,20 +478,20 @@ public sealed partial class Protocols_c: TypeModel {
             case 1:
                 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_GuildCampionQueryDungeonInfoReq(), reader);
                 //callback
-                int num1 = reader.ReadInt32();
-                obj.callback = num1;
+                int callback = reader.ReadInt32();
+                obj.callback = callback;
                 continue;
             case 2:
                 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_GuildCampionQueryDungeonInfoReq(), reader);
                 //dungeonId
-                int num2 = reader.ReadInt32();
-                obj.dungeonId = num2;
+                int dungeonId = reader.ReadInt32();
+                obj.dungeonId = dungeonId;
                 continue;
             case 3:
                 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_GuildCampionQueryDungeonInfoReq(), reader);
                 //guildId
-                int num3 = reader.ReadInt32();
-                obj.guildId = num3;
+                int guildId = reader.ReadInt32();
+                obj.guildId = guildId;
                 continue;
             default:
                 if (obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_GuildCampionQueryDungeonInfoReq(), reader);
@@ -512,28 +509,28 @@ public sealed partial class Protocols_c: TypeModel {
     private static void Write(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryDungeonInfoRes obj, ProtoBuf.ProtoWriter writer) {
         if (obj.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryDungeonInfoRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryDungeonInfoRes), obj.GetType());
         //callback
-        int num1 = obj.callback;
-        if (num1 != default(int)) {
+        int callback = obj.callback;
+        if (callback != default(int)) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num1, writer);
+        ProtoWriter.WriteInt32(callback, writer);
         } else {}
         //result
-        int num2 = obj.result;
-        if (num2 != default(int)) {
+        int result = obj.result;
+        if (result != default(int)) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num2, writer);
+        ProtoWriter.WriteInt32(result, writer);
         } else {}
         //currentStep
-        int num3 = obj.currentStep;
-        if (num3 != default(int)) {
+        int currentStep = obj.currentStep;
+        if (currentStep != default(int)) {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num3, writer);
+        ProtoWriter.WriteInt32(currentStep, writer);
         } else {}
         //totalStep
-        int num4 = obj.totalStep;
-        if (num4 != default(int)) {
+        int totalStep = obj.totalStep;
+        if (totalStep != default(int)) {
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num4, writer);
+        ProtoWriter.WriteInt32(totalStep, writer);
         } else {}
         //npcs
         List<global::com.weldanix.corgi.protocol.NpcInfo> list = obj.npcs;
@@ -547,9 +544,9 @@ public sealed partial class Protocols_c: TypeModel {
                     // Each NpcInfo gets its own field 5 header and its own length-delimited block.
                     // A reader rebuilds the list one entry per occurrence.
                     ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-                    SubItemToken token1 = ProtoWriter.StartSubItem(item, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, writer);
                     Write(item, writer);
-                    ProtoWriter.EndSubItem(token1, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             } finally {
                 enumerator.Dispose();

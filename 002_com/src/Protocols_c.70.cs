@@ -31,8 +31,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     // ReadInt32 reads a plain varint. A negative value arrives as a 10-byte
                     // varint, which matches what WriteInt32 produces.
-                    var val0 = source.ReadInt32();
-                    instance.callback = val0;
+                    var callback = source.ReadInt32();
+                    instance.callback = callback;
                     break;
                 case 2:
                     if (instance is null)
@@ -40,8 +40,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionQueryDungeonInfoRes();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var val1 = source.ReadInt32();
-                    instance.result = val1;
+                    var result = source.ReadInt32();
+                    instance.result = result;
                     break;
                 case 3:
                     if (instance is null)
@@ -49,8 +49,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionQueryDungeonInfoRes();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var val2 = source.ReadInt32();
-                    instance.currentStep = val2;
+                    var currentStep = source.ReadInt32();
+                    instance.currentStep = currentStep;
                     break;
                 case 4:
                     if (instance is null)
@@ -58,8 +58,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionQueryDungeonInfoRes();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var val3 = source.ReadInt32();
-                    instance.totalStep = val3;
+                    var totalStep = source.ReadInt32();
+                    instance.totalStep = totalStep;
                     break;
                 case 5:
                     if (instance is null)
@@ -69,7 +69,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     // An existing npcs list is reused when present, so decoding into an already
                     // filled instance appends entries after the old ones.
-                    var val4 = instance.npcs ?? new();
+                    var npcs = instance.npcs ?? new();
                     // oldTail is 5. The loop continues only while the very next header is also
                     // field 5, so a run of adjacent entries is consumed here. An entry that
                     // appears later, after another field, comes back into this case.
@@ -79,12 +79,12 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         // Each NpcInfo is length-delimited. StartSubItem limits the reader to that
                         // length, and EndSubItem restores the outer limit. The two calls must stay
                         // paired around the nested Read.
-                        var val5 = ProtoReader.StartSubItem(source);
+                        var token = ProtoReader.StartSubItem(source);
                         // Passing null makes each element a new NpcInfo rather than a merge into a
                         // previous one.
-                        var val6 = Read((global::com.weldanix.corgi.protocol.NpcInfo)null, source);
-                        ProtoReader.EndSubItem(val5, source);
-                        val4.Add(val6);
+                        var npcInfo = Read((global::com.weldanix.corgi.protocol.NpcInfo)null, source);
+                        ProtoReader.EndSubItem(token, source);
+                        npcs.Add(npcInfo);
                     } while (source.TryReadFieldHeader(oldTail));
                     break;
                 default:
@@ -117,27 +117,27 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted. A subclass could carry members this method does not
         // write, so it throws instead of dropping them silently.
         if (instance.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryRankInfoReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionQueryRankInfoReq), instance.GetType());
-        var val0 = instance.callback;
+        var callback = instance.callback;
         // Zero is the protobuf default and is not sent. The reader leaves an absent field
         // untouched, so it reads back as 0 only on a fresh instance.
-        if (val0 != 0)
+        if (callback != 0)
         {
             // The header is (field << 3) | wire type, so field 1 as a varint is the single byte
             // 0x08. A callback of 150 then follows as 0x96 0x01.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val0, dest);
+            ProtoWriter.WriteInt32(callback, dest);
         }
-        var val2 = instance.zoneId;
-        if (val2 != 0)
+        var zoneId = instance.zoneId;
+        if (zoneId != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val2, dest);
+            ProtoWriter.WriteInt32(zoneId, dest);
         }
-        var val3 = instance.guildId;
-        if (val3 != 0)
+        var guildId = instance.guildId;
+        if (guildId != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val3, dest);
+            ProtoWriter.WriteInt32(guildId, dest);
         }
         // Extension data goes last, so unknown fields keep their bytes but end up after all known
         // fields.
@@ -160,8 +160,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.CG_GuildCampionQueryRankInfoReq();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var val0 = source.ReadInt32();
-                    instance.callback = val0;
+                    var callback = source.ReadInt32();
+                    instance.callback = callback;
                     break;
                 case 2:
                     if (instance is null)
@@ -169,8 +169,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.CG_GuildCampionQueryRankInfoReq();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var val1 = source.ReadInt32();
-                    instance.zoneId = val1;
+                    var zoneId = source.ReadInt32();
+                    instance.zoneId = zoneId;
                     break;
                 case 3:
                     if (instance is null)
@@ -178,8 +178,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.CG_GuildCampionQueryRankInfoReq();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var val2 = source.ReadInt32();
-                    instance.guildId = val2;
+                    var guildId = source.ReadInt32();
+                    instance.guildId = guildId;
                     break;
                 default:
                     if (instance is null)
@@ -205,22 +205,22 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     private static void Write(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryRankInfoRes instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryRankInfoRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionQueryRankInfoRes), instance.GetType());
-        var val0 = instance.callback;
-        if (val0 != 0)
+        var callback = instance.callback;
+        if (callback != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val0, dest);
+            ProtoWriter.WriteInt32(callback, dest);
         }
-        var val2 = instance.result;
-        if (val2 != 0)
+        var result = instance.result;
+        if (result != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val2, dest);
+            ProtoWriter.WriteInt32(result, dest);
         }
         // A null list and an empty list both write nothing, so the reader cannot tell them apart.
-        if (instance.players is { } val3)
+        if (instance.players is { } players)
         {
-            using var en = val3.GetEnumerator();
+            using var en = players.GetEnumerator();
             while (en.MoveNext())
             {
                 var item = en.Current;
@@ -253,8 +253,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionQueryRankInfoRes();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var val0 = source.ReadInt32();
-                    instance.callback = val0;
+                    var callback = source.ReadInt32();
+                    instance.callback = callback;
                     break;
                 case 2:
                     if (instance is null)
@@ -262,8 +262,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionQueryRankInfoRes();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var val1 = source.ReadInt32();
-                    instance.result = val1;
+                    var result = source.ReadInt32();
+                    instance.result = result;
                     break;
                 case 3:
                     if (instance is null)
@@ -273,16 +273,16 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     // An existing players list is reused when present, so entries are appended to
                     // it instead of replacing it.
-                    var val2 = instance.players ?? new();
+                    var players = instance.players ?? new();
                     // Adjacent field-3 entries are read in one pass. A field-3 entry separated
                     // from the run by another field re-enters this case later.
                     var oldTail = fieldNumber;
                     do
                     {
-                        var val3 = ProtoReader.StartSubItem(source);
-                        var val4 = Read((global::com.weldanix.corgi.protocol.PlayerRecord)null, source);
-                        ProtoReader.EndSubItem(val3, source);
-                        val2.Add(val4);
+                        var token = ProtoReader.StartSubItem(source);
+                        var playerRecord = Read((global::com.weldanix.corgi.protocol.PlayerRecord)null, source);
+                        ProtoReader.EndSubItem(token, source);
+                        players.Add(playerRecord);
                     } while (source.TryReadFieldHeader(oldTail));
                     break;
                 default:
@@ -309,23 +309,23 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     private static void Write(global::com.weldanix.corgi.protocol.CG_GuildCampionCombatReq instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionCombatReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionCombatReq), instance.GetType());
-        var val0 = instance.callback;
-        if (val0 != 0)
+        var callback = instance.callback;
+        if (callback != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val0, dest);
+            ProtoWriter.WriteInt32(callback, dest);
         }
-        var val2 = instance.dungeonId;
-        if (val2 != 0)
+        var dungeonId = instance.dungeonId;
+        if (dungeonId != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val2, dest);
+            ProtoWriter.WriteInt32(dungeonId, dest);
         }
-        var val3 = instance.guildId;
-        if (val3 != 0)
+        var guildId = instance.guildId;
+        if (guildId != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val3, dest);
+            ProtoWriter.WriteInt32(guildId, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -346,8 +346,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.CG_GuildCampionCombatReq();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var val0 = source.ReadInt32();
-                    instance.callback = val0;
+                    var callback = source.ReadInt32();
+                    instance.callback = callback;
                     break;
                 case 2:
                     if (instance is null)
@@ -355,8 +355,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.CG_GuildCampionCombatReq();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var val1 = source.ReadInt32();
-                    instance.dungeonId = val1;
+                    var dungeonId = source.ReadInt32();
+                    instance.dungeonId = dungeonId;
                     break;
                 case 3:
                     if (instance is null)
@@ -364,8 +364,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.CG_GuildCampionCombatReq();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var val2 = source.ReadInt32();
-                    instance.guildId = val2;
+                    var guildId = source.ReadInt32();
+                    instance.guildId = guildId;
                     break;
                 default:
                     if (instance is null)
@@ -391,38 +391,38 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     private static void Write(global::com.weldanix.corgi.protocol.GC_GuildCampionCombatRes instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionCombatRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionCombatRes), instance.GetType());
-        var val0 = instance.callback;
-        if (val0 != 0)
+        var callback = instance.callback;
+        if (callback != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val0, dest);
+            ProtoWriter.WriteInt32(callback, dest);
         }
-        var val2 = instance.result;
-        if (val2 != 0)
+        var result = instance.result;
+        if (result != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val2, dest);
+            ProtoWriter.WriteInt32(result, dest);
         }
         // A non-null but empty nested message is still written as a header with length 0, so the
         // reader sees the field as present.
-        if (instance.combatResultAndReward is { } val3)
+        if (instance.combatResultAndReward is { } combatResultAndReward)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            var tok = ProtoWriter.StartSubItem(val3, dest);
-            Write(val3, dest);
+            var tok = ProtoWriter.StartSubItem(combatResultAndReward, dest);
+            Write(combatResultAndReward, dest);
             ProtoWriter.EndSubItem(tok, dest);
         }
-        if (instance.selfReward is { } val4)
+        if (instance.selfReward is { } selfReward)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            var tok = ProtoWriter.StartSubItem(val4, dest);
-            Write(val4, dest);
+            var tok = ProtoWriter.StartSubItem(selfReward, dest);
+            Write(selfReward, dest);
             ProtoWriter.EndSubItem(tok, dest);
         }
         // A null or empty guildRewards writes nothing. Each GuildItem gets its own field-5 header.
-        if (instance.guildRewards is { } val5)
+        if (instance.guildRewards is { } guildRewards)
         {
-            using var en = val5.GetEnumerator();
+            using var en = guildRewards.GetEnumerator();
             while (en.MoveNext())
             {
                 var item = en.Current;
@@ -432,17 +432,17 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 ProtoWriter.EndSubItem(tok, dest);
             }
         }
-        var val6 = instance.damage;
-        if (val6 != 0)
+        var damage = instance.damage;
+        if (damage != 0)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val6, dest);
+            ProtoWriter.WriteInt32(damage, dest);
         }
-        var val7 = instance.depotSize;
-        if (val7 != 0)
+        var depotSize = instance.depotSize;
+        if (depotSize != 0)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val7, dest);
+            ProtoWriter.WriteInt32(depotSize, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -463,8 +463,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionCombatRes();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var val0 = source.ReadInt32();
-                    instance.callback = val0;
+                    var callback = source.ReadInt32();
+                    instance.callback = callback;
                     break;
                 case 2:
                     if (instance is null)
@@ -472,8 +472,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionCombatRes();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var val1 = source.ReadInt32();
-                    instance.result = val1;
+                    var result = source.ReadInt32();
+                    instance.result = result;
                     break;
                 case 3:
                     if (instance is null)
@@ -484,13 +484,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     // The current combatResultAndReward is passed in, so a second field-3
                     // occurrence merges into the same object instead of replacing it, as protobuf
                     // specifies for embedded messages.
-                    var val2 = instance.combatResultAndReward;
+                    var combatResultAndReward = instance.combatResultAndReward;
                     var tok = ProtoReader.StartSubItem(source);
-                    var val3 = Read(val2, source);
+                    var combatResultAndRewardRead = Read(combatResultAndReward, source);
                     ProtoReader.EndSubItem(tok, source);
                     // The field is assigned only when Read returned an object, so a null result
                     // never clears an existing value.
-                    if (val3 is not null) instance.combatResultAndReward = val3;
+                    if (combatResultAndRewardRead is not null) instance.combatResultAndReward = combatResultAndRewardRead;
                     break;
                 case 4:
                     if (instance is null)
@@ -500,11 +500,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     // Field 4 follows the same merge rule as field 3. The tok variable is shared
                     // across the cases of this switch.
-                    var val4 = instance.selfReward;
+                    var selfReward = instance.selfReward;
                     tok = ProtoReader.StartSubItem(source);
-                    var val5 = Read(val4, source);
+                    var selfRewardRead = Read(selfReward, source);
                     ProtoReader.EndSubItem(tok, source);
-                    if (val5 is not null) instance.selfReward = val5;
+                    if (selfRewardRead is not null) instance.selfReward = selfRewardRead;
                     break;
                 case 5:
                     if (instance is null)
@@ -514,16 +514,16 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     }
                     // An existing guildRewards list is reused when present, and adjacent field-5
                     // entries are read in one pass.
-                    var val6 = instance.guildRewards ?? new();
+                    var guildRewards = instance.guildRewards ?? new();
                     var oldTail = fieldNumber;
                     do
                     {
                         tok = ProtoReader.StartSubItem(source);
                         // Passing null gives each GuildItem a new object rather than a merge into
                         // a previous element.
-                        var val7 = Read((global::com.weldanix.corgi.protocol.GuildItem)null, source);
+                        var guildItem = Read((global::com.weldanix.corgi.protocol.GuildItem)null, source);
                         ProtoReader.EndSubItem(tok, source);
-                        val6.Add(val7);
+                        guildRewards.Add(guildItem);
                     } while (source.TryReadFieldHeader(oldTail));
                     break;
                 case 6:
@@ -532,8 +532,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionCombatRes();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var val8 = source.ReadInt32();
-                    instance.damage = val8;
+                    var damage = source.ReadInt32();
+                    instance.damage = damage;
                     break;
                 case 7:
                     if (instance is null)
@@ -541,8 +541,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionCombatRes();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var val9 = source.ReadInt32();
-                    instance.depotSize = val9;
+                    var depotSize = source.ReadInt32();
+                    instance.depotSize = depotSize;
                     break;
                 default:
                     if (instance is null)
@@ -568,23 +568,23 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     private static void Write(global::com.weldanix.corgi.protocol.CG_GuildCampionResetReq instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionResetReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.CG_GuildCampionResetReq), instance.GetType());
-        var val0 = instance.callback;
-        if (val0 != 0)
+        var callback = instance.callback;
+        if (callback != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val0, dest);
+            ProtoWriter.WriteInt32(callback, dest);
         }
-        var val2 = instance.zoneId;
-        if (val2 != 0)
+        var zoneId = instance.zoneId;
+        if (zoneId != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val2, dest);
+            ProtoWriter.WriteInt32(zoneId, dest);
         }
-        var val3 = instance.guildId;
-        if (val3 != 0)
+        var guildId = instance.guildId;
+        if (guildId != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val3, dest);
+            ProtoWriter.WriteInt32(guildId, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -605,8 +605,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.CG_GuildCampionResetReq();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var val0 = source.ReadInt32();
-                    instance.callback = val0;
+                    var callback = source.ReadInt32();
+                    instance.callback = callback;
                     break;
                 case 2:
                     if (instance is null)
@@ -614,8 +614,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.CG_GuildCampionResetReq();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var val1 = source.ReadInt32();
-                    instance.zoneId = val1;
+                    var zoneId = source.ReadInt32();
+                    instance.zoneId = zoneId;
                     break;
                 case 3:
                     if (instance is null)
@@ -623,8 +623,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.CG_GuildCampionResetReq();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var val2 = source.ReadInt32();
-                    instance.guildId = val2;
+                    var guildId = source.ReadInt32();
+                    instance.guildId = guildId;
                     break;
                 default:
                     if (instance is null)
@@ -650,29 +650,29 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     private static void Write(global::com.weldanix.corgi.protocol.GC_GuildCampionResetRes instance, ProtoWriter dest)
     {
         if (instance.GetType() != typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionResetRes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.GC_GuildCampionResetRes), instance.GetType());
-        var val0 = instance.callback;
-        if (val0 != 0)
+        var callback = instance.callback;
+        if (callback != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val0, dest);
+            ProtoWriter.WriteInt32(callback, dest);
         }
-        var val2 = instance.result;
-        if (val2 != 0)
+        var result = instance.result;
+        if (result != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val2, dest);
+            ProtoWriter.WriteInt32(result, dest);
         }
-        var val3 = instance.resetCount;
-        if (val3 != 0)
+        var resetCount = instance.resetCount;
+        if (resetCount != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val3, dest);
+            ProtoWriter.WriteInt32(resetCount, dest);
         }
-        var val4 = instance.costGuildMoneyCount;
-        if (val4 != 0)
+        var costGuildMoneyCount = instance.costGuildMoneyCount;
+        if (costGuildMoneyCount != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val4, dest);
+            ProtoWriter.WriteInt32(costGuildMoneyCount, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -693,8 +693,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionResetRes();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var val0 = source.ReadInt32();
-                    instance.callback = val0;
+                    var callback = source.ReadInt32();
+                    instance.callback = callback;
                     break;
                 case 2:
                     if (instance is null)
@@ -702,8 +702,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionResetRes();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var val1 = source.ReadInt32();
-                    instance.result = val1;
+                    var result = source.ReadInt32();
+                    instance.result = result;
                     break;
                 case 3:
                     if (instance is null)
@@ -711,8 +711,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionResetRes();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var val2 = source.ReadInt32();
-                    instance.resetCount = val2;
+                    var resetCount = source.ReadInt32();
+                    instance.resetCount = resetCount;
                     break;
                 case 4:
                     if (instance is null)
@@ -720,8 +720,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         instance = new global::com.weldanix.corgi.protocol.GC_GuildCampionResetRes();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var val3 = source.ReadInt32();
-                    instance.costGuildMoneyCount = val3;
+                    var costGuildMoneyCount = source.ReadInt32();
+                    instance.costGuildMoneyCount = costGuildMoneyCount;
                     break;
                 default:
                     if (instance is null)

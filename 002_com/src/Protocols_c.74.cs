@@ -72,11 +72,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 				CostAndRewardAndSync tmp_ = Read(tmp, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				CostAndRewardAndSync tmp2 = tmp_;
 				// A null result leaves the existing sub-message in place.
-				if (tmp2 != null)
+				if (tmp_ != null)
 				{
-					obj.costAndRewardAndSync = tmp2;
+					obj.costAndRewardAndSync = tmp_;
 				}
 				break;
 			}
@@ -188,50 +187,50 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
-		int val2 = obj.result;
-		if (val2 != 0)
+		int result = obj.result;
+		if (result != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(result, writer);
 		}
 		// A null list and an empty list both write nothing and read back the same way.
 		System.Collections.Generic.List<ContinueSingleLamp> tmp = obj.accumulateLamps;
 		if (tmp != null)
 		{
 			System.Collections.Generic.List<ContinueSingleLamp> list = tmp;
-			foreach (ContinueSingleLamp val3 in list)
+			foreach (ContinueSingleLamp item in list)
 			{
 				// Each element gets its own length-delimited header, not a packed block. For field
 				// 3 the header is (3 << 3) | 2 = 26.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
 				// StartSubItem and EndSubItem bracket the nested message so that its length prefix
 				// can be filled in. Every start must be matched by an end.
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val3, writer);
-				Write(val3, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		System.Collections.Generic.List<ContinueSingleLamp> tmp2 = obj.prayLamps;
-		if (tmp2 != null)
+		System.Collections.Generic.List<ContinueSingleLamp> prayLamps = obj.prayLamps;
+		if (prayLamps != null)
 		{
-			System.Collections.Generic.List<ContinueSingleLamp> list = tmp2;
-			foreach (ContinueSingleLamp val4 in list)
+			System.Collections.Generic.List<ContinueSingleLamp> list = prayLamps;
+			foreach (ContinueSingleLamp item in list)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val4, writer);
-				Write(val4, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		System.Collections.Generic.List<LampGroup> tmp3 = obj.lampGroups;
-		if (tmp3 != null)
+		System.Collections.Generic.List<LampGroup> lampGroups = obj.lampGroups;
+		if (lampGroups != null)
 		{
-			System.Collections.Generic.List<LampGroup> list = tmp3;
-			foreach (LampGroup val5 in list)
+			System.Collections.Generic.List<LampGroup> list = lampGroups;
+			foreach (LampGroup item in list)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val5, writer);
-				Write(val5, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -287,7 +286,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 				// The field number is kept so that TryReadFieldHeader can pull further entries
 				// that follow directly with the same number. A later, non-adjacent entry comes
 				// back through this case.
-				int field2 = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
 					System.Collections.Generic.List<ContinueSingleLamp> list = tmp;
@@ -297,7 +296,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					list.Add(tmp_);
 				}
-				while (reader.TryReadFieldHeader(field2));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
 			}
 
@@ -314,7 +313,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 				{
 					tmp = new System.Collections.Generic.List<ContinueSingleLamp>();
 				}
-				int field3 = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
 					System.Collections.Generic.List<ContinueSingleLamp> list = tmp;
@@ -323,7 +322,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					list.Add(tmp_);
 				}
-				while (reader.TryReadFieldHeader(field3));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
 			}
 
@@ -340,7 +339,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 				{
 					tmp = new System.Collections.Generic.List<LampGroup>();
 				}
-				int field4 = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
 					System.Collections.Generic.List<LampGroup> list = tmp;
@@ -349,7 +348,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					list.Add(tmp_);
 				}
-				while (reader.TryReadFieldHeader(field4));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
 			}
 
@@ -387,38 +386,38 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 		// Receivers always see both.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-		int val2 = obj.sequenceId;
+		int sequenceId = obj.sequenceId;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
-		int val3 = obj.data1;
-		if (val3 != 0)
+		ProtoBuf.ProtoWriter.WriteInt32(sequenceId, writer);
+		int data1 = obj.data1;
+		if (data1 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(data1, writer);
 		}
-		int val4 = obj.data2;
-		if (val4 != 0)
+		int data2 = obj.data2;
+		if (data2 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(val4, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(data2, writer);
 		}
 		// loginTime is a 64-bit varint. A negative value, like any negative int32 here, takes ten
 		// bytes on the wire.
-		long val5 = obj.loginTime;
-		if (val5 != 0)
+		long loginTime = obj.loginTime;
+		if (loginTime != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64(val5, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(loginTime, writer);
 		}
-		string val6 = obj.ipMessage;
+		string ipMessage = obj.ipMessage;
 		// Both null and empty strings are skipped, so an empty string does not round-trip as
 		// distinct from absent.
-		if (val6 != null)
+		if (ipMessage != null)
 		{
-			if (val6 != "")
+			if (ipMessage != "")
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
-				ProtoBuf.ProtoWriter.WriteString(val6, writer);
+				ProtoBuf.ProtoWriter.WriteString(ipMessage, writer);
 			}
 		}
 		// A null deviceInfo writes nothing. On read, an absent field 7 leaves any existing
@@ -431,29 +430,29 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			Write(tmp, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		string val7 = obj.channelUniqueId;
-		if (val7 != null)
+		string channelUniqueId = obj.channelUniqueId;
+		if (channelUniqueId != null)
 		{
-			if (val7 != "")
+			if (channelUniqueId != "")
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
-				ProtoBuf.ProtoWriter.WriteString(val7, writer);
+				ProtoBuf.ProtoWriter.WriteString(channelUniqueId, writer);
 			}
 		}
-		string val8 = obj.channelUserName;
-		if (val8 != null)
+		string channelUserName = obj.channelUserName;
+		if (channelUserName != null)
 		{
-			if (val8 != "")
+			if (channelUserName != "")
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
-				ProtoBuf.ProtoWriter.WriteString(val8, writer);
+				ProtoBuf.ProtoWriter.WriteString(channelUserName, writer);
 			}
 		}
-		int val9 = obj.channelId;
-		if (val9 != 0)
+		int channelId = obj.channelId;
+		if (channelId != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(val9, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(channelId, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -561,10 +560,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 				// instance.
 				DeviceInfo tmp_ = Read(tmp, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				DeviceInfo tmp2 = tmp_;
-				if (tmp2 != null)
+				if (tmp_ != null)
 				{
-					obj.deviceInfo = tmp2;
+					obj.deviceInfo = tmp_;
 				}
 				break;
 			}
@@ -655,37 +653,37 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.WriteString(val, writer);
 			}
 		}
-		string val2 = obj.OSVersion;
-		if (val2 != null)
+		string osVersion = obj.OSVersion;
+		if (osVersion != null)
 		{
-			if (val2 != "")
+			if (osVersion != "")
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-				ProtoBuf.ProtoWriter.WriteString(val2, writer);
+				ProtoBuf.ProtoWriter.WriteString(osVersion, writer);
 			}
 		}
-		int val3 = obj.deviceType;
-		if (val3 != 0)
+		int deviceType = obj.deviceType;
+		if (deviceType != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(deviceType, writer);
 		}
-		string val4 = obj.UDID;
-		if (val4 != null)
+		string udid = obj.UDID;
+		if (udid != null)
 		{
-			if (val4 != "")
+			if (udid != "")
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-				ProtoBuf.ProtoWriter.WriteString(val4, writer);
+				ProtoBuf.ProtoWriter.WriteString(udid, writer);
 			}
 		}
-		string val5 = obj.deviceName;
-		if (val5 != null)
+		string deviceName = obj.deviceName;
+		if (deviceName != null)
 		{
-			if (val5 != "")
+			if (deviceName != "")
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-				ProtoBuf.ProtoWriter.WriteString(val5, writer);
+				ProtoBuf.ProtoWriter.WriteString(deviceName, writer);
 			}
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -811,18 +809,18 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 		int val = obj.rank;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-		int val2 = obj.team_id;
+		int team_id = obj.team_id;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
-		string val3 = obj.team_name;
-		if (val3 != null)
+		ProtoBuf.ProtoWriter.WriteInt32(team_id, writer);
+		string team_name = obj.team_name;
+		if (team_name != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(val3, writer);
+			ProtoBuf.ProtoWriter.WriteString(team_name, writer);
 		}
-		int val4 = obj.team_level;
+		int team_level = obj.team_level;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(val4, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(team_level, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 

@@ -29,11 +29,10 @@ public sealed partial class Protocols_c : TypeModel {
 					// The token limits reading to this sub-message's length, and EndSubItem must
 					// follow so the outer loop resumes after it. The existing levelAttrib is
 					// passed in, so a repeated field 3 merges into the same object.
-					SubItemToken tkdef = ProtoReader.StartSubItem(reader);
-					com.weldanix.corgi.protocol.LevelAttrib newdef = Read(def, reader);
-					ProtoReader.EndSubItem(tkdef, reader);
-					com.weldanix.corgi.protocol.LevelAttrib finaldef = newdef;
-					if (finaldef != null) obj.levelAttrib = finaldef;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					com.weldanix.corgi.protocol.LevelAttrib readLevelAttrib = Read(def, reader);
+					ProtoReader.EndSubItem(token, reader);
+					if (readLevelAttrib != null) obj.levelAttrib = readLevelAttrib;
 					continue;
 				case 4:
 					if (obj == null) { obj = new com.weldanix.corgi.protocol.Skill(); ProtoReader.NoteObject(obj, reader); }
@@ -65,13 +64,13 @@ public sealed partial class Protocols_c : TypeModel {
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(val, writer);
 			}
-			float val1 = obj.delta;
+			float delta = obj.delta;
 			// Zero is treated as the default and omitted. -0.0f also compares equal to 0 and is
 			// dropped, while NaN is written.
-			if(val1 != 0)
+			if(delta != 0)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
-				ProtoWriter.WriteSingle(val1, writer);
+				ProtoWriter.WriteSingle(delta, writer);
 			}
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -90,8 +89,8 @@ public sealed partial class Protocols_c : TypeModel {
 					continue;
 				case 2:
 					if (obj == null) { obj = new com.weldanix.corgi.protocol.StrengthenData(); ProtoReader.NoteObject(obj, reader); }
-					float val1 = reader.ReadSingle();
-					obj.delta = val1;
+					float delta = reader.ReadSingle();
+					obj.delta = delta;
 					continue;
 				default:
 					if (obj == null) { obj = new com.weldanix.corgi.protocol.StrengthenData(); ProtoReader.NoteObject(obj, reader); }
@@ -112,35 +111,35 @@ public sealed partial class Protocols_c : TypeModel {
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(val, writer);
 			}
-			string val1 = obj.guid;
+			string guid = obj.guid;
 			// Null and empty strings are both omitted, and Read then leaves the field at its
 			// existing value.
-			if(val1 != null && val1 != "")
+			if(guid != null && guid != "")
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				ProtoWriter.WriteString(val1, writer);
+				ProtoWriter.WriteString(guid, writer);
 			}
-			string val2 = obj.avatarGuid;
-			if(val2 != null && val2 != "")
+			string avatarGuid = obj.avatarGuid;
+			if(avatarGuid != null && avatarGuid != "")
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-				ProtoWriter.WriteString(val2, writer);
+				ProtoWriter.WriteString(avatarGuid, writer);
 			}
-			com.weldanix.corgi.protocol.LevelAttrib val3 = obj.levelAttrib;
-			if(val3 != null)
+			com.weldanix.corgi.protocol.LevelAttrib levelAttrib = obj.levelAttrib;
+			if(levelAttrib != null)
 			{
 				// Length-delimited wire type. StartSubItem and EndSubItem write the sub-message's
 				// length prefix.
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-					SubItemToken token = ProtoWriter.StartSubItem(val3, writer);
-					Write(val3, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(levelAttrib, writer);
+					Write(levelAttrib, writer);
 					ProtoWriter.EndSubItem(token, writer);
 			}
-			int val4 = obj.slotIndex;
-			if(val4 != 0)
+			int slotIndex = obj.slotIndex;
+			if(slotIndex != 0)
 			{
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(val4, writer);
+				ProtoWriter.WriteInt32(slotIndex, writer);
 			}
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -160,22 +159,21 @@ public sealed partial class Protocols_c : TypeModel {
 					continue;
 				case 2:
 					if (obj == null) { obj = new com.weldanix.corgi.protocol.Spirit(); ProtoReader.NoteObject(obj, reader); }
-					string val1 = reader.ReadString();
-					if (val1 != null) obj.guid = val1;
+					string guid = reader.ReadString();
+					if (guid != null) obj.guid = guid;
 					continue;
 				case 3:
 					if (obj == null) { obj = new com.weldanix.corgi.protocol.Spirit(); ProtoReader.NoteObject(obj, reader); }
-					val1 = reader.ReadString();
-					if (val1 != null) obj.avatarGuid = val1;
+					guid = reader.ReadString();
+					if (guid != null) obj.avatarGuid = guid;
 					continue;
 				case 4:
 					if (obj == null) { obj = new com.weldanix.corgi.protocol.Spirit(); ProtoReader.NoteObject(obj, reader); }
-					com.weldanix.corgi.protocol.LevelAttrib def = obj.levelAttrib;
-					SubItemToken tkdef = ProtoReader.StartSubItem(reader);
-					com.weldanix.corgi.protocol.LevelAttrib newdef = Read(def, reader);
-					ProtoReader.EndSubItem(tkdef, reader);
-					com.weldanix.corgi.protocol.LevelAttrib finaldef_ = newdef;
-					if (finaldef_ != null) obj.levelAttrib = finaldef_;
+					com.weldanix.corgi.protocol.LevelAttrib levelAttrib = obj.levelAttrib;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					com.weldanix.corgi.protocol.LevelAttrib readLevelAttrib = Read(levelAttrib, reader);
+					ProtoReader.EndSubItem(token, reader);
+					if (readLevelAttrib != null) obj.levelAttrib = readLevelAttrib;
 					continue;
 				case 5:
 					if (obj == null) { obj = new com.weldanix.corgi.protocol.Spirit(); ProtoReader.NoteObject(obj, reader); }

@@ -83,19 +83,19 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
     }
     List<Consumable> consumables = obj.consumables;
     if (consumables != null) {
-      foreach (Consumable item2 in consumables) {
+      foreach (Consumable consumable in consumables) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item2, writer);
-        Write(item2, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(consumable, writer);
+        Write(consumable, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
     List<Skill> skills = obj.skills;
     if (skills != null) {
-      foreach (Skill item3 in skills) {
+      foreach (Skill skill in skills) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item3, writer);
-        Write(item3, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(skill, writer);
+        Write(skill, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
@@ -221,17 +221,17 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
     // scalar fields above.
     List<int> cardIds = obj.cardIds;
     if (cardIds != null) {
-      foreach (int item4 in cardIds) {
+      foreach (int cardId in cardIds) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(39, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(item4, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(cardId, writer);
       }
     }
     // Written unpacked like field 39, with list order and duplicates kept as they are.
     List<int> unDoneTutorialIds = obj.unDoneTutorialIds;
     if (unDoneTutorialIds != null) {
-      foreach (int item5 in unDoneTutorialIds) {
+      foreach (int unDoneTutorialId in unDoneTutorialIds) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(item5, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(unDoneTutorialId, writer);
       }
     }
     if (obj.curentPickedLevel != 0) {
@@ -245,9 +245,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
     // Written unpacked like field 39, with list order and duplicates kept as they are.
     List<int> activeCheerPositions = obj.activeCheerPositions;
     if (activeCheerPositions != null) {
-      foreach (int item6 in activeCheerPositions) {
+      foreach (int activeCheerPosition in activeCheerPositions) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(43, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(item6, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(activeCheerPosition, writer);
       }
     }
     com.weldanix.corgi.protocol.QuestQuick questQuick = obj.questQuick;
@@ -321,10 +321,10 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
     }
     List<AvatarIdName> avatarIdNames = obj.avatarIdNames;
     if (avatarIdNames != null) {
-      foreach (AvatarIdName item7 in avatarIdNames) {
+      foreach (AvatarIdName avatarIdName in avatarIdNames) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(57, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item7, writer);
-        Write(item7, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(avatarIdName, writer);
+        Write(avatarIdName, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
@@ -339,19 +339,19 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
     // so on the reading side it is indistinguishable from a null list.
     List<UcVipRewardPickState> ucVipRewardPickStates = obj.ucVipRewardPickStates;
     if (ucVipRewardPickStates != null) {
-      foreach (UcVipRewardPickState item8 in ucVipRewardPickStates) {
+      foreach (UcVipRewardPickState ucVipRewardPickState in ucVipRewardPickStates) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(59, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item8, writer);
-        Write(item8, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(ucVipRewardPickState, writer);
+        Write(ucVipRewardPickState, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
     List<StrengthenData> strengthenData = obj.strengthenData;
     if (strengthenData != null) {
-      foreach (StrengthenData item9 in strengthenData) {
+      foreach (StrengthenData strengthenDataItem in strengthenData) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(60, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item9, writer);
-        Write(item9, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(strengthenDataItem, writer);
+        Write(strengthenDataItem, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
@@ -362,10 +362,10 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
     }
     List<Spirit> spirits = obj.spirits;
     if (spirits != null) {
-      foreach (Spirit item10 in spirits) {
+      foreach (Spirit spirit in spirits) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(62, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item10, writer);
-        Write(item10, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(spirit, writer);
+        Write(spirit, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }

@@ -67,9 +67,9 @@ public sealed partial class Protocols_c : TypeModel
 		if (costAndRewardAndSync != null)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem(costAndRewardAndSync, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(costAndRewardAndSync, writer);
 			Write(costAndRewardAndSync, writer);
-			ProtoWriter.EndSubItem(token2, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		int robType = obj.robType;
 		if (robType != 0)
@@ -141,14 +141,13 @@ public sealed partial class Protocols_c : TypeModel
 									// overwriting it.
 									CostAndRewardAndSync costAndRewardAndSync = obj.costAndRewardAndSync;
 									SubItemToken token = ProtoReader.StartSubItem(reader);
-									CostAndRewardAndSync costAndRewardAndSync2 = Read(costAndRewardAndSync, reader);
+									CostAndRewardAndSync readCostAndRewardAndSync = Read(costAndRewardAndSync, reader);
 									ProtoReader.EndSubItem(token, reader);
-									CostAndRewardAndSync costAndRewardAndSync3 = costAndRewardAndSync2;
 									// Only a non-null result replaces the member; otherwise the
 									// previous value is kept.
-									if (costAndRewardAndSync3 != null)
+									if (readCostAndRewardAndSync != null)
 									{
-										obj.costAndRewardAndSync = costAndRewardAndSync3;
+										obj.costAndRewardAndSync = readCostAndRewardAndSync;
 									}
 								}
 							}
@@ -183,11 +182,11 @@ public sealed partial class Protocols_c : TypeModel
 							do
 							{
 								global::System.Collections.Generic.List<Consumable> targetList = list;
-								SubItemToken token2 = ProtoReader.StartSubItem(reader);
+								SubItemToken token = ProtoReader.StartSubItem(reader);
 								// Each element is read into a fresh instance (null target), so two
 								// elements never merge into each other.
 								Consumable item = Read((Consumable)null, reader);
-								ProtoReader.EndSubItem(token2, reader);
+								ProtoReader.EndSubItem(token, reader);
 								targetList.Add(item);
 							}
 							while (reader.TryReadFieldHeader(fieldNumber));
@@ -349,9 +348,9 @@ public sealed partial class Protocols_c : TypeModel
 		if (costAndRewardAndSync != null)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem(costAndRewardAndSync, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(costAndRewardAndSync, writer);
 			Write(costAndRewardAndSync, writer);
-			ProtoWriter.EndSubItem(token2, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -393,12 +392,11 @@ public sealed partial class Protocols_c : TypeModel
 									}
 									CostAndRewardAndSync costAndRewardAndSync = obj.costAndRewardAndSync;
 									SubItemToken token = ProtoReader.StartSubItem(reader);
-									CostAndRewardAndSync costAndRewardAndSync2 = Read(costAndRewardAndSync, reader);
+									CostAndRewardAndSync readCostAndRewardAndSync = Read(costAndRewardAndSync, reader);
 									ProtoReader.EndSubItem(token, reader);
-									CostAndRewardAndSync costAndRewardAndSync3 = costAndRewardAndSync2;
-									if (costAndRewardAndSync3 != null)
+									if (readCostAndRewardAndSync != null)
 									{
-										obj.costAndRewardAndSync = costAndRewardAndSync3;
+										obj.costAndRewardAndSync = readCostAndRewardAndSync;
 									}
 								}
 							}
@@ -428,9 +426,9 @@ public sealed partial class Protocols_c : TypeModel
 							do
 							{
 								global::System.Collections.Generic.List<Consumable> targetList = list;
-								SubItemToken token2 = ProtoReader.StartSubItem(reader);
+								SubItemToken token = ProtoReader.StartSubItem(reader);
 								Consumable item = Read((Consumable)null, reader);
-								ProtoReader.EndSubItem(token2, reader);
+								ProtoReader.EndSubItem(token, reader);
 								targetList.Add(item);
 							}
 							while (reader.TryReadFieldHeader(fieldNumber));
@@ -526,12 +524,11 @@ public sealed partial class Protocols_c : TypeModel
 					// An existing chatMessage is merged into rather than replaced.
 					ChatMessage chatMessage = obj.chatMessage;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					ChatMessage chatMessage2 = Read(chatMessage, reader);
+					ChatMessage readChatMessage = Read(chatMessage, reader);
 					ProtoReader.EndSubItem(token, reader);
-					ChatMessage chatMessage3 = chatMessage2;
-					if (chatMessage3 != null)
+					if (readChatMessage != null)
 					{
-						obj.chatMessage = chatMessage3;
+						obj.chatMessage = readChatMessage;
 					}
 				}
 			}
@@ -584,9 +581,9 @@ public sealed partial class Protocols_c : TypeModel
 		if (costAndRewardAndSync != null)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem(costAndRewardAndSync, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(costAndRewardAndSync, writer);
 			Write(costAndRewardAndSync, writer);
-			ProtoWriter.EndSubItem(token2, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -620,12 +617,11 @@ public sealed partial class Protocols_c : TypeModel
 							}
 							CostAndRewardAndSync costAndRewardAndSync = obj.costAndRewardAndSync;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							CostAndRewardAndSync costAndRewardAndSync2 = Read(costAndRewardAndSync, reader);
+							CostAndRewardAndSync readCostAndRewardAndSync = Read(costAndRewardAndSync, reader);
 							ProtoReader.EndSubItem(token, reader);
-							CostAndRewardAndSync costAndRewardAndSync3 = costAndRewardAndSync2;
-							if (costAndRewardAndSync3 != null)
+							if (readCostAndRewardAndSync != null)
 							{
-								obj.costAndRewardAndSync = costAndRewardAndSync3;
+								obj.costAndRewardAndSync = readCostAndRewardAndSync;
 							}
 						}
 					}
@@ -638,13 +634,12 @@ public sealed partial class Protocols_c : TypeModel
 						}
 						// Field 3 merges into any message already present on obj.
 						ChatMessage message = obj.message;
-						SubItemToken token2 = ProtoReader.StartSubItem(reader);
+						SubItemToken token = ProtoReader.StartSubItem(reader);
 						ChatMessage chatMessage = Read(message, reader);
-						ProtoReader.EndSubItem(token2, reader);
-						ChatMessage chatMessage2 = chatMessage;
-						if (chatMessage2 != null)
+						ProtoReader.EndSubItem(token, reader);
+						if (chatMessage != null)
 						{
-							obj.message = chatMessage2;
+							obj.message = chatMessage;
 						}
 					}
 				}

@@ -120,13 +120,12 @@ public sealed partial class Protocols_c : TypeModel {
         if (obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.StartServerRewardInfo)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.StartServerRewardInfo), obj.GetType());
         // A null list writes nothing, and so does an empty one. On the wire neither can be told
         // apart from a list that was never set.
-        var tmp0 = obj?.unPickIds;
-        if (tmp0 is not null) {
-            var tmp1 = tmp0;
+        var unPickIds = obj?.unPickIds;
+        if (unPickIds is not null) {
             // Each id gets its own header (unpacked form), and list order is kept on the wire.
-            foreach (var tmp2 in tmp1) {
+            foreach (var unPickId in unPickIds) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(tmp2, writer);
+                ProtoWriter.WriteInt32(unPickId, writer);
             }
         }
         if(obj.dayCont != default) {
@@ -140,22 +139,22 @@ public sealed partial class Protocols_c : TypeModel {
         while ((num = reader.ReadFieldHeader()) > 0) {
             if(num == 1) {
                 if(obj is null) {ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.StartServerRewardInfo(), reader);}
-                var tmp0 = obj.unPickIds ?? new();
+                var unPickIds = obj.unPickIds ?? new();
                 // Unpacked form: a single varint, followed by any further headers for the same
-                // field number. TryReadFieldHeader consumes a header only if it matches tmp1, so a
+                // field number. TryReadFieldHeader consumes a header only if it matches unPickIdsFieldNumber, so a
                 // different field stops the loop.
                 if(reader.WireType != WireType.String) {
-                    var tmp1 = reader.FieldNumber;
+                    var unPickIdsFieldNumber = reader.FieldNumber;
                     do {
-                        tmp0.Add(reader.ReadInt32());
-                    } while (reader.TryReadFieldHeader(tmp1));
+                        unPickIds.Add(reader.ReadInt32());
+                    } while (reader.TryReadFieldHeader(unPickIdsFieldNumber));
                 }
                 else  {
                     // Packed form (length-delimited): all varints sit inside one sub-item. The
                     // reader accepts both forms, so a peer sending either one is handled.
                     SubItemToken tok = ProtoReader.StartSubItem(reader);
                     while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
-                        tmp0.Add(reader.ReadInt32());
+                        unPickIds.Add(reader.ReadInt32());
                     }
                     // EndSubItem must follow the inner loop so the reader resumes exactly at the
                     // end of the packed block.
@@ -218,166 +217,165 @@ public sealed partial class Protocols_c : TypeModel {
         if (obj.GetType() != (object)typeof(global::com.weldanix.corgi.protocol.ActivityData)) ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.ActivityData), obj.GetType());
         // Each non-null sub-message is written as a length-delimited field. A null one is omitted
         // entirely, while an empty non-null one still costs a header plus a zero length.
-        var tmp0 = obj.continueActivityInfo;
-        if (tmp0 is not null) {
+        var continueActivityInfo = obj.continueActivityInfo;
+        if (continueActivityInfo is not null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             // StartSubItem and EndSubItem frame the nested Write so its length prefix is filled
             // in. Every StartSubItem needs its matching EndSubItem before the next field is
             // written.
-            var tok = ProtoWriter.StartSubItem(tmp0, writer);
-            Write(tmp0, writer);
+            var tok = ProtoWriter.StartSubItem(continueActivityInfo, writer);
+            Write(continueActivityInfo, writer);
             ProtoWriter.EndSubItem(tok, writer);
         }
-        var tmp1 = obj.lotteryActivityInfo;
-        if (tmp1 is not null) {
+        var lotteryActivityInfo = obj.lotteryActivityInfo;
+        if (lotteryActivityInfo is not null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            var tok = ProtoWriter.StartSubItem(tmp1, writer);
-            Write(tmp1, writer);
+            var tok = ProtoWriter.StartSubItem(lotteryActivityInfo, writer);
+            Write(lotteryActivityInfo, writer);
             ProtoWriter.EndSubItem(tok, writer);
         }
-        var tmp2 = obj.exchangeActivityInfo;
-        if (tmp2 is not null) {
+        var exchangeActivityInfo = obj.exchangeActivityInfo;
+        if (exchangeActivityInfo is not null) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            var tok = ProtoWriter.StartSubItem(tmp2, writer);
-            Write(tmp2, writer);
+            var tok = ProtoWriter.StartSubItem(exchangeActivityInfo, writer);
+            Write(exchangeActivityInfo, writer);
             ProtoWriter.EndSubItem(tok, writer);
         }
-        var tmp3 = obj.firstGetActivityInfo;
-        if (tmp3 is not null) {
+        var firstGetActivityInfo = obj.firstGetActivityInfo;
+        if (firstGetActivityInfo is not null) {
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-            var tok = ProtoWriter.StartSubItem(tmp3, writer);
-            Write(tmp3, writer);
+            var tok = ProtoWriter.StartSubItem(firstGetActivityInfo, writer);
+            Write(firstGetActivityInfo, writer);
             ProtoWriter.EndSubItem(tok, writer);
         }
-        var tmp4 = obj.fixedTimeActivityInfo;
-        if (tmp4 is not null) {
+        var fixedTimeActivityInfo = obj.fixedTimeActivityInfo;
+        if (fixedTimeActivityInfo is not null) {
             ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-            var tok = ProtoWriter.StartSubItem(tmp4, writer);
-            Write(tmp4, writer);
+            var tok = ProtoWriter.StartSubItem(fixedTimeActivityInfo, writer);
+            Write(fixedTimeActivityInfo, writer);
             ProtoWriter.EndSubItem(tok, writer);
         }
-        var tmp5 = obj.treasureBowlActivityInfo;
-        if (tmp5 is not null) {
+        var treasureBowlActivityInfo = obj.treasureBowlActivityInfo;
+        if (treasureBowlActivityInfo is not null) {
             ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-            var tok = ProtoWriter.StartSubItem(tmp5, writer);
-            Write(tmp5, writer);
+            var tok = ProtoWriter.StartSubItem(treasureBowlActivityInfo, writer);
+            Write(treasureBowlActivityInfo, writer);
             ProtoWriter.EndSubItem(tok, writer);
         }
-        var tmp6 = obj.purchaseAccumulateActivityInfo;
-        if (tmp6 is not null) {
+        var purchaseAccumulateActivityInfo = obj.purchaseAccumulateActivityInfo;
+        if (purchaseAccumulateActivityInfo is not null) {
             ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-            var tok = ProtoWriter.StartSubItem(tmp6, writer);
-            Write(tmp6, writer);
+            var tok = ProtoWriter.StartSubItem(purchaseAccumulateActivityInfo, writer);
+            Write(purchaseAccumulateActivityInfo, writer);
             ProtoWriter.EndSubItem(tok, writer);
         }
-        var tmp7 = obj.costAccumulateActivityInfo;
-        if (tmp7 is not null) {
+        var costAccumulateActivityInfo = obj.costAccumulateActivityInfo;
+        if (costAccumulateActivityInfo is not null) {
             ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-            var tok = ProtoWriter.StartSubItem(tmp7, writer);
-            Write(tmp7, writer);
+            var tok = ProtoWriter.StartSubItem(costAccumulateActivityInfo, writer);
+            Write(costAccumulateActivityInfo, writer);
             ProtoWriter.EndSubItem(tok, writer);
         }
-        var tmp8 = obj.levelRewardActivityInfo;
-        if (tmp8 is not null) {
+        var levelRewardActivityInfo = obj.levelRewardActivityInfo;
+        if (levelRewardActivityInfo is not null) {
             ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-            var tok = ProtoWriter.StartSubItem(tmp8, writer);
-            Write(tmp8, writer);
+            var tok = ProtoWriter.StartSubItem(levelRewardActivityInfo, writer);
+            Write(levelRewardActivityInfo, writer);
             ProtoWriter.EndSubItem(tok, writer);
         }
-        var tmp9 = obj.worldBossInfo;
-        if (tmp9 is not null) {
+        var worldBossInfo = obj.worldBossInfo;
+        if (worldBossInfo is not null) {
             ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-            var tok = ProtoWriter.StartSubItem(tmp9, writer);
-            Write(tmp9, writer);
+            var tok = ProtoWriter.StartSubItem(worldBossInfo, writer);
+            Write(worldBossInfo, writer);
             ProtoWriter.EndSubItem(tok, writer);
         }
-        var tmp10 = obj.kongMingLampActivityInfo;
-        if (tmp10 is not null) {
+        var kongMingLampActivityInfo = obj.kongMingLampActivityInfo;
+        if (kongMingLampActivityInfo is not null) {
             ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
-            var tok = ProtoWriter.StartSubItem(tmp10, writer);
-            Write(tmp10, writer);
+            var tok = ProtoWriter.StartSubItem(kongMingLampActivityInfo, writer);
+            Write(kongMingLampActivityInfo, writer);
             ProtoWriter.EndSubItem(tok, writer);
         }
-        var tmp11 = obj?.validActivityIds;
-        if (tmp11 is not null) {
-            var tmp12 = tmp11;
-            foreach (var tmp13 in tmp12) {
+        var validActivityIds = obj?.validActivityIds;
+        if (validActivityIds is not null) {
+            foreach (var validActivityId in validActivityIds) {
                 // Field 12 as a varint has header (12 << 3) | 0 = 0x60, one byte for each id in
                 // the list.
                 ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(tmp13, writer);
+                ProtoWriter.WriteInt32(validActivityId, writer);
             }
         }
-        var tmp14 = obj.cycleActivityInfo;
-        if (tmp14 is not null) {
+        var cycleActivityInfo = obj.cycleActivityInfo;
+        if (cycleActivityInfo is not null) {
             ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
-            var tok = ProtoWriter.StartSubItem(tmp14, writer);
-            Write(tmp14, writer);
+            var tok = ProtoWriter.StartSubItem(cycleActivityInfo, writer);
+            Write(cycleActivityInfo, writer);
             ProtoWriter.EndSubItem(tok, writer);
         }
-        var tmp15 = obj.sixDoorsActivityInfo;
-        if (tmp15 is not null) {
+        var sixDoorsActivityInfo = obj.sixDoorsActivityInfo;
+        if (sixDoorsActivityInfo is not null) {
             ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
-            var tok = ProtoWriter.StartSubItem(tmp15, writer);
-            Write(tmp15, writer);
+            var tok = ProtoWriter.StartSubItem(sixDoorsActivityInfo, writer);
+            Write(sixDoorsActivityInfo, writer);
             ProtoWriter.EndSubItem(tok, writer);
         }
-        var tmp16 = obj.singlePurchaseActivityInfo;
-        if (tmp16 is not null) {
+        var singlePurchaseActivityInfo = obj.singlePurchaseActivityInfo;
+        if (singlePurchaseActivityInfo is not null) {
             ProtoWriter.WriteFieldHeader(15, WireType.String, writer);
-            var tok = ProtoWriter.StartSubItem(tmp16, writer);
-            Write(tmp16, writer);
+            var tok = ProtoWriter.StartSubItem(singlePurchaseActivityInfo, writer);
+            Write(singlePurchaseActivityInfo, writer);
             ProtoWriter.EndSubItem(tok, writer);
         }
-        var tmp17 = obj.monthCardInfo;
-        if (tmp17 is not null) {
+        var monthCardInfo = obj.monthCardInfo;
+        if (monthCardInfo is not null) {
             // Field numbers from 16 upward need a two-byte header: (16 << 3) | 2 = 130 encodes as
             // 82 01, compared with one byte for fields 1 to 15.
             ProtoWriter.WriteFieldHeader(16, WireType.String, writer);
-            var tok = ProtoWriter.StartSubItem(tmp17, writer);
-            Write(tmp17, writer);
+            var tok = ProtoWriter.StartSubItem(monthCardInfo, writer);
+            Write(monthCardInfo, writer);
             ProtoWriter.EndSubItem(tok, writer);
         }
-        var tmp18 = obj.jiangHuWelfareMiniInfo;
-        if (tmp18 is not null) {
+        var jiangHuWelfareMiniInfo = obj.jiangHuWelfareMiniInfo;
+        if (jiangHuWelfareMiniInfo is not null) {
             ProtoWriter.WriteFieldHeader(17, WireType.String, writer);
-            var tok = ProtoWriter.StartSubItem(tmp18, writer);
-            Write(tmp18, writer);
+            var tok = ProtoWriter.StartSubItem(jiangHuWelfareMiniInfo, writer);
+            Write(jiangHuWelfareMiniInfo, writer);
             ProtoWriter.EndSubItem(tok, writer);
         }
-        var tmp19 = obj.activityExchangeActivityInfo;
-        if (tmp19 is not null) {
+        var activityExchangeActivityInfo = obj.activityExchangeActivityInfo;
+        if (activityExchangeActivityInfo is not null) {
             ProtoWriter.WriteFieldHeader(18, WireType.String, writer);
-            var tok = ProtoWriter.StartSubItem(tmp19, writer);
-            Write(tmp19, writer);
+            var tok = ProtoWriter.StartSubItem(activityExchangeActivityInfo, writer);
+            Write(activityExchangeActivityInfo, writer);
             ProtoWriter.EndSubItem(tok, writer);
         }
-        var tmp20 = obj.rageActivityInfo;
-        if (tmp20 is not null) {
+        var rageActivityInfo = obj.rageActivityInfo;
+        if (rageActivityInfo is not null) {
             ProtoWriter.WriteFieldHeader(19, WireType.String, writer);
-            var tok = ProtoWriter.StartSubItem(tmp20, writer);
-            Write(tmp20, writer);
+            var tok = ProtoWriter.StartSubItem(rageActivityInfo, writer);
+            Write(rageActivityInfo, writer);
             ProtoWriter.EndSubItem(tok, writer);
         }
-        var tmp21 = obj.taobaoActivityInfo;
-        if (tmp21 is not null) {
+        var taobaoActivityInfo = obj.taobaoActivityInfo;
+        if (taobaoActivityInfo is not null) {
             ProtoWriter.WriteFieldHeader(20, WireType.String, writer);
-            var tok = ProtoWriter.StartSubItem(tmp21, writer);
-            Write(tmp21, writer);
+            var tok = ProtoWriter.StartSubItem(taobaoActivityInfo, writer);
+            Write(taobaoActivityInfo, writer);
             ProtoWriter.EndSubItem(tok, writer);
         }
-        var tmp22 = obj.inviteCodeMiniInfo;
-        if (tmp22 is not null) {
+        var inviteCodeMiniInfo = obj.inviteCodeMiniInfo;
+        if (inviteCodeMiniInfo is not null) {
             ProtoWriter.WriteFieldHeader(21, WireType.String, writer);
-            var tok = ProtoWriter.StartSubItem(tmp22, writer);
-            Write(tmp22, writer);
+            var tok = ProtoWriter.StartSubItem(inviteCodeMiniInfo, writer);
+            Write(inviteCodeMiniInfo, writer);
             ProtoWriter.EndSubItem(tok, writer);
         }
-        var tmp23 = obj.continueOptimizeMiniInfo;
-        if (tmp23 is not null) {
+        var continueOptimizeMiniInfo = obj.continueOptimizeMiniInfo;
+        if (continueOptimizeMiniInfo is not null) {
             ProtoWriter.WriteFieldHeader(22, WireType.String, writer);
-            var tok = ProtoWriter.StartSubItem(tmp23, writer);
-            Write(tmp23, writer);
+            var tok = ProtoWriter.StartSubItem(continueOptimizeMiniInfo, writer);
+            Write(continueOptimizeMiniInfo, writer);
             ProtoWriter.EndSubItem(tok, writer);
         }
         // Fields are written in ascending field-number order before the kept unknown fields.

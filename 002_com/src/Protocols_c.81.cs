@@ -420,8 +420,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         // Unknown field numbers are stored on the instance as extension data, not
                         // discarded. A later Write of the same object emits them again, so fields
                         // this model does not know survive a read-write round trip.
-                        global::com.weldanix.corgi.protocol.ActivityData __extension = instance;
-                        source.AppendExtensionData(__extension);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
@@ -455,21 +454,21 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
-        long value0 = instance.closeTime;
+        long closeTime = instance.closeTime;
         // closeTime is a plain varint, not zigzag. A negative value takes ten bytes, while 300
         // takes two (0xAC 0x02) after the header 0x10.
-        if(global::System.Int64.Equals(value0, default(global::System.Int64)) == false)
+        if(global::System.Int64.Equals(closeTime, default(global::System.Int64)) == false)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(value0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(closeTime, dest);
         }
-        bool value1 = instance.canPress;
+        bool canPress = instance.canPress;
         // Only true is written, as header 0x18 followed by 0x01. False is the default and is
         // omitted like zero integers.
-        if(value1 == true)
+        if(canPress == true)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(value1, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(canPress, dest);
         }
         // Extension data goes after the known fields. Unknown fields collected by Read are
         // therefore re-emitted, though not necessarily in the position they had in the input.
@@ -528,8 +527,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                             global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
                             instance = __newInstance;
                         }
-                        global::com.weldanix.corgi.protocol.ContinueOptimizeMiniInfo __extension = instance;
-                        source.AppendExtensionData(__extension);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
@@ -558,12 +556,12 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         // A null list and an empty list both write nothing, so the reader cannot tell them apart.
-        var tmp0 = instance.rewards;
-        if (tmp0 != null)
+        var rewards = instance.rewards;
+        if (rewards != null)
         {
-            System.Collections.Generic.List<global::com.weldanix.corgi.protocol.Consumable> values = tmp0;
+            System.Collections.Generic.List<global::com.weldanix.corgi.protocol.Consumable> values = rewards;
             {
-                foreach(var value0 in values)
+                foreach(var reward in values)
                 {
                     // Each element is written as its own length-delimited field 2, because
                     // messages cannot be packed. Three rewards give three separate 0x12 headers.
@@ -571,41 +569,41 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                     // StartSubItem opens the length-prefixed block and EndSubItem closes it once
                     // the element is written. The pair must stay balanced, or every later length
                     // in the message is wrong.
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value0, dest);
-                    Write(value0, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(reward, dest);
+                    Write(reward, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
-        var tmp1 = instance.costs;
-        if (tmp1 != null)
+        var costs = instance.costs;
+        if (costs != null)
         {
-            System.Collections.Generic.List<global::com.weldanix.corgi.protocol.Cost> values = tmp1;
+            System.Collections.Generic.List<global::com.weldanix.corgi.protocol.Cost> values = costs;
             {
-                foreach(var value1 in values)
+                foreach(var cost in values)
                 {
                     // Costs repeat the same way under field 3; each element gets its own header
                     // 0x1A.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value1, dest);
-                    Write(value1, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(cost, dest);
+                    Write(cost, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
         // sortIndex 0 is omitted; any other value is written after header 0x20.
-        int value2 = instance.sortIndex;
-        if(global::System.Int32.Equals(value2, default(global::System.Int32)) == false)
+        int sortIndex = instance.sortIndex;
+        if(global::System.Int32.Equals(sortIndex, default(global::System.Int32)) == false)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(value2, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(sortIndex, dest);
         }
         // isOpen is written only when true, after header 0x28.
-        bool value3 = instance.isOpen;
-        if(value3 == true)
+        bool isOpen = instance.isOpen;
+        if(isOpen == true)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(value3, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isOpen, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -717,8 +715,7 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
                         }
                         // Unknown numbers are kept on the instance so that Write can re-emit them
                         // after the known fields.
-                        global::com.weldanix.corgi.protocol.ContinueSingleLamp __extension = instance;
-                        source.AppendExtensionData(__extension);
+                        source.AppendExtensionData(instance);
                         break;
                     }
             }
@@ -747,28 +744,28 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
-        var tmp0 = instance.rewards;
+        var rewards = instance.rewards;
         // As with ContinueSingleLamp, a null or empty rewards list writes nothing.
-        if (tmp0 != null)
+        if (rewards != null)
         {
-            System.Collections.Generic.List<global::com.weldanix.corgi.protocol.Consumable> values = tmp0;
+            System.Collections.Generic.List<global::com.weldanix.corgi.protocol.Consumable> values = rewards;
             {
-                foreach(var value0 in values)
+                foreach(var reward in values)
                 {
                     // One length-delimited field 2 per element, header 0x12, with no packing.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value0, dest);
-                    Write(value0, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(reward, dest);
+                    Write(reward, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
         // index 0 is omitted; any other value is written after header 0x18.
-        int value1 = instance.index;
-        if(global::System.Int32.Equals(value1, default(global::System.Int32)) == false)
+        int index = instance.index;
+        if(global::System.Int32.Equals(index, default(global::System.Int32)) == false)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(value1, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(index, dest);
         }
         // Extension data collected when the group was read is re-emitted after the known fields.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

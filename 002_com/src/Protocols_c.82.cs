@@ -33,9 +33,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					global::com.weldanix.corgi.protocol.LampGroup lampGroup2 = new global::com.weldanix.corgi.protocol.LampGroup();
-					global::ProtoBuf.ProtoReader.NoteObject(lampGroup2, reader);
-					value = lampGroup2;
+					global::com.weldanix.corgi.protocol.LampGroup lampGroup = new global::com.weldanix.corgi.protocol.LampGroup();
+					global::ProtoBuf.ProtoReader.NoteObject(lampGroup, reader);
+					value = lampGroup;
 				}
 				List<global::com.weldanix.corgi.protocol.Consumable> list = value.rewards;
 				if (list == null)
@@ -49,7 +49,6 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 				// fields come back through this branch.
 				do
 				{
-					List<global::com.weldanix.corgi.protocol.Consumable> list2 = list;
 					// Each entry is length-prefixed. StartSubItem limits the reader to that
 					// length, and EndSubItem requires it to be consumed, so the nested Read must
 					// stop exactly at the sub-item boundary.
@@ -58,7 +57,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 					// so two entries are never merged into one object.
 					global::com.weldanix.corgi.protocol.Consumable item = Protocols_c.Read((global::com.weldanix.corgi.protocol.Consumable)null, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					list2.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 			}
@@ -66,9 +65,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					global::com.weldanix.corgi.protocol.LampGroup lampGroup3 = new global::com.weldanix.corgi.protocol.LampGroup();
-					global::ProtoBuf.ProtoReader.NoteObject(lampGroup3, reader);
-					value = lampGroup3;
+					global::com.weldanix.corgi.protocol.LampGroup lampGroup = new global::com.weldanix.corgi.protocol.LampGroup();
+					global::ProtoBuf.ProtoReader.NoteObject(lampGroup, reader);
+					value = lampGroup;
 				}
 				int index = reader.ReadInt32();
 				value.index = index;
@@ -77,9 +76,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					global::com.weldanix.corgi.protocol.LampGroup lampGroup4 = new global::com.weldanix.corgi.protocol.LampGroup();
-					global::ProtoBuf.ProtoReader.NoteObject(lampGroup4, reader);
-					value = lampGroup4;
+					global::com.weldanix.corgi.protocol.LampGroup lampGroup = new global::com.weldanix.corgi.protocol.LampGroup();
+					global::ProtoBuf.ProtoReader.NoteObject(lampGroup, reader);
+					value = lampGroup;
 				}
 				// Unknown field numbers are kept as raw data on the object instead of being
 				// dropped. The matching Write appends them again, so fields this client does not
@@ -91,9 +90,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 		// sub-item. The caller still gets a default instance.
 		if (value == null)
 		{
-			global::com.weldanix.corgi.protocol.LampGroup lampGroup5 = new global::com.weldanix.corgi.protocol.LampGroup();
-			global::ProtoBuf.ProtoReader.NoteObject(lampGroup5, reader);
-			value = lampGroup5;
+			global::com.weldanix.corgi.protocol.LampGroup lampGroup = new global::com.weldanix.corgi.protocol.LampGroup();
+			global::ProtoBuf.ProtoReader.NoteObject(lampGroup, reader);
+			value = lampGroup;
 		}
 		return value;
 	}
@@ -146,18 +145,18 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					global::com.weldanix.corgi.protocol.InviteCodeMiniInfo inviteCodeMiniInfo2 = new global::com.weldanix.corgi.protocol.InviteCodeMiniInfo();
-					global::ProtoBuf.ProtoReader.NoteObject(inviteCodeMiniInfo2, reader);
-					value = inviteCodeMiniInfo2;
+					global::com.weldanix.corgi.protocol.InviteCodeMiniInfo inviteCodeMiniInfo = new global::com.weldanix.corgi.protocol.InviteCodeMiniInfo();
+					global::ProtoBuf.ProtoReader.NoteObject(inviteCodeMiniInfo, reader);
+					value = inviteCodeMiniInfo;
 				}
 				reader.AppendExtensionData(value);
 			}
 		}
 		if (value == null)
 		{
-			global::com.weldanix.corgi.protocol.InviteCodeMiniInfo inviteCodeMiniInfo3 = new global::com.weldanix.corgi.protocol.InviteCodeMiniInfo();
-			global::ProtoBuf.ProtoReader.NoteObject(inviteCodeMiniInfo3, reader);
-			value = inviteCodeMiniInfo3;
+			global::com.weldanix.corgi.protocol.InviteCodeMiniInfo inviteCodeMiniInfo = new global::com.weldanix.corgi.protocol.InviteCodeMiniInfo();
+			global::ProtoBuf.ProtoReader.NoteObject(inviteCodeMiniInfo, reader);
+			value = inviteCodeMiniInfo;
 		}
 		return value;
 	}
@@ -252,9 +251,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					global::com.weldanix.corgi.protocol.InviteReward inviteReward2 = new global::com.weldanix.corgi.protocol.InviteReward();
-					global::ProtoBuf.ProtoReader.NoteObject(inviteReward2, reader);
-					value = inviteReward2;
+					global::com.weldanix.corgi.protocol.InviteReward inviteReward = new global::com.weldanix.corgi.protocol.InviteReward();
+					global::ProtoBuf.ProtoReader.NoteObject(inviteReward, reader);
+					value = inviteReward;
 				}
 				int requireCount = reader.ReadInt32();
 				value.requireCount = requireCount;
@@ -263,9 +262,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					global::com.weldanix.corgi.protocol.InviteReward inviteReward3 = new global::com.weldanix.corgi.protocol.InviteReward();
-					global::ProtoBuf.ProtoReader.NoteObject(inviteReward3, reader);
-					value = inviteReward3;
+					global::com.weldanix.corgi.protocol.InviteReward inviteReward = new global::com.weldanix.corgi.protocol.InviteReward();
+					global::ProtoBuf.ProtoReader.NoteObject(inviteReward, reader);
+					value = inviteReward;
 				}
 				int requireLevel = reader.ReadInt32();
 				value.requireLevel = requireLevel;
@@ -274,9 +273,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					global::com.weldanix.corgi.protocol.InviteReward inviteReward4 = new global::com.weldanix.corgi.protocol.InviteReward();
-					global::ProtoBuf.ProtoReader.NoteObject(inviteReward4, reader);
-					value = inviteReward4;
+					global::com.weldanix.corgi.protocol.InviteReward inviteReward = new global::com.weldanix.corgi.protocol.InviteReward();
+					global::ProtoBuf.ProtoReader.NoteObject(inviteReward, reader);
+					value = inviteReward;
 				}
 				List<global::com.weldanix.corgi.protocol.Consumable> list = value.rewards;
 				if (list == null)
@@ -286,12 +285,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<global::com.weldanix.corgi.protocol.Consumable> list2 = list;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					// A fresh Consumable is built for each entry, as in the LampGroup reader.
 					global::com.weldanix.corgi.protocol.Consumable item = Protocols_c.Read((global::com.weldanix.corgi.protocol.Consumable)null, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					list2.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 			}
@@ -299,9 +297,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					global::com.weldanix.corgi.protocol.InviteReward inviteReward5 = new global::com.weldanix.corgi.protocol.InviteReward();
-					global::ProtoBuf.ProtoReader.NoteObject(inviteReward5, reader);
-					value = inviteReward5;
+					global::com.weldanix.corgi.protocol.InviteReward inviteReward = new global::com.weldanix.corgi.protocol.InviteReward();
+					global::ProtoBuf.ProtoReader.NoteObject(inviteReward, reader);
+					value = inviteReward;
 				}
 				bool picked = reader.ReadBoolean();
 				value.picked = picked;
@@ -310,9 +308,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					global::com.weldanix.corgi.protocol.InviteReward inviteReward6 = new global::com.weldanix.corgi.protocol.InviteReward();
-					global::ProtoBuf.ProtoReader.NoteObject(inviteReward6, reader);
-					value = inviteReward6;
+					global::com.weldanix.corgi.protocol.InviteReward inviteReward = new global::com.weldanix.corgi.protocol.InviteReward();
+					global::ProtoBuf.ProtoReader.NoteObject(inviteReward, reader);
+					value = inviteReward;
 				}
 				int invitedCount = reader.ReadInt32();
 				value.invitedCount = invitedCount;
@@ -321,9 +319,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					global::com.weldanix.corgi.protocol.InviteReward inviteReward7 = new global::com.weldanix.corgi.protocol.InviteReward();
-					global::ProtoBuf.ProtoReader.NoteObject(inviteReward7, reader);
-					value = inviteReward7;
+					global::com.weldanix.corgi.protocol.InviteReward inviteReward = new global::com.weldanix.corgi.protocol.InviteReward();
+					global::ProtoBuf.ProtoReader.NoteObject(inviteReward, reader);
+					value = inviteReward;
 				}
 				int sortIndex = reader.ReadInt32();
 				value.sortIndex = sortIndex;
@@ -332,18 +330,18 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					global::com.weldanix.corgi.protocol.InviteReward inviteReward8 = new global::com.weldanix.corgi.protocol.InviteReward();
-					global::ProtoBuf.ProtoReader.NoteObject(inviteReward8, reader);
-					value = inviteReward8;
+					global::com.weldanix.corgi.protocol.InviteReward inviteReward = new global::com.weldanix.corgi.protocol.InviteReward();
+					global::ProtoBuf.ProtoReader.NoteObject(inviteReward, reader);
+					value = inviteReward;
 				}
 				reader.AppendExtensionData(value);
 			}
 		}
 		if (value == null)
 		{
-			global::com.weldanix.corgi.protocol.InviteReward inviteReward9 = new global::com.weldanix.corgi.protocol.InviteReward();
-			global::ProtoBuf.ProtoReader.NoteObject(inviteReward9, reader);
-			value = inviteReward9;
+			global::com.weldanix.corgi.protocol.InviteReward inviteReward = new global::com.weldanix.corgi.protocol.InviteReward();
+			global::ProtoBuf.ProtoReader.NoteObject(inviteReward, reader);
+			value = inviteReward;
 		}
 		return value;
 	}
@@ -407,21 +405,20 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 				global::com.weldanix.corgi.protocol.MonthCardMiniInfo monthCardMiniInfo = Protocols_c.Read(extensionObject, reader);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				global::com.weldanix.corgi.protocol.MonthCardMiniInfo monthCardMiniInfo2 = monthCardMiniInfo;
 				// The nested Read returns either the object passed in or a new one. The assignment
 				// therefore keeps the same reference or attaches the newly built instance.
-				if (monthCardMiniInfo2 != null)
+				if (monthCardMiniInfo != null)
 				{
-					value.monthCardMiniInfo = monthCardMiniInfo2;
+					value.monthCardMiniInfo = monthCardMiniInfo;
 				}
 			}
 			else if (num == 2)
 			{
 				if (value == null)
 				{
-					global::com.weldanix.corgi.protocol.PlayerMonthCardInfo playerMonthCardInfo2 = new global::com.weldanix.corgi.protocol.PlayerMonthCardInfo();
-					global::ProtoBuf.ProtoReader.NoteObject(playerMonthCardInfo2, reader);
-					value = playerMonthCardInfo2;
+					global::com.weldanix.corgi.protocol.PlayerMonthCardInfo playerMonthCardInfo = new global::com.weldanix.corgi.protocol.PlayerMonthCardInfo();
+					global::ProtoBuf.ProtoReader.NoteObject(playerMonthCardInfo, reader);
+					value = playerMonthCardInfo;
 				}
 				int activityId = reader.ReadInt32();
 				value.activityId = activityId;
@@ -430,9 +427,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					global::com.weldanix.corgi.protocol.PlayerMonthCardInfo playerMonthCardInfo3 = new global::com.weldanix.corgi.protocol.PlayerMonthCardInfo();
-					global::ProtoBuf.ProtoReader.NoteObject(playerMonthCardInfo3, reader);
-					value = playerMonthCardInfo3;
+					global::com.weldanix.corgi.protocol.PlayerMonthCardInfo playerMonthCardInfo = new global::com.weldanix.corgi.protocol.PlayerMonthCardInfo();
+					global::ProtoBuf.ProtoReader.NoteObject(playerMonthCardInfo, reader);
+					value = playerMonthCardInfo;
 				}
 				long closeTime = reader.ReadInt64();
 				value.closeTime = closeTime;
@@ -441,18 +438,18 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					global::com.weldanix.corgi.protocol.PlayerMonthCardInfo playerMonthCardInfo4 = new global::com.weldanix.corgi.protocol.PlayerMonthCardInfo();
-					global::ProtoBuf.ProtoReader.NoteObject(playerMonthCardInfo4, reader);
-					value = playerMonthCardInfo4;
+					global::com.weldanix.corgi.protocol.PlayerMonthCardInfo playerMonthCardInfo = new global::com.weldanix.corgi.protocol.PlayerMonthCardInfo();
+					global::ProtoBuf.ProtoReader.NoteObject(playerMonthCardInfo, reader);
+					value = playerMonthCardInfo;
 				}
 				reader.AppendExtensionData(value);
 			}
 		}
 		if (value == null)
 		{
-			global::com.weldanix.corgi.protocol.PlayerMonthCardInfo playerMonthCardInfo5 = new global::com.weldanix.corgi.protocol.PlayerMonthCardInfo();
-			global::ProtoBuf.ProtoReader.NoteObject(playerMonthCardInfo5, reader);
-			value = playerMonthCardInfo5;
+			global::com.weldanix.corgi.protocol.PlayerMonthCardInfo playerMonthCardInfo = new global::com.weldanix.corgi.protocol.PlayerMonthCardInfo();
+			global::ProtoBuf.ProtoReader.NoteObject(playerMonthCardInfo, reader);
+			value = playerMonthCardInfo;
 		}
 		return value;
 	}
@@ -506,11 +503,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo> list2 = list;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo item = Protocols_c.Read((global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo)null, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					list2.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 			}
@@ -518,18 +514,18 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					global::com.weldanix.corgi.protocol.MonthCardMiniInfo monthCardMiniInfo2 = new global::com.weldanix.corgi.protocol.MonthCardMiniInfo();
-					global::ProtoBuf.ProtoReader.NoteObject(monthCardMiniInfo2, reader);
-					value = monthCardMiniInfo2;
+					global::com.weldanix.corgi.protocol.MonthCardMiniInfo monthCardMiniInfo = new global::com.weldanix.corgi.protocol.MonthCardMiniInfo();
+					global::ProtoBuf.ProtoReader.NoteObject(monthCardMiniInfo, reader);
+					value = monthCardMiniInfo;
 				}
 				reader.AppendExtensionData(value);
 			}
 		}
 		if (value == null)
 		{
-			global::com.weldanix.corgi.protocol.MonthCardMiniInfo monthCardMiniInfo3 = new global::com.weldanix.corgi.protocol.MonthCardMiniInfo();
-			global::ProtoBuf.ProtoReader.NoteObject(monthCardMiniInfo3, reader);
-			value = monthCardMiniInfo3;
+			global::com.weldanix.corgi.protocol.MonthCardMiniInfo monthCardMiniInfo = new global::com.weldanix.corgi.protocol.MonthCardMiniInfo();
+			global::ProtoBuf.ProtoReader.NoteObject(monthCardMiniInfo, reader);
+			value = monthCardMiniInfo;
 		}
 		return value;
 	}
@@ -589,9 +585,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo oneMonthCardMiniInfo2 = new global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo();
-					global::ProtoBuf.ProtoReader.NoteObject(oneMonthCardMiniInfo2, reader);
-					value = oneMonthCardMiniInfo2;
+					global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo oneMonthCardMiniInfo = new global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo();
+					global::ProtoBuf.ProtoReader.NoteObject(oneMonthCardMiniInfo, reader);
+					value = oneMonthCardMiniInfo;
 				}
 				long lastPickTime = reader.ReadInt64();
 				value.lastPickTime = lastPickTime;
@@ -600,9 +596,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo oneMonthCardMiniInfo3 = new global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo();
-					global::ProtoBuf.ProtoReader.NoteObject(oneMonthCardMiniInfo3, reader);
-					value = oneMonthCardMiniInfo3;
+					global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo oneMonthCardMiniInfo = new global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo();
+					global::ProtoBuf.ProtoReader.NoteObject(oneMonthCardMiniInfo, reader);
+					value = oneMonthCardMiniInfo;
 				}
 				long deadTime = reader.ReadInt64();
 				value.deadTime = deadTime;
@@ -611,18 +607,18 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo oneMonthCardMiniInfo4 = new global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo();
-					global::ProtoBuf.ProtoReader.NoteObject(oneMonthCardMiniInfo4, reader);
-					value = oneMonthCardMiniInfo4;
+					global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo oneMonthCardMiniInfo = new global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo();
+					global::ProtoBuf.ProtoReader.NoteObject(oneMonthCardMiniInfo, reader);
+					value = oneMonthCardMiniInfo;
 				}
 				reader.AppendExtensionData(value);
 			}
 		}
 		if (value == null)
 		{
-			global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo oneMonthCardMiniInfo5 = new global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo();
-			global::ProtoBuf.ProtoReader.NoteObject(oneMonthCardMiniInfo5, reader);
-			value = oneMonthCardMiniInfo5;
+			global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo oneMonthCardMiniInfo = new global::com.weldanix.corgi.protocol.OneMonthCardMiniInfo();
+			global::ProtoBuf.ProtoReader.NoteObject(oneMonthCardMiniInfo, reader);
+			value = oneMonthCardMiniInfo;
 		}
 		return value;
 	}
@@ -687,9 +683,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					global::com.weldanix.corgi.protocol.PlayerLevelRewardActivityInfo playerLevelRewardActivityInfo2 = new global::com.weldanix.corgi.protocol.PlayerLevelRewardActivityInfo();
-					global::ProtoBuf.ProtoReader.NoteObject(playerLevelRewardActivityInfo2, reader);
-					value = playerLevelRewardActivityInfo2;
+					global::com.weldanix.corgi.protocol.PlayerLevelRewardActivityInfo playerLevelRewardActivityInfo = new global::com.weldanix.corgi.protocol.PlayerLevelRewardActivityInfo();
+					global::ProtoBuf.ProtoReader.NoteObject(playerLevelRewardActivityInfo, reader);
+					value = playerLevelRewardActivityInfo;
 				}
 				long closeTime = reader.ReadInt64();
 				value.closeTime = closeTime;
@@ -698,9 +694,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					global::com.weldanix.corgi.protocol.PlayerLevelRewardActivityInfo playerLevelRewardActivityInfo3 = new global::com.weldanix.corgi.protocol.PlayerLevelRewardActivityInfo();
-					global::ProtoBuf.ProtoReader.NoteObject(playerLevelRewardActivityInfo3, reader);
-					value = playerLevelRewardActivityInfo3;
+					global::com.weldanix.corgi.protocol.PlayerLevelRewardActivityInfo playerLevelRewardActivityInfo = new global::com.weldanix.corgi.protocol.PlayerLevelRewardActivityInfo();
+					global::ProtoBuf.ProtoReader.NoteObject(playerLevelRewardActivityInfo, reader);
+					value = playerLevelRewardActivityInfo;
 				}
 				List<global::com.weldanix.corgi.protocol.LevelReward> list = value.levelRewards;
 				if (list == null)
@@ -710,12 +706,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<global::com.weldanix.corgi.protocol.LevelReward> list2 = list;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					// Passing null builds a separate LevelReward for every entry on the wire.
 					global::com.weldanix.corgi.protocol.LevelReward item = Protocols_c.Read((global::com.weldanix.corgi.protocol.LevelReward)null, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					list2.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 			}
@@ -723,18 +718,18 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					global::com.weldanix.corgi.protocol.PlayerLevelRewardActivityInfo playerLevelRewardActivityInfo4 = new global::com.weldanix.corgi.protocol.PlayerLevelRewardActivityInfo();
-					global::ProtoBuf.ProtoReader.NoteObject(playerLevelRewardActivityInfo4, reader);
-					value = playerLevelRewardActivityInfo4;
+					global::com.weldanix.corgi.protocol.PlayerLevelRewardActivityInfo playerLevelRewardActivityInfo = new global::com.weldanix.corgi.protocol.PlayerLevelRewardActivityInfo();
+					global::ProtoBuf.ProtoReader.NoteObject(playerLevelRewardActivityInfo, reader);
+					value = playerLevelRewardActivityInfo;
 				}
 				reader.AppendExtensionData(value);
 			}
 		}
 		if (value == null)
 		{
-			global::com.weldanix.corgi.protocol.PlayerLevelRewardActivityInfo playerLevelRewardActivityInfo5 = new global::com.weldanix.corgi.protocol.PlayerLevelRewardActivityInfo();
-			global::ProtoBuf.ProtoReader.NoteObject(playerLevelRewardActivityInfo5, reader);
-			value = playerLevelRewardActivityInfo5;
+			global::com.weldanix.corgi.protocol.PlayerLevelRewardActivityInfo playerLevelRewardActivityInfo = new global::com.weldanix.corgi.protocol.PlayerLevelRewardActivityInfo();
+			global::ProtoBuf.ProtoReader.NoteObject(playerLevelRewardActivityInfo, reader);
+			value = playerLevelRewardActivityInfo;
 		}
 		return value;
 	}
@@ -793,9 +788,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					global::com.weldanix.corgi.protocol.PlayerPurchaseAccumulateActivityInfo playerPurchaseAccumulateActivityInfo2 = new global::com.weldanix.corgi.protocol.PlayerPurchaseAccumulateActivityInfo();
-					global::ProtoBuf.ProtoReader.NoteObject(playerPurchaseAccumulateActivityInfo2, reader);
-					value = playerPurchaseAccumulateActivityInfo2;
+					global::com.weldanix.corgi.protocol.PlayerPurchaseAccumulateActivityInfo playerPurchaseAccumulateActivityInfo = new global::com.weldanix.corgi.protocol.PlayerPurchaseAccumulateActivityInfo();
+					global::ProtoBuf.ProtoReader.NoteObject(playerPurchaseAccumulateActivityInfo, reader);
+					value = playerPurchaseAccumulateActivityInfo;
 				}
 				long closeTime = reader.ReadInt64();
 				value.closeTime = closeTime;
@@ -804,9 +799,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					global::com.weldanix.corgi.protocol.PlayerPurchaseAccumulateActivityInfo playerPurchaseAccumulateActivityInfo3 = new global::com.weldanix.corgi.protocol.PlayerPurchaseAccumulateActivityInfo();
-					global::ProtoBuf.ProtoReader.NoteObject(playerPurchaseAccumulateActivityInfo3, reader);
-					value = playerPurchaseAccumulateActivityInfo3;
+					global::com.weldanix.corgi.protocol.PlayerPurchaseAccumulateActivityInfo playerPurchaseAccumulateActivityInfo = new global::com.weldanix.corgi.protocol.PlayerPurchaseAccumulateActivityInfo();
+					global::ProtoBuf.ProtoReader.NoteObject(playerPurchaseAccumulateActivityInfo, reader);
+					value = playerPurchaseAccumulateActivityInfo;
 				}
 				long openTime = reader.ReadInt64();
 				value.openTime = openTime;
@@ -815,18 +810,18 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 			{
 				if (value == null)
 				{
-					global::com.weldanix.corgi.protocol.PlayerPurchaseAccumulateActivityInfo playerPurchaseAccumulateActivityInfo4 = new global::com.weldanix.corgi.protocol.PlayerPurchaseAccumulateActivityInfo();
-					global::ProtoBuf.ProtoReader.NoteObject(playerPurchaseAccumulateActivityInfo4, reader);
-					value = playerPurchaseAccumulateActivityInfo4;
+					global::com.weldanix.corgi.protocol.PlayerPurchaseAccumulateActivityInfo playerPurchaseAccumulateActivityInfo = new global::com.weldanix.corgi.protocol.PlayerPurchaseAccumulateActivityInfo();
+					global::ProtoBuf.ProtoReader.NoteObject(playerPurchaseAccumulateActivityInfo, reader);
+					value = playerPurchaseAccumulateActivityInfo;
 				}
 				reader.AppendExtensionData(value);
 			}
 		}
 		if (value == null)
 		{
-			global::com.weldanix.corgi.protocol.PlayerPurchaseAccumulateActivityInfo playerPurchaseAccumulateActivityInfo5 = new global::com.weldanix.corgi.protocol.PlayerPurchaseAccumulateActivityInfo();
-			global::ProtoBuf.ProtoReader.NoteObject(playerPurchaseAccumulateActivityInfo5, reader);
-			value = playerPurchaseAccumulateActivityInfo5;
+			global::com.weldanix.corgi.protocol.PlayerPurchaseAccumulateActivityInfo playerPurchaseAccumulateActivityInfo = new global::com.weldanix.corgi.protocol.PlayerPurchaseAccumulateActivityInfo();
+			global::ProtoBuf.ProtoReader.NoteObject(playerPurchaseAccumulateActivityInfo, reader);
+			value = playerPurchaseAccumulateActivityInfo;
 		}
 		return value;
 	}

@@ -44,81 +44,81 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 								{
 									if (instance == null)
 									{
-										global::com.weldanix.corgi.protocol.Dungeon obj2 = new global::com.weldanix.corgi.protocol.Dungeon();
-										global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-										instance = obj2;
+										global::com.weldanix.corgi.protocol.Dungeon obj = new global::com.weldanix.corgi.protocol.Dungeon();
+										global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+										instance = obj;
 									}
-									int num2 = source.ReadInt32();
-									instance.resetCount = num2;
+									int resetCount = source.ReadInt32();
+									instance.resetCount = resetCount;
 								}
 							}
 							else
 							{
 								if (instance == null)
 								{
-									global::com.weldanix.corgi.protocol.Dungeon obj3 = new global::com.weldanix.corgi.protocol.Dungeon();
-									global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-									instance = obj3;
+									global::com.weldanix.corgi.protocol.Dungeon obj = new global::com.weldanix.corgi.protocol.Dungeon();
+									global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+									instance = obj;
 								}
-								int num2 = source.ReadInt32();
-								instance.dialogState = num2;
+								int dialogState = source.ReadInt32();
+								instance.dialogState = dialogState;
 							}
 						}
 						else
 						{
 							if (instance == null)
 							{
-								global::com.weldanix.corgi.protocol.Dungeon obj4 = new global::com.weldanix.corgi.protocol.Dungeon();
-								global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
-								instance = obj4;
+								global::com.weldanix.corgi.protocol.Dungeon obj = new global::com.weldanix.corgi.protocol.Dungeon();
+								global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+								instance = obj;
 							}
-							int num2 = source.ReadInt32();
-							instance.dungeonStatus = num2;
+							int dungeonStatus = source.ReadInt32();
+							instance.dungeonStatus = dungeonStatus;
 						}
 					}
 					else
 					{
 						if (instance == null)
 						{
-							global::com.weldanix.corgi.protocol.Dungeon obj5 = new global::com.weldanix.corgi.protocol.Dungeon();
-							global::ProtoBuf.ProtoReader.NoteObject(obj5, source);
-							instance = obj5;
+							global::com.weldanix.corgi.protocol.Dungeon obj = new global::com.weldanix.corgi.protocol.Dungeon();
+							global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+							instance = obj;
 						}
-						int num2 = source.ReadInt32();
-						instance.bestRecord = num2;
+						int bestRecord = source.ReadInt32();
+						instance.bestRecord = bestRecord;
 					}
 				}
 				else
 				{
 					if (instance == null)
 					{
-						global::com.weldanix.corgi.protocol.Dungeon obj6 = new global::com.weldanix.corgi.protocol.Dungeon();
-						global::ProtoBuf.ProtoReader.NoteObject(obj6, source);
-						instance = obj6;
+						global::com.weldanix.corgi.protocol.Dungeon obj = new global::com.weldanix.corgi.protocol.Dungeon();
+						global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+						instance = obj;
 					}
-					int num2 = source.ReadInt32();
-					instance.todayCompleteTimes = num2;
+					int todayCompleteTimes = source.ReadInt32();
+					instance.todayCompleteTimes = todayCompleteTimes;
 				}
 			}
 			else
 			{
 				if (instance == null)
 				{
-					global::com.weldanix.corgi.protocol.Dungeon obj7 = new global::com.weldanix.corgi.protocol.Dungeon();
-					global::ProtoBuf.ProtoReader.NoteObject(obj7, source);
-					instance = obj7;
+					global::com.weldanix.corgi.protocol.Dungeon obj = new global::com.weldanix.corgi.protocol.Dungeon();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+					instance = obj;
 				}
-				int num2 = source.ReadInt32();
-				instance.dungeonId = num2;
+				int dungeonId = source.ReadInt32();
+				instance.dungeonId = dungeonId;
 			}
 		}
 		// An empty message still yields a new Dungeon with default values, so this method never
 		// returns null.
 		if (instance == null)
 		{
-			global::com.weldanix.corgi.protocol.Dungeon obj8 = new global::com.weldanix.corgi.protocol.Dungeon();
-			global::ProtoBuf.ProtoReader.NoteObject(obj8, source);
-			instance = obj8;
+			global::com.weldanix.corgi.protocol.Dungeon obj = new global::com.weldanix.corgi.protocol.Dungeon();
+			global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+			instance = obj;
 		}
 		return instance;
 	}
@@ -177,14 +177,14 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 		List<int> datas = playerRecord.datas;
 		if (datas != null)
 		{
-			List<int> list2 = datas;
-			using (List<int>.Enumerator enumerator2 = list2.GetEnumerator())
+			List<int> list = datas;
+			using (List<int>.Enumerator enumerator = list.GetEnumerator())
 			{
-				while (enumerator2.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					int current2 = enumerator2.Current;
+					int current = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-					global::ProtoBuf.ProtoWriter.WriteInt32(current2, dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(current, dest);
 				}
 			}
 		}
@@ -197,42 +197,42 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 		List<string> dataStrings = playerRecord.dataStrings;
 		if (dataStrings != null)
 		{
-			List<string> list3 = dataStrings;
-			using (List<string>.Enumerator enumerator3 = list3.GetEnumerator())
+			List<string> list = dataStrings;
+			using (List<string>.Enumerator enumerator = list.GetEnumerator())
 			{
-				while (enumerator3.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					string current3 = enumerator3.Current;
+					string current = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
-					global::ProtoBuf.ProtoWriter.WriteString(current3, dest);
+					global::ProtoBuf.ProtoWriter.WriteString(current, dest);
 				}
 			}
 		}
 		List<int> avatarBattlePositions = playerRecord.avatarBattlePositions;
 		if (avatarBattlePositions != null)
 		{
-			List<int> list4 = avatarBattlePositions;
-			using (List<int>.Enumerator enumerator4 = list4.GetEnumerator())
+			List<int> list = avatarBattlePositions;
+			using (List<int>.Enumerator enumerator = list.GetEnumerator())
 			{
-				while (enumerator4.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					int current4 = enumerator4.Current;
+					int current = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-					global::ProtoBuf.ProtoWriter.WriteInt32(current4, dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(current, dest);
 				}
 			}
 		}
 		List<long> longDatas = playerRecord.longDatas;
 		if (longDatas != null)
 		{
-			List<long> list5 = longDatas;
-			using (List<long>.Enumerator enumerator5 = list5.GetEnumerator())
+			List<long> list = longDatas;
+			using (List<long>.Enumerator enumerator = list.GetEnumerator())
 			{
-				while (enumerator5.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					long current5 = enumerator5.Current;
+					long current = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-					global::ProtoBuf.ProtoWriter.WriteInt64(current5, dest);
+					global::ProtoBuf.ProtoWriter.WriteInt64(current, dest);
 				}
 			}
 		}
@@ -292,21 +292,21 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 												{
 													if (instance == null)
 													{
-														global::com.weldanix.corgi.protocol.PlayerRecord obj2 = new global::com.weldanix.corgi.protocol.PlayerRecord();
-														global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-														instance = obj2;
+														global::com.weldanix.corgi.protocol.PlayerRecord obj = new global::com.weldanix.corgi.protocol.PlayerRecord();
+														global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+														instance = obj;
 													}
-													int num2 = source.ReadInt32();
-													instance.guildId = num2;
+													int guildId = source.ReadInt32();
+													instance.guildId = guildId;
 												}
 											}
 											else
 											{
 												if (instance == null)
 												{
-													global::com.weldanix.corgi.protocol.PlayerRecord obj3 = new global::com.weldanix.corgi.protocol.PlayerRecord();
-													global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-													instance = obj3;
+													global::com.weldanix.corgi.protocol.PlayerRecord obj = new global::com.weldanix.corgi.protocol.PlayerRecord();
+													global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+													instance = obj;
 												}
 												List<long> list = instance.longDatas;
 												if (list == null)
@@ -344,34 +344,34 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 										{
 											if (instance == null)
 											{
-												global::com.weldanix.corgi.protocol.PlayerRecord obj4 = new global::com.weldanix.corgi.protocol.PlayerRecord();
-												global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
-												instance = obj4;
+												global::com.weldanix.corgi.protocol.PlayerRecord obj = new global::com.weldanix.corgi.protocol.PlayerRecord();
+												global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+												instance = obj;
 											}
-											List<int> list2 = instance.avatarBattlePositions;
-											if (list2 == null)
+											List<int> avatarBattlePositions = instance.avatarBattlePositions;
+											if (avatarBattlePositions == null)
 											{
-												list2 = new List<int>();
+												avatarBattlePositions = new List<int>();
 											}
 											// Field 8 accepts the packed and the unpacked form, as
 											// field 9 does.
 											if (source.WireType != global::ProtoBuf.WireType.String)
 											{
-												int fieldNumber2 = source.FieldNumber;
+												int fieldNumber = source.FieldNumber;
 												do
 												{
-													list2.Add(source.ReadInt32());
+													avatarBattlePositions.Add(source.ReadInt32());
 												}
-												while (source.TryReadFieldHeader(fieldNumber2));
+												while (source.TryReadFieldHeader(fieldNumber));
 											}
 											else
 											{
-												global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+												global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 												while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 												{
-													list2.Add(source.ReadInt32());
+													avatarBattlePositions.Add(source.ReadInt32());
 												}
-												global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
+												global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 											}
 										}
 									}
@@ -379,71 +379,71 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 									{
 										if (instance == null)
 										{
-											global::com.weldanix.corgi.protocol.PlayerRecord obj5 = new global::com.weldanix.corgi.protocol.PlayerRecord();
-											global::ProtoBuf.ProtoReader.NoteObject(obj5, source);
-											instance = obj5;
+											global::com.weldanix.corgi.protocol.PlayerRecord obj = new global::com.weldanix.corgi.protocol.PlayerRecord();
+											global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+											instance = obj;
 										}
-										List<string> list3 = instance.dataStrings;
-										if (list3 == null)
+										List<string> dataStrings = instance.dataStrings;
+										if (dataStrings == null)
 										{
-											list3 = new List<string>();
+											dataStrings = new List<string>();
 										}
 										// Strings are never packed, so only the repeated-header
 										// form exists. A run of adjacent field-7 headers is
 										// consumed here in one pass. A field-7 header that comes
 										// after some other field enters this branch again.
-										int fieldNumber3 = source.FieldNumber;
+										int fieldNumber = source.FieldNumber;
 										do
 										{
-											list3.Add(source.ReadString());
+											dataStrings.Add(source.ReadString());
 										}
-										while (source.TryReadFieldHeader(fieldNumber3));
+										while (source.TryReadFieldHeader(fieldNumber));
 									}
 								}
 								else
 								{
 									if (instance == null)
 									{
-										global::com.weldanix.corgi.protocol.PlayerRecord obj6 = new global::com.weldanix.corgi.protocol.PlayerRecord();
-										global::ProtoBuf.ProtoReader.NoteObject(obj6, source);
-										instance = obj6;
+										global::com.weldanix.corgi.protocol.PlayerRecord obj = new global::com.weldanix.corgi.protocol.PlayerRecord();
+										global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+										instance = obj;
 									}
-									int num2 = source.ReadInt32();
-									instance.vipLevel = num2;
+									int vipLevel = source.ReadInt32();
+									instance.vipLevel = vipLevel;
 								}
 							}
 							else
 							{
 								if (instance == null)
 								{
-									global::com.weldanix.corgi.protocol.PlayerRecord obj7 = new global::com.weldanix.corgi.protocol.PlayerRecord();
-									global::ProtoBuf.ProtoReader.NoteObject(obj7, source);
-									instance = obj7;
+									global::com.weldanix.corgi.protocol.PlayerRecord obj = new global::com.weldanix.corgi.protocol.PlayerRecord();
+									global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+									instance = obj;
 								}
-								List<int> list4 = instance.datas;
-								if (list4 == null)
+								List<int> datas = instance.datas;
+								if (datas == null)
 								{
-									list4 = new List<int>();
+									datas = new List<int>();
 								}
 								// Field 5 accepts the packed and the unpacked form, as field 9
 								// does.
 								if (source.WireType != global::ProtoBuf.WireType.String)
 								{
-									int fieldNumber4 = source.FieldNumber;
+									int fieldNumber = source.FieldNumber;
 									do
 									{
-										list4.Add(source.ReadInt32());
+										datas.Add(source.ReadInt32());
 									}
-									while (source.TryReadFieldHeader(fieldNumber4));
+									while (source.TryReadFieldHeader(fieldNumber));
 								}
 								else
 								{
-									global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+									global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 									while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 									{
-										list4.Add(source.ReadInt32());
+										datas.Add(source.ReadInt32());
 									}
-									global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
+									global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 								}
 							}
 						}
@@ -451,33 +451,33 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 						{
 							if (instance == null)
 							{
-								global::com.weldanix.corgi.protocol.PlayerRecord obj8 = new global::com.weldanix.corgi.protocol.PlayerRecord();
-								global::ProtoBuf.ProtoReader.NoteObject(obj8, source);
-								instance = obj8;
+								global::com.weldanix.corgi.protocol.PlayerRecord obj = new global::com.weldanix.corgi.protocol.PlayerRecord();
+								global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+								instance = obj;
 							}
-							List<int> list5 = instance.avatarResourceIds;
-							if (list5 == null)
+							List<int> avatarResourceIds = instance.avatarResourceIds;
+							if (avatarResourceIds == null)
 							{
-								list5 = new List<int>();
+								avatarResourceIds = new List<int>();
 							}
 							// Field 4 accepts the packed and the unpacked form, as field 9 does.
 							if (source.WireType != global::ProtoBuf.WireType.String)
 							{
-								int fieldNumber5 = source.FieldNumber;
+								int fieldNumber = source.FieldNumber;
 								do
 								{
-									list5.Add(source.ReadInt32());
+									avatarResourceIds.Add(source.ReadInt32());
 								}
-								while (source.TryReadFieldHeader(fieldNumber5));
+								while (source.TryReadFieldHeader(fieldNumber));
 							}
 							else
 							{
-								global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+								global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 								{
-									list5.Add(source.ReadInt32());
+									avatarResourceIds.Add(source.ReadInt32());
 								}
-								global::ProtoBuf.ProtoReader.EndSubItem(token4, source);
+								global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 							}
 						}
 					}
@@ -485,21 +485,21 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 					{
 						if (instance == null)
 						{
-							global::com.weldanix.corgi.protocol.PlayerRecord obj9 = new global::com.weldanix.corgi.protocol.PlayerRecord();
-							global::ProtoBuf.ProtoReader.NoteObject(obj9, source);
-							instance = obj9;
+							global::com.weldanix.corgi.protocol.PlayerRecord obj = new global::com.weldanix.corgi.protocol.PlayerRecord();
+							global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+							instance = obj;
 						}
-						int num2 = source.ReadInt32();
-						instance.playerLevel = num2;
+						int playerLevel = source.ReadInt32();
+						instance.playerLevel = playerLevel;
 					}
 				}
 				else
 				{
 					if (instance == null)
 					{
-						global::com.weldanix.corgi.protocol.PlayerRecord obj10 = new global::com.weldanix.corgi.protocol.PlayerRecord();
-						global::ProtoBuf.ProtoReader.NoteObject(obj10, source);
-						instance = obj10;
+						global::com.weldanix.corgi.protocol.PlayerRecord obj = new global::com.weldanix.corgi.protocol.PlayerRecord();
+						global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+						instance = obj;
 					}
 					string text = source.ReadString();
 					if (text != null)
@@ -512,20 +512,20 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 			{
 				if (instance == null)
 				{
-					global::com.weldanix.corgi.protocol.PlayerRecord obj11 = new global::com.weldanix.corgi.protocol.PlayerRecord();
-					global::ProtoBuf.ProtoReader.NoteObject(obj11, source);
-					instance = obj11;
+					global::com.weldanix.corgi.protocol.PlayerRecord obj = new global::com.weldanix.corgi.protocol.PlayerRecord();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+					instance = obj;
 				}
-				int num2 = source.ReadInt32();
-				instance.playerId = num2;
+				int playerId = source.ReadInt32();
+				instance.playerId = playerId;
 			}
 		}
 		// An empty message still yields a new PlayerRecord, so the merge result is never null.
 		if (instance == null)
 		{
-			com.weldanix.corgi.protocol.PlayerRecord obj12 = new com.weldanix.corgi.protocol.PlayerRecord();
-			global::ProtoBuf.ProtoReader.NoteObject(obj12, source);
-			instance = obj12;
+			com.weldanix.corgi.protocol.PlayerRecord obj = new com.weldanix.corgi.protocol.PlayerRecord();
+			global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+			instance = obj;
 		}
 		return instance;
 	}
@@ -561,9 +561,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 		if (receiverRecord != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-			global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(receiverRecord, dest);
+			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(receiverRecord, dest);
 			Write(receiverRecord, dest);
-			global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+			global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		string content = chatMessage.content;
 		if (content != null && content != "")
@@ -615,26 +615,26 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 							{
 								if (instance == null)
 								{
-									global::com.weldanix.corgi.protocol.ChatMessage obj2 = new global::com.weldanix.corgi.protocol.ChatMessage();
-									global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-									instance = obj2;
+									global::com.weldanix.corgi.protocol.ChatMessage obj = new global::com.weldanix.corgi.protocol.ChatMessage();
+									global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+									instance = obj;
 								}
 								// The writer stores field 5 as SignedVariant (zigzag), so the
 								// reader has to switch to zigzag decoding before ReadInt64.
 								// Without this hint the raw value is returned as is: a sent -1
 								// arrives as 1, and a sent 1 arrives as 2.
 								source.Hint(global::ProtoBuf.WireType.SignedVariant);
-								long num2 = source.ReadInt64();
-								instance.time = num2;
+								long time = source.ReadInt64();
+								instance.time = time;
 							}
 						}
 						else
 						{
 							if (instance == null)
 							{
-								global::com.weldanix.corgi.protocol.ChatMessage obj3 = new global::com.weldanix.corgi.protocol.ChatMessage();
-								global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-								instance = obj3;
+								global::com.weldanix.corgi.protocol.ChatMessage obj = new global::com.weldanix.corgi.protocol.ChatMessage();
+								global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+								instance = obj;
 							}
 							string text = source.ReadString();
 							if (text != null)
@@ -647,23 +647,22 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 					{
 						if (instance == null)
 						{
-							global::com.weldanix.corgi.protocol.ChatMessage obj4 = new global::com.weldanix.corgi.protocol.ChatMessage();
-							global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
-							instance = obj4;
+							global::com.weldanix.corgi.protocol.ChatMessage obj = new global::com.weldanix.corgi.protocol.ChatMessage();
+							global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+							instance = obj;
 						}
 						// The existing receiverRecord is passed in, so a repeated field 3 merges
 						// into the record already read rather than replacing it.
-						com.weldanix.corgi.protocol.PlayerRecord obj5 = instance.receiverRecord;
+						com.weldanix.corgi.protocol.PlayerRecord receiverRecord = instance.receiverRecord;
 						// StartSubItem bounds reading to the nested record's length. The inner
 						// ReadFieldHeader loop therefore stops at the end of the record and does
 						// not consume ChatMessage fields.
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						com.weldanix.corgi.protocol.PlayerRecord playerRecord = Read(obj5, source);
+						com.weldanix.corgi.protocol.PlayerRecord playerRecord = Read(receiverRecord, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						com.weldanix.corgi.protocol.PlayerRecord playerRecord2 = playerRecord;
-						if (playerRecord2 != null)
+						if (playerRecord != null)
 						{
-							instance.receiverRecord = playerRecord2;
+							instance.receiverRecord = playerRecord;
 						}
 					}
 				}
@@ -671,20 +670,19 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 				{
 					if (instance == null)
 					{
-						global::com.weldanix.corgi.protocol.ChatMessage obj6 = new global::com.weldanix.corgi.protocol.ChatMessage();
-						global::ProtoBuf.ProtoReader.NoteObject(obj6, source);
-						instance = obj6;
+						global::com.weldanix.corgi.protocol.ChatMessage obj = new global::com.weldanix.corgi.protocol.ChatMessage();
+						global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+						instance = obj;
 					}
 					// The existing senderRecord is passed in, so a repeated field 2 merges into it
 					// rather than replacing it.
-					com.weldanix.corgi.protocol.PlayerRecord obj7 = instance.senderRecord;
-					global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					com.weldanix.corgi.protocol.PlayerRecord playerRecord3 = Read(obj7, source);
-					global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-					com.weldanix.corgi.protocol.PlayerRecord playerRecord4 = playerRecord3;
-					if (playerRecord4 != null)
+					com.weldanix.corgi.protocol.PlayerRecord senderRecord = instance.senderRecord;
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					com.weldanix.corgi.protocol.PlayerRecord playerRecord = Read(senderRecord, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+					if (playerRecord != null)
 					{
-						instance.senderRecord = playerRecord4;
+						instance.senderRecord = playerRecord;
 					}
 				}
 			}
@@ -692,20 +690,20 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 			{
 				if (instance == null)
 				{
-					global::com.weldanix.corgi.protocol.ChatMessage obj8 = new global::com.weldanix.corgi.protocol.ChatMessage();
-					global::ProtoBuf.ProtoReader.NoteObject(obj8, source);
-					instance = obj8;
+					global::com.weldanix.corgi.protocol.ChatMessage obj = new global::com.weldanix.corgi.protocol.ChatMessage();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+					instance = obj;
 				}
-				int num2 = source.ReadInt32();
-				instance.messageType = num2;
+				int messageType = source.ReadInt32();
+				instance.messageType = messageType;
 			}
 		}
 		// An empty message still yields a new ChatMessage, so the merge result is never null.
 		if (instance == null)
 		{
-			com.weldanix.corgi.protocol.ChatMessage obj9 = new com.weldanix.corgi.protocol.ChatMessage();
-			global::ProtoBuf.ProtoReader.NoteObject(obj9, source);
-			instance = obj9;
+			com.weldanix.corgi.protocol.ChatMessage obj = new com.weldanix.corgi.protocol.ChatMessage();
+			global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+			instance = obj;
 		}
 		return instance;
 	}
@@ -858,68 +856,67 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 															{
 																if (instance == null)
 																{
-																	global::com.weldanix.corgi.protocol.EmailPlayer obj2 = new global::com.weldanix.corgi.protocol.EmailPlayer();
-																	global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-																	instance = obj2;
+																	global::com.weldanix.corgi.protocol.EmailPlayer obj = new global::com.weldanix.corgi.protocol.EmailPlayer();
+																	global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+																	instance = obj;
 																}
-																int num2 = source.ReadInt32();
-																instance.guildId = num2;
+																int guildId = source.ReadInt32();
+																instance.guildId = guildId;
 															}
 														}
 														else
 														{
 															if (instance == null)
 															{
-																global::com.weldanix.corgi.protocol.EmailPlayer obj3 = new global::com.weldanix.corgi.protocol.EmailPlayer();
-																global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-																instance = obj3;
+																global::com.weldanix.corgi.protocol.EmailPlayer obj = new global::com.weldanix.corgi.protocol.EmailPlayer();
+																global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+																instance = obj;
 															}
-															int num2 = source.ReadInt32();
-															instance.statusDidDelete = num2;
+															int statusDidDelete = source.ReadInt32();
+															instance.statusDidDelete = statusDidDelete;
 														}
 													}
 													else
 													{
 														if (instance == null)
 														{
-															global::com.weldanix.corgi.protocol.EmailPlayer obj4 = new global::com.weldanix.corgi.protocol.EmailPlayer();
-															global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
-															instance = obj4;
+															global::com.weldanix.corgi.protocol.EmailPlayer obj = new global::com.weldanix.corgi.protocol.EmailPlayer();
+															global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+															instance = obj;
 														}
-														int num2 = source.ReadInt32();
-														instance.statusDidPick = num2;
+														int statusDidPick = source.ReadInt32();
+														instance.statusDidPick = statusDidPick;
 													}
 												}
 												else
 												{
 													if (instance == null)
 													{
-														global::com.weldanix.corgi.protocol.EmailPlayer obj5 = new global::com.weldanix.corgi.protocol.EmailPlayer();
-														global::ProtoBuf.ProtoReader.NoteObject(obj5, source);
-														instance = obj5;
+														global::com.weldanix.corgi.protocol.EmailPlayer obj = new global::com.weldanix.corgi.protocol.EmailPlayer();
+														global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+														instance = obj;
 													}
-													int num2 = source.ReadInt32();
-													instance.emailType = num2;
+													int emailType = source.ReadInt32();
+													instance.emailType = emailType;
 												}
 											}
 											else
 											{
 												if (instance == null)
 												{
-													global::com.weldanix.corgi.protocol.EmailPlayer obj6 = new global::com.weldanix.corgi.protocol.EmailPlayer();
-													global::ProtoBuf.ProtoReader.NoteObject(obj6, source);
-													instance = obj6;
+													global::com.weldanix.corgi.protocol.EmailPlayer obj = new global::com.weldanix.corgi.protocol.EmailPlayer();
+													global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+													instance = obj;
 												}
 												// The existing attachmentRewards is passed in, so a
 												// repeated field 9 merges into it.
-												com.weldanix.corgi.protocol.Reward obj7 = instance.attachmentRewards;
+												com.weldanix.corgi.protocol.Reward attachmentRewards = instance.attachmentRewards;
 												global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-												com.weldanix.corgi.protocol.Reward reward = Read(obj7, source);
+												com.weldanix.corgi.protocol.Reward reward = Read(attachmentRewards, source);
 												global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-												com.weldanix.corgi.protocol.Reward reward2 = reward;
-												if (reward2 != null)
+												if (reward != null)
 												{
-													instance.attachmentRewards = reward2;
+													instance.attachmentRewards = reward;
 												}
 											}
 										}
@@ -927,24 +924,24 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 										{
 											if (instance == null)
 											{
-												global::com.weldanix.corgi.protocol.EmailPlayer obj8 = new global::com.weldanix.corgi.protocol.EmailPlayer();
-												global::ProtoBuf.ProtoReader.NoteObject(obj8, source);
-												instance = obj8;
+												global::com.weldanix.corgi.protocol.EmailPlayer obj = new global::com.weldanix.corgi.protocol.EmailPlayer();
+												global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+												instance = obj;
 											}
 											// Same zigzag rule as field 1. It must change together
 											// with the wire type used for emailGroupId in Write.
 											source.Hint(global::ProtoBuf.WireType.SignedVariant);
-											long num3 = source.ReadInt64();
-											instance.emailGroupId = num3;
+											long emailGroupId = source.ReadInt64();
+											instance.emailGroupId = emailGroupId;
 										}
 									}
 									else
 									{
 										if (instance == null)
 										{
-											global::com.weldanix.corgi.protocol.EmailPlayer obj9 = new global::com.weldanix.corgi.protocol.EmailPlayer();
-											global::ProtoBuf.ProtoReader.NoteObject(obj9, source);
-											instance = obj9;
+											global::com.weldanix.corgi.protocol.EmailPlayer obj = new global::com.weldanix.corgi.protocol.EmailPlayer();
+											global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+											instance = obj;
 										}
 										string text = source.ReadString();
 										if (text != null)
@@ -957,41 +954,41 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 								{
 									if (instance == null)
 									{
-										global::com.weldanix.corgi.protocol.EmailPlayer obj10 = new global::com.weldanix.corgi.protocol.EmailPlayer();
-										global::ProtoBuf.ProtoReader.NoteObject(obj10, source);
-										instance = obj10;
+										global::com.weldanix.corgi.protocol.EmailPlayer obj = new global::com.weldanix.corgi.protocol.EmailPlayer();
+										global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+										instance = obj;
 									}
-									int num2 = source.ReadInt32();
-									instance.receiverId = num2;
+									int receiverId = source.ReadInt32();
+									instance.receiverId = receiverId;
 								}
 							}
 							else
 							{
 								if (instance == null)
 								{
-									global::com.weldanix.corgi.protocol.EmailPlayer obj11 = new global::com.weldanix.corgi.protocol.EmailPlayer();
-									global::ProtoBuf.ProtoReader.NoteObject(obj11, source);
-									instance = obj11;
+									global::com.weldanix.corgi.protocol.EmailPlayer obj = new global::com.weldanix.corgi.protocol.EmailPlayer();
+									global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+									instance = obj;
 								}
 								// Same zigzag rule as field 1. It must change together with the
 								// wire type used for sendTime in Write.
 								source.Hint(global::ProtoBuf.WireType.SignedVariant);
-								long num3 = source.ReadInt64();
-								instance.sendTime = num3;
+								long sendTime = source.ReadInt64();
+								instance.sendTime = sendTime;
 							}
 						}
 						else
 						{
 							if (instance == null)
 							{
-								global::com.weldanix.corgi.protocol.EmailPlayer obj12 = new global::com.weldanix.corgi.protocol.EmailPlayer();
-								global::ProtoBuf.ProtoReader.NoteObject(obj12, source);
-								instance = obj12;
+								global::com.weldanix.corgi.protocol.EmailPlayer obj = new global::com.weldanix.corgi.protocol.EmailPlayer();
+								global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+								instance = obj;
 							}
-							string text2 = source.ReadString();
-							if (text2 != null)
+							string senderName = source.ReadString();
+							if (senderName != null)
 							{
-								instance.senderName = text2;
+								instance.senderName = senderName;
 							}
 						}
 					}
@@ -999,26 +996,26 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 					{
 						if (instance == null)
 						{
-							global::com.weldanix.corgi.protocol.EmailPlayer obj13 = new global::com.weldanix.corgi.protocol.EmailPlayer();
-							global::ProtoBuf.ProtoReader.NoteObject(obj13, source);
-							instance = obj13;
+							global::com.weldanix.corgi.protocol.EmailPlayer obj = new global::com.weldanix.corgi.protocol.EmailPlayer();
+							global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+							instance = obj;
 						}
-						int num2 = source.ReadInt32();
-						instance.senderId = num2;
+						int senderId = source.ReadInt32();
+						instance.senderId = senderId;
 					}
 				}
 				else
 				{
 					if (instance == null)
 					{
-						global::com.weldanix.corgi.protocol.EmailPlayer obj14 = new global::com.weldanix.corgi.protocol.EmailPlayer();
-						global::ProtoBuf.ProtoReader.NoteObject(obj14, source);
-						instance = obj14;
+						global::com.weldanix.corgi.protocol.EmailPlayer obj = new global::com.weldanix.corgi.protocol.EmailPlayer();
+						global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+						instance = obj;
 					}
-					string text3 = source.ReadString();
-					if (text3 != null)
+					string emailTitle = source.ReadString();
+					if (emailTitle != null)
 					{
-						instance.emailTitle = text3;
+						instance.emailTitle = emailTitle;
 					}
 				}
 			}
@@ -1026,24 +1023,24 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 			{
 				if (instance == null)
 				{
-					global::com.weldanix.corgi.protocol.EmailPlayer obj15 = new global::com.weldanix.corgi.protocol.EmailPlayer();
-					global::ProtoBuf.ProtoReader.NoteObject(obj15, source);
-					instance = obj15;
+					global::com.weldanix.corgi.protocol.EmailPlayer obj = new global::com.weldanix.corgi.protocol.EmailPlayer();
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+					instance = obj;
 				}
 				// Fields 1, 5 and 8 are all written as SignedVariant. Each of them needs this
 				// hint, or the value decodes as the raw zigzag number, so a sent 3 would come back
 				// as 6.
 				source.Hint(global::ProtoBuf.WireType.SignedVariant);
-				long num3 = source.ReadInt64();
-				instance.emailId = num3;
+				long emailId = source.ReadInt64();
+				instance.emailId = emailId;
 			}
 		}
 		// An empty message still yields a new EmailPlayer, so the merge result is never null.
 		if (instance == null)
 		{
-			com.weldanix.corgi.protocol.EmailPlayer obj16 = new com.weldanix.corgi.protocol.EmailPlayer();
-			global::ProtoBuf.ProtoReader.NoteObject(obj16, source);
-			instance = obj16;
+			com.weldanix.corgi.protocol.EmailPlayer obj = new com.weldanix.corgi.protocol.EmailPlayer();
+			global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+			instance = obj;
 		}
 		return instance;
 	}

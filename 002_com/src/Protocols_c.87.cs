@@ -111,8 +111,7 @@ public sealed   partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 			var list = obj.attachments;
 			if (list != null)
 			{
-				var __value = list;
-				foreach(var subValue in __value)
+				foreach(var subValue in list)
 				{
 					// Each attachment is written as its own length-delimited field 13. An empty
 					// list and a null list both write nothing, so the receiver cannot tell them
@@ -353,11 +352,11 @@ public sealed   partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 								global::ProtoBuf.SubItemToken subToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 								// Passing null makes the nested Read build a fresh Attachment for
 								// every element, so no two entries share an instance.
-								global::com.weldanix.corgi.protocol.Attachment val2 = Read((global::com.weldanix.corgi.protocol.Attachment)null, reader);
+								global::com.weldanix.corgi.protocol.Attachment attachment = Read((global::com.weldanix.corgi.protocol.Attachment)null, reader);
 								// EndSubItem restores the outer message's bounds, so reading
 								// resumes with the field after this attachment.
 								global::ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
-							val.Add(val2);}
+							val.Add(attachment);}
 						while (reader.TryReadFieldHeader(_field));
 						break;
 					}
@@ -756,8 +755,7 @@ public sealed   partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 			var list = obj.costs;
 			if (list != null)
 			{
-				var __value = list;
-				foreach(var subValue in __value)
+				foreach(var subValue in list)
 				{
 					// Each cost is written as its own length-delimited field 4, using the same
 					// header, StartSubItem, Write, EndSubItem order as attachments. A null or
@@ -847,9 +845,9 @@ public sealed   partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 						do
 						{
 								global::ProtoBuf.SubItemToken subToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-								global::com.weldanix.corgi.protocol.Cost val2 = Read((global::com.weldanix.corgi.protocol.Cost)null, reader);
+								global::com.weldanix.corgi.protocol.Cost cost = Read((global::com.weldanix.corgi.protocol.Cost)null, reader);
 								global::ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
-							val.Add(val2);}
+							val.Add(cost);}
 						while (reader.TryReadFieldHeader(_field));
 						break;
 					}

@@ -613,13 +613,12 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 				// re-enter through this case.
 				int field = source.FieldNumber;
 				do {
-					System.Collections.Generic.List<com.weldanix.corgi.protocol.KvPair> obj2 = __kvPairs;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					// Each element is decoded from null, so every pair is a new KvPair. An empty
 					// sub-item still adds a pair with type and value both 0.
 					com.weldanix.corgi.protocol.KvPair value = Read((com.weldanix.corgi.protocol.KvPair)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					obj2.Add(value);
+					__kvPairs.Add(value);
 				}
 				while (source.TryReadFieldHeader(field));
 				break;

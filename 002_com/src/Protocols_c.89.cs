@@ -58,13 +58,13 @@ public sealed partial class Protocols_c : TypeModel
     // A null list and an empty list both write nothing, and a reader cannot tell them apart.
     if (obj.costs != null)
     {
-      foreach (global::com.weldanix.corgi.protocol.Cost obj1 in obj.costs)
+      foreach (global::com.weldanix.corgi.protocol.Cost cost in obj.costs)
       {
         // Entries are not packed. Every Cost gets its own header followed by a length-prefixed
         // body.
         ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem(obj1, dest);
-        global::Protocols_c.Write(obj1, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(cost, dest);
+        global::Protocols_c.Write(cost, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
     }
@@ -80,11 +80,11 @@ public sealed partial class Protocols_c : TypeModel
     }
     if (obj.costAssets != null)
     {
-      foreach (global::com.weldanix.corgi.protocol.CostAsset obj2 in obj.costAssets)
+      foreach (global::com.weldanix.corgi.protocol.CostAsset costAsset in obj.costAssets)
       {
         ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem(obj2, dest);
-        global::Protocols_c.Write(obj2, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(costAsset, dest);
+        global::Protocols_c.Write(costAsset, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
     }
@@ -115,12 +115,12 @@ public sealed partial class Protocols_c : TypeModel
   /// </summary>
   private static Exchange Read(Exchange obj, ProtoReader source)
   {
-    int num1;
+    int fieldNumber;
     // ReadFieldHeader returns zero at the end of the message or of the enclosing sub-item, which
     // ends the loop.
-    while ((num1 = source.ReadFieldHeader()) > 0)
+    while ((fieldNumber = source.ReadFieldHeader()) > 0)
     {
-      switch (num1)
+      switch (fieldNumber)
       {
         case 1:
           // Every case creates obj first if it is null. Even a message whose only field is unknown
@@ -132,8 +132,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
-          int num2 = source.ReadInt32();
-          obj.exchangeId = num2;
+          int exchangeId = source.ReadInt32();
+          obj.exchangeId = exchangeId;
           continue;
         case 2:
           if (obj == null)
@@ -142,8 +142,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
-          int num3 = source.ReadInt32();
-          obj.vipLevel = num3;
+          int vipLevel = source.ReadInt32();
+          obj.vipLevel = vipLevel;
           continue;
         case 3:
           if (obj == null)
@@ -152,8 +152,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
-          int num4 = source.ReadInt32();
-          obj.exchangeCount = num4;
+          int exchangeCount = source.ReadInt32();
+          obj.exchangeCount = exchangeCount;
           continue;
         case 4:
           if (obj == null)
@@ -162,8 +162,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
-          int num5 = source.ReadInt32();
-          obj.alreadyExchangeCount = num5;
+          int alreadyExchangeCount = source.ReadInt32();
+          obj.alreadyExchangeCount = alreadyExchangeCount;
           continue;
         case 5:
           if (obj == null)
@@ -172,8 +172,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
-          long num6 = source.ReadInt64();
-          obj.openTime = num6;
+          long openTime = source.ReadInt64();
+          obj.openTime = openTime;
           continue;
         case 6:
           if (obj == null)
@@ -182,8 +182,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
-          long num7 = source.ReadInt64();
-          obj.endTime = num7;
+          long endTime = source.ReadInt64();
+          obj.endTime = endTime;
           continue;
         case 7:
           if (obj == null)
@@ -192,8 +192,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
-          long num8 = source.ReadInt64();
-          obj.nextOpenTime = num8;
+          long nextOpenTime = source.ReadInt64();
+          obj.nextOpenTime = nextOpenTime;
           continue;
         case 8:
           if (obj == null)
@@ -206,7 +206,7 @@ public sealed partial class Protocols_c : TypeModel
           if (costList == null)
             costList = new List<Cost>();
           // The field number is saved because the loop compares each later header against it.
-          int fieldNumber1 = source.FieldNumber;
+          int costsFieldNumber = source.FieldNumber;
           // Each entry is its own length-delimited sub-message. TryReadFieldHeader consumes the
           // next header only when it carries this same field number, so a run of adjacent entries
           // is read in one pass. Any other header is left for the outer loop to read.
@@ -224,7 +224,7 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.EndSubItem(token, source);
             list.Add(cost);
           }
-          while (source.TryReadFieldHeader(fieldNumber1));
+          while (source.TryReadFieldHeader(costsFieldNumber));
           continue;
         case 9:
           if (obj == null)
@@ -233,8 +233,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
-          int num9 = source.ReadInt32();
-          obj.itemId = num9;
+          int itemId = source.ReadInt32();
+          obj.itemId = itemId;
           continue;
         case 10:
           if (obj == null)
@@ -243,8 +243,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
-          int num10 = source.ReadInt32();
-          obj.playerLevel = num10;
+          int playerLevel = source.ReadInt32();
+          obj.playerLevel = playerLevel;
           continue;
         case 11:
           if (obj == null)
@@ -256,7 +256,7 @@ public sealed partial class Protocols_c : TypeModel
           List<CostAsset> costAssetList = obj.costAssets;
           if (costAssetList == null)
             costAssetList = new List<CostAsset>();
-          int fieldNumber2 = source.FieldNumber;
+          int costAssetsFieldNumber = source.FieldNumber;
           do
           {
             List<CostAsset> list = costAssetList;
@@ -266,7 +266,7 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.EndSubItem(token, source);
             list.Add(costAsset);
           }
-          while (source.TryReadFieldHeader(fieldNumber2));
+          while (source.TryReadFieldHeader(costAssetsFieldNumber));
           continue;
         case 12:
           if (obj == null)
@@ -275,8 +275,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
-          int num11 = source.ReadInt32();
-          obj.groupId = num11;
+          int groupId = source.ReadInt32();
+          obj.groupId = groupId;
           continue;
         case 13:
           if (obj == null)
@@ -285,8 +285,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
-          int num12 = source.ReadInt32();
-          obj.itemCount = num12;
+          int itemCount = source.ReadInt32();
+          obj.itemCount = itemCount;
           continue;
         case 14:
           if (obj == null)
@@ -295,8 +295,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(exchange, source);
             obj = exchange;
           }
-          long num13 = source.ReadInt64();
-          obj.nextRefreshTime = num13;
+          long nextRefreshTime = source.ReadInt64();
+          obj.nextRefreshTime = nextRefreshTime;
           continue;
         // Unknown field numbers are stored as extension data on obj instead of being skipped,
         // which is what lets Write emit them again.
@@ -363,10 +363,10 @@ public sealed partial class Protocols_c : TypeModel
   /// </summary>
   private static CostAsset Read(CostAsset obj, ProtoReader source)
   {
-    int num1;
-    while ((num1 = source.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0)
     {
-      switch (num1)
+      switch (fieldNumber)
       {
         case 1:
           if (obj == null)
@@ -375,8 +375,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(costAsset, source);
             obj = costAsset;
           }
-          int num2 = source.ReadInt32();
-          obj.iconId = num2;
+          int iconId = source.ReadInt32();
+          obj.iconId = iconId;
           continue;
         case 2:
           if (obj == null)
@@ -385,8 +385,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(costAsset, source);
             obj = costAsset;
           }
-          int num3 = source.ReadInt32();
-          obj.type = num3;
+          int type = source.ReadInt32();
+          obj.type = type;
           continue;
         case 3:
           if (obj == null)
@@ -395,8 +395,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(costAsset, source);
             obj = costAsset;
           }
-          int num4 = source.ReadInt32();
-          obj.qualityLevel = num4;
+          int qualityLevel = source.ReadInt32();
+          obj.qualityLevel = qualityLevel;
           continue;
         case 4:
           if (obj == null)
@@ -405,8 +405,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(costAsset, source);
             obj = costAsset;
           }
-          int num5 = source.ReadInt32();
-          obj.subType = num5;
+          int subType = source.ReadInt32();
+          obj.subType = subType;
           continue;
         case 5:
           if (obj == null)
@@ -415,8 +415,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(costAsset, source);
             obj = costAsset;
           }
-          int num6 = source.ReadInt32();
-          obj.count = num6;
+          int count = source.ReadInt32();
+          obj.count = count;
           continue;
         default:
           if (obj == null)
@@ -495,10 +495,10 @@ public sealed partial class Protocols_c : TypeModel
   /// </summary>
   private static FirstGet Read(FirstGet obj, ProtoReader source)
   {
-    int num1;
-    while ((num1 = source.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0)
     {
-      switch (num1)
+      switch (fieldNumber)
       {
         case 1:
           if (obj == null)
@@ -507,8 +507,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(firstGet, source);
             obj = firstGet;
           }
-          int num2 = source.ReadInt32();
-          obj.firstGetId = num2;
+          int firstGetId = source.ReadInt32();
+          obj.firstGetId = firstGetId;
           continue;
         case 2:
           if (obj == null)
@@ -517,8 +517,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(firstGet, source);
             obj = firstGet;
           }
-          long num3 = source.ReadInt64();
-          obj.showTime = num3;
+          long showTime = source.ReadInt64();
+          obj.showTime = showTime;
           continue;
         case 3:
           if (obj == null)
@@ -527,8 +527,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(firstGet, source);
             obj = firstGet;
           }
-          long num4 = source.ReadInt64();
-          obj.openTime = num4;
+          long openTime = source.ReadInt64();
+          obj.openTime = openTime;
           continue;
         case 4:
           if (obj == null)
@@ -537,8 +537,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(firstGet, source);
             obj = firstGet;
           }
-          long num5 = source.ReadInt64();
-          obj.endTime = num5;
+          long endTime = source.ReadInt64();
+          obj.endTime = endTime;
           continue;
         case 5:
           if (obj == null)
@@ -547,8 +547,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(firstGet, source);
             obj = firstGet;
           }
-          int num6 = source.ReadInt32();
-          obj.itemId = num6;
+          int itemId = source.ReadInt32();
+          obj.itemId = itemId;
           continue;
         case 6:
           if (obj == null)
@@ -557,8 +557,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(firstGet, source);
             obj = firstGet;
           }
-          int num7 = source.ReadInt32();
-          obj.remainCount = num7;
+          int remainCount = source.ReadInt32();
+          obj.remainCount = remainCount;
           continue;
         case 7:
           if (obj == null)
@@ -569,8 +569,8 @@ public sealed partial class Protocols_c : TypeModel
           }
           // ReadBoolean turns the varint into a bool. The detour through an int keeps the same
           // value.
-          int num8 = source.ReadBoolean() ? 1 : 0;
-          obj.isGetReward = num8 != 0;
+          int isGetReward = source.ReadBoolean() ? 1 : 0;
+          obj.isGetReward = isGetReward != 0;
           continue;
         case 8:
           if (obj == null)
@@ -579,8 +579,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(firstGet, source);
             obj = firstGet;
           }
-          int num9 = source.ReadBoolean() ? 1 : 0;
-          obj.isMeetRequirement = num9 != 0;
+          int isMeetRequirement = source.ReadBoolean() ? 1 : 0;
+          obj.isMeetRequirement = isMeetRequirement != 0;
           continue;
         default:
           if (obj == null)
@@ -617,11 +617,11 @@ public sealed partial class Protocols_c : TypeModel
     }
     if (obj.costs != null)
     {
-      foreach (global::com.weldanix.corgi.protocol.Cost obj1 in obj.costs)
+      foreach (global::com.weldanix.corgi.protocol.Cost cost in obj.costs)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem(obj1, dest);
-        global::Protocols_c.Write(obj1, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(cost, dest);
+        global::Protocols_c.Write(cost, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
     }
@@ -634,10 +634,10 @@ public sealed partial class Protocols_c : TypeModel
   /// </summary>
   private static Excitation Read(Excitation obj, ProtoReader source)
   {
-    int num1;
-    while ((num1 = source.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
     {
-      switch (num1)
+      switch (field)
       {
         case 1:
           if (obj == null)
@@ -646,8 +646,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(excitation, source);
             obj = excitation;
           }
-          int num2 = source.ReadInt32();
-          obj.times = num2;
+          int times = source.ReadInt32();
+          obj.times = times;
           continue;
         case 2:
           if (obj == null)
@@ -718,11 +718,11 @@ public sealed partial class Protocols_c : TypeModel
     }
     if (obj.rewards != null)
     {
-      foreach (global::com.weldanix.corgi.protocol.Reward obj1 in obj.rewards)
+      foreach (global::com.weldanix.corgi.protocol.Reward reward in obj.rewards)
       {
         ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem(obj1, dest);
-        global::Protocols_c.Write(obj1, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(reward, dest);
+        global::Protocols_c.Write(reward, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
     }
@@ -735,10 +735,10 @@ public sealed partial class Protocols_c : TypeModel
   /// </summary>
   private static Accumulate Read(Accumulate obj, ProtoReader source)
   {
-    int num1;
-    while ((num1 = source.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
     {
-      switch (num1)
+      switch (field)
       {
         case 1:
           if (obj == null)
@@ -747,8 +747,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(accumulate, source);
             obj = accumulate;
           }
-          int num2 = source.ReadInt32();
-          obj.id = num2;
+          int id = source.ReadInt32();
+          obj.id = id;
           continue;
         case 2:
           if (obj == null)
@@ -757,8 +757,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(accumulate, source);
             obj = accumulate;
           }
-          int num3 = source.ReadInt32();
-          obj.money = num3;
+          int money = source.ReadInt32();
+          obj.money = money;
           continue;
         case 3:
           if (obj == null)
@@ -767,8 +767,8 @@ public sealed partial class Protocols_c : TypeModel
             ProtoReader.NoteObject(accumulate, source);
             obj = accumulate;
           }
-          int num4 = source.ReadInt32();
-          obj.status = num4;
+          int status = source.ReadInt32();
+          obj.status = status;
           continue;
         case 4:
           if (obj == null)

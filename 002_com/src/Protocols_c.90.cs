@@ -8,39 +8,39 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PropertyModifier), obj.GetType());
 		}
-		var tmp1 = obj.type;
+		var type = obj.type;
 		// Zero is omitted, so on the wire a zero and an unset field look the same. When reading
 		// into an existing object, an absent field keeps the value it already had. Example: type
 		// 300 goes out as 0x08 0xAC 0x02.
-		if (tmp1 != default(int))
+		if (type != default(int))
 		{
 			// Field numbers and wire types must match the peer's definition. Changing either
 			// breaks messages already in use.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			// A negative value is sign-extended and takes ten bytes as a varint.
-			ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(type, writer);
 		}
-		var tmp2 = obj.modifyType;
-		if (tmp2 != default(int))
+		var modifyType = obj.modifyType;
+		if (modifyType != default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(modifyType, writer);
 		}
-		var tmp3 = obj.attributeType;
-		if (tmp3 != default(int))
+		var attributeType = obj.attributeType;
+		if (attributeType != default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(attributeType, writer);
 		}
-		var tmp4 = obj.attributeValue;
+		var attributeValue = obj.attributeValue;
 		// Negative zero compares equal to 0.0f, so it is skipped too and reads back as positive
 		// zero. NaN is unequal to zero and is written.
-		if (tmp4 != default(float))
+		if (attributeValue != default(float))
 		{
 			// Fixed32 always takes four bytes after the one-byte header 0x25, which is (4 << 3) |
 			// 5.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, writer);
-			ProtoBuf.ProtoWriter.WriteSingle(tmp4, writer);
+			ProtoBuf.ProtoWriter.WriteSingle(attributeValue, writer);
 		}
 
 		// Unknown fields kept on read go out after the known ones. A message can then pass through
@@ -125,30 +125,29 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.Question), obj.GetType());
 		}
-		var tmp5 = obj.id;
-		if (tmp5 != default(int))
+		var id = obj.id;
+		if (id != default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(tmp5, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(id, writer);
 		}
-		var tmp6 = obj.content;
+		var content = obj.content;
 		// An empty string is skipped like null. On read, both leave content at whatever it already
 		// held.
-		if (tmp6 != null && (tmp6 != ""))
+		if (content != null && (content != ""))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(tmp6, writer);
+			ProtoBuf.ProtoWriter.WriteString(content, writer);
 		}
-		var tmp7 = obj.selects;
-		if (tmp7 != null)
+		var selects = obj.selects;
+		if (selects != null)
 		{
-			var tmp8 = tmp7;
 			// Each choice gets its own field-3 header, since strings cannot be packed. An empty
 			// list writes nothing and reads back the same as an absent one.
-			foreach (var tmpItem9 in tmp8)
+			foreach (var select in selects)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-				ProtoBuf.ProtoWriter.WriteString(tmpItem9, writer);
+				ProtoBuf.ProtoWriter.WriteString(select, writer);
 			}
 		}
 
@@ -194,7 +193,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 					{
 						tmp = new System.Collections.Generic.List<string>();
 					}
-					var tmpFld0 = reader.FieldNumber;
+					var selectsFieldNumber = reader.FieldNumber;
 					// Reads this string and every directly following field-3 header in one pass.
 					// The loop stops at the first header with another number, which the outer loop
 					// then reads. A non-adjacent field 3 later in the message re-enters this case.
@@ -203,7 +202,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 						tmp.Add(
 							reader.ReadString()
 						);
-					} while (reader.TryReadFieldHeader(tmpFld0));
+					} while (reader.TryReadFieldHeader(selectsFieldNumber));
 					break;
 				}
 				default: {
@@ -228,50 +227,50 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.KongMingInfo), obj.GetType());
 		}
-		var tmp9 = obj.finishCount;
-		if (tmp9 != default(int))
+		var finishCount = obj.finishCount;
+		if (finishCount != default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(tmp9, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(finishCount, writer);
 		}
-		var tmp10 = obj.maxCount;
-		if (tmp10 != default(int))
+		var maxCount = obj.maxCount;
+		if (maxCount != default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(tmp10, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(maxCount, writer);
 		}
-		var tmp11 = obj.rightAnswer;
-		if (tmp11 != default(int))
+		var rightAnswer = obj.rightAnswer;
+		if (rightAnswer != default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(tmp11, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(rightAnswer, writer);
 		}
-		var tmp12 = obj.randomReward;
+		var randomReward = obj.randomReward;
 		// A null child is omitted. A non-null child with only default fields still writes its
 		// header and a zero length.
-		if (tmp12 != null)
+		if (randomReward != null)
 		{
 			// WireType.String is the length-delimited wire type here, not text. StartSubItem and
 			// EndSubItem wrap the nested message with its byte length.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-			var token = ProtoBuf.ProtoWriter.StartSubItem(tmp12, writer);
-			Write(tmp12, writer);
+			var token = ProtoBuf.ProtoWriter.StartSubItem(randomReward, writer);
+			Write(randomReward, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		var tmp13 = obj.question;
-		if (tmp13 != null)
+		var question = obj.question;
+		if (question != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-			var token = ProtoBuf.ProtoWriter.StartSubItem(tmp13, writer);
-			Write(tmp13, writer);
+			var token = ProtoBuf.ProtoWriter.StartSubItem(question, writer);
+			Write(question, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		var tmp14 = obj.isAnswerRight;
+		var isAnswerRight = obj.isAnswerRight;
 		// Only true is sent, so false and absent read back alike.
-		if (tmp14)
+		if (isAnswerRight)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteBoolean(tmp14, writer);
+			ProtoBuf.ProtoWriter.WriteBoolean(isAnswerRight, writer);
 		}
 
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -321,12 +320,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 					// object instead of starting a fresh one.
 					var tmp = obj.randomReward;
 					var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-					var tmp18 = Read(tmp, reader);
+					var randomRewardRead = Read(tmp, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					var tmpSubVal14 = tmp18;
-					if (tmpSubVal14 != null)
+					if (randomRewardRead != null)
 					{
-						obj.randomReward = tmpSubVal14;
+						obj.randomReward = randomRewardRead;
 					}
 					break;
 				}
@@ -338,12 +336,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 					// Like field 4, a repeated question merges into the existing child.
 					var tmp = obj.question;
 					var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-					var tmp19 = Read(tmp, reader);
+					var questionRead = Read(tmp, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					var tmpSubVal15 = tmp19;
-					if (tmpSubVal15 != null)
+					if (questionRead != null)
 					{
-						obj.question = tmpSubVal15;
+						obj.question = questionRead;
 					}
 					break;
 				}
@@ -379,20 +376,20 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PlayerKongMingLampActivityInfo), obj.GetType());
 		}
-		var tmp15 = obj.miniInfo;
-		if (tmp15 != null)
+		var miniInfo = obj.miniInfo;
+		if (miniInfo != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-			var token = ProtoBuf.ProtoWriter.StartSubItem(tmp15, writer);
-			Write(tmp15, writer);
+			var token = ProtoBuf.ProtoWriter.StartSubItem(miniInfo, writer);
+			Write(miniInfo, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		var tmp16 = obj.kongMingInfo;
-		if (tmp16 != null)
+		var kongMingInfo = obj.kongMingInfo;
+		if (kongMingInfo != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-			var token = ProtoBuf.ProtoWriter.StartSubItem(tmp16, writer);
-			Write(tmp16, writer);
+			var token = ProtoBuf.ProtoWriter.StartSubItem(kongMingInfo, writer);
+			Write(kongMingInfo, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 
@@ -413,12 +410,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 					// it.
 					var tmp = obj.miniInfo;
 					var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-					var tmp20 = Read(tmp, reader);
+					var miniInfoRead = Read(tmp, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					var tmpSubVal16 = tmp20;
-					if (tmpSubVal16 != null)
+					if (miniInfoRead != null)
 					{
-						obj.miniInfo = tmpSubVal16;
+						obj.miniInfo = miniInfoRead;
 					}
 					break;
 				}
@@ -429,12 +425,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 					}
 					var tmp = obj.kongMingInfo;
 					var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-					var tmp21 = Read(tmp, reader);
+					var kongMingInfoRead = Read(tmp, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					var tmpSubVal17 = tmp21;
-					if (tmpSubVal17 != null)
+					if (kongMingInfoRead != null)
 					{
-						obj.kongMingInfo = tmpSubVal17;
+						obj.kongMingInfo = kongMingInfoRead;
 					}
 					break;
 				}
@@ -460,30 +455,30 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.MiniKongMingInfo), obj.GetType());
 		}
-		var tmp17 = obj.activityId;
-		if (tmp17 != default(int))
+		var activityId = obj.activityId;
+		if (activityId != default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(tmp17, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(activityId, writer);
 		}
-		var tmp18 = obj.closeTime;
+		var closeTime = obj.closeTime;
 		// Zero is skipped like the int fields. A negative value still costs ten bytes.
-		if (tmp18 != default(long))
+		if (closeTime != default(long))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64(tmp18, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(closeTime, writer);
 		}
-		var tmp19 = obj.type;
-		if (tmp19 != default(int))
+		var type = obj.type;
+		if (type != default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(tmp19, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(type, writer);
 		}
-		var tmp20 = obj.questionStartTimeMS;
-		if (tmp20 != default(long))
+		var questionStartTimeMS = obj.questionStartTimeMS;
+		if (questionStartTimeMS != default(long))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64(tmp20, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(questionStartTimeMS, writer);
 		}
 
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -556,20 +551,20 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PlayerCycleActivityInfo), obj.GetType());
 		}
-		var tmp21 = obj.miniInfo;
-		if (tmp21 != null)
+		var miniInfo = obj.miniInfo;
+		if (miniInfo != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-			var token = ProtoBuf.ProtoWriter.StartSubItem(tmp21, writer);
-			Write(tmp21, writer);
+			var token = ProtoBuf.ProtoWriter.StartSubItem(miniInfo, writer);
+			Write(miniInfo, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		var tmp22 = obj.cycleInfo;
-		if (tmp22 != null)
+		var cycleInfo = obj.cycleInfo;
+		if (cycleInfo != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-			var token = ProtoBuf.ProtoWriter.StartSubItem(tmp22, writer);
-			Write(tmp22, writer);
+			var token = ProtoBuf.ProtoWriter.StartSubItem(cycleInfo, writer);
+			Write(cycleInfo, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 
@@ -589,12 +584,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 					// Merges into the existing child in the same way as the other nested reads.
 					var tmp = obj.miniInfo;
 					var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-					var tmp22 = Read(tmp, reader);
+					var miniInfoRead = Read(tmp, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					var tmpSubVal18 = tmp22;
-					if (tmpSubVal18 != null)
+					if (miniInfoRead != null)
 					{
-						obj.miniInfo = tmpSubVal18;
+						obj.miniInfo = miniInfoRead;
 					}
 					break;
 				}
@@ -605,12 +599,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 					}
 					var tmp = obj.cycleInfo;
 					var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-					var tmp23 = Read(tmp, reader);
+					var cycleInfoRead = Read(tmp, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					var tmpSubVal19 = tmp23;
-					if (tmpSubVal19 != null)
+					if (cycleInfoRead != null)
 					{
-						obj.cycleInfo = tmpSubVal19;
+						obj.cycleInfo = cycleInfoRead;
 					}
 					break;
 				}
@@ -636,25 +629,25 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.MiniCycleInfo), obj.GetType());
 		}
-		var tmp24 = obj.activityId;
-		if (tmp24 != default(int))
+		var activityId = obj.activityId;
+		if (activityId != default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(tmp24, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(activityId, writer);
 		}
-		var tmp25 = obj.closeTime;
-		if (tmp25 != default(long))
+		var closeTime = obj.closeTime;
+		if (closeTime != default(long))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64(tmp25, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(closeTime, writer);
 		}
-		var tmp26 = obj.leftFreeTimes;
+		var leftFreeTimes = obj.leftFreeTimes;
 		// A count of zero is not sent, so the reader cannot tell it from a message that never set
 		// the field.
-		if (tmp26 != default(int))
+		if (leftFreeTimes != default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(tmp26, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(leftFreeTimes, writer);
 		}
 
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

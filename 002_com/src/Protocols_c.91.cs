@@ -9,39 +9,39 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// Writes CycleInfo with fields in ascending number order 1 to 7, the same order any protobuf
     /// reader accepts most cheaply. Zero scalars and null lists are left out entirely.
     /// </summary>
-    private static void Write(com.weldanix.corgi.protocol.CycleInfo a, ProtoBuf.ProtoWriter b)
+    private static void Write(com.weldanix.corgi.protocol.CycleInfo obj, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact declared type is encoded. A subclass instance throws here instead of
         // being written without its extra members.
-        if (a.GetType() != (object)typeof(com.weldanix.corgi.protocol.CycleInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CycleInfo), a.GetType());
-        int t = a.currentCycle;
+        if (obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.CycleInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CycleInfo), obj.GetType());
+        int intValue = obj.currentCycle;
         // Zero is never written, so on read an absent field leaves the target's current value
         // untouched. Merging into an existing object can never reset a field to zero this way.
         // Example: field 1 as a varint has tag (1 << 3) | 0 = 0x08, and a currentCycle of 300
         // follows as the bytes 0xAC 0x02.
-        if (t != default(int))
+        if (intValue != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // A negative int32 is sign-extended to 64 bits as a plain varint, so a value of -1
             // costs ten bytes on the wire.
-            ProtoBuf.ProtoWriter.WriteInt32(t, b);
+            ProtoBuf.ProtoWriter.WriteInt32(intValue, writer);
         }
 
-        t = a.currentPos;
-        if (t != default(int))
+        intValue = obj.currentPos;
+        if (intValue != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(t, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(intValue, writer);
         }
 
-        t = a.notFreeTimes;
-        if (t != default(int))
+        intValue = obj.notFreeTimes;
+        if (intValue != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(t, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(intValue, writer);
         }
 
-        List<int> collection = a.cycleRewardSetIds;
+        List<int> collection = obj.cycleRewardSetIds;
 
         // A null list and an empty list both write nothing, so a reader cannot tell them apart.
         if (collection != null)
@@ -54,13 +54,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     // Each id is written unpacked, with its own header. Field 4 as a varint has
                     // tag (4 << 3) | 0 = 0x20, so three ids cost three tag bytes plus their
                     // values.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-                    ProtoBuf.ProtoWriter.WriteInt32(item, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                 }
             }
         }
 
-        List<com.weldanix.corgi.protocol.Consumable> rewardCollection = a.totalReward;
+        List<com.weldanix.corgi.protocol.Consumable> rewardCollection = obj.totalReward;
 
         if (rewardCollection != null)
         {
@@ -73,45 +73,45 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     // length, then the Consumable's own fields. StartSubItem and EndSubItem must
                     // wrap the nested Write so that the length prefix matches the bytes written
                     // between them.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, b);
-                    ProtoBuf.SubItemToken value = ProtoBuf.ProtoWriter.StartSubItem(item, b);
-                    Write(item, b);
-                    ProtoBuf.ProtoWriter.EndSubItem(value, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken value = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    Write(item, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(value, writer);
                 }
             }
         }
 
-        t = a.buff;
-        if (t != default(int))
+        intValue = obj.buff;
+        if (intValue != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(t, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(intValue, writer);
         }
 
         // lastTime goes out as an int64 varint under tag (7 << 3) | 0 = 0x38. Zero is treated as
         // unset like the int fields.
-        long num = a.lastTime;
+        long num = obj.lastTime;
         if (num != default(long))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt64(num, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(num, writer);
         }
 
         // Unknown fields kept from an earlier read are re-emitted after the known ones. A message
         // passed through this code therefore keeps fields this client does not recognise.
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static com.weldanix.corgi.protocol.CycleInfo Read(com.weldanix.corgi.protocol.CycleInfo a, ProtoBuf.ProtoReader b)
+    private static com.weldanix.corgi.protocol.CycleInfo Read(com.weldanix.corgi.protocol.CycleInfo obj, ProtoBuf.ProtoReader source)
     {
         int num;
 
         // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
         // ends the loop. Known fields may arrive in any order and any number of times; for
         // scalars, the last value read wins.
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
-            int num2;
+            int intValue;
 
             switch (num)
             {
@@ -119,50 +119,50 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     // The instance is created lazily on the first field. It is registered with the
                     // reader through NoteObject as soon as it exists, before any field is set on
                     // it.
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.CycleInfo cycleInfo = new com.weldanix.corgi.protocol.CycleInfo();
-                        ProtoBuf.ProtoReader.NoteObject(cycleInfo, b);
-                        a = cycleInfo;
+                        ProtoBuf.ProtoReader.NoteObject(cycleInfo, source);
+                        obj = cycleInfo;
                     }
 
-                    num2 = b.ReadInt32();
-                    a.currentCycle = num2;
+                    intValue = source.ReadInt32();
+                    obj.currentCycle = intValue;
                     break;
                 case 2:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.CycleInfo cycleInfo = new com.weldanix.corgi.protocol.CycleInfo();
-                        ProtoBuf.ProtoReader.NoteObject(cycleInfo, b);
-                        a = cycleInfo;
+                        ProtoBuf.ProtoReader.NoteObject(cycleInfo, source);
+                        obj = cycleInfo;
                     }
 
-                    num2 = b.ReadInt32();
-                    a.currentPos = num2;
+                    intValue = source.ReadInt32();
+                    obj.currentPos = intValue;
                     break;
                 case 3:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.CycleInfo cycleInfo = new com.weldanix.corgi.protocol.CycleInfo();
-                        ProtoBuf.ProtoReader.NoteObject(cycleInfo, b);
-                        a = cycleInfo;
+                        ProtoBuf.ProtoReader.NoteObject(cycleInfo, source);
+                        obj = cycleInfo;
                     }
 
-                    num2 = b.ReadInt32();
-                    a.notFreeTimes = num2;
+                    intValue = source.ReadInt32();
+                    obj.notFreeTimes = intValue;
                     break;
                 case 4:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.CycleInfo cycleInfo = new com.weldanix.corgi.protocol.CycleInfo();
-                        ProtoBuf.ProtoReader.NoteObject(cycleInfo, b);
-                        a = cycleInfo;
+                        ProtoBuf.ProtoReader.NoteObject(cycleInfo, source);
+                        obj = cycleInfo;
                     }
 
                     // When the instance already holds a list, decoded ids are appended to it and
                     // do not replace it. Reading the same bytes twice into one object therefore
                     // doubles the entries.
-                    List<int> list = a.cycleRewardSetIds;
+                    List<int> list = obj.cycleRewardSetIds;
 
                     if (list == null)
                     {
@@ -173,9 +173,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     // entries, each with its own header, or as one packed length-delimited block
                     // of varints. The writer above emits only the separate form, but both forms
                     // append to the same list.
-                    if (b.WireType != ProtoBuf.WireType.String)
+                    if (source.WireType != ProtoBuf.WireType.String)
                     {
-                        num2 = b.FieldNumber;
+                        intValue = source.FieldNumber;
 
                         // This loop consumes consecutive entries of field 4 in one pass.
                         // TryReadFieldHeader advances only when the next header carries the same
@@ -184,218 +184,218 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         // several passes.
                         do
                         {
-                            list.Add(b.ReadInt32());
+                            list.Add(source.ReadInt32());
                         }
-                        while (b.TryReadFieldHeader(num2));
+                        while (source.TryReadFieldHeader(intValue));
                     }
                     else
                     {
-                        ProtoBuf.SubItemToken value = ProtoBuf.ProtoReader.StartSubItem(b);
+                        ProtoBuf.SubItemToken value = ProtoBuf.ProtoReader.StartSubItem(source);
 
                         // Values inside the packed block have no headers. HasSubValue turns false
                         // once the block's declared length is used up.
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b))
-                            list.Add(b.ReadInt32());
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
+                            list.Add(source.ReadInt32());
 
-                        ProtoBuf.ProtoReader.EndSubItem(value, b);
+                        ProtoBuf.ProtoReader.EndSubItem(value, source);
                     }
 
                     break;
                 case 5:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.CycleInfo cycleInfo = new com.weldanix.corgi.protocol.CycleInfo();
-                        ProtoBuf.ProtoReader.NoteObject(cycleInfo, b);
-                        a = cycleInfo;
+                        ProtoBuf.ProtoReader.NoteObject(cycleInfo, source);
+                        obj = cycleInfo;
                     }
 
                     // Rewards are appended in wire order to any existing list, so the order in
                     // which Write enumerated them is preserved.
-                    List<com.weldanix.corgi.protocol.Consumable> list2 = a.totalReward;
+                    List<com.weldanix.corgi.protocol.Consumable> totalReward = obj.totalReward;
 
-                    if (list2 == null)
+                    if (totalReward == null)
                     {
-                        list2 = new List<com.weldanix.corgi.protocol.Consumable>();
+                        totalReward = new List<com.weldanix.corgi.protocol.Consumable>();
                     }
 
-                    num2 = b.FieldNumber;
+                    intValue = source.FieldNumber;
 
                     do
                     {
-                        List<com.weldanix.corgi.protocol.Consumable> rewards = list2;
-                        ProtoBuf.SubItemToken pToken = ProtoBuf.ProtoReader.StartSubItem(b);
+                        List<com.weldanix.corgi.protocol.Consumable> rewards = totalReward;
+                        ProtoBuf.SubItemToken pToken = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Each list element is read into a fresh instance (a null target). The
                         // single nested fields, by contrast, merge into the value already present.
-                        com.weldanix.corgi.protocol.Consumable reward = Read(default(com.weldanix.corgi.protocol.Consumable), b);
-                        ProtoBuf.ProtoReader.EndSubItem(pToken, b);
+                        com.weldanix.corgi.protocol.Consumable reward = Read(default(com.weldanix.corgi.protocol.Consumable), source);
+                        ProtoBuf.ProtoReader.EndSubItem(pToken, source);
                         rewards.Add(reward);
                     }
-                    while (b.TryReadFieldHeader(num2));
+                    while (source.TryReadFieldHeader(intValue));
 
                     break;
                 case 6:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.CycleInfo cycleInfo = new com.weldanix.corgi.protocol.CycleInfo();
-                        ProtoBuf.ProtoReader.NoteObject(cycleInfo, b);
-                        a = cycleInfo;
+                        ProtoBuf.ProtoReader.NoteObject(cycleInfo, source);
+                        obj = cycleInfo;
                     }
 
-                    num2 = b.ReadInt32();
-                    a.buff = num2;
+                    intValue = source.ReadInt32();
+                    obj.buff = intValue;
                     break;
                 case 7:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.CycleInfo cycleInfo = new com.weldanix.corgi.protocol.CycleInfo();
-                        ProtoBuf.ProtoReader.NoteObject(cycleInfo, b);
-                        a = cycleInfo;
+                        ProtoBuf.ProtoReader.NoteObject(cycleInfo, source);
+                        obj = cycleInfo;
                     }
 
-                    long num3 = b.ReadInt64();
-                    a.lastTime = num3;
+                    long lastTime = source.ReadInt64();
+                    obj.lastTime = lastTime;
                     break;
                 default:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.CycleInfo cycleInfo = new com.weldanix.corgi.protocol.CycleInfo();
-                        ProtoBuf.ProtoReader.NoteObject(cycleInfo, b);
-                        a = cycleInfo;
+                        ProtoBuf.ProtoReader.NoteObject(cycleInfo, source);
+                        obj = cycleInfo;
                     }
 
                     // An unrecognised field number is stored as extension data on the instance,
                     // not thrown away. This is what lets Write append it again later.
-                    b.AppendExtensionData(a);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }
 
         // An empty message or empty sub-item has no fields, so the loop never created the object;
         // it is created here instead. Because of this step, Read never returns null.
-        if (a == null)
+        if (obj == null)
         {
             com.weldanix.corgi.protocol.CycleInfo cycleInfo = new com.weldanix.corgi.protocol.CycleInfo();
-            ProtoBuf.ProtoReader.NoteObject(cycleInfo, b);
-            a = cycleInfo;
+            ProtoBuf.ProtoReader.NoteObject(cycleInfo, source);
+            obj = cycleInfo;
         }
 
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// Writes AvatarPosInfo as field 1 (string) and fields 2 and 3 (int32 varints). Empty or zero
     /// values are skipped.
     /// </summary>
-    private static void Write(com.weldanix.corgi.protocol.AvatarPosInfo a, ProtoBuf.ProtoWriter b)
+    private static void Write(com.weldanix.corgi.protocol.AvatarPosInfo obj, ProtoBuf.ProtoWriter writer)
     {
-        if (a.GetType() != (object)typeof(com.weldanix.corgi.protocol.AvatarPosInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.AvatarPosInfo), a.GetType());
-        string guid = a.guid;
+        if (obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.AvatarPosInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.AvatarPosInfo), obj.GetType());
+        string guid = obj.guid;
 
         // Null and an empty string are both left out. After a round trip, an empty guid reads back
         // as whatever the target already held.
         if (guid != null && !(guid == string.Empty))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(guid, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(guid, writer);
         }
 
-        int num = a.posType;
+        int num = obj.posType;
 
         if (num != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
 
-        num = a.pos;
+        num = obj.pos;
 
         if (num != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static com.weldanix.corgi.protocol.AvatarPosInfo Read(com.weldanix.corgi.protocol.AvatarPosInfo a, ProtoBuf.ProtoReader b)
+    private static com.weldanix.corgi.protocol.AvatarPosInfo Read(com.weldanix.corgi.protocol.AvatarPosInfo obj, ProtoBuf.ProtoReader source)
     {
         int num;
 
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.AvatarPosInfo avatarPosInfo = new com.weldanix.corgi.protocol.AvatarPosInfo();
-                        ProtoBuf.ProtoReader.NoteObject(avatarPosInfo, b);
-                        a = avatarPosInfo;
+                        ProtoBuf.ProtoReader.NoteObject(avatarPosInfo, source);
+                        obj = avatarPosInfo;
                     }
 
-                    string text = b.ReadString();
+                    string text = source.ReadString();
 
                     // A null result is not assigned, which keeps any guid the target already had.
                     if (text != null)
                     {
-                        a.guid = text;
+                        obj.guid = text;
                     }
 
                     break;
                 case 2:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.AvatarPosInfo avatarPosInfo = new com.weldanix.corgi.protocol.AvatarPosInfo();
-                        ProtoBuf.ProtoReader.NoteObject(avatarPosInfo, b);
-                        a = avatarPosInfo;
+                        ProtoBuf.ProtoReader.NoteObject(avatarPosInfo, source);
+                        obj = avatarPosInfo;
                     }
 
-                    int num2 = b.ReadInt32();
-                    a.posType = num2;
+                    int intValue = source.ReadInt32();
+                    obj.posType = intValue;
                     break;
                 case 3:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.AvatarPosInfo avatarPosInfo = new com.weldanix.corgi.protocol.AvatarPosInfo();
-                        ProtoBuf.ProtoReader.NoteObject(avatarPosInfo, b);
-                        a = avatarPosInfo;
+                        ProtoBuf.ProtoReader.NoteObject(avatarPosInfo, source);
+                        obj = avatarPosInfo;
                     }
 
-                    num2 = b.ReadInt32();
-                    a.pos = num2;
+                    intValue = source.ReadInt32();
+                    obj.pos = intValue;
                     break;
                 default:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.AvatarPosInfo avatarPosInfo = new com.weldanix.corgi.protocol.AvatarPosInfo();
-                        ProtoBuf.ProtoReader.NoteObject(avatarPosInfo, b);
-                        a = avatarPosInfo;
+                        ProtoBuf.ProtoReader.NoteObject(avatarPosInfo, source);
+                        obj = avatarPosInfo;
                     }
 
-                    b.AppendExtensionData(a);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }
 
-        if (a == null)
+        if (obj == null)
         {
             com.weldanix.corgi.protocol.AvatarPosInfo avatarPosInfo = new com.weldanix.corgi.protocol.AvatarPosInfo();
-            ProtoBuf.ProtoReader.NoteObject(avatarPosInfo, b);
-            a = avatarPosInfo;
+            ProtoBuf.ProtoReader.NoteObject(avatarPosInfo, source);
+            obj = avatarPosInfo;
         }
 
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// Writes MysteryShopInfo. Each good becomes its own field-1 sub-message, in list order, ahead
     /// of the scalar fields.
     /// </summary>
-    private static void Write(com.weldanix.corgi.protocol.MysteryShopInfo a, ProtoBuf.ProtoWriter b)
+    private static void Write(com.weldanix.corgi.protocol.MysteryShopInfo obj, ProtoBuf.ProtoWriter writer)
     {
-        if (a.GetType() != (object)typeof(com.weldanix.corgi.protocol.MysteryShopInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.MysteryShopInfo), a.GetType());
-        List<com.weldanix.corgi.protocol.MysteryGoodInfo> collection = a.goods;
+        if (obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.MysteryShopInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.MysteryShopInfo), obj.GetType());
+        List<com.weldanix.corgi.protocol.MysteryGoodInfo> collection = obj.goods;
 
         if (collection != null)
         {
@@ -404,272 +404,272 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 while (enumerator.MoveNext())
                 {
                     com.weldanix.corgi.protocol.MysteryGoodInfo item = enumerator.Current;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-                    ProtoBuf.SubItemToken value = ProtoBuf.ProtoWriter.StartSubItem(item, b);
-                    Write(item, b);
-                    ProtoBuf.ProtoWriter.EndSubItem(value, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken value = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    Write(item, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(value, writer);
                 }
             }
         }
 
         // nextChangeTime goes out as an int64 varint under tag (2 << 3) | 0 = 0x10. Zero is
         // skipped.
-        long num = a.nextChangeTime;
+        long num = obj.nextChangeTime;
         if (num != default(long))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt64(num, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(num, writer);
         }
 
-        int num2 = a.freeTimes;
-        if (num2 != default(int))
+        int intValue = obj.freeTimes;
+        if (intValue != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(intValue, writer);
         }
 
-        num2 = a.notFreeTimes;
-        if (num2 != default(int))
+        intValue = obj.notFreeTimes;
+        if (intValue != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(intValue, writer);
         }
 
-        num2 = a.type;
-        if (num2 != default(int))
+        intValue = obj.type;
+        if (intValue != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(intValue, writer);
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static com.weldanix.corgi.protocol.MysteryShopInfo Read(com.weldanix.corgi.protocol.MysteryShopInfo a, ProtoBuf.ProtoReader b)
+    private static com.weldanix.corgi.protocol.MysteryShopInfo Read(com.weldanix.corgi.protocol.MysteryShopInfo obj, ProtoBuf.ProtoReader source)
     {
         int num;
 
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.MysteryShopInfo mysteryShopInfo = new com.weldanix.corgi.protocol.MysteryShopInfo();
-                        ProtoBuf.ProtoReader.NoteObject(mysteryShopInfo, b);
-                        a = mysteryShopInfo;
+                        ProtoBuf.ProtoReader.NoteObject(mysteryShopInfo, source);
+                        obj = mysteryShopInfo;
                     }
 
                     // Goods are appended to any list already present, in the order they appear on
                     // the wire.
-                    List<com.weldanix.corgi.protocol.MysteryGoodInfo> list = a.goods;
+                    List<com.weldanix.corgi.protocol.MysteryGoodInfo> list = obj.goods;
 
                     if (list == null)
                     {
                         list = new List<com.weldanix.corgi.protocol.MysteryGoodInfo>();
                     }
 
-                    int num2 = b.FieldNumber;
+                    int intValue = source.FieldNumber;
 
                     do
                     {
                         List<com.weldanix.corgi.protocol.MysteryGoodInfo> goods = list;
-                        ProtoBuf.SubItemToken pToken = ProtoBuf.ProtoReader.StartSubItem(b);
-                        com.weldanix.corgi.protocol.MysteryGoodInfo good = Read(default(com.weldanix.corgi.protocol.MysteryGoodInfo), b);
-                        ProtoBuf.ProtoReader.EndSubItem(pToken, b);
+                        ProtoBuf.SubItemToken pToken = ProtoBuf.ProtoReader.StartSubItem(source);
+                        com.weldanix.corgi.protocol.MysteryGoodInfo good = Read(default(com.weldanix.corgi.protocol.MysteryGoodInfo), source);
+                        ProtoBuf.ProtoReader.EndSubItem(pToken, source);
                         goods.Add(good);
                     }
-                    while (b.TryReadFieldHeader(num2));
+                    while (source.TryReadFieldHeader(intValue));
 
                     break;
                 case 2:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.MysteryShopInfo mysteryShopInfo = new com.weldanix.corgi.protocol.MysteryShopInfo();
-                        ProtoBuf.ProtoReader.NoteObject(mysteryShopInfo, b);
-                        a = mysteryShopInfo;
+                        ProtoBuf.ProtoReader.NoteObject(mysteryShopInfo, source);
+                        obj = mysteryShopInfo;
                     }
 
-                    long num3 = b.ReadInt64();
-                    a.nextChangeTime = num3;
+                    long nextChangeTime = source.ReadInt64();
+                    obj.nextChangeTime = nextChangeTime;
                     break;
                 case 3:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.MysteryShopInfo mysteryShopInfo = new com.weldanix.corgi.protocol.MysteryShopInfo();
-                        ProtoBuf.ProtoReader.NoteObject(mysteryShopInfo, b);
-                        a = mysteryShopInfo;
+                        ProtoBuf.ProtoReader.NoteObject(mysteryShopInfo, source);
+                        obj = mysteryShopInfo;
                     }
 
-                    num2 = b.ReadInt32();
-                    a.freeTimes = num2;
+                    intValue = source.ReadInt32();
+                    obj.freeTimes = intValue;
                     break;
                 case 4:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.MysteryShopInfo mysteryShopInfo = new com.weldanix.corgi.protocol.MysteryShopInfo();
-                        ProtoBuf.ProtoReader.NoteObject(mysteryShopInfo, b);
-                        a = mysteryShopInfo;
+                        ProtoBuf.ProtoReader.NoteObject(mysteryShopInfo, source);
+                        obj = mysteryShopInfo;
                     }
 
-                    num2 = b.ReadInt32();
-                    a.notFreeTimes = num2;
+                    intValue = source.ReadInt32();
+                    obj.notFreeTimes = intValue;
                     break;
                 case 5:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.MysteryShopInfo mysteryShopInfo = new com.weldanix.corgi.protocol.MysteryShopInfo();
-                        ProtoBuf.ProtoReader.NoteObject(mysteryShopInfo, b);
-                        a = mysteryShopInfo;
+                        ProtoBuf.ProtoReader.NoteObject(mysteryShopInfo, source);
+                        obj = mysteryShopInfo;
                     }
 
-                    num2 = b.ReadInt32();
-                    a.type = num2;
+                    intValue = source.ReadInt32();
+                    obj.type = intValue;
                     break;
                 default:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.MysteryShopInfo mysteryShopInfo = new com.weldanix.corgi.protocol.MysteryShopInfo();
-                        ProtoBuf.ProtoReader.NoteObject(mysteryShopInfo, b);
-                        a = mysteryShopInfo;
+                        ProtoBuf.ProtoReader.NoteObject(mysteryShopInfo, source);
+                        obj = mysteryShopInfo;
                     }
 
-                    b.AppendExtensionData(a);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }
 
-        if (a == null)
+        if (obj == null)
         {
             com.weldanix.corgi.protocol.MysteryShopInfo mysteryShopInfo = new com.weldanix.corgi.protocol.MysteryShopInfo();
-            ProtoBuf.ProtoReader.NoteObject(mysteryShopInfo, b);
-            a = mysteryShopInfo;
+            ProtoBuf.ProtoReader.NoteObject(mysteryShopInfo, source);
+            obj = mysteryShopInfo;
         }
 
-        return a;
+        return obj;
     }
 
-    private static void Write(com.weldanix.corgi.protocol.MysteryGoodInfo a, ProtoBuf.ProtoWriter b)
+    private static void Write(com.weldanix.corgi.protocol.MysteryGoodInfo obj, ProtoBuf.ProtoWriter writer)
     {
-        if (a.GetType() != (object)typeof(com.weldanix.corgi.protocol.MysteryGoodInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.MysteryGoodInfo), a.GetType());
-        int t = a.goodId;
-        if (t != default(int))
+        if (obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.MysteryGoodInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.MysteryGoodInfo), obj.GetType());
+        int goodId = obj.goodId;
+        if (goodId != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(t, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(goodId, writer);
         }
 
-        bool flag = a.buyOrNot;
+        bool flag = obj.buyOrNot;
 
         // Only true is written, since false is the value of an absent field. A false on the wire
         // side therefore never overrides a true already held by a target being merged into.
         if (flag)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteBoolean(flag, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static com.weldanix.corgi.protocol.MysteryGoodInfo Read(com.weldanix.corgi.protocol.MysteryGoodInfo a, ProtoBuf.ProtoReader b)
+    private static com.weldanix.corgi.protocol.MysteryGoodInfo Read(com.weldanix.corgi.protocol.MysteryGoodInfo obj, ProtoBuf.ProtoReader source)
     {
         int num;
 
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.MysteryGoodInfo mysteryGoodInfo = new com.weldanix.corgi.protocol.MysteryGoodInfo();
-                        ProtoBuf.ProtoReader.NoteObject(mysteryGoodInfo, b);
-                        a = mysteryGoodInfo;
+                        ProtoBuf.ProtoReader.NoteObject(mysteryGoodInfo, source);
+                        obj = mysteryGoodInfo;
                     }
 
-                    int num2 = b.ReadInt32();
-                    a.goodId = num2;
+                    int goodId = source.ReadInt32();
+                    obj.goodId = goodId;
                     break;
                 case 2:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.MysteryGoodInfo mysteryGoodInfo = new com.weldanix.corgi.protocol.MysteryGoodInfo();
-                        ProtoBuf.ProtoReader.NoteObject(mysteryGoodInfo, b);
-                        a = mysteryGoodInfo;
+                        ProtoBuf.ProtoReader.NoteObject(mysteryGoodInfo, source);
+                        obj = mysteryGoodInfo;
                     }
 
                     // Any non-zero varint reads as true.
-                    bool flag = b.ReadBoolean();
-                    a.buyOrNot = flag;
+                    bool flag = source.ReadBoolean();
+                    obj.buyOrNot = flag;
                     break;
                 default:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.MysteryGoodInfo mysteryGoodInfo = new com.weldanix.corgi.protocol.MysteryGoodInfo();
-                        ProtoBuf.ProtoReader.NoteObject(mysteryGoodInfo, b);
-                        a = mysteryGoodInfo;
+                        ProtoBuf.ProtoReader.NoteObject(mysteryGoodInfo, source);
+                        obj = mysteryGoodInfo;
                     }
 
-                    b.AppendExtensionData(a);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }
 
-        if (a == null)
+        if (obj == null)
         {
             com.weldanix.corgi.protocol.MysteryGoodInfo mysteryGoodInfo = new com.weldanix.corgi.protocol.MysteryGoodInfo();
-            ProtoBuf.ProtoReader.NoteObject(mysteryGoodInfo, b);
-            a = mysteryGoodInfo;
+            ProtoBuf.ProtoReader.NoteObject(mysteryGoodInfo, source);
+            obj = mysteryGoodInfo;
         }
 
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// Writes MineInfo. The owner is a single nested record, and the helper friends are a repeated
     /// nested field 5 written in list order.
     /// </summary>
-    private static void Write(com.weldanix.corgi.protocol.MineInfo a, ProtoBuf.ProtoWriter b)
+    private static void Write(com.weldanix.corgi.protocol.MineInfo obj, ProtoBuf.ProtoWriter writer)
     {
-        if (a.GetType() != (object)typeof(com.weldanix.corgi.protocol.MineInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.MineInfo), a.GetType());
-        int num = a.mineId;
+        if (obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.MineInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.MineInfo), obj.GetType());
+        int num = obj.mineId;
         if (num != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
 
-        com.weldanix.corgi.protocol.PlayerRecord playerRecord = a.owner;
+        com.weldanix.corgi.protocol.PlayerRecord playerRecord = obj.owner;
 
         // A null owner writes nothing, and reading then leaves any existing owner on the target in
         // place.
         if (playerRecord != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken value = ProtoBuf.ProtoWriter.StartSubItem(playerRecord, b);
-            Write(playerRecord, b);
-            ProtoBuf.ProtoWriter.EndSubItem(value, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken value = ProtoBuf.ProtoWriter.StartSubItem(playerRecord, writer);
+            Write(playerRecord, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(value, writer);
         }
 
-        long num2 = a.lastOccupyTime;
-        if (num2 != default(long))
+        long lastOccupyTime = obj.lastOccupyTime;
+        if (lastOccupyTime != default(long))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt64(num2, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(lastOccupyTime, writer);
         }
 
-        num = a.fetchedMoney;
+        num = obj.fetchedMoney;
         if (num != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
 
         // Each friend is a separate length-delimited field-5 entry, so the list order is the only
         // ordering that reaches the reader.
-        List<com.weldanix.corgi.protocol.PlayerRecord> collection = a.assistFriends;
+        List<com.weldanix.corgi.protocol.PlayerRecord> collection = obj.assistFriends;
 
         if (collection != null)
         {
@@ -678,251 +678,251 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 while (enumerator.MoveNext())
                 {
                     com.weldanix.corgi.protocol.PlayerRecord item = enumerator.Current;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, b);
-                    ProtoBuf.SubItemToken value = ProtoBuf.ProtoWriter.StartSubItem(item, b);
-                    Write(item, b);
-                    ProtoBuf.ProtoWriter.EndSubItem(value, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.SubItemToken value = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    Write(item, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(value, writer);
                 }
             }
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static com.weldanix.corgi.protocol.MineInfo Read(com.weldanix.corgi.protocol.MineInfo a, ProtoBuf.ProtoReader b)
+    private static com.weldanix.corgi.protocol.MineInfo Read(com.weldanix.corgi.protocol.MineInfo obj, ProtoBuf.ProtoReader source)
     {
         int num;
 
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.MineInfo mineInfo = new com.weldanix.corgi.protocol.MineInfo();
-                        ProtoBuf.ProtoReader.NoteObject(mineInfo, b);
-                        a = mineInfo;
+                        ProtoBuf.ProtoReader.NoteObject(mineInfo, source);
+                        obj = mineInfo;
                     }
 
-                    int num2 = b.ReadInt32();
-                    a.mineId = num2;
+                    int intValue = source.ReadInt32();
+                    obj.mineId = intValue;
                     break;
                 case 2:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.MineInfo mineInfo = new com.weldanix.corgi.protocol.MineInfo();
-                        ProtoBuf.ProtoReader.NoteObject(mineInfo, b);
-                        a = mineInfo;
+                        ProtoBuf.ProtoReader.NoteObject(mineInfo, source);
+                        obj = mineInfo;
                     }
 
-                    ProtoBuf.SubItemToken pToken = ProtoBuf.ProtoReader.StartSubItem(b);
+                    ProtoBuf.SubItemToken pToken = ProtoBuf.ProtoReader.StartSubItem(source);
                     // The existing owner is passed in as the merge target, so a second field 2
                     // builds on that record. It is not started from scratch. The result is stored
                     // only when it is not null.
-                    com.weldanix.corgi.protocol.PlayerRecord readOwner = Read(a.owner, b);
-                    ProtoBuf.ProtoReader.EndSubItem(pToken, b);
+                    com.weldanix.corgi.protocol.PlayerRecord readOwner = Read(obj.owner, source);
+                    ProtoBuf.ProtoReader.EndSubItem(pToken, source);
                     com.weldanix.corgi.protocol.PlayerRecord playerRecord = readOwner;
 
                     if (playerRecord != null)
                     {
-                        a.owner = playerRecord;
+                        obj.owner = playerRecord;
                     }
 
                     break;
                 case 3:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.MineInfo mineInfo = new com.weldanix.corgi.protocol.MineInfo();
-                        ProtoBuf.ProtoReader.NoteObject(mineInfo, b);
-                        a = mineInfo;
+                        ProtoBuf.ProtoReader.NoteObject(mineInfo, source);
+                        obj = mineInfo;
                     }
 
-                    long num3 = b.ReadInt64();
-                    a.lastOccupyTime = num3;
+                    long lastOccupyTime = source.ReadInt64();
+                    obj.lastOccupyTime = lastOccupyTime;
                     break;
                 case 4:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.MineInfo mineInfo = new com.weldanix.corgi.protocol.MineInfo();
-                        ProtoBuf.ProtoReader.NoteObject(mineInfo, b);
-                        a = mineInfo;
+                        ProtoBuf.ProtoReader.NoteObject(mineInfo, source);
+                        obj = mineInfo;
                     }
 
-                    num2 = b.ReadInt32();
-                    a.fetchedMoney = num2;
+                    intValue = source.ReadInt32();
+                    obj.fetchedMoney = intValue;
                     break;
                 case 5:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.MineInfo mineInfo = new com.weldanix.corgi.protocol.MineInfo();
-                        ProtoBuf.ProtoReader.NoteObject(mineInfo, b);
-                        a = mineInfo;
+                        ProtoBuf.ProtoReader.NoteObject(mineInfo, source);
+                        obj = mineInfo;
                     }
 
                     // Friends are appended to any list already present, not swapped in, so a
                     // repeat read of the same bytes duplicates them.
-                    List<com.weldanix.corgi.protocol.PlayerRecord> list = a.assistFriends;
+                    List<com.weldanix.corgi.protocol.PlayerRecord> list = obj.assistFriends;
 
                     if (list == null)
                     {
                         list = new List<com.weldanix.corgi.protocol.PlayerRecord>();
                     }
 
-                    num2 = b.FieldNumber;
+                    intValue = source.FieldNumber;
 
                     do
                     {
                         List<com.weldanix.corgi.protocol.PlayerRecord> friends = list;
-                        pToken = ProtoBuf.ProtoReader.StartSubItem(b);
-                        com.weldanix.corgi.protocol.PlayerRecord friend = Read(default(com.weldanix.corgi.protocol.PlayerRecord), b);
-                        ProtoBuf.ProtoReader.EndSubItem(pToken, b);
+                        pToken = ProtoBuf.ProtoReader.StartSubItem(source);
+                        com.weldanix.corgi.protocol.PlayerRecord friend = Read(default(com.weldanix.corgi.protocol.PlayerRecord), source);
+                        ProtoBuf.ProtoReader.EndSubItem(pToken, source);
                         friends.Add(friend);
                     }
-                    while (b.TryReadFieldHeader(num2));
+                    while (source.TryReadFieldHeader(intValue));
 
                     break;
                 default:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.MineInfo mineInfo = new com.weldanix.corgi.protocol.MineInfo();
-                        ProtoBuf.ProtoReader.NoteObject(mineInfo, b);
-                        a = mineInfo;
+                        ProtoBuf.ProtoReader.NoteObject(mineInfo, source);
+                        obj = mineInfo;
                     }
 
-                    b.AppendExtensionData(a);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }
 
-        if (a == null)
+        if (obj == null)
         {
             com.weldanix.corgi.protocol.MineInfo mineInfo = new com.weldanix.corgi.protocol.MineInfo();
-            ProtoBuf.ProtoReader.NoteObject(mineInfo, b);
-            a = mineInfo;
+            ProtoBuf.ProtoReader.NoteObject(mineInfo, source);
+            obj = mineInfo;
         }
 
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// Writes the six-doors event state. Both nested parts are skipped when null, and only the
     /// activity id is a plain varint.
     /// </summary>
-    private static void Write(com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo a, ProtoBuf.ProtoWriter b)
+    private static void Write(com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo obj, ProtoBuf.ProtoWriter writer)
     {
-        if (a.GetType() != (object)typeof(com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo), a.GetType());
-        int num = a.activityId;
+        if (obj.GetType() != (object)typeof(com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo), obj.GetType());
+        int num = obj.activityId;
         if (num != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
 
-        com.weldanix.corgi.protocol.SixDoorsTimes sixDoorsTimes = a.sixDoorsTimes;
+        com.weldanix.corgi.protocol.SixDoorsTimes sixDoorsTimes = obj.sixDoorsTimes;
 
         if (sixDoorsTimes != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken value = ProtoBuf.ProtoWriter.StartSubItem(sixDoorsTimes, b);
-            Write(sixDoorsTimes, b);
-            ProtoBuf.ProtoWriter.EndSubItem(value, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken value = ProtoBuf.ProtoWriter.StartSubItem(sixDoorsTimes, writer);
+            Write(sixDoorsTimes, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(value, writer);
         }
 
-        com.weldanix.corgi.protocol.SixDoorsInfo sixDoorsInfo = a.sixDoorsInfo;
+        com.weldanix.corgi.protocol.SixDoorsInfo sixDoorsInfo = obj.sixDoorsInfo;
 
         if (sixDoorsInfo != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken value = ProtoBuf.ProtoWriter.StartSubItem(sixDoorsInfo, b);
-            Write(sixDoorsInfo, b);
-            ProtoBuf.ProtoWriter.EndSubItem(value, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken value = ProtoBuf.ProtoWriter.StartSubItem(sixDoorsInfo, writer);
+            Write(sixDoorsInfo, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(value, writer);
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo Read(com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo a, ProtoBuf.ProtoReader b)
+    private static com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo Read(com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo obj, ProtoBuf.ProtoReader source)
     {
         int num;
 
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = source.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo playerSixDoorsActivityInfo = new com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo();
-                        ProtoBuf.ProtoReader.NoteObject(playerSixDoorsActivityInfo, b);
-                        a = playerSixDoorsActivityInfo;
+                        ProtoBuf.ProtoReader.NoteObject(playerSixDoorsActivityInfo, source);
+                        obj = playerSixDoorsActivityInfo;
                     }
 
-                    int num2 = b.ReadInt32();
-                    a.activityId = num2;
+                    int activityId = source.ReadInt32();
+                    obj.activityId = activityId;
                     break;
                 case 2:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo playerSixDoorsActivityInfo = new com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo();
-                        ProtoBuf.ProtoReader.NoteObject(playerSixDoorsActivityInfo, b);
-                        a = playerSixDoorsActivityInfo;
+                        ProtoBuf.ProtoReader.NoteObject(playerSixDoorsActivityInfo, source);
+                        obj = playerSixDoorsActivityInfo;
                     }
 
-                    ProtoBuf.SubItemToken pToken = ProtoBuf.ProtoReader.StartSubItem(b);
+                    ProtoBuf.SubItemToken pToken = ProtoBuf.ProtoReader.StartSubItem(source);
                     // The existing times object is the merge target. A nested field that is absent
                     // on the wire keeps its current value on the target.
-                    com.weldanix.corgi.protocol.SixDoorsTimes readTimes = Read(a.sixDoorsTimes, b);
-                    ProtoBuf.ProtoReader.EndSubItem(pToken, b);
+                    com.weldanix.corgi.protocol.SixDoorsTimes readTimes = Read(obj.sixDoorsTimes, source);
+                    ProtoBuf.ProtoReader.EndSubItem(pToken, source);
                     com.weldanix.corgi.protocol.SixDoorsTimes sixDoorsTimes = readTimes;
 
                     if (sixDoorsTimes != null)
                     {
-                        a.sixDoorsTimes = sixDoorsTimes;
+                        obj.sixDoorsTimes = sixDoorsTimes;
                     }
 
                     break;
                 case 3:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo playerSixDoorsActivityInfo = new com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo();
-                        ProtoBuf.ProtoReader.NoteObject(playerSixDoorsActivityInfo, b);
-                        a = playerSixDoorsActivityInfo;
+                        ProtoBuf.ProtoReader.NoteObject(playerSixDoorsActivityInfo, source);
+                        obj = playerSixDoorsActivityInfo;
                     }
 
-                    pToken = ProtoBuf.ProtoReader.StartSubItem(b);
+                    pToken = ProtoBuf.ProtoReader.StartSubItem(source);
                     // Same merge rule as field 2: the current sixDoorsInfo is updated in place by
                     // the nested Read, and it is replaced only when the result differs from null.
-                    com.weldanix.corgi.protocol.SixDoorsInfo readInfo = Read(a.sixDoorsInfo, b);
-                    ProtoBuf.ProtoReader.EndSubItem(pToken, b);
+                    com.weldanix.corgi.protocol.SixDoorsInfo readInfo = Read(obj.sixDoorsInfo, source);
+                    ProtoBuf.ProtoReader.EndSubItem(pToken, source);
                     com.weldanix.corgi.protocol.SixDoorsInfo sixDoorsInfo = readInfo;
 
                     if (sixDoorsInfo != null)
                     {
-                        a.sixDoorsInfo = sixDoorsInfo;
+                        obj.sixDoorsInfo = sixDoorsInfo;
                     }
 
                     break;
                 default:
-                    if (a == null)
+                    if (obj == null)
                     {
                         com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo playerSixDoorsActivityInfo = new com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo();
-                        ProtoBuf.ProtoReader.NoteObject(playerSixDoorsActivityInfo, b);
-                        a = playerSixDoorsActivityInfo;
+                        ProtoBuf.ProtoReader.NoteObject(playerSixDoorsActivityInfo, source);
+                        obj = playerSixDoorsActivityInfo;
                     }
 
-                    b.AppendExtensionData(a);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }
 
-        if (a == null)
+        if (obj == null)
         {
             com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo playerSixDoorsActivityInfo = new com.weldanix.corgi.protocol.PlayerSixDoorsActivityInfo();
-            ProtoBuf.ProtoReader.NoteObject(playerSixDoorsActivityInfo, b);
-            a = playerSixDoorsActivityInfo;
+            ProtoBuf.ProtoReader.NoteObject(playerSixDoorsActivityInfo, source);
+            obj = playerSixDoorsActivityInfo;
         }
 
-        return a;
+        return obj;
     }
 }

@@ -467,30 +467,30 @@ public sealed partial class Protocols_c : TypeModel {
         } else {
 
         }
-        // value2 carries both closeTime and openTime. Field 4 comes after field 3 so that field
+        // time carries both closeTime and openTime. Field 4 comes after field 3 so that field
         // numbers stay in ascending order.
-        Int64 value2;
-        value2 = instance.closeTime;
-        if(value2 != 0L) {
+        Int64 time;
+        time = instance.closeTime;
+        if(time != 0L) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(value2, writer);
+            ProtoWriter.WriteInt64(time, writer);
         } else {
 
         }
-        Boolean value3;
-        value3 = instance.canPick;
+        Boolean canPick;
+        canPick = instance.canPick;
         // Only true is written. false is the default and never appears on the wire, so a reader
         // cannot tell false from absent.
-        if(value3) {
+        if(canPick) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(value3, writer);
+            ProtoWriter.WriteBoolean(canPick, writer);
         } else {
 
         }
-        value2 = instance.openTime;
-        if(value2 != 0L) {
+        time = instance.openTime;
+        if(time != 0L) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(value2, writer);
+            ProtoWriter.WriteInt64(time, writer);
         } else {
 
         }

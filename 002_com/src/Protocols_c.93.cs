@@ -40,11 +40,11 @@ public sealed partial class Protocols_c : TypeModel
         }
         // Long values use the int64 varint encoding. Values 0 to 127 fit in one byte, and every
         // further 7 bits of magnitude adds a byte.
-        long num2 = obj.lastGuildApplyCountResetTime;
-        if (num2 != 0L)
+        long longValue = obj.lastGuildApplyCountResetTime;
+        if (longValue != 0L)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num2, writer);
+            ProtoWriter.WriteInt64(longValue, writer);
         }
         num = obj.roleId;
         if (num != 0)
@@ -58,11 +58,11 @@ public sealed partial class Protocols_c : TypeModel
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
-        num2 = obj.lastInviteCountRefreshTime;
-        if (num2 != 0L)
+        longValue = obj.lastInviteCountRefreshTime;
+        if (longValue != 0L)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num2, writer);
+            ProtoWriter.WriteInt64(longValue, writer);
         }
         num = obj.taskRefreshGotCount;
         if (num != 0)
@@ -70,11 +70,11 @@ public sealed partial class Protocols_c : TypeModel
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
-        num2 = obj.lastTaskRefreshGotCountResetTime;
-        if (num2 != 0L)
+        longValue = obj.lastTaskRefreshGotCountResetTime;
+        if (longValue != 0L)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num2, writer);
+            ProtoWriter.WriteInt64(longValue, writer);
         }
         num = obj.totalContribution;
         if (num != 0)
@@ -88,29 +88,29 @@ public sealed partial class Protocols_c : TypeModel
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
-        num2 = obj.lastTodayContributionResetTime;
-        if (num2 != 0L)
+        longValue = obj.lastTodayContributionResetTime;
+        if (longValue != 0L)
         {
             ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num2, writer);
+            ProtoWriter.WriteInt64(longValue, writer);
         }
-        num2 = obj.lastViewInsideAnnouncementTime;
-        if (num2 != 0L)
+        longValue = obj.lastViewInsideAnnouncementTime;
+        if (longValue != 0L)
         {
             ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num2, writer);
+            ProtoWriter.WriteInt64(longValue, writer);
         }
-        num2 = obj.joinGuildTime;
-        if (num2 != 0L)
+        longValue = obj.joinGuildTime;
+        if (longValue != 0L)
         {
             ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num2, writer);
+            ProtoWriter.WriteInt64(longValue, writer);
         }
-        num2 = obj.lastQuitGuildTime;
-        if (num2 != 0L)
+        longValue = obj.lastQuitGuildTime;
+        if (longValue != 0L)
         {
             ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num2, writer);
+            ProtoWriter.WriteInt64(longValue, writer);
         }
         num = obj.quitGuildPunishmentCount;
         if (num != 0)
@@ -120,22 +120,21 @@ public sealed partial class Protocols_c : TypeModel
             ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
-        num2 = obj.combatEndTime;
-        if (num2 != 0L)
+        longValue = obj.combatEndTime;
+        if (longValue != 0L)
         {
             ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num2, writer);
+            ProtoWriter.WriteInt64(longValue, writer);
         }
         // A null list and an empty list both write nothing, so they look the same to any reader.
         List<com.weldanix.corgi.protocol.Consumable> list = obj.notifyIds;
         if (list != null)
         {
-            List<com.weldanix.corgi.protocol.Consumable> list2 = list;
-            using (List<com.weldanix.corgi.protocol.Consumable>.Enumerator enumerator = list2.GetEnumerator())
+            using (List<com.weldanix.corgi.protocol.Consumable>.Enumerator enumerator = list.GetEnumerator())
             {
                 while (enumerator.MoveNext())
                 {
-                    com.weldanix.corgi.protocol.Consumable obj2 = enumerator.Current;
+                    com.weldanix.corgi.protocol.Consumable notifyId = enumerator.Current;
                     // Each element is length-delimited with its own tag, so a list of n items
                     // writes n headers. Message entries are never packed. The tag (18 << 3) | 2 =
                     // 146 takes two bytes.
@@ -143,8 +142,8 @@ public sealed partial class Protocols_c : TypeModel
                     // StartSubItem reserves the length prefix and EndSubItem fills it in once the
                     // nested body is written. Each pair must enclose exactly one element, and it
                     // must close before the next element starts.
-                    SubItemToken token = ProtoWriter.StartSubItem(obj2, writer);
-                    Write(obj2, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(notifyId, writer);
+                    Write(notifyId, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -208,12 +207,12 @@ public sealed partial class Protocols_c : TypeModel
                                                                                     // the matching Write can emit it again.
                                                                                     if (obj == null)
                                                                                     {
-                                                                                        com.weldanix.corgi.protocol.GuildMiniInfo obj2 = new com.weldanix.corgi.protocol.GuildMiniInfo();
+                                                                                        com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo = new com.weldanix.corgi.protocol.GuildMiniInfo();
                                                                                         // NoteObject registers the new instance with the
                                                                                         // reader as soon as it exists, before any field is
                                                                                         // assigned to it.
-                                                                                        ProtoReader.NoteObject(obj2, reader);
-                                                                                        obj = obj2;
+                                                                                        ProtoReader.NoteObject(guildMiniInfo, reader);
+                                                                                        obj = guildMiniInfo;
                                                                                     }
                                                                                     reader.AppendExtensionData(obj);
                                                                                 }
@@ -221,9 +220,9 @@ public sealed partial class Protocols_c : TypeModel
                                                                                 {
                                                                                     if (obj == null)
                                                                                     {
-                                                                                        com.weldanix.corgi.protocol.GuildMiniInfo obj3 = new com.weldanix.corgi.protocol.GuildMiniInfo();
-                                                                                        ProtoReader.NoteObject(obj3, reader);
-                                                                                        obj = obj3;
+                                                                                        com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo = new com.weldanix.corgi.protocol.GuildMiniInfo();
+                                                                                        ProtoReader.NoteObject(guildMiniInfo, reader);
+                                                                                        obj = guildMiniInfo;
                                                                                     }
                                                                                     List<com.weldanix.corgi.protocol.Consumable> list = obj.notifyIds;
                                                                                     if (list == null)
@@ -238,14 +237,13 @@ public sealed partial class Protocols_c : TypeModel
                                                                                     num = reader.FieldNumber;
                                                                                     do
                                                                                     {
-                                                                                        List<com.weldanix.corgi.protocol.Consumable> obj4 = list;
                                                                                         // Each element is read into a fresh Consumable, and
                                                                                         // the nested read is confined to that element's own
                                                                                         // length prefix.
                                                                                         SubItemToken token = ProtoReader.StartSubItem(reader);
                                                                                         com.weldanix.corgi.protocol.Consumable item = Read((com.weldanix.corgi.protocol.Consumable)null, reader);
                                                                                         ProtoReader.EndSubItem(token, reader);
-                                                                                        obj4.Add(item);
+                                                                                        list.Add(item);
                                                                                     }
                                                                                      while (reader.TryReadFieldHeader(num));
                                                                                 }
@@ -254,213 +252,213 @@ public sealed partial class Protocols_c : TypeModel
                                                                             {
                                                                                 if (obj == null)
                                                                                 {
-                                                                                    com.weldanix.corgi.protocol.GuildMiniInfo obj5 = new com.weldanix.corgi.protocol.GuildMiniInfo();
-                                                                                    ProtoReader.NoteObject(obj5, reader);
-                                                                                    obj = obj5;
+                                                                                    com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo = new com.weldanix.corgi.protocol.GuildMiniInfo();
+                                                                                    ProtoReader.NoteObject(guildMiniInfo, reader);
+                                                                                    obj = guildMiniInfo;
                                                                                 }
-                                                                                long num3 = reader.ReadInt64();
-                                                                                obj.combatEndTime = num3;
+                                                                                long combatEndTime = reader.ReadInt64();
+                                                                                obj.combatEndTime = combatEndTime;
                                                                             }
                                                                         }
                                                                         else
                                                                         {
                                                                             if (obj == null)
                                                                             {
-                                                                                com.weldanix.corgi.protocol.GuildMiniInfo obj6 = new com.weldanix.corgi.protocol.GuildMiniInfo();
-                                                                                ProtoReader.NoteObject(obj6, reader);
-                                                                                obj = obj6;
+                                                                                com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo = new com.weldanix.corgi.protocol.GuildMiniInfo();
+                                                                                ProtoReader.NoteObject(guildMiniInfo, reader);
+                                                                                obj = guildMiniInfo;
                                                                             }
-                                                                            int num4 = reader.ReadInt32();
-                                                                            obj.quitGuildPunishmentCount = num4;
+                                                                            int quitGuildPunishmentCount = reader.ReadInt32();
+                                                                            obj.quitGuildPunishmentCount = quitGuildPunishmentCount;
                                                                         }
                                                                     }
                                                                     else
                                                                     {
                                                                         if (obj == null)
                                                                         {
-                                                                            com.weldanix.corgi.protocol.GuildMiniInfo obj7 = new com.weldanix.corgi.protocol.GuildMiniInfo();
-                                                                            ProtoReader.NoteObject(obj7, reader);
-                                                                            obj = obj7;
+                                                                            com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo = new com.weldanix.corgi.protocol.GuildMiniInfo();
+                                                                            ProtoReader.NoteObject(guildMiniInfo, reader);
+                                                                            obj = guildMiniInfo;
                                                                         }
-                                                                        long num5 = reader.ReadInt64();
-                                                                        obj.lastQuitGuildTime = num5;
+                                                                        long lastQuitGuildTime = reader.ReadInt64();
+                                                                        obj.lastQuitGuildTime = lastQuitGuildTime;
                                                                     }
                                                                 }
                                                                 else
                                                                 {
                                                                     if (obj == null)
                                                                     {
-                                                                        com.weldanix.corgi.protocol.GuildMiniInfo obj8 = new com.weldanix.corgi.protocol.GuildMiniInfo();
-                                                                        ProtoReader.NoteObject(obj8, reader);
-                                                                        obj = obj8;
+                                                                        com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo = new com.weldanix.corgi.protocol.GuildMiniInfo();
+                                                                        ProtoReader.NoteObject(guildMiniInfo, reader);
+                                                                        obj = guildMiniInfo;
                                                                     }
-                                                                    long num6 = reader.ReadInt64();
-                                                                    obj.joinGuildTime = num6;
+                                                                    long joinGuildTime = reader.ReadInt64();
+                                                                    obj.joinGuildTime = joinGuildTime;
                                                                 }
                                                             }
                                                             else
                                                             {
                                                                 if (obj == null)
                                                                 {
-                                                                    com.weldanix.corgi.protocol.GuildMiniInfo obj9 = new com.weldanix.corgi.protocol.GuildMiniInfo();
-                                                                    ProtoReader.NoteObject(obj9, reader);
-                                                                    obj = obj9;
+                                                                    com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo = new com.weldanix.corgi.protocol.GuildMiniInfo();
+                                                                    ProtoReader.NoteObject(guildMiniInfo, reader);
+                                                                    obj = guildMiniInfo;
                                                                 }
-                                                                long num7 = reader.ReadInt64();
-                                                                obj.lastViewInsideAnnouncementTime = num7;
+                                                                long lastViewInsideAnnouncementTime = reader.ReadInt64();
+                                                                obj.lastViewInsideAnnouncementTime = lastViewInsideAnnouncementTime;
                                                             }
                                                         }
                                                         else
                                                         {
                                                             if (obj == null)
                                                             {
-                                                                com.weldanix.corgi.protocol.GuildMiniInfo obj10 = new com.weldanix.corgi.protocol.GuildMiniInfo();
-                                                                ProtoReader.NoteObject(obj10, reader);
-                                                                obj = obj10;
+                                                                com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo = new com.weldanix.corgi.protocol.GuildMiniInfo();
+                                                                ProtoReader.NoteObject(guildMiniInfo, reader);
+                                                                obj = guildMiniInfo;
                                                             }
-                                                            long num8 = reader.ReadInt64();
-                                                            obj.lastTodayContributionResetTime = num8;
+                                                            long lastTodayContributionResetTime = reader.ReadInt64();
+                                                            obj.lastTodayContributionResetTime = lastTodayContributionResetTime;
                                                         }
                                                     }
                                                     else
                                                     {
                                                         if (obj == null)
                                                         {
-                                                            com.weldanix.corgi.protocol.GuildMiniInfo obj11 = new com.weldanix.corgi.protocol.GuildMiniInfo();
-                                                            ProtoReader.NoteObject(obj11, reader);
-                                                            obj = obj11;
+                                                            com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo = new com.weldanix.corgi.protocol.GuildMiniInfo();
+                                                            ProtoReader.NoteObject(guildMiniInfo, reader);
+                                                            obj = guildMiniInfo;
                                                         }
-                                                        int num9 = reader.ReadInt32();
-                                                        obj.todayContribution = num9;
+                                                        int todayContribution = reader.ReadInt32();
+                                                        obj.todayContribution = todayContribution;
                                                     }
                                                 }
                                                 else
                                                 {
                                                     if (obj == null)
                                                     {
-                                                        com.weldanix.corgi.protocol.GuildMiniInfo obj12 = new com.weldanix.corgi.protocol.GuildMiniInfo();
-                                                        ProtoReader.NoteObject(obj12, reader);
-                                                        obj = obj12;
+                                                        com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo = new com.weldanix.corgi.protocol.GuildMiniInfo();
+                                                        ProtoReader.NoteObject(guildMiniInfo, reader);
+                                                        obj = guildMiniInfo;
                                                     }
-                                                    int num10 = reader.ReadInt32();
-                                                    obj.totalContribution = num10;
+                                                    int totalContribution = reader.ReadInt32();
+                                                    obj.totalContribution = totalContribution;
                                                 }
                                             }
                                             else
                                             {
                                                 if (obj == null)
                                                 {
-                                                    com.weldanix.corgi.protocol.GuildMiniInfo obj13 = new com.weldanix.corgi.protocol.GuildMiniInfo();
-                                                    ProtoReader.NoteObject(obj13, reader);
-                                                    obj = obj13;
+                                                    com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo = new com.weldanix.corgi.protocol.GuildMiniInfo();
+                                                    ProtoReader.NoteObject(guildMiniInfo, reader);
+                                                    obj = guildMiniInfo;
                                                 }
-                                                long num11 = reader.ReadInt64();
-                                                obj.lastTaskRefreshGotCountResetTime = num11;
+                                                long lastTaskRefreshGotCountResetTime = reader.ReadInt64();
+                                                obj.lastTaskRefreshGotCountResetTime = lastTaskRefreshGotCountResetTime;
                                             }
                                         }
                                         else
                                         {
                                             if (obj == null)
                                             {
-                                                com.weldanix.corgi.protocol.GuildMiniInfo obj14 = new com.weldanix.corgi.protocol.GuildMiniInfo();
-                                                ProtoReader.NoteObject(obj14, reader);
-                                                obj = obj14;
+                                                com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo = new com.weldanix.corgi.protocol.GuildMiniInfo();
+                                                ProtoReader.NoteObject(guildMiniInfo, reader);
+                                                obj = guildMiniInfo;
                                             }
-                                            int num12 = reader.ReadInt32();
-                                            obj.taskRefreshGotCount = num12;
+                                            int taskRefreshGotCount = reader.ReadInt32();
+                                            obj.taskRefreshGotCount = taskRefreshGotCount;
                                         }
                                     }
                                     else
                                     {
                                         if (obj == null)
                                         {
-                                            com.weldanix.corgi.protocol.GuildMiniInfo obj15 = new com.weldanix.corgi.protocol.GuildMiniInfo();
-                                            ProtoReader.NoteObject(obj15, reader);
-                                            obj = obj15;
+                                            com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo = new com.weldanix.corgi.protocol.GuildMiniInfo();
+                                            ProtoReader.NoteObject(guildMiniInfo, reader);
+                                            obj = guildMiniInfo;
                                         }
-                                        long num13 = reader.ReadInt64();
-                                        obj.lastInviteCountRefreshTime = num13;
+                                        long lastInviteCountRefreshTime = reader.ReadInt64();
+                                        obj.lastInviteCountRefreshTime = lastInviteCountRefreshTime;
                                     }
                                 }
                                 else
                                 {
                                     if (obj == null)
                                     {
-                                        com.weldanix.corgi.protocol.GuildMiniInfo obj16 = new com.weldanix.corgi.protocol.GuildMiniInfo();
-                                        ProtoReader.NoteObject(obj16, reader);
-                                        obj = obj16;
+                                        com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo = new com.weldanix.corgi.protocol.GuildMiniInfo();
+                                        ProtoReader.NoteObject(guildMiniInfo, reader);
+                                        obj = guildMiniInfo;
                                     }
-                                    int num14 = reader.ReadInt32();
-                                    obj.inviteCount = num14;
+                                    int inviteCount = reader.ReadInt32();
+                                    obj.inviteCount = inviteCount;
                                 }
                             }
                             else
                             {
                                 if (obj == null)
                                 {
-                                    com.weldanix.corgi.protocol.GuildMiniInfo obj17 = new com.weldanix.corgi.protocol.GuildMiniInfo();
-                                    ProtoReader.NoteObject(obj17, reader);
-                                    obj = obj17;
+                                    com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo = new com.weldanix.corgi.protocol.GuildMiniInfo();
+                                    ProtoReader.NoteObject(guildMiniInfo, reader);
+                                    obj = guildMiniInfo;
                                 }
-                                int num15 = reader.ReadInt32();
-                                obj.roleId = num15;
+                                int roleId = reader.ReadInt32();
+                                obj.roleId = roleId;
                             }
                         }
                         else
                         {
                             if (obj == null)
                             {
-                                com.weldanix.corgi.protocol.GuildMiniInfo obj18 = new com.weldanix.corgi.protocol.GuildMiniInfo();
-                                ProtoReader.NoteObject(obj18, reader);
-                                obj = obj18;
+                                com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo = new com.weldanix.corgi.protocol.GuildMiniInfo();
+                                ProtoReader.NoteObject(guildMiniInfo, reader);
+                                obj = guildMiniInfo;
                             }
-                            long num16 = reader.ReadInt64();
-                            obj.lastGuildApplyCountResetTime = num16;
+                            long lastGuildApplyCountResetTime = reader.ReadInt64();
+                            obj.lastGuildApplyCountResetTime = lastGuildApplyCountResetTime;
                         }
                     }
                     else
                     {
                         if (obj == null)
                         {
-                            com.weldanix.corgi.protocol.GuildMiniInfo obj19 = new com.weldanix.corgi.protocol.GuildMiniInfo();
-                            ProtoReader.NoteObject(obj19, reader);
-                            obj = obj19;
+                            com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo = new com.weldanix.corgi.protocol.GuildMiniInfo();
+                            ProtoReader.NoteObject(guildMiniInfo, reader);
+                            obj = guildMiniInfo;
                         }
-                        int num17 = reader.ReadInt32();
-                        obj.guildApplyCount = num17;
+                        int guildApplyCount = reader.ReadInt32();
+                        obj.guildApplyCount = guildApplyCount;
                     }
                 }
                 else
                 {
                     if (obj == null)
                     {
-                        com.weldanix.corgi.protocol.GuildMiniInfo obj20 = new com.weldanix.corgi.protocol.GuildMiniInfo();
-                        ProtoReader.NoteObject(obj20, reader);
-                        obj = obj20;
+                        com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo = new com.weldanix.corgi.protocol.GuildMiniInfo();
+                        ProtoReader.NoteObject(guildMiniInfo, reader);
+                        obj = guildMiniInfo;
                     }
-                    int num18 = reader.ReadInt32();
-                    obj.guildId = num18;
+                    int guildId = reader.ReadInt32();
+                    obj.guildId = guildId;
                 }
             }
             else
             {
                 if (obj == null)
                 {
-                    com.weldanix.corgi.protocol.GuildMiniInfo obj21 = new com.weldanix.corgi.protocol.GuildMiniInfo();
-                    ProtoReader.NoteObject(obj21, reader);
-                    obj = obj21;
+                    com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo = new com.weldanix.corgi.protocol.GuildMiniInfo();
+                    ProtoReader.NoteObject(guildMiniInfo, reader);
+                    obj = guildMiniInfo;
                 }
-                int num19 = reader.ReadInt32();
-                obj.guildMoney = num19;
+                int guildMoney = reader.ReadInt32();
+                obj.guildMoney = guildMoney;
             }
         }
         // Reached when the stream had no fields at all, so callers still get an instance holding
         // its default values.
         if (obj == null)
         {
-            com.weldanix.corgi.protocol.GuildMiniInfo obj22 = new com.weldanix.corgi.protocol.GuildMiniInfo();
-            ProtoReader.NoteObject(obj22, reader);
-            obj = obj22;
+            com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo = new com.weldanix.corgi.protocol.GuildMiniInfo();
+            ProtoReader.NoteObject(guildMiniInfo, reader);
+            obj = guildMiniInfo;
         }
         return obj;
     }
@@ -506,9 +504,9 @@ public sealed partial class Protocols_c : TypeModel
                 {
                     if (obj == null)
                     {
-                        com.weldanix.corgi.protocol.GuildBuildingInfo obj2 = new com.weldanix.corgi.protocol.GuildBuildingInfo();
-                        ProtoReader.NoteObject(obj2, reader);
-                        obj = obj2;
+                        com.weldanix.corgi.protocol.GuildBuildingInfo guildBuildingInfo = new com.weldanix.corgi.protocol.GuildBuildingInfo();
+                        ProtoReader.NoteObject(guildBuildingInfo, reader);
+                        obj = guildBuildingInfo;
                     }
                     // Unknown fields inside a building entry are kept on that entry and re-emitted
                     // by the building writer.
@@ -518,31 +516,31 @@ public sealed partial class Protocols_c : TypeModel
                 {
                     if (obj == null)
                     {
-                        com.weldanix.corgi.protocol.GuildBuildingInfo obj3 = new com.weldanix.corgi.protocol.GuildBuildingInfo();
-                        ProtoReader.NoteObject(obj3, reader);
-                        obj = obj3;
+                        com.weldanix.corgi.protocol.GuildBuildingInfo guildBuildingInfo = new com.weldanix.corgi.protocol.GuildBuildingInfo();
+                        ProtoReader.NoteObject(guildBuildingInfo, reader);
+                        obj = guildBuildingInfo;
                     }
-                    int num3 = reader.ReadInt32();
-                    obj.buildingLevel = num3;
+                    int buildingLevel = reader.ReadInt32();
+                    obj.buildingLevel = buildingLevel;
                 }
             }
             else
             {
                 if (obj == null)
                 {
-                    com.weldanix.corgi.protocol.GuildBuildingInfo obj4 = new com.weldanix.corgi.protocol.GuildBuildingInfo();
-                    ProtoReader.NoteObject(obj4, reader);
-                    obj = obj4;
+                    com.weldanix.corgi.protocol.GuildBuildingInfo guildBuildingInfo = new com.weldanix.corgi.protocol.GuildBuildingInfo();
+                    ProtoReader.NoteObject(guildBuildingInfo, reader);
+                    obj = guildBuildingInfo;
                 }
-                int num4 = reader.ReadInt32();
-                obj.buildingType = num4;
+                int buildingType = reader.ReadInt32();
+                obj.buildingType = buildingType;
             }
         }
         if (obj == null)
         {
-            com.weldanix.corgi.protocol.GuildBuildingInfo obj5 = new com.weldanix.corgi.protocol.GuildBuildingInfo();
-            ProtoReader.NoteObject(obj5, reader);
-            obj = obj5;
+            com.weldanix.corgi.protocol.GuildBuildingInfo guildBuildingInfo = new com.weldanix.corgi.protocol.GuildBuildingInfo();
+            ProtoReader.NoteObject(guildBuildingInfo, reader);
+            obj = guildBuildingInfo;
         }
         return obj;
     }
@@ -601,23 +599,23 @@ public sealed partial class Protocols_c : TypeModel
             Write(playerRecord, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        string text2 = obj.outsideAnnouncement;
-        if (text2 != null && text2 != "")
+        string outsideAnnouncement = obj.outsideAnnouncement;
+        if (outsideAnnouncement != null && outsideAnnouncement != "")
         {
             ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-            ProtoWriter.WriteString(text2, writer);
+            ProtoWriter.WriteString(outsideAnnouncement, writer);
         }
-        string text3 = obj.insideAnnouncement;
-        if (text3 != null && text3 != "")
+        string insideAnnouncement = obj.insideAnnouncement;
+        if (insideAnnouncement != null && insideAnnouncement != "")
         {
             ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-            ProtoWriter.WriteString(text3, writer);
+            ProtoWriter.WriteString(insideAnnouncement, writer);
         }
-        long num2 = obj.lastInsideAnnouncementChangeTime;
-        if (num2 != 0L)
+        long longValue = obj.lastInsideAnnouncementChangeTime;
+        if (longValue != 0L)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num2, writer);
+            ProtoWriter.WriteInt64(longValue, writer);
         }
         num = obj.totalGuildMoney;
         if (num != 0)
@@ -625,26 +623,25 @@ public sealed partial class Protocols_c : TypeModel
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
-        num2 = obj.lastDistributeTime;
-        if (num2 != 0L)
+        longValue = obj.lastDistributeTime;
+        if (longValue != 0L)
         {
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num2, writer);
+            ProtoWriter.WriteInt64(longValue, writer);
         }
         // Each building becomes a separate field 12 entry, written in list order. Elements must be
         // non-null, because the building writer calls GetType on its argument.
         List<com.weldanix.corgi.protocol.GuildBuildingInfo> list = obj.buildingInfos;
         if (list != null)
         {
-            List<com.weldanix.corgi.protocol.GuildBuildingInfo> list2 = list;
-            using (List<com.weldanix.corgi.protocol.GuildBuildingInfo>.Enumerator enumerator = list2.GetEnumerator())
+            using (List<com.weldanix.corgi.protocol.GuildBuildingInfo>.Enumerator enumerator = list.GetEnumerator())
             {
                 while (enumerator.MoveNext())
                 {
-                    com.weldanix.corgi.protocol.GuildBuildingInfo obj2 = enumerator.Current;
+                    com.weldanix.corgi.protocol.GuildBuildingInfo buildingInfo = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
-                    token = ProtoWriter.StartSubItem(obj2, writer);
-                    Write(obj2, writer);
+                    token = ProtoWriter.StartSubItem(buildingInfo, writer);
+                    Write(buildingInfo, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -655,11 +652,11 @@ public sealed partial class Protocols_c : TypeModel
             ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
-        num2 = obj.lastRefreshTaskCountResetTime;
-        if (num2 != 0L)
+        longValue = obj.lastRefreshTaskCountResetTime;
+        if (longValue != 0L)
         {
             ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num2, writer);
+            ProtoWriter.WriteInt64(longValue, writer);
         }
         num = obj.applicantCount;
         if (num != 0)
@@ -669,32 +666,31 @@ public sealed partial class Protocols_c : TypeModel
         }
         // Both money amounts here are long and use the int64 varint encoding, unlike
         // totalGuildMoney, which is written as int32 in field 10.
-        num2 = obj.yesterdaySafeMoney;
-        if (num2 != 0L)
+        longValue = obj.yesterdaySafeMoney;
+        if (longValue != 0L)
         {
             ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num2, writer);
+            ProtoWriter.WriteInt64(longValue, writer);
         }
-        num2 = obj.yesterdayMinMoney;
-        if (num2 != 0L)
+        longValue = obj.yesterdayMinMoney;
+        if (longValue != 0L)
         {
             ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(num2, writer);
+            ProtoWriter.WriteInt64(longValue, writer);
         }
         // Each player becomes a separate field 18 entry in list order. A null or empty list writes
         // nothing.
-        List<com.weldanix.corgi.protocol.PlayerRecord> list3 = obj.refreshPlayers;
-        if (list3 != null)
+        List<com.weldanix.corgi.protocol.PlayerRecord> refreshPlayers = obj.refreshPlayers;
+        if (refreshPlayers != null)
         {
-            List<com.weldanix.corgi.protocol.PlayerRecord> list4 = list3;
-            using (List<com.weldanix.corgi.protocol.PlayerRecord>.Enumerator enumerator2 = list4.GetEnumerator())
+            using (List<com.weldanix.corgi.protocol.PlayerRecord>.Enumerator enumerator = refreshPlayers.GetEnumerator())
             {
-                while (enumerator2.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    com.weldanix.corgi.protocol.PlayerRecord obj3 = enumerator2.Current;
+                    com.weldanix.corgi.protocol.PlayerRecord refreshPlayer = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(18, WireType.String, writer);
-                    token = ProtoWriter.StartSubItem(obj3, writer);
-                    Write(obj3, writer);
+                    token = ProtoWriter.StartSubItem(refreshPlayer, writer);
+                    Write(refreshPlayer, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -719,11 +715,11 @@ public sealed partial class Protocols_c : TypeModel
         }
         // Only true is written. false is the default and is left out, so false and "not sent" look
         // the same on the wire.
-        bool num3 = obj.didChoose;
-        if (num3)
+        bool didChoose = obj.didChoose;
+        if (didChoose)
         {
             ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(num3, writer);
+            ProtoWriter.WriteBoolean(didChoose, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }

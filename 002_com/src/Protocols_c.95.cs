@@ -134,11 +134,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 		}
-		long num2 = instance.currentInvinceTimeEnd;
-		if (num2 != 0L)
+		long currentInvinceTimeEnd = instance.currentInvinceTimeEnd;
+		if (currentInvinceTimeEnd != 0L)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(currentInvinceTimeEnd, dest);
 		}
 		int combatCount = instance.combatCount;
 		if (combatCount != 0)
@@ -146,41 +146,41 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(combatCount, dest);
 		}
-		long num3 = instance.lastCombatCountResetTime;
-		if (num3 != 0L)
+		long lastCombatCountResetTime = instance.lastCombatCountResetTime;
+		if (lastCombatCountResetTime != 0L)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt64(num3, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(lastCombatCountResetTime, dest);
 		}
-		long num4 = instance.combatEndTime;
-		if (num4 != 0L)
+		long combatEndTime = instance.combatEndTime;
+		if (combatEndTime != 0L)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt64(num4, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(combatEndTime, dest);
 		}
-		long num5 = instance.yesterdayInvinceTimeEnd;
-		if (num5 != 0L)
+		long yesterdayInvinceTimeEnd = instance.yesterdayInvinceTimeEnd;
+		if (yesterdayInvinceTimeEnd != 0L)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt64(num5, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(yesterdayInvinceTimeEnd, dest);
 		}
-		long num6 = instance.todayInvinceTimeEnd;
-		if (num6 != 0L)
+		long todayInvinceTimeEnd = instance.todayInvinceTimeEnd;
+		if (todayInvinceTimeEnd != 0L)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt64(num6, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(todayInvinceTimeEnd, dest);
 		}
-		long num7 = instance.tomorrowInvinceTimeEnd;
-		if (num7 != 0L)
+		long tomorrowInvinceTimeEnd = instance.tomorrowInvinceTimeEnd;
+		if (tomorrowInvinceTimeEnd != 0L)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt64(num7, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(tomorrowInvinceTimeEnd, dest);
 		}
-		long num8 = instance.combatStartTime;
-		if (num8 != 0L)
+		long combatStartTime = instance.combatStartTime;
+		if (combatStartTime != 0L)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt64(num8, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(combatStartTime, dest);
 		}
 		// Unknown fields kept from an earlier read go after the known ones. Their field numbers
 		// must not clash with 1 to 9.
@@ -344,9 +344,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 		if (conquerRecord != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-			global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(conquerRecord, dest);
+			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(conquerRecord, dest);
 			Write(conquerRecord, dest);
-			global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+			global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -382,9 +382,9 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 				// merges into the same record instead of replacing it.
 				global::com.weldanix.corgi.protocol.PlayerRecord playerRecord = instance.defenderRecord;
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				global::com.weldanix.corgi.protocol.PlayerRecord playerRecord2 = Read(playerRecord, source);
+				global::com.weldanix.corgi.protocol.PlayerRecord readDefenderRecord = Read(playerRecord, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-				playerRecord = playerRecord2;
+				playerRecord = readDefenderRecord;
 				// The record is stored only when the nested read produced one, and a null result
 				// never clears the current value.
 				if (playerRecord != null)
@@ -401,14 +401,14 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				// Same merging rule as field 2, applied to conquerRecord.
-				global::com.weldanix.corgi.protocol.PlayerRecord playerRecord3 = instance.conquerRecord;
-				global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				global::com.weldanix.corgi.protocol.PlayerRecord playerRecord4 = Read(playerRecord3, source);
-				global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-				playerRecord3 = playerRecord4;
-				if (playerRecord3 != null)
+				global::com.weldanix.corgi.protocol.PlayerRecord conquerRecord = instance.conquerRecord;
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				global::com.weldanix.corgi.protocol.PlayerRecord readConquerRecord = Read(conquerRecord, source);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+				conquerRecord = readConquerRecord;
+				if (conquerRecord != null)
 				{
-					instance.conquerRecord = playerRecord3;
+					instance.conquerRecord = conquerRecord;
 				}
 				continue;
 			}
@@ -456,11 +456,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
 			global::ProtoBuf.ProtoWriter.WriteString(newsContent, dest);
 		}
-		int num2 = instance.type;
-		if (num2 != 0)
+		int type = instance.type;
+		if (type != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(type, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -693,17 +693,17 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 		}
-		long num2 = instance.closeTime;
-		if (num2 != 0L)
+		long closeTime = instance.closeTime;
+		if (closeTime != 0L)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(closeTime, dest);
 		}
-		long num3 = instance.refreshTime;
-		if (num3 != 0L)
+		long refreshTime = instance.refreshTime;
+		if (refreshTime != 0L)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt64(num3, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(refreshTime, dest);
 		}
 		int minLevel = instance.minLevel;
 		if (minLevel != 0)
@@ -717,11 +717,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(minVipLevel, dest);
 		}
-		long num4 = instance.lastPickTime;
-		if (num4 != 0L)
+		long lastPickTime = instance.lastPickTime;
+		if (lastPickTime != 0L)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt64(num4, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(lastPickTime, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}

@@ -35,16 +35,16 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.GuildIdPlayerIdInfo(), source);
             }
             // If field 1 appears more than once, the later value overwrites the earlier one.
-            int val1 = source.ReadInt32();
-            instance.playerId = val1; 
+            int playerId = source.ReadInt32();
+            instance.playerId = playerId; 
             break;
         case 2:
             if(instance == null)
             {
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.GuildIdPlayerIdInfo(), source);
             }
-            int val2 = source.ReadInt32();
-            instance.guildId = val2; 
+            int guildId = source.ReadInt32();
+            instance.guildId = guildId; 
             break;
         }
         // Reached when the message had no fields at all, for example a zero-length payload, so the
@@ -65,10 +65,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted. A derived instance would lose any fields it adds, so it
         // throws instead.
         if (instance.GetType() != typeof(com.weldanix.corgi.protocol.IntegrationWelfareInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.IntegrationWelfareInfo), instance.GetType());
-            global::System.Int32 val1 = instance.id;
+            global::System.Int32 id = instance.id;
                 // Zero is not written at all, so the reader leaves the field at whatever a new
                 // instance holds. A sent 0 and an unsent field look the same.
-                if (val1 != default(global::System.Int32))
+                if (id != default(global::System.Int32))
                 {
                 
             // The header is (field number << 3) | wire type, so field 1 as a varint is the single
@@ -76,23 +76,23 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     // Varint length grows with the value: 300 takes two bytes, 0xAC 0x02, while a
                     // negative int such as -1 is sign-extended and takes ten.
-                    ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(id, dest);
                 }
     
-            global::System.Int32 val2 = instance.isPicked;
-                if (val2 != default(global::System.Int32))
+            global::System.Int32 isPicked = instance.isPicked;
+                if (isPicked != default(global::System.Int32))
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(isPicked, dest);
                 }
     
-            global::System.Int32 val3 = instance.pickedResourceId;
-                if (val3 != default(global::System.Int32))
+            global::System.Int32 pickedResourceId = instance.pickedResourceId;
+                if (pickedResourceId != default(global::System.Int32))
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(pickedResourceId, dest);
                 }
     
                 // Unknown fields kept by Read go after the known ones. Field order on the wire
@@ -122,24 +122,24 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             {
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.IntegrationWelfareInfo(), source);
             }
-            int val1 = source.ReadInt32();
-            instance.id = val1; 
+            int id = source.ReadInt32();
+            instance.id = id; 
             break;
         case 2:
             if(instance == null)
             {
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.IntegrationWelfareInfo(), source);
             }
-            int val2 = source.ReadInt32();
-            instance.isPicked = val2; 
+            int isPicked = source.ReadInt32();
+            instance.isPicked = isPicked; 
             break;
         case 3:
             if(instance == null)
             {
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.IntegrationWelfareInfo(), source);
             }
-            int val3 = source.ReadInt32();
-            instance.pickedResourceId = val3; 
+            int pickedResourceId = source.ReadInt32();
+            instance.pickedResourceId = pickedResourceId; 
             break;
         }
         if (instance == null)
@@ -159,8 +159,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             // apart.
             if (instance.infos != null)
             {
-                global::System.Collections.Generic.List<com.weldanix.corgi.protocol.IntegrationWelfareInfo> val1 = instance.infos;
-                foreach (var val2 in val1)
+                global::System.Collections.Generic.List<com.weldanix.corgi.protocol.IntegrationWelfareInfo> infos = instance.infos;
+                foreach (var info in infos)
                 {
                     // Each element gets its own field 1 header (0x0A) and is not packed; the
                     // reader gathers the repeats into one list.
@@ -168,9 +168,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     
                     // StartSubItem and EndSubItem wrap the element in a length prefix, which is
                     // settled once the element's own size is known.
-                    ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoWriter.StartSubItem(val2, dest);
-                    Write(val2, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(val3, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(info, dest);
+                    Write(info, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
 
@@ -201,29 +201,29 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             }
             // When the instance already holds a list, new elements are appended to it rather than
             // replacing its entries.
-            var list1 = instance.infos;
-            if(list1 == null)
+            var infos = instance.infos;
+            if(infos == null)
             {
-                list1 = new System.Collections.Generic.List<com.weldanix.corgi.protocol.IntegrationWelfareInfo>();
+                infos = new System.Collections.Generic.List<com.weldanix.corgi.protocol.IntegrationWelfareInfo>();
             }
-            int tagnum1 = source.FieldNumber;
+            int infosFieldNumber = source.FieldNumber;
             // Reads every element that follows back to back under the same field number in one
             // pass. TryReadFieldHeader consumes the next header only when it matches, so any other
             // field ends the loop and goes back to the outer switch.
             do
             {
-                var oldItem = list1;
+                var oldItem = infos;
                 // StartSubItem limits the element reader to the element's length prefix, so its
                 // own field loop stops at the element's end. It must pair with the EndSubItem
                 // below.
-                ProtoBuf.SubItemToken val1 = ProtoBuf.ProtoReader.StartSubItem(source);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                 // Passing null makes the element reader build a fresh object for each element, so
                 // no two list entries share one instance.
                 var newItem = Read((com.weldanix.corgi.protocol.IntegrationWelfareInfo)null, source);
-                ProtoBuf.ProtoReader.EndSubItem(val1, source);
+                ProtoBuf.ProtoReader.EndSubItem(token, source);
                 oldItem.Add(newItem);
             }
-            while(source.TryReadFieldHeader(tagnum1));
+            while(source.TryReadFieldHeader(infosFieldNumber));
             break;
         }
         if (instance == null)
@@ -241,12 +241,12 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         // When feedBackDidSee is 0, this writes only any kept unknown fields, which can leave an
         // empty body.
         if (instance.GetType() != typeof(com.weldanix.corgi.protocol.FeedBackMiniInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FeedBackMiniInfo), instance.GetType());
-            global::System.Int32 val1 = instance.feedBackDidSee;
-                if (val1 != default(global::System.Int32))
+            global::System.Int32 feedBackDidSee = instance.feedBackDidSee;
+                if (feedBackDidSee != default(global::System.Int32))
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(feedBackDidSee, dest);
                 }
     
                 ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -270,8 +270,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             {
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.FeedBackMiniInfo(), source);
             }
-            int val1 = source.ReadInt32();
-            instance.feedBackDidSee = val1; 
+            int feedBackDidSee = source.ReadInt32();
+            instance.feedBackDidSee = feedBackDidSee; 
             break;
         }
         if (instance == null)
@@ -287,26 +287,26 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     private static void Write(com.weldanix.corgi.protocol.FeedBackInfo instance, ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(com.weldanix.corgi.protocol.FeedBackInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FeedBackInfo), instance.GetType());
-            global::System.Int32 val1 = instance.feedBackType;
-                if (val1 != default(global::System.Int32))
+            global::System.Int32 feedBackType = instance.feedBackType;
+                if (feedBackType != default(global::System.Int32))
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(feedBackType, dest);
                 }
     
             // Each chat message is its own length-prefixed field 2, header 0x12. A null or empty
             // list writes nothing.
             if (instance.messages != null)
             {
-                global::System.Collections.Generic.List<com.weldanix.corgi.protocol.ChatMessage> val2 = instance.messages;
-                foreach (var val3 in val2)
+                global::System.Collections.Generic.List<com.weldanix.corgi.protocol.ChatMessage> messages = instance.messages;
+                foreach (var message in messages)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                     
-                    ProtoBuf.SubItemToken val4 = ProtoBuf.ProtoWriter.StartSubItem(val3, dest);
-                    Write(val3, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(val4, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(message, dest);
+                    Write(message, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
 
@@ -335,31 +335,31 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             {
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.FeedBackInfo(), source);
             }
-            int val1 = source.ReadInt32();
-            instance.feedBackType = val1; 
+            int feedBackType = source.ReadInt32();
+            instance.feedBackType = feedBackType; 
             break;
         case 2:
             if(instance == null)
             {
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.FeedBackInfo(), source);
             }
-            var list2 = instance.messages;
-            if(list2 == null)
+            var messages = instance.messages;
+            if(messages == null)
             {
-                list2 = new System.Collections.Generic.List<com.weldanix.corgi.protocol.ChatMessage>();
+                messages = new System.Collections.Generic.List<com.weldanix.corgi.protocol.ChatMessage>();
             }
             // Remembers the field number that opened this run, so the loop below stops at the
             // first header with a different number.
-            int tagnum1 = source.FieldNumber;
+            int messagesFieldNumber = source.FieldNumber;
             do
             {
-                var oldItem = list2;
-                ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoReader.StartSubItem(source);
+                var oldItem = messages;
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                 var newItem = Read((com.weldanix.corgi.protocol.ChatMessage)null, source);
-                ProtoBuf.ProtoReader.EndSubItem(val2, source);
+                ProtoBuf.ProtoReader.EndSubItem(token, source);
                 oldItem.Add(newItem);
             }
-            while(source.TryReadFieldHeader(tagnum1));
+            while(source.TryReadFieldHeader(messagesFieldNumber));
             break;
         }
         if (instance == null)
@@ -375,24 +375,24 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     private static void Write(com.weldanix.corgi.protocol.AvatarIdName instance, ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(com.weldanix.corgi.protocol.AvatarIdName)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.AvatarIdName), instance.GetType());
-            global::System.Int32 val1 = instance.resourceId;
-                if (val1 != default(global::System.Int32))
+            global::System.Int32 resourceId = instance.resourceId;
+                if (resourceId != default(global::System.Int32))
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(resourceId, dest);
                 }
     
             if (instance.name != null)
             {
-                global::System.String val2 = instance.name;
+                global::System.String name = instance.name;
                     // Both null and the empty string are skipped, so an empty name reaches the
                     // reader as an unsent field.
-                    if (val2 != default(global::System.String) && val2 != "")
+                    if (name != default(global::System.String) && name != "")
                         {
                         
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                        ProtoBuf.ProtoWriter.WriteString(val2, dest);
+                        ProtoBuf.ProtoWriter.WriteString(name, dest);
                     }
                     }
 
@@ -421,19 +421,19 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             {
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.AvatarIdName(), source);
             }
-            int val1 = source.ReadInt32();
-            instance.resourceId = val1; 
+            int resourceId = source.ReadInt32();
+            instance.resourceId = resourceId; 
             break;
         case 2:
             if(instance == null)
             {
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.AvatarIdName(), source);
             }
-            string val2 = source.ReadString();
+            string name = source.ReadString();
             // The guard keeps any existing name when no string comes back.
-            if (val2 != null)
+            if (name != null)
             {
-                instance.name = val2; 
+                instance.name = name; 
             }
             break;
         }
@@ -451,30 +451,30 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     private static void Write(com.weldanix.corgi.protocol.PlayerRageActivityInfo instance, ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(com.weldanix.corgi.protocol.PlayerRageActivityInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.PlayerRageActivityInfo), instance.GetType());
-            global::System.Int32 val1 = instance.activityId;
-                if (val1 != default(global::System.Int32))
+            global::System.Int32 activityId = instance.activityId;
+                if (activityId != default(global::System.Int32))
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(activityId, dest);
                 }
     
             // Written with WriteInt64, so values beyond the int range survive. A value below 2^35
             // still fits in five varint bytes.
-            global::System.Int64 val2 = instance.closeTime;
-                if (val2 != default(global::System.Int64))
+            global::System.Int64 closeTime = instance.closeTime;
+                if (closeTime != default(global::System.Int64))
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt64(val2, dest);
+                    ProtoBuf.ProtoWriter.WriteInt64(closeTime, dest);
                 }
     
-            global::System.Int32 val3 = instance.notCompleteActivityQuestsCount;
-                if (val3 != default(global::System.Int32))
+            global::System.Int32 notCompleteActivityQuestsCount = instance.notCompleteActivityQuestsCount;
+                if (notCompleteActivityQuestsCount != default(global::System.Int32))
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(notCompleteActivityQuestsCount, dest);
                 }
     
                 ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -501,8 +501,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             {
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.PlayerRageActivityInfo(), source);
             }
-            int val1 = source.ReadInt32();
-            instance.activityId = val1; 
+            int activityId = source.ReadInt32();
+            instance.activityId = activityId; 
             break;
         case 2:
             if(instance == null)
@@ -510,16 +510,16 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.PlayerRageActivityInfo(), source);
             }
             // Read as Int64 to match the writer; reading it as Int32 would drop the high bits.
-            long val2 = source.ReadInt64();
-            instance.closeTime = val2; 
+            long closeTime = source.ReadInt64();
+            instance.closeTime = closeTime; 
             break;
         case 3:
             if(instance == null)
             {
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.PlayerRageActivityInfo(), source);
             }
-            int val3 = source.ReadInt32();
-            instance.notCompleteActivityQuestsCount = val3; 
+            int notCompleteActivityQuestsCount = source.ReadInt32();
+            instance.notCompleteActivityQuestsCount = notCompleteActivityQuestsCount; 
             break;
         }
         if (instance == null)
@@ -535,90 +535,90 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     private static void Write(com.weldanix.corgi.protocol.NpcInfo instance, ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(com.weldanix.corgi.protocol.NpcInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.NpcInfo), instance.GetType());
-            global::System.Int32 val1 = instance.npcId;
-                if (val1 != default(global::System.Int32))
+            global::System.Int32 npcId = instance.npcId;
+                if (npcId != default(global::System.Int32))
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(npcId, dest);
                 }
     
             if (instance.npcName != null)
             {
-                global::System.String val2 = instance.npcName;
-                    if (val2 != default(global::System.String) && val2 != "")
+                global::System.String npcName = instance.npcName;
+                    if (npcName != default(global::System.String) && npcName != "")
                         {
                         
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                        ProtoBuf.ProtoWriter.WriteString(val2, dest);
+                        ProtoBuf.ProtoWriter.WriteString(npcName, dest);
                     }
                     }
 
-            global::System.Int32 val3 = instance.type;
-                if (val3 != default(global::System.Int32))
+            global::System.Int32 type = instance.type;
+                if (type != default(global::System.Int32))
                 {
                 
             // The header for field 3 as a varint is (3 << 3) | 0 = 0x18.
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(type, dest);
                 }
     
-            global::System.Int32 val4 = instance.level;
-                if (val4 != default(global::System.Int32))
+            global::System.Int32 level = instance.level;
+                if (level != default(global::System.Int32))
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(level, dest);
                 }
     
-            global::System.Int32 val5 = instance.breakthroughLevel;
-                if (val5 != default(global::System.Int32))
+            global::System.Int32 breakthroughLevel = instance.breakthroughLevel;
+                if (breakthroughLevel != default(global::System.Int32))
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(breakthroughLevel, dest);
                 }
     
-            global::System.Int32 val6 = instance.battleRow;
-                if (val6 != default(global::System.Int32))
+            global::System.Int32 battleRow = instance.battleRow;
+                if (battleRow != default(global::System.Int32))
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(battleRow, dest);
                 }
     
-            global::System.Int32 val7 = instance.battleColumn;
-                if (val7 != default(global::System.Int32))
+            global::System.Int32 battleColumn = instance.battleColumn;
+                if (battleColumn != default(global::System.Int32))
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(battleColumn, dest);
                 }
     
-            global::System.Int32 val8 = instance.totalHP;
-                if (val8 != default(global::System.Int32))
+            global::System.Int32 totalHP = instance.totalHP;
+                if (totalHP != default(global::System.Int32))
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32(val8, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(totalHP, dest);
                 }
     
-            global::System.Int32 val9 = instance.currentHP;
-                if (val9 != default(global::System.Int32))
+            global::System.Int32 currentHP = instance.currentHP;
+                if (currentHP != default(global::System.Int32))
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32(val9, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(currentHP, dest);
                 }
     
-            global::System.Int32 val10 = instance.stage;
-                if (val10 != default(global::System.Int32))
+            global::System.Int32 stage = instance.stage;
+                if (stage != default(global::System.Int32))
                 {
                 
             // Field 10 as a varint has header (10 << 3) | 0 = 80, still one byte. Numbers up to 15
             // keep a one-byte header.
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32(val10, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(stage, dest);
                 }
     
                 ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -646,18 +646,18 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             {
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.NpcInfo(), source);
             }
-            int val1 = source.ReadInt32();
-            instance.npcId = val1; 
+            int npcId = source.ReadInt32();
+            instance.npcId = npcId; 
             break;
         case 2:
             if(instance == null)
             {
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.NpcInfo(), source);
             }
-            string val2 = source.ReadString();
-            if (val2 != null)
+            string npcName = source.ReadString();
+            if (npcName != null)
             {
-                instance.npcName = val2; 
+                instance.npcName = npcName; 
             }
             break;
         case 3:
@@ -665,64 +665,64 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             {
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.NpcInfo(), source);
             }
-            int val3 = source.ReadInt32();
-            instance.type = val3; 
+            int type = source.ReadInt32();
+            instance.type = type; 
             break;
         case 4:
             if(instance == null)
             {
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.NpcInfo(), source);
             }
-            int val4 = source.ReadInt32();
-            instance.level = val4; 
+            int level = source.ReadInt32();
+            instance.level = level; 
             break;
         case 5:
             if(instance == null)
             {
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.NpcInfo(), source);
             }
-            int val5 = source.ReadInt32();
-            instance.breakthroughLevel = val5; 
+            int breakthroughLevel = source.ReadInt32();
+            instance.breakthroughLevel = breakthroughLevel; 
             break;
         case 6:
             if(instance == null)
             {
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.NpcInfo(), source);
             }
-            int val6 = source.ReadInt32();
-            instance.battleRow = val6; 
+            int battleRow = source.ReadInt32();
+            instance.battleRow = battleRow; 
             break;
         case 7:
             if(instance == null)
             {
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.NpcInfo(), source);
             }
-            int val7 = source.ReadInt32();
-            instance.battleColumn = val7; 
+            int battleColumn = source.ReadInt32();
+            instance.battleColumn = battleColumn; 
             break;
         case 8:
             if(instance == null)
             {
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.NpcInfo(), source);
             }
-            int val8 = source.ReadInt32();
-            instance.totalHP = val8; 
+            int totalHP = source.ReadInt32();
+            instance.totalHP = totalHP; 
             break;
         case 9:
             if(instance == null)
             {
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.NpcInfo(), source);
             }
-            int val9 = source.ReadInt32();
-            instance.currentHP = val9; 
+            int currentHP = source.ReadInt32();
+            instance.currentHP = currentHP; 
             break;
         case 10:
             if(instance == null)
             {
                 ProtoBuf.ProtoReader.NoteObject(instance = new com.weldanix.corgi.protocol.NpcInfo(), source);
             }
-            int val10 = source.ReadInt32();
-            instance.stage = val10; 
+            int stage = source.ReadInt32();
+            instance.stage = stage; 
             break;
         }
         if (instance == null)
@@ -739,45 +739,45 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     private static void Write(com.weldanix.corgi.protocol.TowerInfo instance, ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(com.weldanix.corgi.protocol.TowerInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.TowerInfo), instance.GetType());
-            global::System.Int32 val1 = instance.currentLayer;
-                if (val1 != default(global::System.Int32))
+            global::System.Int32 currentLayer = instance.currentLayer;
+                if (currentLayer != default(global::System.Int32))
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(currentLayer, dest);
                 }
     
-            global::System.Int32 val2 = instance.currentPoint;
-                if (val2 != default(global::System.Int32))
+            global::System.Int32 currentPoint = instance.currentPoint;
+                if (currentPoint != default(global::System.Int32))
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(currentPoint, dest);
                 }
     
-            global::System.Int32 val3 = instance.challengeFailsCount;
-                if (val3 != default(global::System.Int32))
+            global::System.Int32 challengeFailsCount = instance.challengeFailsCount;
+                if (challengeFailsCount != default(global::System.Int32))
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(challengeFailsCount, dest);
                 }
     
-            global::System.Int32 val4 = instance.maxPassLayer;
-                if (val4 != default(global::System.Int32))
+            global::System.Int32 maxPassLayer = instance.maxPassLayer;
+                if (maxPassLayer != default(global::System.Int32))
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(maxPassLayer, dest);
                 }
     
             // Same 64-bit encoding as closeTime, so the same byte counts apply.
-            global::System.Int64 val5 = instance.nextResetTime;
-                if (val5 != default(global::System.Int64))
+            global::System.Int64 nextResetTime = instance.nextResetTime;
+                if (nextResetTime != default(global::System.Int64))
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt64(val5, dest);
+                    ProtoBuf.ProtoWriter.WriteInt64(nextResetTime, dest);
                 }
     
             // A null miniInfo writes nothing. A non-null one with every field zero still writes
@@ -785,21 +785,21 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             if (instance.miniInfo != null) 
             {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken val6 = ProtoBuf.ProtoWriter.StartSubItem(instance.miniInfo, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.miniInfo, dest);
                 // This is the FeedBackMiniInfo writer, so the nested body carries only
                 // feedBackDidSee and any kept unknown fields.
                 Write(instance.miniInfo, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(val6, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
     
             // Field 7 comes after the nested message, but the wire order doesn't affect how a
             // reader assigns it.
-            global::System.Int32 val7 = instance.thisWeekMaxPoint;
-                if (val7 != default(global::System.Int32))
+            global::System.Int32 thisWeekMaxPoint = instance.thisWeekMaxPoint;
+                if (thisWeekMaxPoint != default(global::System.Int32))
                 {
                 
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(thisWeekMaxPoint, dest);
                 }
     
                 ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

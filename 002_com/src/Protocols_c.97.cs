@@ -62,14 +62,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         // The sub-item token bounds the nested Read to the length-prefixed bytes
                         // of field 6. Fields after it in TowerInfo are read only once EndSubItem
                         // has restored the outer bound.
-                        var tokenToken10 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        var token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // The overload is picked by the static type of tmp, so this calls the
                         // TowerMiniInfo reader, not this method.
-                        var tmpToken10 = Read(tmp, source);
-                        ProtoBuf.ProtoReader.EndSubItem(tokenToken10, source);
+                        var readMiniInfo = Read(tmp, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
 
-                        var newObj = tmpToken10;
-                        if (newObj != null) instance.miniInfo = newObj;
+                        if (readMiniInfo != null) instance.miniInfo = readMiniInfo;
                         break;
                     }
                 case 7:
@@ -103,45 +102,45 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.TowerMiniInfo), obj.GetType());
 
         {
-            int tmp54 = obj.maxPoint;
+            int maxPoint = obj.maxPoint;
             // Zero is never written, so the reader cannot tell zero from absent. Reading into an
             // existing instance therefore leaves an old nonzero value in place when the new value
             // is zero.
-            if (tmp54 != default(int))
+            if (maxPoint != default(int))
             {
                 // Field 1 with WireType.Variant gives tag byte 1 * 8 + 0 = 0x08. A maxPoint of 300
                 // then takes two bytes, 0xAC 0x02. A negative value is sign-extended and takes ten
                 // bytes.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp54, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(maxPoint, dest);
             }
         }
         {
-            int tmp56 = obj.rank;
-            if (tmp56 != default(int))
+            int rank = obj.rank;
+            if (rank != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp56, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(rank, dest);
             }
         }
         {
-            bool tmp58 = obj.isGetWeekReward;
+            bool isGetWeekReward = obj.isGetWeekReward;
             // Only true is sent; false is the absent state. True goes out as tag 3 * 8 + 0 = 0x18
             // followed by 0x01.
-            if (tmp58 != default(bool))
+            if (isGetWeekReward != default(bool))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteBoolean(tmp58, dest);
+                ProtoBuf.ProtoWriter.WriteBoolean(isGetWeekReward, dest);
             }
         }
         {
-            long tmp60 = obj.endTime;
+            long endTime = obj.endTime;
             // An endTime of 0 is not sent, so it cannot clear a time already held by the receiving
             // object.
-            if (tmp60 != default(long))
+            if (endTime != default(long))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt64(tmp60, dest);
+                ProtoBuf.ProtoWriter.WriteInt64(endTime, dest);
             }
         }
         // Extension data kept by Read is written after the known fields, so fields this code does
@@ -204,77 +203,77 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.SimpleGuildMember), obj.GetType());
 
         {
-            int tmp35 = obj.playerId;
-            if (tmp35 != default(int))
+            int playerId = obj.playerId;
+            if (playerId != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp35, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(playerId, dest);
             }
         }
         {
-            var tmp37 = obj.playerName;
+            var playerName = obj.playerName;
             // Null and empty strings are both skipped. An empty playerName therefore reads back as
             // whatever the target instance already held.
-            if (tmp37 != default(string) && tmp37 != "")
+            if (playerName != default(string) && playerName != "")
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(tmp37, dest);
+                ProtoBuf.ProtoWriter.WriteString(playerName, dest);
             }
         }
         {
-            int tmp39 = obj.playerLevel;
-            if (tmp39 != default(int))
+            int playerLevel = obj.playerLevel;
+            if (playerLevel != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp39, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(playerLevel, dest);
             }
         }
         {
-            int tmp41 = obj.vipLevel;
-            if (tmp41 != default(int))
+            int vipLevel = obj.vipLevel;
+            if (vipLevel != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp41, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(vipLevel, dest);
             }
         }
         {
-            int tmp43 = obj.roleId;
-            if (tmp43 != default(int))
+            int roleId = obj.roleId;
+            if (roleId != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp43, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(roleId, dest);
             }
         }
         {
-            int tmp45 = obj.inviteCount;
-            if (tmp45 != default(int))
+            int inviteCount = obj.inviteCount;
+            if (inviteCount != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp45, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(inviteCount, dest);
             }
         }
         {
-            int tmp47 = obj.totalContribution;
-            if (tmp47 != default(int))
+            int totalContribution = obj.totalContribution;
+            if (totalContribution != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp47, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(totalContribution, dest);
             }
         }
         {
-            long tmp49 = obj.enterGuildTime;
-            if (tmp49 != default(long))
+            long enterGuildTime = obj.enterGuildTime;
+            if (enterGuildTime != default(long))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt64(tmp49, dest);
+                ProtoBuf.ProtoWriter.WriteInt64(enterGuildTime, dest);
             }
         }
         {
-            long tmp51 = obj.lastOffLineTime;
-            if (tmp51 != default(long))
+            long lastOffLineTime = obj.lastOffLineTime;
+            if (lastOffLineTime != default(long))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt64(tmp51, dest);
+                ProtoBuf.ProtoWriter.WriteInt64(lastOffLineTime, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -371,106 +370,106 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.MultiCombatPlayer), obj.GetType());
 
         {
-            long tmp63 = obj.nextResetTime;
-            if (tmp63 != default(long))
+            long nextResetTime = obj.nextResetTime;
+            if (nextResetTime != default(long))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt64(tmp63, dest);
+                ProtoBuf.ProtoWriter.WriteInt64(nextResetTime, dest);
             }
         }
         {
-            int tmp65 = obj.todayUsedFreeCount;
-            if (tmp65 != default(int))
+            int todayUsedFreeCount = obj.todayUsedFreeCount;
+            if (todayUsedFreeCount != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp65, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(todayUsedFreeCount, dest);
             }
         }
         {
-            int tmp67 = obj.todayUsedNotFreeCount;
-            if (tmp67 != default(int))
+            int todayUsedNotFreeCount = obj.todayUsedNotFreeCount;
+            if (todayUsedNotFreeCount != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp67, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(todayUsedNotFreeCount, dest);
             }
         }
         {
-            int tmp69 = obj.accumulateCount;
-            if (tmp69 != default(int))
+            int accumulateCount = obj.accumulateCount;
+            if (accumulateCount != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp69, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(accumulateCount, dest);
             }
         }
         {
-            int tmp71 = obj.usedAccumulateCount;
-            if (tmp71 != default(int))
+            int usedAccumulateCount = obj.usedAccumulateCount;
+            if (usedAccumulateCount != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp71, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(usedAccumulateCount, dest);
             }
         }
         {
-            int tmp73 = obj.comboCount;
-            if (tmp73 != default(int))
+            int comboCount = obj.comboCount;
+            if (comboCount != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp73, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(comboCount, dest);
             }
         }
         {
-            int tmp75 = obj.totalWinCount;
-            if (tmp75 != default(int))
+            int totalWinCount = obj.totalWinCount;
+            if (totalWinCount != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp75, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(totalWinCount, dest);
             }
         }
         {
-            int tmp77 = obj.todayWinCount;
-            if (tmp77 != default(int))
+            int todayWinCount = obj.todayWinCount;
+            if (todayWinCount != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp77, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(todayWinCount, dest);
             }
         }
         {
-            int tmp79 = obj.totalScore;
-            if (tmp79 != default(int))
+            int totalScore = obj.totalScore;
+            if (totalScore != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp79, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(totalScore, dest);
             }
         }
         {
-            int tmp81 = obj.todayScore;
-            if (tmp81 != default(int))
+            int todayScore = obj.todayScore;
+            if (todayScore != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp81, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(todayScore, dest);
             }
         }
         {
-            int tmp83 = obj.todayDidOrzGroup;
-            if (tmp83 != default(int))
+            int todayDidOrzGroup = obj.todayDidOrzGroup;
+            if (todayDidOrzGroup != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp83, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(todayDidOrzGroup, dest);
             }
         }
         {
-            int tmp85 = obj.todayDidOrzArea;
-            if (tmp85 != default(int))
+            int todayDidOrzArea = obj.todayDidOrzArea;
+            if (todayDidOrzArea != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp85, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(todayDidOrzArea, dest);
             }
         }
         // A null list is skipped. The cast requires the value to be a List of ScoreFetchStat.
         if (obj.scoreFetchStat != null)
         {
-            var tmp87 = obj.scoreFetchStat;
-            foreach (var subItem91 in tmp87)
+            var scoreFetchStatList = obj.scoreFetchStat;
+            foreach (var scoreFetchStat in scoreFetchStatList)
             {
                 // Each list item gets its own header. With field 13 and WireType.String, which is
                 // length-delimited, the tag byte is 13 * 8 + 2 = 106. A null or empty list writes
@@ -478,19 +477,19 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, dest);
                 // The item's length is only known after its fields are written, so Write must sit
                 // between the paired StartSubItem and EndSubItem calls.
-                var tmpToken90 = ProtoBuf.ProtoWriter.StartSubItem(subItem91, dest);
-                Write(subItem91, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(tmpToken90, dest);
+                var token = ProtoBuf.ProtoWriter.StartSubItem(scoreFetchStat, dest);
+                Write(scoreFetchStat, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         {
-            long tmp92 = obj.combatEndTime;
-            if (tmp92 != default(long))
+            long combatEndTime = obj.combatEndTime;
+            if (combatEndTime != default(long))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
                 // Fields go out in ascending number, so field 14 follows the list. The reader's
                 // switch does not depend on this order.
-                ProtoBuf.ProtoWriter.WriteInt64(tmp92, dest);
+                ProtoBuf.ProtoWriter.WriteInt64(combatEndTime, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -607,12 +606,12 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                             // StartSubItem reads the length prefix and bounds the nested Read to
                             // that many bytes. EndSubItem must be paired with it to restore the
                             // outer bound, even for an entry with no fields.
-                            ProtoBuf.SubItemToken tokenToken94 = ProtoBuf.ProtoReader.StartSubItem(source);
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Passing null makes every entry a fresh ScoreFetchStat, so one
                             // entry's fields never merge into the previous one.
-                            var tmpToken94 = Read((com.weldanix.corgi.protocol.MultiCombatPlayer.ScoreFetchStat)null, source);
-                            ProtoBuf.ProtoReader.EndSubItem(tokenToken94, source);
-                            tmp.Add(tmpToken94);
+                            var scoreFetchStat = Read((com.weldanix.corgi.protocol.MultiCombatPlayer.ScoreFetchStat)null, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            tmp.Add(scoreFetchStat);
                         } while (source.TryReadFieldHeader(field));
                         break;
                     }
@@ -641,19 +640,19 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.MultiCombatPlayer.ScoreFetchStat), obj.GetType());
 
         {
-            int tmp95 = obj.id;
-            if (tmp95 != default(int))
+            int id = obj.id;
+            if (id != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp95, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(id, dest);
             }
         }
         {
-            bool tmp97 = obj.fetched;
-            if (tmp97 != default(bool))
+            bool fetched = obj.fetched;
+            if (fetched != default(bool))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteBoolean(tmp97, dest);
+                ProtoBuf.ProtoWriter.WriteBoolean(fetched, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -701,43 +700,43 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.MultiCombatOrzRecord), obj.GetType());
 
         {
-            int tmp44 = obj.areaId;
-            if (tmp44 != default(int))
+            int areaId = obj.areaId;
+            if (areaId != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp44, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(areaId, dest);
             }
         }
         {
-            int tmp46 = obj.playerId;
-            if (tmp46 != default(int))
+            int playerId = obj.playerId;
+            if (playerId != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp46, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(playerId, dest);
             }
         }
         {
-            var tmp48 = obj.areaName;
-            if (tmp48 != default(string) && tmp48 != "")
+            var areaName = obj.areaName;
+            if (areaName != default(string) && areaName != "")
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(tmp48, dest);
+                ProtoBuf.ProtoWriter.WriteString(areaName, dest);
             }
         }
         {
-            var tmp50 = obj.playerName;
-            if (tmp50 != default(string) && tmp50 != "")
+            var playerName = obj.playerName;
+            if (playerName != default(string) && playerName != "")
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(tmp50, dest);
+                ProtoBuf.ProtoWriter.WriteString(playerName, dest);
             }
         }
         {
-            int tmp52 = obj.resourceId;
-            if (tmp52 != default(int))
+            int resourceId = obj.resourceId;
+            if (resourceId != default(int))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(tmp52, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(resourceId, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

@@ -475,8 +475,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
                     instance = obj;
                 }
-                var number2 = source.ReadInt32();
-                instance.activeScore = number2;
+                var activeScore = source.ReadInt32();
+                instance.activeScore = activeScore;
                 continue;
             }
             if (num != 6) {
@@ -518,8 +518,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
         if (keyId == null) {
         }
         else {
-            var c = keyId;
-            using (var enumerator = c.GetEnumerator()) {
+            using (var enumerator = keyId.GetEnumerator()) {
                 while (enumerator.MoveNext()) {
                     var current = enumerator.Current;
                     // Every element carries its own header. keyId [7, 9] becomes 08 07 08 09, and
@@ -533,8 +532,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
         if (rank == null) {
         }
         else {
-            var c = rank;
-            using (var enumerator = c.GetEnumerator()) {
+            using (var enumerator = rank.GetEnumerator()) {
                 while (enumerator.MoveNext()) {
                     var current = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
@@ -757,8 +755,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
         if (zones == null) {
         }
         else {
-            var c = zones;
-            using (var enumerator = c.GetEnumerator()) {
+            using (var enumerator = zones.GetEnumerator()) {
                 while (enumerator.MoveNext()) {
                     var current = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
@@ -809,13 +806,12 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
                 // and zones keep their wire order.
                 fieldIdentifier = source.FieldNumber;
                 do {
-                    var obj4 = list;
                     var token = ProtoBuf.ProtoReader.StartSubItem(source);
                     // Passing null makes the nested Read create a new GuildZoneInfo for every
                     // element, so zones never share or merge into one object.
-                    var obj3 = Read((global::com.weldanix.corgi.protocol.GuildZoneInfo) null, source);
+                    var zone = Read((global::com.weldanix.corgi.protocol.GuildZoneInfo) null, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    obj4.Add(obj3);
+                    list.Add(zone);
                 } while (source.TryReadFieldHeader(fieldIdentifier));
                 continue;
             }

@@ -15,10 +15,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 		// object passed to Read keeps its old value for any field absent on the wire.
 		if(obj.resetCount != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.resetCount, writer); }
 		if(obj.combatCount != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.combatCount, writer); }
-		com.weldanix.corgi.protocol.GuildBloodElement tmp2 = obj.zoneInfo;
+		com.weldanix.corgi.protocol.GuildBloodElement zoneInfo = obj.zoneInfo;
 		// Nested messages use the length-delimited wire type. The sub-item token supplies the
 		// length once the child is written.
-		if (tmp2 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp2, writer); Write(tmp2, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer); }
+		if (zoneInfo != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(zoneInfo, writer); Write(zoneInfo, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer); }
 		// Unknown fields captured on read are written back after the known ones, so data from a
 		// newer schema survives a round trip.
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -56,9 +56,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue1 = reader.ReadInt32();
+				var resetCount = reader.ReadInt32();
 						
-				obj.resetCount = typedValue1;
+				obj.resetCount = resetCount;
 				continue;
 			case 3: 
 				if (obj == null)
@@ -67,19 +67,19 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue2 = reader.ReadInt32();
+				var combatCount = reader.ReadInt32();
 						
-				obj.combatCount = typedValue2;
+				obj.combatCount = combatCount;
 				continue;
 			case 4: if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new com.weldanix.corgi.protocol.GuildZoneInfo(), reader); }
 			// A repeated field 4 is merged into the zoneInfo already on the object, unlike list
 			// elements. A later copy overwrites only the members it carries.
-			com.weldanix.corgi.protocol.GuildBloodElement obj_zoneInfo_value; obj_zoneInfo_value = obj.zoneInfo; ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-			com.weldanix.corgi.protocol.GuildBloodElement rvalue2 = Read(obj_zoneInfo_value, reader); 
-			ProtoBuf.ProtoReader.EndSubItem(token2, reader);
-			if (rvalue2 != null)
+			com.weldanix.corgi.protocol.GuildBloodElement obj_zoneInfo_value; obj_zoneInfo_value = obj.zoneInfo; ProtoBuf.SubItemToken zoneInfoToken = ProtoBuf.ProtoReader.StartSubItem(reader);
+			com.weldanix.corgi.protocol.GuildBloodElement zoneInfoRead = Read(obj_zoneInfo_value, reader); 
+			ProtoBuf.ProtoReader.EndSubItem(zoneInfoToken, reader);
+			if (zoneInfoRead != null)
 			{
-				obj.zoneInfo = rvalue2;
+				obj.zoneInfo = zoneInfoRead;
 			}
 
 			continue;
@@ -125,9 +125,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue1 = reader.ReadInt32();
+				var id = reader.ReadInt32();
 						
-				obj.id = typedValue1;
+				obj.id = id;
 				continue;
 			case 2: 
 				if (obj == null)
@@ -136,9 +136,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue2 = reader.ReadInt32();
+				var stat = reader.ReadInt32();
 						
-				obj.stat = typedValue2;
+				obj.stat = stat;
 				continue;
 			case 3: 
 				if (obj == null)
@@ -147,9 +147,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue3 = (double)reader.ReadDouble();
+				var totalHP = (double)reader.ReadDouble();
 						
-				obj.totalHP = typedValue3;
+				obj.totalHP = totalHP;
 				continue;
 			case 4: 
 				if (obj == null)
@@ -158,9 +158,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue4 = (double)reader.ReadDouble();
+				var currentHP = (double)reader.ReadDouble();
 						
-				obj.currentHP = typedValue4;
+				obj.currentHP = currentHP;
 				continue;
 			default: 
 				if (obj == null) {
@@ -200,9 +200,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue1 = reader.ReadInt64();
+				var uid = reader.ReadInt64();
 						
-				obj.uid = typedValue1;
+				obj.uid = uid;
 				continue;
 			case 2: 
 				if (obj == null)
@@ -211,9 +211,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue2 = reader.ReadInt32();
+				var id = reader.ReadInt32();
 						
-				obj.id = typedValue2;
+				obj.id = id;
 				continue;
 			case 3: 
 				if (obj == null)
@@ -222,9 +222,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue3 = reader.ReadInt32();
+				var count = reader.ReadInt32();
 						
-				obj.count = typedValue3;
+				obj.count = count;
 				continue;
 			case 4: 
 				if (obj == null)
@@ -233,9 +233,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue4 = reader.ReadInt32();
+				var level = reader.ReadInt32();
 						
-				obj.level = typedValue4;
+				obj.level = level;
 				continue;
 			case 5: 
 				if (obj == null)
@@ -244,9 +244,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue5 = reader.ReadInt32();
+				var breakLevel = reader.ReadInt32();
 						
-				obj.breakLevel = typedValue5;
+				obj.breakLevel = breakLevel;
 				continue;
 			case 6: 
 				if (obj == null)
@@ -255,9 +255,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue6 = reader.ReadInt32();
+				var zoneId = reader.ReadInt32();
 						
-				obj.zoneId = typedValue6;
+				obj.zoneId = zoneId;
 				continue;
 			default: 
 				if (obj == null) {
@@ -282,8 +282,8 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 		// Null and empty strings are both omitted. Neither case touches activeName on read, so the
 		// wire does not tell them apart.
 		if (tmp != null && tmp != "") { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer); ProtoBuf.ProtoWriter.WriteString(tmp, writer); }
-		string tmp2 = obj.passiveName;
-		if (tmp2 != null && tmp2 != "") { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer); ProtoBuf.ProtoWriter.WriteString(tmp2, writer); }
+		string passiveName = obj.passiveName;
+		if (passiveName != null && passiveName != "") { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer); ProtoBuf.ProtoWriter.WriteString(passiveName, writer); }
 		if(obj.itemId != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.itemId, writer); }
 		if(obj.count != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(obj.count, writer); }
 		// The time value is a 64-bit varint, so values beyond the int range survive where the int
@@ -301,9 +301,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue1 = reader.ReadInt32();
+				var roleId = reader.ReadInt32();
 						
-				obj.roleId = typedValue1;
+				obj.roleId = roleId;
 				continue;
 			case 2: 
 				if (obj == null)
@@ -312,12 +312,12 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue2 = reader.ReadString();
+				var activeName = reader.ReadString();
 						
 				// A null result leaves the name already on the object in place.
-				if (typedValue2 != null)
+				if (activeName != null)
 				{
-					obj.activeName = typedValue2;
+					obj.activeName = activeName;
 				}
 
 				continue;
@@ -328,11 +328,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue3 = reader.ReadString();
+				var passiveName = reader.ReadString();
 						
-				if (typedValue3 != null)
+				if (passiveName != null)
 				{
-					obj.passiveName = typedValue3;
+					obj.passiveName = passiveName;
 				}
 
 				continue;
@@ -343,9 +343,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue4 = reader.ReadInt32();
+				var itemId = reader.ReadInt32();
 						
-				obj.itemId = typedValue4;
+				obj.itemId = itemId;
 				continue;
 			case 5: 
 				if (obj == null)
@@ -354,9 +354,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue5 = reader.ReadInt32();
+				var count = reader.ReadInt32();
 						
-				obj.count = typedValue5;
+				obj.count = count;
 				continue;
 			case 6: 
 				if (obj == null)
@@ -365,9 +365,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				
-				var typedValue6 = reader.ReadInt64();
+				var time = reader.ReadInt64();
 						
-				obj.time = typedValue6;
+				obj.time = time;
 				continue;
 			default: 
 				if (obj == null) {

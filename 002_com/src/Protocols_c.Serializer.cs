@@ -70,14 +70,14 @@ public sealed partial class Protocols_c : TypeModel {
     private static void Write(global::com.weldanix.corgi.protocol.PVE_PropertyModifier instance, ProtoWriter writer) {
         Type type = instance.GetType(); if (type != typeof(global::com.weldanix.corgi.protocol.PVE_PropertyModifier)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.PVE_PropertyModifier), type);
         int num;
-        float num0;
+        float attributeValue;
         if ((num = instance.type) != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(num, writer); }
         if ((num = instance.modifyType) != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(num, writer); }
         if ((num = instance.attributeType) != default(int)) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteInt32(num, writer); }
         // Float comparison with 0 also skips -0.0f, which therefore reads back as +0.0f. NaN
         // compares unequal and is written. The value is stored as a fixed 4-byte field, not a
         // varint.
-        if ((num0 = instance.attributeValue) != default(float)) { ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, writer); ProtoWriter.WriteSingle(num0, writer); }
+        if ((attributeValue = instance.attributeValue) != default(float)) { ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, writer); ProtoWriter.WriteSingle(attributeValue, writer); }
         ProtoWriter.AppendExtensionData(instance, writer);
     }
     private static global::com.weldanix.corgi.protocol.PVE_PropertyModifier Read(global::com.weldanix.corgi.protocol.PVE_PropertyModifier instance, ProtoReader reader) { int field; while ((field = reader.ReadFieldHeader()) > 0) { switch (field) {
@@ -178,21 +178,21 @@ public sealed partial class Protocols_c : TypeModel {
                 if (instance == null) { ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.PVE_LevelRecord(), reader); }
                 // The current set is passed in, so a second occurrence of field 4 merges into the
                 // set already read instead of replacing it.
-                global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet object4 = instance.modifierSetFront;
-                SubItemToken token4 = ProtoReader.StartSubItem(reader);
-                global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet unsigned4 = Read(object4, reader);
-                ProtoReader.EndSubItem(token4, reader);
+                global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet modifierSetFront = instance.modifierSetFront;
+                SubItemToken modifierSetFrontToken = ProtoReader.StartSubItem(reader);
+                global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet readModifierSetFront = Read(modifierSetFront, reader);
+                ProtoReader.EndSubItem(modifierSetFrontToken, reader);
                 // Read always returns a non-null set in the code shown, so this assignment takes
                 // place whenever field 4 appears.
-                if (unsigned4 != null) instance.modifierSetFront = unsigned4;
+                if (readModifierSetFront != null) instance.modifierSetFront = readModifierSetFront;
                 continue;
             case 5:
                 if (instance == null) { ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.PVE_LevelRecord(), reader); }
-                global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet object5 = instance.modifierSetBack;
-                SubItemToken token5 = ProtoReader.StartSubItem(reader);
-                global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet unsigned5 = Read(object5, reader);
-                ProtoReader.EndSubItem(token5, reader);
-                if (unsigned5 != null) instance.modifierSetBack = unsigned5;
+                global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet modifierSetBack = instance.modifierSetBack;
+                SubItemToken modifierSetBackToken = ProtoReader.StartSubItem(reader);
+                global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet readModifierSetBack = Read(modifierSetBack, reader);
+                ProtoReader.EndSubItem(modifierSetBackToken, reader);
+                if (readModifierSetBack != null) instance.modifierSetBack = readModifierSetBack;
                 continue;
             case 6:
                 if (instance == null) { ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.PVE_LevelRecord(), reader); }
@@ -204,35 +204,35 @@ public sealed partial class Protocols_c : TypeModel {
                 continue;
             case 8:
                 if (instance == null) { ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.PVE_LevelRecord(), reader); }
-                global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet object8 = instance.modifierSetFront_BattleCount;
-                SubItemToken token8 = ProtoReader.StartSubItem(reader);
-                global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet unsigned8 = Read(object8, reader);
-                ProtoReader.EndSubItem(token8, reader);
-                if (unsigned8 != null) instance.modifierSetFront_BattleCount = unsigned8;
+                global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet modifierSetFront_BattleCount = instance.modifierSetFront_BattleCount;
+                SubItemToken modifierSetFront_BattleCountToken = ProtoReader.StartSubItem(reader);
+                global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet readModifierSetFront_BattleCount = Read(modifierSetFront_BattleCount, reader);
+                ProtoReader.EndSubItem(modifierSetFront_BattleCountToken, reader);
+                if (readModifierSetFront_BattleCount != null) instance.modifierSetFront_BattleCount = readModifierSetFront_BattleCount;
                 continue;
             case 9:
                 if (instance == null) { ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.PVE_LevelRecord(), reader); }
-                global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet object9 = instance.modifierSetBack_BattleCount;
-                SubItemToken token9 = ProtoReader.StartSubItem(reader);
-                global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet unsigned9 = Read(object9, reader);
-                ProtoReader.EndSubItem(token9, reader);
-                if (unsigned9 != null) instance.modifierSetBack_BattleCount = unsigned9;
+                global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet modifierSetBack_BattleCount = instance.modifierSetBack_BattleCount;
+                SubItemToken modifierSetBack_BattleCountToken = ProtoReader.StartSubItem(reader);
+                global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet readModifierSetBack_BattleCount = Read(modifierSetBack_BattleCount, reader);
+                ProtoReader.EndSubItem(modifierSetBack_BattleCountToken, reader);
+                if (readModifierSetBack_BattleCount != null) instance.modifierSetBack_BattleCount = readModifierSetBack_BattleCount;
                 continue;
             case 10:
                 if (instance == null) { ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.PVE_LevelRecord(), reader); }
-                global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet object10 = instance.modifierSetFront_RandomBuff;
-                SubItemToken token10 = ProtoReader.StartSubItem(reader);
-                global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet unsigned10 = Read(object10, reader);
-                ProtoReader.EndSubItem(token10, reader);
-                if (unsigned10 != null) instance.modifierSetFront_RandomBuff = unsigned10;
+                global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet modifierSetFront_RandomBuff = instance.modifierSetFront_RandomBuff;
+                SubItemToken modifierSetFront_RandomBuffToken = ProtoReader.StartSubItem(reader);
+                global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet readModifierSetFront_RandomBuff = Read(modifierSetFront_RandomBuff, reader);
+                ProtoReader.EndSubItem(modifierSetFront_RandomBuffToken, reader);
+                if (readModifierSetFront_RandomBuff != null) instance.modifierSetFront_RandomBuff = readModifierSetFront_RandomBuff;
                 continue;
             case 11:
                 if (instance == null) { ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.PVE_LevelRecord(), reader); }
-                global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet object11 = instance.modifierSetBack_RandomBuff;
-                SubItemToken token11 = ProtoReader.StartSubItem(reader);
-                global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet unsigned11 = Read(object11, reader);
-                ProtoReader.EndSubItem(token11, reader);
-                if (unsigned11 != null) instance.modifierSetBack_RandomBuff = unsigned11;
+                global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet modifierSetBack_RandomBuff = instance.modifierSetBack_RandomBuff;
+                SubItemToken modifierSetBack_RandomBuffToken = ProtoReader.StartSubItem(reader);
+                global::com.weldanix.corgi.protocol.PVE_PropertyModifierSet readModifierSetBack_RandomBuff = Read(modifierSetBack_RandomBuff, reader);
+                ProtoReader.EndSubItem(modifierSetBack_RandomBuffToken, reader);
+                if (readModifierSetBack_RandomBuff != null) instance.modifierSetBack_RandomBuff = readModifierSetBack_RandomBuff;
                 continue;
             default:
                 if (instance == null) { ProtoReader.NoteObject(instance = new global::com.weldanix.corgi.protocol.PVE_LevelRecord(), reader); }
@@ -249,22 +249,22 @@ public sealed partial class Protocols_c : TypeModel {
     private static void Write(global::com.weldanix.corgi.protocol.PVE_PlayerData instance, ProtoWriter writer) {
         Type type = instance.GetType(); if (type != typeof(global::com.weldanix.corgi.protocol.PVE_PlayerData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.weldanix.corgi.protocol.PVE_PlayerData), type);
         long num;
-        int num0;
-        int num1;
-        int num2;
-        int num3;
-        long num4;
-        int num5;
+        int pveLeftCount;
+        int pveMaxCount;
+        int todayTopLevel;
+        int todayTopPvePoint;
+        long todayTopTime;
+        int value;
         List<global::com.weldanix.corgi.protocol.PVE_LevelRecord> list;
         // Time values are written as Int64 varints. A value of 0 is skipped and cannot be told
         // apart from an unset time.
         if ((num = instance.pveLeftCountResetTime) != default(long)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt64(num, writer); }
-        if ((num0 = instance.pveLeftCount) != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(num0, writer); }
-        if ((num1 = instance.pveMaxCount) != default(int)) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteInt32(num1, writer); }
-        if ((num2 = instance.todayTopLevel) != default(int)) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer); ProtoWriter.WriteInt32(num2, writer); }
-        if ((num3 = instance.todayTopPvePoint) != default(int)) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer); ProtoWriter.WriteInt32(num3, writer); }
-        if ((num4 = instance.todayTopTime) != default(long)) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer); ProtoWriter.WriteInt64(num4, writer); }
-        if ((num5 = instance.todayRank) != default(int)) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer); ProtoWriter.WriteInt32(num5, writer); }
+        if ((pveLeftCount = instance.pveLeftCount) != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(pveLeftCount, writer); }
+        if ((pveMaxCount = instance.pveMaxCount) != default(int)) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteInt32(pveMaxCount, writer); }
+        if ((todayTopLevel = instance.todayTopLevel) != default(int)) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer); ProtoWriter.WriteInt32(todayTopLevel, writer); }
+        if ((todayTopPvePoint = instance.todayTopPvePoint) != default(int)) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer); ProtoWriter.WriteInt32(todayTopPvePoint, writer); }
+        if ((todayTopTime = instance.todayTopTime) != default(long)) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer); ProtoWriter.WriteInt64(todayTopTime, writer); }
+        if ((value = instance.todayRank) != default(int)) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer); ProtoWriter.WriteInt32(value, writer); }
         // The three record lists use separate field numbers 8, 9 and 10, so the reader can route
         // each element to its list even when the lists' elements appear interleaved.
         if ((list = instance.records_quick) != null)
@@ -273,19 +273,19 @@ public sealed partial class Protocols_c : TypeModel {
             for (int i = 0, count = list.Count; i < count; ++i) { global::com.weldanix.corgi.protocol.PVE_LevelRecord item = list[i]; ProtoWriter.WriteFieldHeader(9, WireType.String, writer); SubItemToken token = ProtoWriter.StartSubItem(item, writer); Write(item, writer); ProtoWriter.EndSubItem(token, writer); }
         if ((list = instance.records_now) != null)
             for (int i = 0, count = list.Count; i < count; ++i) { global::com.weldanix.corgi.protocol.PVE_LevelRecord item = list[i]; ProtoWriter.WriteFieldHeader(10, WireType.String, writer); SubItemToken token = ProtoWriter.StartSubItem(item, writer); Write(item, writer); ProtoWriter.EndSubItem(token, writer); }
-        int num24;
-        long num34;
-        int num33;
-        int num32;
-        bool flag5;
-        if ((num24 = instance.prevDayTopLevel) != default(int)) { ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer); ProtoWriter.WriteInt32(num24, writer); }
-        if ((num33 = instance.prevDayTopPvePoint) != default(int)) { ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer); ProtoWriter.WriteInt32(num33, writer); }
-        if ((num34 = instance.prevDayTopTime) != default(long)) { ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer); ProtoWriter.WriteInt64(num34, writer); }
-        if ((num32 = instance.pveDidCount) != default(int)) { ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer); ProtoWriter.WriteInt32(num32, writer); }
-        // num5 is reused from todayRank. It is assigned again before the comparison, so no value
+        int prevDayTopLevel;
+        long prevDayTopTime;
+        int prevDayTopPvePoint;
+        int pveDidCount;
+        bool wantHideBattle;
+        if ((prevDayTopLevel = instance.prevDayTopLevel) != default(int)) { ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer); ProtoWriter.WriteInt32(prevDayTopLevel, writer); }
+        if ((prevDayTopPvePoint = instance.prevDayTopPvePoint) != default(int)) { ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer); ProtoWriter.WriteInt32(prevDayTopPvePoint, writer); }
+        if ((prevDayTopTime = instance.prevDayTopTime) != default(long)) { ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer); ProtoWriter.WriteInt64(prevDayTopTime, writer); }
+        if ((pveDidCount = instance.pveDidCount) != default(int)) { ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer); ProtoWriter.WriteInt32(pveDidCount, writer); }
+        // value is reused from todayRank. It is assigned again before the comparison, so no value
         // carries over.
-        if ((num5 = instance.maxPveQuickLevel) != default(int)) { ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer); ProtoWriter.WriteInt32(num5, writer); }
-        if ((flag5 = instance.wantHideBattle) != default(bool)) { ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer); ProtoWriter.WriteBoolean(flag5, writer); }
+        if ((value = instance.maxPveQuickLevel) != default(int)) { ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer); ProtoWriter.WriteInt32(value, writer); }
+        if ((wantHideBattle = instance.wantHideBattle) != default(bool)) { ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer); ProtoWriter.WriteBoolean(wantHideBattle, writer); }
         // Extension data goes last here too, after field 16.
         ProtoWriter.AppendExtensionData(instance, writer);
     }

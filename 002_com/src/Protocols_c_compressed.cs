@@ -23,11 +23,11 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
-		int num2 = obj.result;
-		if (num2 != 0)
+		int result = obj.result;
+		if (result != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(result, writer);
 		}
 		com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = obj.costAndRewardAndSync;
 		if (costAndRewardAndSync != null)
@@ -40,13 +40,13 @@ public sealed partial class Protocols_c : TypeModel
 			Write(costAndRewardAndSync, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		long num3 = obj.lastContinueCombatTime;
-		if (num3 != 0L)
+		long lastContinueCombatTime = obj.lastContinueCombatTime;
+		if (lastContinueCombatTime != 0L)
 		{
 			// The header is (4 << 3) | 0 = 0x20. The time is a plain int64 varint, so large
 			// positive values take more bytes and negative values take 10.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt64(num3, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(lastContinueCombatTime, writer);
 		}
 		// Unknown fields captured by Read are written again here, after all known fields. A
 		// message that carries field numbers this model lacks therefore passes through without
@@ -70,9 +70,9 @@ public sealed partial class Protocols_c : TypeModel
 				// before any of its fields are set.
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.GC_ClearContinueCombatCDRes obj32 = new com.weldanix.corgi.protocol.GC_ClearContinueCombatCDRes();
-					ProtoBuf.ProtoReader.NoteObject(obj32, reader);
-					obj = obj32;
+					com.weldanix.corgi.protocol.GC_ClearContinueCombatCDRes gC_ClearContinueCombatCDRes = new com.weldanix.corgi.protocol.GC_ClearContinueCombatCDRes();
+					ProtoBuf.ProtoReader.NoteObject(gC_ClearContinueCombatCDRes, reader);
+					obj = gC_ClearContinueCombatCDRes;
 				}
 				int callback = reader.ReadInt32();
 				obj.callback = callback;
@@ -82,9 +82,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.GC_ClearContinueCombatCDRes obj31 = new com.weldanix.corgi.protocol.GC_ClearContinueCombatCDRes();
-					ProtoBuf.ProtoReader.NoteObject(obj31, reader);
-					obj = obj31;
+					com.weldanix.corgi.protocol.GC_ClearContinueCombatCDRes gC_ClearContinueCombatCDRes = new com.weldanix.corgi.protocol.GC_ClearContinueCombatCDRes();
+					ProtoBuf.ProtoReader.NoteObject(gC_ClearContinueCombatCDRes, reader);
+					obj = gC_ClearContinueCombatCDRes;
 				}
 				int result = reader.ReadInt32();
 				obj.result = result;
@@ -94,9 +94,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.GC_ClearContinueCombatCDRes obj30 = new com.weldanix.corgi.protocol.GC_ClearContinueCombatCDRes();
-					ProtoBuf.ProtoReader.NoteObject(obj30, reader);
-					obj = obj30;
+					com.weldanix.corgi.protocol.GC_ClearContinueCombatCDRes gC_ClearContinueCombatCDRes = new com.weldanix.corgi.protocol.GC_ClearContinueCombatCDRes();
+					ProtoBuf.ProtoReader.NoteObject(gC_ClearContinueCombatCDRes, reader);
+					obj = gC_ClearContinueCombatCDRes;
 				}
 				// The current sub-object goes into the nested Read. If field 3 appears twice, the
 				// second copy merges into the first instead of replacing it.
@@ -117,9 +117,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.GC_ClearContinueCombatCDRes obj2 = new com.weldanix.corgi.protocol.GC_ClearContinueCombatCDRes();
-					ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-					obj = obj2;
+					com.weldanix.corgi.protocol.GC_ClearContinueCombatCDRes gC_ClearContinueCombatCDRes = new com.weldanix.corgi.protocol.GC_ClearContinueCombatCDRes();
+					ProtoBuf.ProtoReader.NoteObject(gC_ClearContinueCombatCDRes, reader);
+					obj = gC_ClearContinueCombatCDRes;
 				}
 				long lastContinueCombatTime = reader.ReadInt64();
 				obj.lastContinueCombatTime = lastContinueCombatTime;
@@ -129,9 +129,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.GC_ClearContinueCombatCDRes obj3 = new com.weldanix.corgi.protocol.GC_ClearContinueCombatCDRes();
-					ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-					obj = obj3;
+					com.weldanix.corgi.protocol.GC_ClearContinueCombatCDRes gC_ClearContinueCombatCDRes = new com.weldanix.corgi.protocol.GC_ClearContinueCombatCDRes();
+					ProtoBuf.ProtoReader.NoteObject(gC_ClearContinueCombatCDRes, reader);
+					obj = gC_ClearContinueCombatCDRes;
 				}
 				// An unknown field number is stored as extension data on obj instead of being
 				// skipped. This is what lets Write re-emit it later.
@@ -144,9 +144,9 @@ public sealed partial class Protocols_c : TypeModel
 		// returns null.
 		if (obj == null)
 		{
-			com.weldanix.corgi.protocol.GC_ClearContinueCombatCDRes obj33 = new com.weldanix.corgi.protocol.GC_ClearContinueCombatCDRes();
-			ProtoBuf.ProtoReader.NoteObject(obj33, reader);
-			obj = obj33;
+			com.weldanix.corgi.protocol.GC_ClearContinueCombatCDRes gC_ClearContinueCombatCDRes = new com.weldanix.corgi.protocol.GC_ClearContinueCombatCDRes();
+			ProtoBuf.ProtoReader.NoteObject(gC_ClearContinueCombatCDRes, reader);
+			obj = gC_ClearContinueCombatCDRes;
 		}
 		return obj;
 	}
@@ -164,11 +164,11 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		// A pickId of 0 is not sent and reads back the same as an absent field.
-		int num2 = obj.pickId;
-		if (num2 != 0)
+		int pickId = obj.pickId;
+		if (pickId != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(pickId, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -184,9 +184,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.CG_PickStartServerRewardReq obj4 = new com.weldanix.corgi.protocol.CG_PickStartServerRewardReq();
-					ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-					obj = obj4;
+					com.weldanix.corgi.protocol.CG_PickStartServerRewardReq cG_PickStartServerRewardReq = new com.weldanix.corgi.protocol.CG_PickStartServerRewardReq();
+					ProtoBuf.ProtoReader.NoteObject(cG_PickStartServerRewardReq, reader);
+					obj = cG_PickStartServerRewardReq;
 				}
 				int callback = reader.ReadInt32();
 				obj.callback = callback;
@@ -196,9 +196,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.CG_PickStartServerRewardReq obj5 = new com.weldanix.corgi.protocol.CG_PickStartServerRewardReq();
-					ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-					obj = obj5;
+					com.weldanix.corgi.protocol.CG_PickStartServerRewardReq cG_PickStartServerRewardReq = new com.weldanix.corgi.protocol.CG_PickStartServerRewardReq();
+					ProtoBuf.ProtoReader.NoteObject(cG_PickStartServerRewardReq, reader);
+					obj = cG_PickStartServerRewardReq;
 				}
 				int pickId = reader.ReadInt32();
 				obj.pickId = pickId;
@@ -208,9 +208,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.CG_PickStartServerRewardReq obj6 = new com.weldanix.corgi.protocol.CG_PickStartServerRewardReq();
-					ProtoBuf.ProtoReader.NoteObject(obj6, reader);
-					obj = obj6;
+					com.weldanix.corgi.protocol.CG_PickStartServerRewardReq cG_PickStartServerRewardReq = new com.weldanix.corgi.protocol.CG_PickStartServerRewardReq();
+					ProtoBuf.ProtoReader.NoteObject(cG_PickStartServerRewardReq, reader);
+					obj = cG_PickStartServerRewardReq;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -221,9 +221,9 @@ public sealed partial class Protocols_c : TypeModel
 		// initial values.
 		if (obj == null)
 		{
-			com.weldanix.corgi.protocol.CG_PickStartServerRewardReq obj7 = new com.weldanix.corgi.protocol.CG_PickStartServerRewardReq();
-			ProtoBuf.ProtoReader.NoteObject(obj7, reader);
-			obj = obj7;
+			com.weldanix.corgi.protocol.CG_PickStartServerRewardReq cG_PickStartServerRewardReq = new com.weldanix.corgi.protocol.CG_PickStartServerRewardReq();
+			ProtoBuf.ProtoReader.NoteObject(cG_PickStartServerRewardReq, reader);
+			obj = cG_PickStartServerRewardReq;
 		}
 		return obj;
 	}
@@ -240,11 +240,11 @@ public sealed partial class Protocols_c : TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
-		int num2 = obj.result;
-		if (num2 != 0)
+		int result = obj.result;
+		if (result != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(result, writer);
 		}
 		com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = obj.costAndRewardAndSync;
 		if (costAndRewardAndSync != null)
@@ -270,9 +270,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.GC_PickStartServerRewardRes obj3 = new com.weldanix.corgi.protocol.GC_PickStartServerRewardRes();
-					ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-					obj = obj3;
+					com.weldanix.corgi.protocol.GC_PickStartServerRewardRes gC_PickStartServerRewardRes = new com.weldanix.corgi.protocol.GC_PickStartServerRewardRes();
+					ProtoBuf.ProtoReader.NoteObject(gC_PickStartServerRewardRes, reader);
+					obj = gC_PickStartServerRewardRes;
 				}
 				int callback = reader.ReadInt32();
 				obj.callback = callback;
@@ -282,9 +282,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.GC_PickStartServerRewardRes obj4 = new com.weldanix.corgi.protocol.GC_PickStartServerRewardRes();
-					ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-					obj = obj4;
+					com.weldanix.corgi.protocol.GC_PickStartServerRewardRes gC_PickStartServerRewardRes = new com.weldanix.corgi.protocol.GC_PickStartServerRewardRes();
+					ProtoBuf.ProtoReader.NoteObject(gC_PickStartServerRewardRes, reader);
+					obj = gC_PickStartServerRewardRes;
 				}
 				int result = reader.ReadInt32();
 				obj.result = result;
@@ -294,9 +294,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.GC_PickStartServerRewardRes obj5 = new com.weldanix.corgi.protocol.GC_PickStartServerRewardRes();
-					ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-					obj = obj5;
+					com.weldanix.corgi.protocol.GC_PickStartServerRewardRes gC_PickStartServerRewardRes = new com.weldanix.corgi.protocol.GC_PickStartServerRewardRes();
+					ProtoBuf.ProtoReader.NoteObject(gC_PickStartServerRewardRes, reader);
+					obj = gC_PickStartServerRewardRes;
 				}
 				com.weldanix.corgi.protocol.CostAndRewardAndSync value = obj.costAndRewardAndSync;
 				// StartSubItem limits the nested Read to this field's length. EndSubItem then
@@ -315,9 +315,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.GC_PickStartServerRewardRes obj6 = new com.weldanix.corgi.protocol.GC_PickStartServerRewardRes();
-					ProtoBuf.ProtoReader.NoteObject(obj6, reader);
-					obj = obj6;
+					com.weldanix.corgi.protocol.GC_PickStartServerRewardRes gC_PickStartServerRewardRes = new com.weldanix.corgi.protocol.GC_PickStartServerRewardRes();
+					ProtoBuf.ProtoReader.NoteObject(gC_PickStartServerRewardRes, reader);
+					obj = gC_PickStartServerRewardRes;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -327,9 +327,9 @@ public sealed partial class Protocols_c : TypeModel
 		// As above, the result is never null, even when the input has no fields.
 		if (obj == null)
 		{
-			com.weldanix.corgi.protocol.GC_PickStartServerRewardRes obj7 = new com.weldanix.corgi.protocol.GC_PickStartServerRewardRes();
-			ProtoBuf.ProtoReader.NoteObject(obj7, reader);
-			obj = obj7;
+			com.weldanix.corgi.protocol.GC_PickStartServerRewardRes gC_PickStartServerRewardRes = new com.weldanix.corgi.protocol.GC_PickStartServerRewardRes();
+			ProtoBuf.ProtoReader.NoteObject(gC_PickStartServerRewardRes, reader);
+			obj = gC_PickStartServerRewardRes;
 		}
 		return obj;
 	}
@@ -359,9 +359,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.CG_KongMingLampQueryReq obj8 = new com.weldanix.corgi.protocol.CG_KongMingLampQueryReq();
-					ProtoBuf.ProtoReader.NoteObject(obj8, reader);
-					obj = obj8;
+					com.weldanix.corgi.protocol.CG_KongMingLampQueryReq cG_KongMingLampQueryReq = new com.weldanix.corgi.protocol.CG_KongMingLampQueryReq();
+					ProtoBuf.ProtoReader.NoteObject(cG_KongMingLampQueryReq, reader);
+					obj = cG_KongMingLampQueryReq;
 				}
 				int callback = reader.ReadInt32();
 				obj.callback = callback;
@@ -371,9 +371,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.CG_KongMingLampQueryReq obj9 = new com.weldanix.corgi.protocol.CG_KongMingLampQueryReq();
-					ProtoBuf.ProtoReader.NoteObject(obj9, reader);
-					obj = obj9;
+					com.weldanix.corgi.protocol.CG_KongMingLampQueryReq cG_KongMingLampQueryReq = new com.weldanix.corgi.protocol.CG_KongMingLampQueryReq();
+					ProtoBuf.ProtoReader.NoteObject(cG_KongMingLampQueryReq, reader);
+					obj = cG_KongMingLampQueryReq;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -384,9 +384,9 @@ public sealed partial class Protocols_c : TypeModel
 		// still send field 1 for it.
 		if (obj == null)
 		{
-			com.weldanix.corgi.protocol.CG_KongMingLampQueryReq obj10 = new com.weldanix.corgi.protocol.CG_KongMingLampQueryReq();
-			ProtoBuf.ProtoReader.NoteObject(obj10, reader);
-			obj = obj10;
+			com.weldanix.corgi.protocol.CG_KongMingLampQueryReq cG_KongMingLampQueryReq = new com.weldanix.corgi.protocol.CG_KongMingLampQueryReq();
+			ProtoBuf.ProtoReader.NoteObject(cG_KongMingLampQueryReq, reader);
+			obj = cG_KongMingLampQueryReq;
 		}
 		return obj;
 	}
@@ -403,9 +403,9 @@ public sealed partial class Protocols_c : TypeModel
 		// field number, not by position.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-		int num2 = obj.callback;
+		int callback = obj.callback;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(callback, writer);
 		com.weldanix.corgi.protocol.PlayerKongMingLampActivityInfo playerKongMingLampActivityInfo = obj.info;
 		if (playerKongMingLampActivityInfo != null)
 		{
@@ -428,9 +428,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.GC_KongMingLampQueryRes obj4 = new com.weldanix.corgi.protocol.GC_KongMingLampQueryRes();
-					ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-					obj = obj4;
+					com.weldanix.corgi.protocol.GC_KongMingLampQueryRes gC_KongMingLampQueryRes = new com.weldanix.corgi.protocol.GC_KongMingLampQueryRes();
+					ProtoBuf.ProtoReader.NoteObject(gC_KongMingLampQueryRes, reader);
+					obj = gC_KongMingLampQueryRes;
 				}
 				int result = reader.ReadInt32();
 				obj.result = result;
@@ -440,9 +440,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.GC_KongMingLampQueryRes obj5 = new com.weldanix.corgi.protocol.GC_KongMingLampQueryRes();
-					ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-					obj = obj5;
+					com.weldanix.corgi.protocol.GC_KongMingLampQueryRes gC_KongMingLampQueryRes = new com.weldanix.corgi.protocol.GC_KongMingLampQueryRes();
+					ProtoBuf.ProtoReader.NoteObject(gC_KongMingLampQueryRes, reader);
+					obj = gC_KongMingLampQueryRes;
 				}
 				int callback = reader.ReadInt32();
 				obj.callback = callback;
@@ -452,9 +452,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.GC_KongMingLampQueryRes obj6 = new com.weldanix.corgi.protocol.GC_KongMingLampQueryRes();
-					ProtoBuf.ProtoReader.NoteObject(obj6, reader);
-					obj = obj6;
+					com.weldanix.corgi.protocol.GC_KongMingLampQueryRes gC_KongMingLampQueryRes = new com.weldanix.corgi.protocol.GC_KongMingLampQueryRes();
+					ProtoBuf.ProtoReader.NoteObject(gC_KongMingLampQueryRes, reader);
+					obj = gC_KongMingLampQueryRes;
 				}
 				// As in the other responses, an existing info object receives the merged data from
 				// a repeated field 3.
@@ -473,9 +473,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.GC_KongMingLampQueryRes obj7 = new com.weldanix.corgi.protocol.GC_KongMingLampQueryRes();
-					ProtoBuf.ProtoReader.NoteObject(obj7, reader);
-					obj = obj7;
+					com.weldanix.corgi.protocol.GC_KongMingLampQueryRes gC_KongMingLampQueryRes = new com.weldanix.corgi.protocol.GC_KongMingLampQueryRes();
+					ProtoBuf.ProtoReader.NoteObject(gC_KongMingLampQueryRes, reader);
+					obj = gC_KongMingLampQueryRes;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -484,9 +484,9 @@ public sealed partial class Protocols_c : TypeModel
 		}
 		if (obj == null)
 		{
-			com.weldanix.corgi.protocol.GC_KongMingLampQueryRes obj8 = new com.weldanix.corgi.protocol.GC_KongMingLampQueryRes();
-			ProtoBuf.ProtoReader.NoteObject(obj8, reader);
-			obj = obj8;
+			com.weldanix.corgi.protocol.GC_KongMingLampQueryRes gC_KongMingLampQueryRes = new com.weldanix.corgi.protocol.GC_KongMingLampQueryRes();
+			ProtoBuf.ProtoReader.NoteObject(gC_KongMingLampQueryRes, reader);
+			obj = gC_KongMingLampQueryRes;
 		}
 		return obj;
 	}
@@ -502,11 +502,11 @@ public sealed partial class Protocols_c : TypeModel
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		// Field 1 is always present, but a chooseIndex of 0 is omitted. An index of 0 therefore
 		// reads back the same as no choice sent.
-		int num2 = obj.chooseIndex;
-		if (num2 != 0)
+		int chooseIndex = obj.chooseIndex;
+		if (chooseIndex != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(chooseIndex, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -522,9 +522,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.CG_KongMingLampAnswerReq obj3 = new com.weldanix.corgi.protocol.CG_KongMingLampAnswerReq();
-					ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-					obj = obj3;
+					com.weldanix.corgi.protocol.CG_KongMingLampAnswerReq cG_KongMingLampAnswerReq = new com.weldanix.corgi.protocol.CG_KongMingLampAnswerReq();
+					ProtoBuf.ProtoReader.NoteObject(cG_KongMingLampAnswerReq, reader);
+					obj = cG_KongMingLampAnswerReq;
 				}
 				int callback = reader.ReadInt32();
 				obj.callback = callback;
@@ -534,9 +534,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.CG_KongMingLampAnswerReq obj4 = new com.weldanix.corgi.protocol.CG_KongMingLampAnswerReq();
-					ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-					obj = obj4;
+					com.weldanix.corgi.protocol.CG_KongMingLampAnswerReq cG_KongMingLampAnswerReq = new com.weldanix.corgi.protocol.CG_KongMingLampAnswerReq();
+					ProtoBuf.ProtoReader.NoteObject(cG_KongMingLampAnswerReq, reader);
+					obj = cG_KongMingLampAnswerReq;
 				}
 				int chooseIndex = reader.ReadInt32();
 				obj.chooseIndex = chooseIndex;
@@ -546,9 +546,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.CG_KongMingLampAnswerReq obj5 = new com.weldanix.corgi.protocol.CG_KongMingLampAnswerReq();
-					ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-					obj = obj5;
+					com.weldanix.corgi.protocol.CG_KongMingLampAnswerReq cG_KongMingLampAnswerReq = new com.weldanix.corgi.protocol.CG_KongMingLampAnswerReq();
+					ProtoBuf.ProtoReader.NoteObject(cG_KongMingLampAnswerReq, reader);
+					obj = cG_KongMingLampAnswerReq;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -557,9 +557,9 @@ public sealed partial class Protocols_c : TypeModel
 		}
 		if (obj == null)
 		{
-			com.weldanix.corgi.protocol.CG_KongMingLampAnswerReq obj6 = new com.weldanix.corgi.protocol.CG_KongMingLampAnswerReq();
-			ProtoBuf.ProtoReader.NoteObject(obj6, reader);
-			obj = obj6;
+			com.weldanix.corgi.protocol.CG_KongMingLampAnswerReq cG_KongMingLampAnswerReq = new com.weldanix.corgi.protocol.CG_KongMingLampAnswerReq();
+			ProtoBuf.ProtoReader.NoteObject(cG_KongMingLampAnswerReq, reader);
+			obj = cG_KongMingLampAnswerReq;
 		}
 		return obj;
 	}
@@ -575,9 +575,9 @@ public sealed partial class Protocols_c : TypeModel
 		// is written only when set.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-		int num2 = obj.callback;
+		int callback = obj.callback;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(callback, writer);
 		com.weldanix.corgi.protocol.PlayerKongMingLampActivityInfo playerKongMingLampActivityInfo = obj.info;
 		if (playerKongMingLampActivityInfo != null)
 		{
@@ -600,9 +600,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.GC_KongMingLampAnswerRes obj4 = new com.weldanix.corgi.protocol.GC_KongMingLampAnswerRes();
-					ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-					obj = obj4;
+					com.weldanix.corgi.protocol.GC_KongMingLampAnswerRes gC_KongMingLampAnswerRes = new com.weldanix.corgi.protocol.GC_KongMingLampAnswerRes();
+					ProtoBuf.ProtoReader.NoteObject(gC_KongMingLampAnswerRes, reader);
+					obj = gC_KongMingLampAnswerRes;
 				}
 				int result = reader.ReadInt32();
 				obj.result = result;
@@ -612,9 +612,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.GC_KongMingLampAnswerRes obj5 = new com.weldanix.corgi.protocol.GC_KongMingLampAnswerRes();
-					ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-					obj = obj5;
+					com.weldanix.corgi.protocol.GC_KongMingLampAnswerRes gC_KongMingLampAnswerRes = new com.weldanix.corgi.protocol.GC_KongMingLampAnswerRes();
+					ProtoBuf.ProtoReader.NoteObject(gC_KongMingLampAnswerRes, reader);
+					obj = gC_KongMingLampAnswerRes;
 				}
 				int callback = reader.ReadInt32();
 				obj.callback = callback;
@@ -624,9 +624,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.GC_KongMingLampAnswerRes obj6 = new com.weldanix.corgi.protocol.GC_KongMingLampAnswerRes();
-					ProtoBuf.ProtoReader.NoteObject(obj6, reader);
-					obj = obj6;
+					com.weldanix.corgi.protocol.GC_KongMingLampAnswerRes gC_KongMingLampAnswerRes = new com.weldanix.corgi.protocol.GC_KongMingLampAnswerRes();
+					ProtoBuf.ProtoReader.NoteObject(gC_KongMingLampAnswerRes, reader);
+					obj = gC_KongMingLampAnswerRes;
 				}
 				com.weldanix.corgi.protocol.PlayerKongMingLampActivityInfo value = obj.info;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -643,9 +643,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.GC_KongMingLampAnswerRes obj7 = new com.weldanix.corgi.protocol.GC_KongMingLampAnswerRes();
-					ProtoBuf.ProtoReader.NoteObject(obj7, reader);
-					obj = obj7;
+					com.weldanix.corgi.protocol.GC_KongMingLampAnswerRes gC_KongMingLampAnswerRes = new com.weldanix.corgi.protocol.GC_KongMingLampAnswerRes();
+					ProtoBuf.ProtoReader.NoteObject(gC_KongMingLampAnswerRes, reader);
+					obj = gC_KongMingLampAnswerRes;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -654,9 +654,9 @@ public sealed partial class Protocols_c : TypeModel
 		}
 		if (obj == null)
 		{
-			com.weldanix.corgi.protocol.GC_KongMingLampAnswerRes obj8 = new com.weldanix.corgi.protocol.GC_KongMingLampAnswerRes();
-			ProtoBuf.ProtoReader.NoteObject(obj8, reader);
-			obj = obj8;
+			com.weldanix.corgi.protocol.GC_KongMingLampAnswerRes gC_KongMingLampAnswerRes = new com.weldanix.corgi.protocol.GC_KongMingLampAnswerRes();
+			ProtoBuf.ProtoReader.NoteObject(gC_KongMingLampAnswerRes, reader);
+			obj = gC_KongMingLampAnswerRes;
 		}
 		return obj;
 	}
@@ -685,9 +685,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.CG_KongMingLampFetchReq obj8 = new com.weldanix.corgi.protocol.CG_KongMingLampFetchReq();
-					ProtoBuf.ProtoReader.NoteObject(obj8, reader);
-					obj = obj8;
+					com.weldanix.corgi.protocol.CG_KongMingLampFetchReq cG_KongMingLampFetchReq = new com.weldanix.corgi.protocol.CG_KongMingLampFetchReq();
+					ProtoBuf.ProtoReader.NoteObject(cG_KongMingLampFetchReq, reader);
+					obj = cG_KongMingLampFetchReq;
 				}
 				int callback = reader.ReadInt32();
 				obj.callback = callback;
@@ -697,9 +697,9 @@ public sealed partial class Protocols_c : TypeModel
 			{
 				if (obj == null)
 				{
-					com.weldanix.corgi.protocol.CG_KongMingLampFetchReq obj9 = new com.weldanix.corgi.protocol.CG_KongMingLampFetchReq();
-					ProtoBuf.ProtoReader.NoteObject(obj9, reader);
-					obj = obj9;
+					com.weldanix.corgi.protocol.CG_KongMingLampFetchReq cG_KongMingLampFetchReq = new com.weldanix.corgi.protocol.CG_KongMingLampFetchReq();
+					ProtoBuf.ProtoReader.NoteObject(cG_KongMingLampFetchReq, reader);
+					obj = cG_KongMingLampFetchReq;
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -708,9 +708,9 @@ public sealed partial class Protocols_c : TypeModel
 		}
 		if (obj == null)
 		{
-			com.weldanix.corgi.protocol.CG_KongMingLampFetchReq obj10 = new com.weldanix.corgi.protocol.CG_KongMingLampFetchReq();
-			ProtoBuf.ProtoReader.NoteObject(obj10, reader);
-			obj = obj10;
+			com.weldanix.corgi.protocol.CG_KongMingLampFetchReq cG_KongMingLampFetchReq = new com.weldanix.corgi.protocol.CG_KongMingLampFetchReq();
+			ProtoBuf.ProtoReader.NoteObject(cG_KongMingLampFetchReq, reader);
+			obj = cG_KongMingLampFetchReq;
 		}
 		return obj;
 	}
@@ -724,9 +724,9 @@ public sealed partial class Protocols_c : TypeModel
 		int num = obj.result;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-		int num2 = obj.callback;
+		int callback = obj.callback;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(callback, writer);
 		// The two sub-messages are independent. Each is written only when non-null, so a response
 		// may carry either one, both, or neither.
 		com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = obj.costAndRewardAndSync;
@@ -744,9 +744,9 @@ public sealed partial class Protocols_c : TypeModel
 			// The header is (4 << 3) | 2 = 0x22. This is a second length-delimited block with its
 			// own token, closed before the extension data is appended.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-			ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(playerKongMingLampActivityInfo, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(playerKongMingLampActivityInfo, writer);
 			Write(playerKongMingLampActivityInfo, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}

@@ -135,29 +135,29 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
             typeof(com.weldanix.corgi.protocol.FC_GuildQueryTaskListRes))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildQueryTaskListRes),
                                                            instance.GetType());
-        int num1 = instance.callback;
-        if (num1 != 0) {
+        int callback = instance.callback;
+        if (callback != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(callback, dest);
         }
 
-        int num2 = instance.result;
-        if (num2 != 0) {
+        int result = instance.result;
+        if (result != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(result, dest);
         }
 
         // A null list writes nothing, exactly like an empty list, so the reader cannot tell the
         // two apart.
         List<com.weldanix.corgi.protocol.GuildTask> guildTasks = instance.guildTasks;
         if (guildTasks != null) {
-            foreach (com.weldanix.corgi.protocol.GuildTask instance1 in guildTasks) {
+            foreach (com.weldanix.corgi.protocol.GuildTask guildTask in guildTasks) {
                 // Every task is its own field 3 entry with header 0x1A (3<<3|2).
                 // StartSubItem/EndSubItem bracket the nested Write so the length prefix covers
                 // exactly what it emits.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance1, dest);
-                Write(instance1, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(guildTask, dest);
+                Write(guildTask, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -335,11 +335,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
                 com.weldanix.corgi.protocol.CostAndRewardAndSync andRewardAndSync =
                   Read(andSyncInstance, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                com.weldanix.corgi.protocol.CostAndRewardAndSync rewardAndSync = andRewardAndSync;
                 // Assigning only a non-null result means a null return keeps whatever value the
                 // field already held.
-                if (rewardAndSync != null)
-                    instance.costAndRewardAndSync = rewardAndSync;
+                if (andRewardAndSync != null)
+                    instance.costAndRewardAndSync = andRewardAndSync;
             } else if (fieldNumber == 4) {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
@@ -463,12 +462,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
                 // guildMiniInfo already on the instance.
                 com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfoInstance = instance.guildMiniInfo;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo1 =
+                com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfoRead =
                   Read(guildMiniInfoInstance, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfo2 = guildMiniInfo1;
-                if (guildMiniInfo2 != null)
-                    instance.guildMiniInfo = guildMiniInfo2;
+                if (guildMiniInfoRead != null)
+                    instance.guildMiniInfo = guildMiniInfoRead;
             } else {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(
@@ -534,25 +532,25 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
             typeof(com.weldanix.corgi.protocol.FC_GuildQueryRoleCountRes))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildQueryRoleCountRes),
                                                            instance.GetType());
-        int num1 = instance.callback;
-        if (num1 != 0) {
+        int callback = instance.callback;
+        if (callback != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(callback, dest);
         }
 
-        int num2 = instance.result;
-        if (num2 != 0) {
+        int result = instance.result;
+        if (result != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(result, dest);
         }
 
         // Every role is written before any count, each with its own field 3 header. The lengths of
         // roles and counts are not compared here; each list is written in full on its own.
         List<int> roles = instance.roles;
         if (roles != null) {
-            foreach (int num3 in roles) {
+            foreach (int role in roles) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(role, dest);
             }
         }
 
@@ -560,9 +558,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
         // 05 20 07.
         List<int> counts = instance.counts;
         if (counts != null) {
-            foreach (int num4 in counts) {
+            foreach (int count in counts) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(count, dest);
             }
         }
 

@@ -25,9 +25,9 @@ using ProtoBuf.Meta;
       // StartSubItem opens the length prefix and EndSubItem closes it once the element's size is
       // known. The two calls must always pair up around the nested Write.
       SubItemToken token_elem = ProtoWriter.StartSubItem(elem, writer); Write(elem, writer); ProtoWriter.EndSubItem(token_elem, writer); }} finally { en.Dispose(); }}
-      List<global::com.weldanix.corgi.protocol.ActivityZone> list0 = (obj).@activityZones;
-      if (list0 != null) { List<global::com.weldanix.corgi.protocol.ActivityZone>.Enumerator en0 = list0.GetEnumerator(); try { while(en0.MoveNext()) { global::com.weldanix.corgi.protocol.ActivityZone elem = en0.Current; ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-      SubItemToken token_elem = ProtoWriter.StartSubItem(elem, writer); Write(elem, writer); ProtoWriter.EndSubItem(token_elem, writer); }} finally { en0.Dispose(); }}
+      List<global::com.weldanix.corgi.protocol.ActivityZone> activityZones = (obj).@activityZones;
+      if (activityZones != null) { List<global::com.weldanix.corgi.protocol.ActivityZone>.Enumerator en = activityZones.GetEnumerator(); try { while(en.MoveNext()) { global::com.weldanix.corgi.protocol.ActivityZone elem = en.Current; ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+      SubItemToken token_elem = ProtoWriter.StartSubItem(elem, writer); Write(elem, writer); ProtoWriter.EndSubItem(token_elem, writer); }} finally { en.Dispose(); }}
       num = (obj).@lastDungeonId;
       // From here on, zero counts as "not set" and is skipped. A reader then keeps its default of
       // 0, so sending 0 and omitting the field look the same.
@@ -45,13 +45,13 @@ using ProtoBuf.Meta;
       num = (obj).@lastContinueCombatCount;
       if (num != default(int)) { ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer); }
-      long num0 = (obj).@lastContinueCombatTime;
+      long longValue = (obj).@lastContinueCombatTime;
       // Field 10 with varint wire type gives tag byte (10 << 3) | 0 = 80.
-      if (num0 != default(long)) { ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(num0, writer); }
-      num0 = (obj).@nextResetRefreshTime;
-      if (num0 != default(long)) { ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(num0, writer); }
+      if (longValue != default(long)) { ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+      ProtoWriter.WriteInt64(longValue, writer); }
+      longValue = (obj).@nextResetRefreshTime;
+      if (longValue != default(long)) { ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+      ProtoWriter.WriteInt64(longValue, writer); }
       // Fields the reader did not recognise were kept as extension data. Appending them after the
       // known fields lets a message pass through this model without losing them.
       ProtoWriter.AppendExtensionData(obj, writer);
@@ -67,14 +67,14 @@ using ProtoBuf.Meta;
           // The instance is created lazily on the first field seen. It is registered with the
           // reader through NoteObject before any member is set.
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes(), reader);
-          int num0 = reader.ReadInt32();
-          obj.@callback = num0;
+          int callback = reader.ReadInt32();
+          obj.@callback = callback;
           break;
         }
         case 2: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes(), reader);
-          int num0 = reader.ReadInt32();
-          obj.@result = num0;
+          int result = reader.ReadInt32();
+          obj.@result = result;
           break;
         }
         case 3: {
@@ -100,44 +100,44 @@ using ProtoBuf.Meta;
         }
         case 5: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes(), reader);
-          int num0 = reader.ReadInt32();
-          obj.@lastDungeonId = num0;
+          int lastDungeonId = reader.ReadInt32();
+          obj.@lastDungeonId = lastDungeonId;
           break;
         }
         case 6: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes(), reader);
-          int num0 = reader.ReadInt32();
-          obj.@lastZoneId = num0;
+          int lastZoneId = reader.ReadInt32();
+          obj.@lastZoneId = lastZoneId;
           break;
         }
         case 7: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes(), reader);
-          int num0 = reader.ReadInt32();
-          obj.@lastCommonCampaignDungeonId = num0;
+          int lastCommonCampaignDungeonId = reader.ReadInt32();
+          obj.@lastCommonCampaignDungeonId = lastCommonCampaignDungeonId;
           break;
         }
         case 8: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes(), reader);
-          int num0 = reader.ReadInt32();
-          obj.@lastCommonCampaignZoneId = num0;
+          int lastCommonCampaignZoneId = reader.ReadInt32();
+          obj.@lastCommonCampaignZoneId = lastCommonCampaignZoneId;
           break;
         }
         case 9: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes(), reader);
-          int num0 = reader.ReadInt32();
-          obj.@lastContinueCombatCount = num0;
+          int lastContinueCombatCount = reader.ReadInt32();
+          obj.@lastContinueCombatCount = lastContinueCombatCount;
           break;
         }
         case 10: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes(), reader);
-          long num1 = reader.ReadInt64();
-          obj.@lastContinueCombatTime = num1;
+          long lastContinueCombatTime = reader.ReadInt64();
+          obj.@lastContinueCombatTime = lastContinueCombatTime;
           break;
         }
         case 11: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryDungeonListRes(), reader);
-          long num1 = reader.ReadInt64();
-          obj.@nextResetRefreshTime = num1;
+          long nextResetRefreshTime = reader.ReadInt64();
+          obj.@nextResetRefreshTime = nextResetRefreshTime;
           break;
         }
         // Unknown field numbers are stored as extension data rather than rejected, so extra fields
@@ -167,8 +167,8 @@ using ProtoBuf.Meta;
       switch(num) {
         case 1: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_QueryLastCombatReq(), reader);
-          int num0 = reader.ReadInt32();
-          obj.@callback = num0;
+          int callback = reader.ReadInt32();
+          obj.@callback = callback;
           break;
         }
         default: {
@@ -188,11 +188,11 @@ using ProtoBuf.Meta;
       num = (obj).@result;
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
-      global::com.weldanix.corgi.protocol.CombatResultAndReward obj0 = (obj).@combatResultAndReward;
+      global::com.weldanix.corgi.protocol.CombatResultAndReward combatResultAndReward = (obj).@combatResultAndReward;
       // A null combatResultAndReward is left out entirely, and the reader then leaves its own
       // member as it was.
-      if(obj0 != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-      SubItemToken token_obj0 = ProtoWriter.StartSubItem(obj0, writer); Write(obj0, writer); ProtoWriter.EndSubItem(token_obj0, writer); }
+      if(combatResultAndReward != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(combatResultAndReward, writer); Write(combatResultAndReward, writer); ProtoWriter.EndSubItem(token, writer); }
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::com.weldanix.corgi.protocol.GC_QueryLastCombatRes Read(global::com.weldanix.corgi.protocol.GC_QueryLastCombatRes obj, ProtoReader reader) {
@@ -201,24 +201,24 @@ using ProtoBuf.Meta;
       switch(num) {
         case 1: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryLastCombatRes(), reader);
-          int num0 = reader.ReadInt32();
-          obj.@callback = num0;
+          int callback = reader.ReadInt32();
+          obj.@callback = callback;
           break;
         }
         case 2: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryLastCombatRes(), reader);
-          int num0 = reader.ReadInt32();
-          obj.@result = num0;
+          int result = reader.ReadInt32();
+          obj.@result = result;
           break;
         }
         case 3: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_QueryLastCombatRes(), reader);
           // The current value is passed to Read, so a second occurrence of field 3 merges into the
           // existing object instead of replacing it.
-          global::com.weldanix.corgi.protocol.CombatResultAndReward val0 = obj.@combatResultAndReward;
-          SubItemToken token_val0 = ProtoReader.StartSubItem(reader);
-          global::com.weldanix.corgi.protocol.CombatResultAndReward newVal = Read(val0, reader);
-          ProtoReader.EndSubItem(token_val0, reader);
+          global::com.weldanix.corgi.protocol.CombatResultAndReward combatResultAndReward = obj.@combatResultAndReward;
+          SubItemToken token = ProtoReader.StartSubItem(reader);
+          global::com.weldanix.corgi.protocol.CombatResultAndReward newVal = Read(combatResultAndReward, reader);
+          ProtoReader.EndSubItem(token, reader);
           // Only a non-null result overwrites the member.
           if(newVal != null) obj.@combatResultAndReward = newVal;
           break;
@@ -256,26 +256,26 @@ using ProtoBuf.Meta;
       switch(num) {
         case 1: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_CombatReq(), reader);
-          int num0 = reader.ReadInt32();
-          obj.@callback = num0;
+          int callback = reader.ReadInt32();
+          obj.@callback = callback;
           break;
         }
         case 2: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_CombatReq(), reader);
-          int num0 = reader.ReadInt32();
-          obj.@zoneId = num0;
+          int zoneId = reader.ReadInt32();
+          obj.@zoneId = zoneId;
           break;
         }
         case 3: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_CombatReq(), reader);
-          int num0 = reader.ReadInt32();
-          obj.@dungeonId = num0;
+          int dungeonId = reader.ReadInt32();
+          obj.@dungeonId = dungeonId;
           break;
         }
         case 4: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.CG_CombatReq(), reader);
-          int num0 = reader.ReadInt32();
-          obj.@dungeonType = num0;
+          int dungeonType = reader.ReadInt32();
+          obj.@dungeonType = dungeonType;
           break;
         }
         default: {
@@ -295,11 +295,11 @@ using ProtoBuf.Meta;
       num = (obj).@result;
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
-      global::com.weldanix.corgi.protocol.CombatResultAndReward obj0 = (obj).@combatResultAndReward;
+      global::com.weldanix.corgi.protocol.CombatResultAndReward combatResultAndReward = (obj).@combatResultAndReward;
       // Nested messages are written as length-delimited sub-items and skipped when null, the same
       // as in GC_QueryLastCombatRes.
-      if(obj0 != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-      SubItemToken token_obj0 = ProtoWriter.StartSubItem(obj0, writer); Write(obj0, writer); ProtoWriter.EndSubItem(token_obj0, writer); }
+      if(combatResultAndReward != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(combatResultAndReward, writer); Write(combatResultAndReward, writer); ProtoWriter.EndSubItem(token, writer); }
       num = (obj).@zoneId;
       if(num != default(int)) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer); }
@@ -313,14 +313,14 @@ using ProtoBuf.Meta;
       // zoneStatus follows the zero-means-absent rule, so a status of 0 never appears on the wire.
       if(num != default(int)) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer); }
-      global::com.weldanix.corgi.protocol.CostAndRewardAndSync obj1 = (obj).@costAndRewardAndSync;
+      global::com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = (obj).@costAndRewardAndSync;
       // costAndRewardAndSync and dungeon are optional nested messages. A null value writes no
       // field 8 or 9.
-      if(obj1 != null) { ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-      SubItemToken token_obj1 = ProtoWriter.StartSubItem(obj1, writer); Write(obj1, writer); ProtoWriter.EndSubItem(token_obj1, writer); }
-      global::com.weldanix.corgi.protocol.Dungeon obj2 = (obj).@dungeon;
-      if(obj2 != null) { ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-      SubItemToken token_obj2 = ProtoWriter.StartSubItem(obj2, writer); Write(obj2, writer); ProtoWriter.EndSubItem(token_obj2, writer); }
+      if(costAndRewardAndSync != null) { ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(costAndRewardAndSync, writer); Write(costAndRewardAndSync, writer); ProtoWriter.EndSubItem(token, writer); }
+      global::com.weldanix.corgi.protocol.Dungeon dungeon = (obj).@dungeon;
+      if(dungeon != null) { ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(dungeon, writer); Write(dungeon, writer); ProtoWriter.EndSubItem(token, writer); }
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::com.weldanix.corgi.protocol.GC_CombatRes Read(global::com.weldanix.corgi.protocol.GC_CombatRes obj, ProtoReader reader) {
@@ -329,69 +329,69 @@ using ProtoBuf.Meta;
       switch(num) {
         case 1: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_CombatRes(), reader);
-          int num0 = reader.ReadInt32();
-          obj.@callback = num0;
+          int callback = reader.ReadInt32();
+          obj.@callback = callback;
           break;
         }
         case 2: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_CombatRes(), reader);
-          int num0 = reader.ReadInt32();
-          obj.@result = num0;
+          int result = reader.ReadInt32();
+          obj.@result = result;
           break;
         }
         case 3: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_CombatRes(), reader);
           // The existing value is passed in so that repeated occurrences merge, as with the other
           // nested fields below.
-          global::com.weldanix.corgi.protocol.CombatResultAndReward val0 = obj.@combatResultAndReward;
-          SubItemToken token_val0 = ProtoReader.StartSubItem(reader);
-          global::com.weldanix.corgi.protocol.CombatResultAndReward newVal = Read(val0, reader);
-          ProtoReader.EndSubItem(token_val0, reader);
+          global::com.weldanix.corgi.protocol.CombatResultAndReward combatResultAndReward = obj.@combatResultAndReward;
+          SubItemToken token = ProtoReader.StartSubItem(reader);
+          global::com.weldanix.corgi.protocol.CombatResultAndReward newVal = Read(combatResultAndReward, reader);
+          ProtoReader.EndSubItem(token, reader);
           if(newVal != null) obj.@combatResultAndReward = newVal;
           break;
         }
         case 4: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_CombatRes(), reader);
-          int num0 = reader.ReadInt32();
-          obj.@zoneId = num0;
+          int zoneId = reader.ReadInt32();
+          obj.@zoneId = zoneId;
           break;
         }
         case 5: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_CombatRes(), reader);
-          int num0 = reader.ReadInt32();
-          obj.@dungeonId = num0;
+          int dungeonId = reader.ReadInt32();
+          obj.@dungeonId = dungeonId;
           break;
         }
         case 6: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_CombatRes(), reader);
-          int num0 = reader.ReadInt32();
-          obj.@dungeonType = num0;
+          int dungeonType = reader.ReadInt32();
+          obj.@dungeonType = dungeonType;
           break;
         }
         case 7: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_CombatRes(), reader);
-          int num0 = reader.ReadInt32();
-          obj.@zoneStatus = num0;
+          int zoneStatus = reader.ReadInt32();
+          obj.@zoneStatus = zoneStatus;
           break;
         }
         case 8: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_CombatRes(), reader);
-          global::com.weldanix.corgi.protocol.CostAndRewardAndSync val1 = obj.@costAndRewardAndSync;
-          SubItemToken token_val1 = ProtoReader.StartSubItem(reader);
+          global::com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = obj.@costAndRewardAndSync;
+          SubItemToken token = ProtoReader.StartSubItem(reader);
           // The sub-item token must be closed even for an empty nested message. Otherwise the
           // reader's position and the enclosing length no longer agree.
-          global::com.weldanix.corgi.protocol.CostAndRewardAndSync newVal0 = Read(val1, reader);
-          ProtoReader.EndSubItem(token_val1, reader);
-          if(newVal0 != null) obj.@costAndRewardAndSync = newVal0;
+          global::com.weldanix.corgi.protocol.CostAndRewardAndSync newVal = Read(costAndRewardAndSync, reader);
+          ProtoReader.EndSubItem(token, reader);
+          if(newVal != null) obj.@costAndRewardAndSync = newVal;
           break;
         }
         case 9: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.GC_CombatRes(), reader);
-          global::com.weldanix.corgi.protocol.Dungeon val2 = obj.@dungeon;
-          SubItemToken token_val2 = ProtoReader.StartSubItem(reader);
-          global::com.weldanix.corgi.protocol.Dungeon newVal1 = Read(val2, reader);
-          ProtoReader.EndSubItem(token_val2, reader);
-          if(newVal1 != null) obj.@dungeon = newVal1;
+          global::com.weldanix.corgi.protocol.Dungeon dungeon = obj.@dungeon;
+          SubItemToken token = ProtoReader.StartSubItem(reader);
+          global::com.weldanix.corgi.protocol.Dungeon newVal = Read(dungeon, reader);
+          ProtoReader.EndSubItem(token, reader);
+          if(newVal != null) obj.@dungeon = newVal;
           break;
         }
         default: {

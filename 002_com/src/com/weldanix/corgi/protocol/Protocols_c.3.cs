@@ -137,9 +137,9 @@ using System;
                     // EndSubItem must follow so that reading resumes after it; skipping or
                     // reordering either call misaligns every later field.
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    var tmp2 = Read(tmp, reader);
+                    var readCostAndRewardAndSync = Read(tmp, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    tmp = tmp2;
+                    tmp = readCostAndRewardAndSync;
                     // The field is assigned only when the nested read produced an object, so an
                     // earlier value is never overwritten with null.
                     if(tmp != null) obj.costAndRewardAndSync = tmp;
@@ -295,9 +295,9 @@ using System;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // The same merge rule applies as for the nested field in the other responses:
                     // an existing good is filled in place when present.
-                    var tmp2 = Read(tmp, reader);
+                    var readGood = Read(tmp, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    tmp = tmp2;
+                    tmp = readGood;
                     if(tmp != null) obj.good = tmp;
                 }
                 break;
@@ -308,9 +308,9 @@ using System;
                     // keeps the current costAndRewardAndSync.
                     var tmp = obj.costAndRewardAndSync;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    var tmp2 = Read(tmp, reader);
+                    var readCostAndRewardAndSync = Read(tmp, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    tmp = tmp2;
+                    tmp = readCostAndRewardAndSync;
                     if(tmp != null) obj.costAndRewardAndSync = tmp;
                 }
                 break;
@@ -473,9 +473,9 @@ using System;
                 {
                     var tmp = obj.costAndRewardAndSync;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    var tmp2 = Read(tmp, reader);
+                    var readCostAndRewardAndSync = Read(tmp, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    tmp = tmp2;
+                    tmp = readCostAndRewardAndSync;
                     if(tmp != null) obj.costAndRewardAndSync = tmp;
                 }
                 break;

@@ -19,8 +19,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 					// any of its fields are read into it.
 					global::ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
-				int num2 = source.ReadInt32();
-				val.callback = num2;
+				int callback = source.ReadInt32();
+				val.callback = callback;
 			} else if (num == 2) {
 				if (val == null) {
 					val = new global::com.weldanix.corgi.protocol.CF_GetAttachmentsReq();
@@ -30,8 +30,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 				// value sent as -1 (wire 1) would read back as 1. This must stay in step with the
 				// wire type the writer uses for this field.
 				source.Hint(global::ProtoBuf.WireType.SignedVariant);
-				long num3 = source.ReadInt64();
-				val.id = num3;
+				long id = source.ReadInt64();
+				val.id = id;
 			} else {
 				if (val == null) {
 					val = new global::com.weldanix.corgi.protocol.CF_GetAttachmentsReq();
@@ -66,19 +66,19 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = val.result;
-		if (num2 != 0)
+		int result = val.result;
+		if (result != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(result, dest);
 		}
-		long num3 = val.id;
-		if (num3 != 0)
+		long id = val.id;
+		if (id != 0)
 		{
 			// SignedVariant zigzag-encodes id, so small negatives stay short: -1 goes out as 1, -2
 			// as 3, and 2 as 4. The matching Read sets the same hint for field 3.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt64(num3, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(id, dest);
 		}
 		// A null sub-message writes nothing. A non-null one is written length-prefixed under field
 		// 4.
@@ -110,15 +110,15 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 					val = new global::com.weldanix.corgi.protocol.FC_GetAttachmentsRes();
 					global::ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
-				int num2 = source.ReadInt32();
-				val.callback = num2;
+				int callback = source.ReadInt32();
+				val.callback = callback;
 			} else if (num == 2) {
 				if (val == null) {
 					val = new global::com.weldanix.corgi.protocol.FC_GetAttachmentsRes();
 					global::ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
-				int num2 = source.ReadInt32();
-				val.result = num2;
+				int result = source.ReadInt32();
+				val.result = result;
 			} else if (num == 3) {
 				if (val == null) {
 					val = new global::com.weldanix.corgi.protocol.FC_GetAttachmentsRes();
@@ -127,8 +127,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 				// Must match the SignedVariant the writer uses for field 3; see the worked values
 				// there.
 				source.Hint(global::ProtoBuf.WireType.SignedVariant);
-				long num3 = source.ReadInt64();
-				val.id = num3;
+				long id = source.ReadInt64();
+				val.id = id;
 			} else if (num == 4) {
 				if (val == null) {
 					val = new global::com.weldanix.corgi.protocol.FC_GetAttachmentsRes();
@@ -186,8 +186,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 					val = new global::com.weldanix.corgi.protocol.CF_QueryInitFriendReq();
 					global::ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
-				int num2 = source.ReadInt32();
-				val.callback = num2;
+				int callback = source.ReadInt32();
+				val.callback = callback;
 			} else {
 				if (val == null) {
 					val = new global::com.weldanix.corgi.protocol.CF_QueryInitFriendReq();
@@ -218,11 +218,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = val.result;
-		if (num2 != 0)
+		int result = val.result;
+		if (result != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(result, dest);
 		}
 		List<global::com.weldanix.corgi.protocol.PlayerRecord> list = val.playerRecords;
 		if (list != null)
@@ -257,15 +257,15 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 					val = new global::com.weldanix.corgi.protocol.FC_QueryInitFriendRes();
 					global::ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
-				int num2 = source.ReadInt32();
-				val.callback = num2;
+				int callback = source.ReadInt32();
+				val.callback = callback;
 			} else if (num == 2) {
 				if (val == null) {
 					val = new global::com.weldanix.corgi.protocol.FC_QueryInitFriendRes();
 					global::ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
-				int num2 = source.ReadInt32();
-				val.result = num2;
+				int result = source.ReadInt32();
+				val.result = result;
 			} else if (num == 3) {
 				if (val == null) {
 					val = new global::com.weldanix.corgi.protocol.FC_QueryInitFriendRes();
@@ -282,13 +282,12 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 				// number. Consecutive field 3 entries are therefore read in one pass, and any
 				// other header is left for the outer loop.
 				do {
-					List<global::com.weldanix.corgi.protocol.PlayerRecord> list2 = list;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					// Null is passed, so each entry is read into a fresh PlayerRecord and never
 					// merged into an earlier one.
 					global::com.weldanix.corgi.protocol.PlayerRecord item = Read((global::com.weldanix.corgi.protocol.PlayerRecord)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-					list2.Add(item);
+					list.Add(item);
 				} while (source.TryReadFieldHeader(fieldNumber));
 			} else {
 				if (val == null) {
@@ -328,8 +327,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 					val = new global::com.weldanix.corgi.protocol.CF_RandomFriendReq();
 					global::ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
-				int num2 = source.ReadInt32();
-				val.callback = num2;
+				int callback = source.ReadInt32();
+				val.callback = callback;
 			} else {
 				if (val == null) {
 					val = new global::com.weldanix.corgi.protocol.CF_RandomFriendReq();
@@ -361,11 +360,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = val.result;
-		if (num2 != 0)
+		int result = val.result;
+		if (result != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(result, dest);
 		}
 		List<global::com.weldanix.corgi.protocol.PlayerRecord> list = val.playerRecords;
 		if (list != null)
@@ -398,15 +397,15 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 					val = new global::com.weldanix.corgi.protocol.FC_RandomFriendRes();
 					global::ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
-				int num2 = source.ReadInt32();
-				val.callback = num2;
+				int callback = source.ReadInt32();
+				val.callback = callback;
 			} else if (num == 2) {
 				if (val == null) {
 					val = new global::com.weldanix.corgi.protocol.FC_RandomFriendRes();
 					global::ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
-				int num2 = source.ReadInt32();
-				val.result = num2;
+				int result = source.ReadInt32();
+				val.result = result;
 			} else if (num == 3) {
 				if (val == null) {
 					val = new global::com.weldanix.corgi.protocol.FC_RandomFriendRes();
@@ -421,11 +420,10 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 				// reader.
 				int fieldNumber = source.FieldNumber;
 				do {
-					List<global::com.weldanix.corgi.protocol.PlayerRecord> list2 = list;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::com.weldanix.corgi.protocol.PlayerRecord item = Read((global::com.weldanix.corgi.protocol.PlayerRecord)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-					list2.Add(item);
+					list.Add(item);
 				} while (source.TryReadFieldHeader(fieldNumber));
 			} else {
 				if (val == null) {
@@ -458,11 +456,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = val.passivePlayerId;
-		if (num2 != 0)
+		int passivePlayerId = val.passivePlayerId;
+		if (passivePlayerId != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(passivePlayerId, dest);
 		}
 		string text = val.passivePlayerName;
 		if (text != null)
@@ -486,15 +484,15 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 					val = new global::com.weldanix.corgi.protocol.CF_InviteFriendReq();
 					global::ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
-				int num2 = source.ReadInt32();
-				val.callback = num2;
+				int callback = source.ReadInt32();
+				val.callback = callback;
 			} else if (num == 2) {
 				if (val == null) {
 					val = new global::com.weldanix.corgi.protocol.CF_InviteFriendReq();
 					global::ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
-				int num2 = source.ReadInt32();
-				val.passivePlayerId = num2;
+				int passivePlayerId = source.ReadInt32();
+				val.passivePlayerId = passivePlayerId;
 			} else if (num == 3) {
 				if (val == null) {
 					val = new global::com.weldanix.corgi.protocol.CF_InviteFriendReq();
@@ -534,11 +532,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = val.result;
-		if (num2 != 0)
+		int result = val.result;
+		if (result != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(result, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(val, dest);
 	}
@@ -551,15 +549,15 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 					val = new global::com.weldanix.corgi.protocol.FC_InviteFriendRes();
 					global::ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
-				int num2 = source.ReadInt32();
-				val.callback = num2;
+				int callback = source.ReadInt32();
+				val.callback = callback;
 			} else if (num == 2) {
 				if (val == null) {
 					val = new global::com.weldanix.corgi.protocol.FC_InviteFriendRes();
 					global::ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
-				int num2 = source.ReadInt32();
-				val.result = num2;
+				int result = source.ReadInt32();
+				val.result = result;
 			} else {
 				if (val == null) {
 					val = new global::com.weldanix.corgi.protocol.FC_InviteFriendRes();
@@ -602,11 +600,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 		}
 		// passiveEmailId uses plain Variant, not SignedVariant, so a negative value takes ten
 		// bytes on the wire. The reader reads it with no hint, which matches.
-		long num2 = val.passiveEmailId;
-		if (num2 != 0L)
+		long passiveEmailId = val.passiveEmailId;
+		if (passiveEmailId != 0L)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(passiveEmailId, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(val, dest);
 	}
@@ -619,8 +617,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 					val = new global::com.weldanix.corgi.protocol.FC_ReceiveInviteFriendRes();
 					global::ProtoBuf.ProtoReader.NoteObject(val, source);
 				}
-				int num2 = source.ReadInt32();
-				val.activePlayerId = num2;
+				int activePlayerId = source.ReadInt32();
+				val.activePlayerId = activePlayerId;
 			} else if (num == 2) {
 				if (val == null) {
 					val = new global::com.weldanix.corgi.protocol.FC_ReceiveInviteFriendRes();
@@ -638,8 +636,8 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 				}
 				// No SignedVariant hint here, which matches the writer's plain Variant for field
 				// 3. Adding a hint on only one side would change the value that comes back.
-				long num3 = source.ReadInt64();
-				val.passiveEmailId = num3;
+				long passiveEmailId = source.ReadInt64();
+				val.passiveEmailId = passiveEmailId;
 			} else {
 				if (val == null) {
 					val = new global::com.weldanix.corgi.protocol.FC_ReceiveInviteFriendRes();
@@ -682,11 +680,11 @@ public sealed partial class Protocols_c : global::ProtoBuf.Meta.TypeModel {
 		}
 		// activeEmailId also goes out as plain Variant, so any reader of field 3 must read it
 		// without a SignedVariant hint.
-		long num2 = val.activeEmailId;
-		if (num2 != 0L)
+		long activeEmailId = val.activeEmailId;
+		if (activeEmailId != 0L)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(activeEmailId, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(val, dest);
 	}
