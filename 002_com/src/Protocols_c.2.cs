@@ -80,8 +80,7 @@ public sealed partial class Protocols_c : TypeModel {
 			// A null list and an empty list both write nothing, so after a round trip the reader
 			// cannot tell them apart.
 			if (list != null) {
-				var commaSeparatedList = list;
-				foreach (var item in commaSeparatedList) {
+				foreach (var item in list) {
 					// Each element gets its own header with the same number and is not packed.
 					// Field 6 as a length-delimited type is (6 << 3) | 2, which is 0x32.
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
@@ -418,8 +417,7 @@ public sealed partial class Protocols_c : TypeModel {
 			// the peer.
 			List<global::com.weldanix.corgi.protocol.MultiCombatResult> list = instance.activeResults;
 			if (list != null) {
-				var commaSeparatedList = list;
-				foreach (var item in commaSeparatedList) {
+				foreach (var item in list) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 					var tok = ProtoWriter.StartSubItem(item, dest);
 					Write(item, dest);
@@ -430,8 +428,7 @@ public sealed partial class Protocols_c : TypeModel {
 		{
 			List<global::com.weldanix.corgi.protocol.MultiCombatResult> list = instance.passiveResults;
 			if (list != null) {
-				var commaSeparatedList = list;
-				foreach (var item in commaSeparatedList) {
+				foreach (var item in list) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
 					var tok = ProtoWriter.StartSubItem(item, dest);
 					Write(item, dest);

@@ -79,7 +79,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// Writes only fields that differ from their defaults, then any unknown fields kept from an
     /// earlier read.
     /// </summary>
-    private static void Write(com.weldanix.corgi.protocol.CF_GuildSetAnnouncementReq value, ProtoBuf.ProtoWriter source)
+    private static void Write(com.weldanix.corgi.protocol.CF_GuildSetAnnouncementReq value, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is handled. A subclass instance throws here because this writer has
         // no field numbers for its extra members.
@@ -89,10 +89,10 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         // zero and "not sent" look the same on the other side.
         if (diskVal != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // As a varint, 300 takes two bytes. A negative value such as -1 is sign-extended and
             // takes ten.
-            ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
+            ProtoBuf.ProtoWriter.WriteInt32(diskVal, writer);
         }
         string insideAnnouncement = value.insideAnnouncement;
         // Null and empty strings are both skipped, so the reader cannot tell them apart. Neither
@@ -101,18 +101,18 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         {
             // WireType.String is the length-delimited wire type: a byte count followed by the
             // UTF-8 text.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, source);
-            ProtoBuf.ProtoWriter.WriteString(insideAnnouncement, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(insideAnnouncement, writer);
         }
         string outsideAnnouncement = value.outsideAnnouncement;
         if (outsideAnnouncement != null && outsideAnnouncement != "")
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, source);
-            ProtoBuf.ProtoWriter.WriteString(outsideAnnouncement, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(outsideAnnouncement, writer);
         }
         // Sends unknown fields captured by the reader after the known ones. This keeps a
         // passed-through message whole.
-        ProtoBuf.ProtoWriter.AppendExtensionData(value, source);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     private static com.weldanix.corgi.protocol.CF_GuildSetAnnouncementReq Read(com.weldanix.corgi.protocol.CF_GuildSetAnnouncementReq value, ProtoBuf.ProtoReader source)
     {
@@ -159,34 +159,34 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// result takes 2. Writer and reader must agree on every number, or the values land in the
     /// wrong members.
     /// </summary>
-    private static void Write(com.weldanix.corgi.protocol.FC_GuildSetAnnouncementRes value, ProtoBuf.ProtoWriter source)
+    private static void Write(com.weldanix.corgi.protocol.FC_GuildSetAnnouncementRes value, ProtoBuf.ProtoWriter writer)
     {
         if ((object)value.GetType() != typeof(com.weldanix.corgi.protocol.FC_GuildSetAnnouncementRes)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildSetAnnouncementRes), value.GetType());
         Int32 diskVal = value.callback;
         if (diskVal != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(diskVal, writer);
         }
         Int32 result = value.result;
         if (result != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(result, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(result, writer);
         }
         string insideAnnouncement = value.insideAnnouncement;
         if (insideAnnouncement != null && insideAnnouncement != "")
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, source);
-            ProtoBuf.ProtoWriter.WriteString(insideAnnouncement, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(insideAnnouncement, writer);
         }
         string outsideAnnouncement = value.outsideAnnouncement;
         if (outsideAnnouncement != null && outsideAnnouncement != "")
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, source);
-            ProtoBuf.ProtoWriter.WriteString(outsideAnnouncement, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(outsideAnnouncement, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(value, source);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     private static com.weldanix.corgi.protocol.FC_GuildSetAnnouncementRes Read(com.weldanix.corgi.protocol.FC_GuildSetAnnouncementRes value, ProtoBuf.ProtoReader source)
     {
@@ -238,16 +238,16 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// When callback is 0, the body holds only the unknown fields kept from an earlier read, if
     /// there are any.
     /// </summary>
-    private static void Write(com.weldanix.corgi.protocol.CF_GuildSetLastViewInsideAnnouncementTimeReq value, ProtoBuf.ProtoWriter source)
+    private static void Write(com.weldanix.corgi.protocol.CF_GuildSetLastViewInsideAnnouncementTimeReq value, ProtoBuf.ProtoWriter writer)
     {
         if ((object)value.GetType() != typeof(com.weldanix.corgi.protocol.CF_GuildSetLastViewInsideAnnouncementTimeReq)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_GuildSetLastViewInsideAnnouncementTimeReq), value.GetType());
         Int32 diskVal = value.callback;
         if (diskVal != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(diskVal, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(value, source);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     private static com.weldanix.corgi.protocol.CF_GuildSetLastViewInsideAnnouncementTimeReq Read(com.weldanix.corgi.protocol.CF_GuildSetLastViewInsideAnnouncementTimeReq value, ProtoBuf.ProtoReader source)
     {
@@ -274,30 +274,30 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.CF_GuildSetLastViewInsideAnnouncementTimeReq(), source);
         return value;
     }
-    private static void Write(com.weldanix.corgi.protocol.FC_GuildSetLastViewInsideAnnouncementTimeRes value, ProtoBuf.ProtoWriter source)
+    private static void Write(com.weldanix.corgi.protocol.FC_GuildSetLastViewInsideAnnouncementTimeRes value, ProtoBuf.ProtoWriter writer)
     {
         if ((object)value.GetType() != typeof(com.weldanix.corgi.protocol.FC_GuildSetLastViewInsideAnnouncementTimeRes)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildSetLastViewInsideAnnouncementTimeRes), value.GetType());
         Int32 diskVal = value.callback;
         if (diskVal != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(diskVal, writer);
         }
         Int32 result = value.result;
         if (result != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(result, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(result, writer);
         }
         // This is a 64-bit varint. Zero is skipped like the Int32 fields, so a time of 0 cannot be
         // told apart from an unset one.
         Int64 lastViewInsideAnnouncementTime = value.lastViewInsideAnnouncementTime;
         if (lastViewInsideAnnouncementTime != default(Int64))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(lastViewInsideAnnouncementTime, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(lastViewInsideAnnouncementTime, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(value, source);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     private static com.weldanix.corgi.protocol.FC_GuildSetLastViewInsideAnnouncementTimeRes Read(com.weldanix.corgi.protocol.FC_GuildSetLastViewInsideAnnouncementTimeRes value, ProtoBuf.ProtoReader source)
     {
@@ -340,16 +340,16 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject(value = new com.weldanix.corgi.protocol.FC_GuildSetLastViewInsideAnnouncementTimeRes(), source);
         return value;
     }
-    private static void Write(com.weldanix.corgi.protocol.CF_GuildQueryApplyListReq value, ProtoBuf.ProtoWriter source)
+    private static void Write(com.weldanix.corgi.protocol.CF_GuildQueryApplyListReq value, ProtoBuf.ProtoWriter writer)
     {
         if ((object)value.GetType() != typeof(com.weldanix.corgi.protocol.CF_GuildQueryApplyListReq)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_GuildQueryApplyListReq), value.GetType());
         Int32 diskVal = value.callback;
         if (diskVal != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(diskVal, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(value, source);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     private static com.weldanix.corgi.protocol.CF_GuildQueryApplyListReq Read(com.weldanix.corgi.protocol.CF_GuildQueryApplyListReq value, ProtoBuf.ProtoReader source)
     {
@@ -380,20 +380,20 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// The applicant list goes out as repeated field 3. The other fields follow the same
     /// skip-default rules as the other writers.
     /// </summary>
-    private static void Write(com.weldanix.corgi.protocol.FC_GuildQueryApplyListRes value, ProtoBuf.ProtoWriter source)
+    private static void Write(com.weldanix.corgi.protocol.FC_GuildQueryApplyListRes value, ProtoBuf.ProtoWriter writer)
     {
         if ((object)value.GetType() != typeof(com.weldanix.corgi.protocol.FC_GuildQueryApplyListRes)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildQueryApplyListRes), value.GetType());
         Int32 diskVal = value.callback;
         if (diskVal != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(diskVal, writer);
         }
         Int32 result = value.result;
         if (result != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(result, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(result, writer);
         }
         List<com.weldanix.corgi.protocol.GuildApply> guildApplys = value.guildApplys;
         if (guildApplys != null)
@@ -406,16 +406,16 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 com.weldanix.corgi.protocol.GuildApply item;
                 while (enumerator.MoveNext())
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, source);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
                     // StartSubItem holds the place of the entry's length, and EndSubItem fills it
                     // in once the size is known. The two calls must pair with the same token.
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((item = enumerator.Current), source);
-                    Write(item, source);
-                    ProtoBuf.ProtoWriter.EndSubItem(token, source);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((item = enumerator.Current), writer);
+                    Write(item, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(value, source);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     private static com.weldanix.corgi.protocol.FC_GuildQueryApplyListRes Read(com.weldanix.corgi.protocol.FC_GuildQueryApplyListRes value, ProtoBuf.ProtoReader source)
     {
@@ -475,22 +475,22 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// defendPositionId follows the zero-skip rule, so position 0 is never sent and the reader
     /// keeps its own default.
     /// </summary>
-    private static void Write(com.weldanix.corgi.protocol.CF_GuildQueryPlayerListReq value, ProtoBuf.ProtoWriter source)
+    private static void Write(com.weldanix.corgi.protocol.CF_GuildQueryPlayerListReq value, ProtoBuf.ProtoWriter writer)
     {
         if ((object)value.GetType() != typeof(com.weldanix.corgi.protocol.CF_GuildQueryPlayerListReq)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.CF_GuildQueryPlayerListReq), value.GetType());
         Int32 diskVal = value.callback;
         if (diskVal != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(diskVal, writer);
         }
         Int32 defendPositionId = value.defendPositionId;
         if (defendPositionId != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(defendPositionId, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(defendPositionId, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(value, source);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     private static com.weldanix.corgi.protocol.CF_GuildQueryPlayerListReq Read(com.weldanix.corgi.protocol.CF_GuildQueryPlayerListReq value, ProtoBuf.ProtoReader source)
     {
@@ -528,20 +528,20 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
     /// The member list goes out as repeated field 3, with one length-prefixed record per entry, the
     /// same layout as the applicant list.
     /// </summary>
-    private static void Write(com.weldanix.corgi.protocol.FC_GuildQueryPlayerListRes value, ProtoBuf.ProtoWriter source)
+    private static void Write(com.weldanix.corgi.protocol.FC_GuildQueryPlayerListRes value, ProtoBuf.ProtoWriter writer)
     {
         if ((object)value.GetType() != typeof(com.weldanix.corgi.protocol.FC_GuildQueryPlayerListRes)) TypeModel.ThrowUnexpectedSubtype(typeof(com.weldanix.corgi.protocol.FC_GuildQueryPlayerListRes), value.GetType());
         Int32 diskVal = value.callback;
         if (diskVal != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(diskVal, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(diskVal, writer);
         }
         Int32 result = value.result;
         if (result != default(Int32))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(result, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(result, writer);
         }
         List<com.weldanix.corgi.protocol.PlayerRecord> playerRecords = value.playerRecords;
         if (playerRecords != null)
@@ -553,13 +553,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                 {
                     // The field number and wire type must match what the reading side expects for
                     // field 3. A different wire type there would cause the entries to be misread.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, source);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((item = enumerator.Current), source);
-                    Write(item, source);
-                    ProtoBuf.ProtoWriter.EndSubItem(token, source);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((item = enumerator.Current), writer);
+                    Write(item, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(value, source);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 }

@@ -70,10 +70,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     // An existing npcs list is reused when present, so decoding into an already
                     // filled instance appends entries after the old ones.
                     var npcs = instance.npcs ?? new();
-                    // oldTail is 5. The loop continues only while the very next header is also
+                    // fieldNumber is 5. The loop continues only while the very next header is also
                     // field 5, so a run of adjacent entries is consumed here. An entry that
                     // appears later, after another field, comes back into this case.
-                    var oldTail = fieldNumber;
                     do
                     {
                         // Each NpcInfo is length-delimited. StartSubItem limits the reader to that
@@ -85,7 +84,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         var npcInfo = Read((global::com.weldanix.corgi.protocol.NpcInfo)null, source);
                         ProtoReader.EndSubItem(token, source);
                         npcs.Add(npcInfo);
-                    } while (source.TryReadFieldHeader(oldTail));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 default:
                     if (instance is null)
@@ -276,14 +275,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     var players = instance.players ?? new();
                     // Adjacent field-3 entries are read in one pass. A field-3 entry separated
                     // from the run by another field re-enters this case later.
-                    var oldTail = fieldNumber;
                     do
                     {
                         var token = ProtoReader.StartSubItem(source);
                         var playerRecord = Read((global::com.weldanix.corgi.protocol.PlayerRecord)null, source);
                         ProtoReader.EndSubItem(token, source);
                         players.Add(playerRecord);
-                    } while (source.TryReadFieldHeader(oldTail));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 default:
                     if (instance is null)
@@ -515,7 +513,6 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     // An existing guildRewards list is reused when present, and adjacent field-5
                     // entries are read in one pass.
                     var guildRewards = instance.guildRewards ?? new();
-                    var oldTail = fieldNumber;
                     do
                     {
                         tok = ProtoReader.StartSubItem(source);
@@ -524,7 +521,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         var guildItem = Read((global::com.weldanix.corgi.protocol.GuildItem)null, source);
                         ProtoReader.EndSubItem(tok, source);
                         guildRewards.Add(guildItem);
-                    } while (source.TryReadFieldHeader(oldTail));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 case 6:
                     if (instance is null)
