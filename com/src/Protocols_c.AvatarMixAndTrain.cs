@@ -509,14 +509,14 @@ public sealed partial class Protocols_c : TypeModel
                         // protobuf's rule for a message field that occurs more than once.
                         com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = instance.costAndRewardAndSync;
                         ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSyncRead = Read((costAndRewardAndSync != null) ? costAndRewardAndSync : null, source);
+                        com.weldanix.corgi.protocol.CostAndRewardAndSync readCostAndRewardAndSync = Read((costAndRewardAndSync != null) ? costAndRewardAndSync : null, source);
                         // EndSubItem returns the reader to the enclosing message once the nested
                         // record has been read.
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         // A null result keeps the current costAndRewardAndSync.
-                        if (costAndRewardAndSyncRead != null)
+                        if (readCostAndRewardAndSync != null)
                         {
-                            instance.costAndRewardAndSync = costAndRewardAndSyncRead;
+                            instance.costAndRewardAndSync = readCostAndRewardAndSync;
                         }
                         break;
                     }
@@ -810,12 +810,12 @@ public sealed partial class Protocols_c : TypeModel
                         // repeated field 6 merges into it.
                         com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = instance.costAndRewardAndSync;
                         ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSyncRead = Read((costAndRewardAndSync != null) ? costAndRewardAndSync : null, source);
+                        com.weldanix.corgi.protocol.CostAndRewardAndSync readCostAndRewardAndSync = Read((costAndRewardAndSync != null) ? costAndRewardAndSync : null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         // A null result keeps the current costAndRewardAndSync.
-                        if (costAndRewardAndSyncRead != null)
+                        if (readCostAndRewardAndSync != null)
                         {
-                            instance.costAndRewardAndSync = costAndRewardAndSyncRead;
+                            instance.costAndRewardAndSync = readCostAndRewardAndSync;
                         }
                         break;
                     }

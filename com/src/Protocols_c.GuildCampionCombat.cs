@@ -484,11 +484,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     // specifies for embedded messages.
                     var combatResultAndReward = instance.combatResultAndReward;
                     var tok = ProtoReader.StartSubItem(source);
-                    var combatResultAndRewardRead = Read(combatResultAndReward, source);
+                    var readCombatResultAndReward = Read(combatResultAndReward, source);
                     ProtoReader.EndSubItem(tok, source);
                     // The field is assigned only when Read returned an object, so a null result
                     // never clears an existing value.
-                    if (combatResultAndRewardRead is not null) instance.combatResultAndReward = combatResultAndRewardRead;
+                    if (readCombatResultAndReward is not null) instance.combatResultAndReward = readCombatResultAndReward;
                     break;
                 case 4:
                     if (instance is null)
@@ -500,9 +500,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     // across the cases of this switch.
                     var selfReward = instance.selfReward;
                     tok = ProtoReader.StartSubItem(source);
-                    var selfRewardRead = Read(selfReward, source);
+                    var readSelfReward = Read(selfReward, source);
                     ProtoReader.EndSubItem(tok, source);
-                    if (selfRewardRead is not null) instance.selfReward = selfRewardRead;
+                    if (readSelfReward is not null) instance.selfReward = readSelfReward;
                     break;
                 case 5:
                     if (instance is null)

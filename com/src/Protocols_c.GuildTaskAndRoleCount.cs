@@ -462,11 +462,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
                 // guildMiniInfo already on the instance.
                 com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfoInstance = instance.guildMiniInfo;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                com.weldanix.corgi.protocol.GuildMiniInfo guildMiniInfoRead =
+                com.weldanix.corgi.protocol.GuildMiniInfo readGuildMiniInfo =
                   Read(guildMiniInfoInstance, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if (guildMiniInfoRead != null)
-                    instance.guildMiniInfo = guildMiniInfoRead;
+                if (readGuildMiniInfo != null)
+                    instance.guildMiniInfo = readGuildMiniInfo;
             } else {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(

@@ -75,11 +75,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 			// A repeated field 4 is merged into the zoneInfo already on the object, unlike list
 			// elements. A later copy overwrites only the members it carries.
 			com.weldanix.corgi.protocol.GuildBloodElement obj_zoneInfo_value; obj_zoneInfo_value = obj.zoneInfo; ProtoBuf.SubItemToken zoneInfoToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-			com.weldanix.corgi.protocol.GuildBloodElement zoneInfoRead = Read(obj_zoneInfo_value, reader); 
+			com.weldanix.corgi.protocol.GuildBloodElement readZoneInfo = Read(obj_zoneInfo_value, reader); 
 			ProtoBuf.ProtoReader.EndSubItem(zoneInfoToken, reader);
-			if (zoneInfoRead != null)
+			if (readZoneInfo != null)
 			{
-				obj.zoneInfo = zoneInfoRead;
+				obj.zoneInfo = readZoneInfo;
 			}
 
 			continue;

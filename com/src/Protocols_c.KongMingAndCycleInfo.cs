@@ -320,11 +320,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 					// object instead of starting a fresh one.
 					var tmp = obj.randomReward;
 					var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-					var randomRewardRead = Read(tmp, reader);
+					var readRandomReward = Read(tmp, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					if (randomRewardRead != null)
+					if (readRandomReward != null)
 					{
-						obj.randomReward = randomRewardRead;
+						obj.randomReward = readRandomReward;
 					}
 					break;
 				}
@@ -336,11 +336,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 					// Like field 4, a repeated question merges into the existing child.
 					var tmp = obj.question;
 					var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-					var questionRead = Read(tmp, reader);
+					var readQuestion = Read(tmp, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					if (questionRead != null)
+					if (readQuestion != null)
 					{
-						obj.question = questionRead;
+						obj.question = readQuestion;
 					}
 					break;
 				}
@@ -410,11 +410,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 					// it.
 					var tmp = obj.miniInfo;
 					var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-					var miniInfoRead = Read(tmp, reader);
+					var readMiniInfo = Read(tmp, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					if (miniInfoRead != null)
+					if (readMiniInfo != null)
 					{
-						obj.miniInfo = miniInfoRead;
+						obj.miniInfo = readMiniInfo;
 					}
 					break;
 				}
@@ -425,11 +425,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 					}
 					var tmp = obj.kongMingInfo;
 					var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-					var kongMingInfoRead = Read(tmp, reader);
+					var readKongMingInfo = Read(tmp, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					if (kongMingInfoRead != null)
+					if (readKongMingInfo != null)
 					{
-						obj.kongMingInfo = kongMingInfoRead;
+						obj.kongMingInfo = readKongMingInfo;
 					}
 					break;
 				}
@@ -584,11 +584,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 					// Merges into the existing child in the same way as the other nested reads.
 					var tmp = obj.miniInfo;
 					var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-					var miniInfoRead = Read(tmp, reader);
+					var readMiniInfo = Read(tmp, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					if (miniInfoRead != null)
+					if (readMiniInfo != null)
 					{
-						obj.miniInfo = miniInfoRead;
+						obj.miniInfo = readMiniInfo;
 					}
 					break;
 				}
@@ -599,11 +599,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
 					}
 					var tmp = obj.cycleInfo;
 					var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-					var cycleInfoRead = Read(tmp, reader);
+					var readCycleInfo = Read(tmp, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					if (cycleInfoRead != null)
+					if (readCycleInfo != null)
 					{
-						obj.cycleInfo = cycleInfoRead;
+						obj.cycleInfo = readCycleInfo;
 					}
 					break;
 				}

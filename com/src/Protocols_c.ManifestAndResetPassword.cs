@@ -173,11 +173,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         // StartSubItem bounds the following reads to the nested length. EndSubItem
                         // must get the same token before the outer loop reads its next header.
                         ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        com.weldanix.corgi.protocol.DeviceInfo deviceInfoRead = Read(devinfo, reader);
+                        com.weldanix.corgi.protocol.DeviceInfo readDeviceInfo = Read(devinfo, reader);
                         ProtoBuf.ProtoReader.EndSubItem(subtoken, reader);
-                        if (deviceInfoRead != null)
+                        if (readDeviceInfo != null)
                         {
-                            obj.deviceInfo = deviceInfoRead;
+                            obj.deviceInfo = readDeviceInfo;
                         }
                     }
                     continue;
@@ -538,11 +538,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                         // repeated field 2 data merges into it.
                         com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq lcl = obj.localResetPasswordReq;
                         ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq localResetPasswordReqRead = Read(lcl, reader);
+                        com.weldanix.corgi.protocol.CA_ResetPasswordReq.LocalResetPasswordReq readLocalResetPasswordReq = Read(lcl, reader);
                         ProtoBuf.ProtoReader.EndSubItem(subtoken, reader);
-                        if (localResetPasswordReqRead != null)
+                        if (readLocalResetPasswordReq != null)
                         {
-                            obj.localResetPasswordReq = localResetPasswordReqRead;
+                            obj.localResetPasswordReq = readLocalResetPasswordReq;
                         }
                     }
                     continue;
@@ -813,11 +813,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     {
                         com.weldanix.corgi.protocol.CA_BindAccountReq.LocalBindAccountReq lcl = obj.localBindAccountReq;
                         ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        com.weldanix.corgi.protocol.CA_BindAccountReq.LocalBindAccountReq localBindAccountReqRead = Read(lcl, reader);
+                        com.weldanix.corgi.protocol.CA_BindAccountReq.LocalBindAccountReq readLocalBindAccountReq = Read(lcl, reader);
                         ProtoBuf.ProtoReader.EndSubItem(subtoken, reader);
-                        if (localBindAccountReqRead != null)
+                        if (readLocalBindAccountReq != null)
                         {
-                            obj.localBindAccountReq = localBindAccountReqRead;
+                            obj.localBindAccountReq = readLocalBindAccountReq;
                         }
                     }
                     continue;
@@ -830,11 +830,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
                     {
                         com.weldanix.corgi.protocol.CA_BindAccountReq.SeltenorBindAccountReq knl = obj.seltenorBindAccountReq;
                         ProtoBuf.SubItemToken subtoken = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        com.weldanix.corgi.protocol.CA_BindAccountReq.SeltenorBindAccountReq seltenorBindAccountReqRead = Read(knl, reader);
+                        com.weldanix.corgi.protocol.CA_BindAccountReq.SeltenorBindAccountReq readSeltenorBindAccountReq = Read(knl, reader);
                         ProtoBuf.ProtoReader.EndSubItem(subtoken, reader);
-                        if (seltenorBindAccountReqRead != null)
+                        if (readSeltenorBindAccountReq != null)
                         {
-                            obj.seltenorBindAccountReq = seltenorBindAccountReqRead;
+                            obj.seltenorBindAccountReq = readSeltenorBindAccountReq;
                         }
                     }
                     continue;

@@ -337,11 +337,11 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 				// The current record is passed in, so a second field-4 occurrence merges into the
 				// first instead of replacing it, as protobuf does for nested messages.
-				com.weldanix.corgi.protocol.BattleRecord recordRead = Read(record, source);
+				com.weldanix.corgi.protocol.BattleRecord readRecord = Read(record, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
 				// Only a non-null result is assigned, so reading never clears a record already on
 				// the object.
-				if (recordRead != null) { obj.record = recordRead; }
+				if (readRecord != null) { obj.record = readRecord; }
 			}
 			break;
 			case 5: {
@@ -367,9 +367,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 				if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_RobType_RobRes(), source); }
 				com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSync = obj.costAndRewardAndSync;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-				com.weldanix.corgi.protocol.CostAndRewardAndSync costAndRewardAndSyncRead = Read(costAndRewardAndSync, source);
+				com.weldanix.corgi.protocol.CostAndRewardAndSync readCostAndRewardAndSync = Read(costAndRewardAndSync, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				if (costAndRewardAndSyncRead != null) { obj.costAndRewardAndSync = costAndRewardAndSyncRead; }
+				if (readCostAndRewardAndSync != null) { obj.costAndRewardAndSync = readCostAndRewardAndSync; }
 			}
 			break;
 			case 9: {
@@ -415,9 +415,9 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel {
 				if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new global::com.weldanix.corgi.protocol.FC_RobTypeNotify(), source); }
 				com.weldanix.corgi.protocol.Reward reward = obj.reward;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-				com.weldanix.corgi.protocol.Reward rewardRead = Read(reward, source);
+				com.weldanix.corgi.protocol.Reward readReward = Read(reward, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				if (rewardRead != null) { obj.reward = rewardRead; }
+				if (readReward != null) { obj.reward = readReward; }
 			}
 			break;
 			case 2: {
